@@ -1,0 +1,2430 @@
+namespace SyreRel.Reports.InOut_Traffic
+{
+    partial class Rpt_Sum_Calc_Period_Width_Pay_Value
+    {
+        #region ActiveReport Designer generated code
+        private DataDynamics.ActiveReports.PageHeader pageHeader;
+        private DataDynamics.ActiveReports.Label Lbl_StartDate = null;
+        private DataDynamics.ActiveReports.Label Lbl_FinishDate = null;
+        private DataDynamics.ActiveReports.Label Lbl_Separator = null;
+        private DataDynamics.ActiveReports.Label label32 = null;
+        private DataDynamics.ActiveReports.Label Lbl_PrintDate = null;
+        private DataDynamics.ActiveReports.Label label31 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_4 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_6 = null;
+        private DataDynamics.ActiveReports.Label label58 = null;
+        private DataDynamics.ActiveReports.Label label59 = null;
+        private DataDynamics.ActiveReports.Label label60 = null;
+        private DataDynamics.ActiveReports.Label label61 = null;
+        private DataDynamics.ActiveReports.Label label62 = null;
+        private DataDynamics.ActiveReports.Label label2 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Header_Desc_1 = null;
+        private DataDynamics.ActiveReports.Label label26 = null;
+        private DataDynamics.ActiveReports.Label label1 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Badge_Salary = null;
+        private DataDynamics.ActiveReports.Label label35 = null;
+        private DataDynamics.ActiveReports.Label label30 = null;
+        private DataDynamics.ActiveReports.Shape shape2;
+        private DataDynamics.ActiveReports.Label label29 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_InOut = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Contract = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Count_Day = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Contract_InDay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_WorkTime_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_All_Contract_Break = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Lack = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_1 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Count_Exception = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_5 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_3 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_2 = null;
+        private DataDynamics.ActiveReports.Label label3 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Event_2 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Event_3 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Event_4 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Event_5 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Event_1 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_7 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_8 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_9 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_10 = null;
+        private DataDynamics.ActiveReports.Label label19 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Header_Company = null;
+        private DataDynamics.ActiveReports.Detail detail;
+        private DataDynamics.ActiveReports.Label Lbl_Total_InOut = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_WorkTime_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Count_Day = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Contract = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Contract_InDays = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Lack = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Count_Exception = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_All_Time_Contract_Break = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Ov_1 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Ov_2 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Ov_3 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Ov_5 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Ov_6 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Event_1 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Event_2 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Event_3 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Event_4 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Event_5 = null;
+        private DataDynamics.ActiveReports.Label label67 = null;
+        private DataDynamics.ActiveReports.Label label66 = null;
+        private DataDynamics.ActiveReports.Label label65 = null;
+        private DataDynamics.ActiveReports.Label label64 = null;
+        private DataDynamics.ActiveReports.Label label63 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Emp_Detail_5 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Emp_Detail_31 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Emp_Detail_2 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Emp_Detail_1 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Ov_4 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Emp_Detail_4 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Emp_Detail_6 = null;
+        private DataDynamics.ActiveReports.Label Lbl_Emp_Detail_7 = null;
+        private DataDynamics.ActiveReports.Line line2;
+        private DataDynamics.ActiveReports.Label label4 = null;
+        private DataDynamics.ActiveReports.Label label5 = null;
+        private DataDynamics.ActiveReports.Label label6 = null;
+        private DataDynamics.ActiveReports.Label label7 = null;
+        private DataDynamics.ActiveReports.Label label8 = null;
+        private DataDynamics.ActiveReports.Label label10 = null;
+        private DataDynamics.ActiveReports.Label label11 = null;
+        private DataDynamics.ActiveReports.Label label12 = null;
+        private DataDynamics.ActiveReports.Label label13 = null;
+        private DataDynamics.ActiveReports.Label label14 = null;
+        private DataDynamics.ActiveReports.Label label15 = null;
+        private DataDynamics.ActiveReports.Label label16 = null;
+        private DataDynamics.ActiveReports.Label label17 = null;
+        private DataDynamics.ActiveReports.Label label18 = null;
+        private DataDynamics.ActiveReports.Label label9 = null;
+        private DataDynamics.ActiveReports.Label label20 = null;
+        private DataDynamics.ActiveReports.PageFooter pageFooter;
+
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_InOut = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Contract = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Count_Day = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Contract_InDays = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_WorkTime_In_Pay = null;
+        private DataDynamics.ActiveReports.TextBox Txt_All_Total_All_Time_Contract_Break = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Lack = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_1 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_2 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_3 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Count_Exception = null;
+        private DataDynamics.ActiveReports.Line line1;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_5 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_4 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_6 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_7 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_8 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_9 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_Total_All_Ov_10 = null;
+        private DataDynamics.ActiveReports.TextBox Txt_All_Sum_Hour_Rate = null;
+        private DataDynamics.ActiveReports.GroupHeader GrpHeadeResults;
+        private DataDynamics.ActiveReports.GroupFooter GrpFooterResults;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Before_Time = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_In_Before_Time = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_After_Time = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_In_After_Time = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Out_Before_Time = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Out_After_Time = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Out_After_Time = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Out_Before_Time = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Before_Time_Not_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_After_Time_Not_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Before_Time_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Out_After_Time_Not_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_In_Before_Time_Not_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_In_Before_Time_In_pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_In_After_Time_Not_In_pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Out_After_Time_Not_in_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Round_In_Back = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Round_In_Forward = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Round_In_Penalty_Forward = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Round_In_Penalty_Forward = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Round_In_Forward = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Round_In_Back = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Round_Out_Back = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Round_Out_Forward = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Round_Out_Penalty_Back = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Round_Out_Penalty_Forward = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Round_Out_Forward = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Round_Out_Back = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_All_Contract_Break_Not_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_All_Time_Contract_Break_Not_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_All_Contract_Break_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_All_Time_Contract_Break_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Time_Break_Present_Not_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Time_Break_Present_Not_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Total_Time_Break_Not_Present_In_Pay = null;
+        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Time_Break_Not_Present_In_Pay = null;
+        private DataDynamics.ActiveReports.Line line3;
+        private DataDynamics.ActiveReports.Label Lbl_Ver;
+
+	private void InitializeComponent()
+	{
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Rpt_Sum_Calc_Period_Width_Pay_Value));
+            this.pageHeader = new DataDynamics.ActiveReports.PageHeader();
+            this.shape2 = new DataDynamics.ActiveReports.Shape();
+            this.Lbl_StartDate = new DataDynamics.ActiveReports.Label();
+            this.Lbl_FinishDate = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Separator = new DataDynamics.ActiveReports.Label();
+            this.label32 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_PrintDate = new DataDynamics.ActiveReports.Label();
+            this.label31 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_4 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_6 = new DataDynamics.ActiveReports.Label();
+            this.label58 = new DataDynamics.ActiveReports.Label();
+            this.label59 = new DataDynamics.ActiveReports.Label();
+            this.label60 = new DataDynamics.ActiveReports.Label();
+            this.label61 = new DataDynamics.ActiveReports.Label();
+            this.label62 = new DataDynamics.ActiveReports.Label();
+            this.label2 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Header_Desc_1 = new DataDynamics.ActiveReports.Label();
+            this.label26 = new DataDynamics.ActiveReports.Label();
+            this.label1 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Badge_Salary = new DataDynamics.ActiveReports.Label();
+            this.label35 = new DataDynamics.ActiveReports.Label();
+            this.label30 = new DataDynamics.ActiveReports.Label();
+            this.label29 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_InOut = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Contract = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Count_Day = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Contract_InDay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_WorkTime_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_All_Contract_Break = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Lack = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_1 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Count_Exception = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_5 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_3 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_2 = new DataDynamics.ActiveReports.Label();
+            this.label3 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Event_2 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Event_3 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Event_4 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Event_5 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Event_1 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_7 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_8 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_9 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Ov_10 = new DataDynamics.ActiveReports.Label();
+            this.label19 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Header_Company = new DataDynamics.ActiveReports.Label();
+            this.detail = new DataDynamics.ActiveReports.Detail();
+            this.Lbl_Total_InOut = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_WorkTime_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Count_Day = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Contract = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Contract_InDays = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Lack = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Count_Exception = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_All_Time_Contract_Break = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Ov_1 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Ov_2 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Ov_3 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Ov_5 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Ov_6 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Event_1 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Event_2 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Event_3 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Event_4 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Event_5 = new DataDynamics.ActiveReports.Label();
+            this.label67 = new DataDynamics.ActiveReports.Label();
+            this.label66 = new DataDynamics.ActiveReports.Label();
+            this.label65 = new DataDynamics.ActiveReports.Label();
+            this.label64 = new DataDynamics.ActiveReports.Label();
+            this.label63 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Emp_Detail_5 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Emp_Detail_31 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Emp_Detail_2 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Emp_Detail_1 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Ov_4 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Emp_Detail_4 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Emp_Detail_6 = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Emp_Detail_7 = new DataDynamics.ActiveReports.Label();
+            this.line2 = new DataDynamics.ActiveReports.Line();
+            this.label4 = new DataDynamics.ActiveReports.Label();
+            this.label5 = new DataDynamics.ActiveReports.Label();
+            this.label6 = new DataDynamics.ActiveReports.Label();
+            this.label7 = new DataDynamics.ActiveReports.Label();
+            this.label8 = new DataDynamics.ActiveReports.Label();
+            this.label10 = new DataDynamics.ActiveReports.Label();
+            this.label11 = new DataDynamics.ActiveReports.Label();
+            this.label12 = new DataDynamics.ActiveReports.Label();
+            this.label13 = new DataDynamics.ActiveReports.Label();
+            this.label14 = new DataDynamics.ActiveReports.Label();
+            this.label15 = new DataDynamics.ActiveReports.Label();
+            this.label16 = new DataDynamics.ActiveReports.Label();
+            this.label17 = new DataDynamics.ActiveReports.Label();
+            this.label18 = new DataDynamics.ActiveReports.Label();
+            this.label9 = new DataDynamics.ActiveReports.Label();
+            this.label20 = new DataDynamics.ActiveReports.Label();
+            this.pageFooter = new DataDynamics.ActiveReports.PageFooter();
+            this.Txt_Total_All_InOut = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Contract = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Count_Day = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Contract_InDays = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_WorkTime_In_Pay = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_All_Total_All_Time_Contract_Break = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Lack = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_1 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_2 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_3 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Count_Exception = new DataDynamics.ActiveReports.TextBox();
+            this.line1 = new DataDynamics.ActiveReports.Line();
+            this.Txt_Total_All_Ov_5 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_4 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_6 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_7 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_8 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_9 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_Total_All_Ov_10 = new DataDynamics.ActiveReports.TextBox();
+            this.Txt_All_Sum_Hour_Rate = new DataDynamics.ActiveReports.TextBox();
+            this.GrpHeadeResults = new DataDynamics.ActiveReports.GroupHeader();
+            this.GrpFooterResults = new DataDynamics.ActiveReports.GroupFooter();
+            this.Lbl_Desc_Total_Before_Time = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_In_Before_Time = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_After_Time = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_In_After_Time = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Out_Before_Time = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Out_After_Time = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Out_After_Time = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Out_Before_Time = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Before_Time_Not_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_After_Time_Not_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Before_Time_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_In_Before_Time_Not_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_In_Before_Time_In_pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_In_After_Time_Not_In_pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Out_After_Time_Not_in_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Round_In_Back = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Round_In_Forward = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Round_In_Penalty_Forward = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Round_In_Penalty_Forward = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Round_In_Forward = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Round_In_Back = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Round_Out_Back = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Round_Out_Forward = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Round_Out_Penalty_Back = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Round_Out_Penalty_Forward = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Round_Out_Forward = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Round_Out_Back = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_All_Contract_Break_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_All_Time_Contract_Break_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Time_Break_Present_Not_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Total_Time_Break_Not_Present_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay = new DataDynamics.ActiveReports.Label();
+            this.line3 = new DataDynamics.ActiveReports.Line();
+            this.Lbl_Ver = new DataDynamics.ActiveReports.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_StartDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_FinishDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Separator)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label32)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_PrintDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label58)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label59)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label60)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label61)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label62)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Header_Desc_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label26)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Badge_Salary)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label35)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label30)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label29)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_InOut)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Contract)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Count_Day)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Contract_InDay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_WorkTime_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_All_Contract_Break)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Lack)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Count_Exception)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label19)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Header_Company)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_InOut)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_WorkTime_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Count_Day)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Contract)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Contract_InDays)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Lack)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Count_Exception)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_All_Time_Contract_Break)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label67)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label66)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label65)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label64)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label63)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_31)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label11)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label12)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label13)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label14)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label15)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label16)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label17)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label20)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_InOut)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Contract)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Count_Day)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Contract_InDays)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_WorkTime_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_All_Total_All_Time_Contract_Break)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Lack)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Count_Exception)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_9)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_10)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_All_Sum_Hour_Rate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Before_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_Before_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_After_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_After_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Out_Before_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Out_After_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Out_After_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Out_Before_Time)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Before_Time_Not_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_After_Time_Not_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Before_Time_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_Before_Time_Not_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_Before_Time_In_pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_After_Time_Not_In_pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Out_After_Time_Not_in_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_In_Back)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_In_Forward)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_In_Penalty_Forward)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_In_Penalty_Forward)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_In_Forward)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_In_Back)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_Out_Back)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_Out_Forward)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_Out_Penalty_Back)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_Out_Penalty_Forward)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_Out_Forward)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_Out_Back)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_All_Contract_Break_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_All_Time_Contract_Break_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Time_Break_Present_Not_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Time_Break_Not_Present_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Ver)).BeginInit();
+            // 
+            // pageHeader
+            // 
+            this.pageHeader.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.shape2,
+						this.Lbl_StartDate,
+						this.Lbl_FinishDate,
+						this.Lbl_Separator,
+						this.label32,
+						this.Lbl_PrintDate,
+						this.label31,
+						this.Lbl_Desc_Total_Ov_4,
+						this.Lbl_Desc_Total_Ov_6,
+						this.label58,
+						this.label59,
+						this.label60,
+						this.label61,
+						this.label62,
+						this.label2,
+						this.Lbl_Header_Desc_1,
+						this.label26,
+						this.label1,
+						this.Lbl_Badge_Salary,
+						this.label35,
+						this.label30,
+						this.label29,
+						this.Lbl_Desc_Total_InOut,
+						this.Lbl_Desc_Total_Contract,
+						this.Lbl_Desc_Total_Count_Day,
+						this.Lbl_Desc_Total_Contract_InDay,
+						this.Lbl_Desc_Total_WorkTime_In_Pay,
+						this.Lbl_Desc_Total_All_Contract_Break,
+						this.Lbl_Desc_Total_Lack,
+						this.Lbl_Desc_Total_Ov_1,
+						this.Lbl_Desc_Total_Count_Exception,
+						this.Lbl_Desc_Total_Ov_5,
+						this.Lbl_Desc_Total_Ov_3,
+						this.Lbl_Desc_Total_Ov_2,
+						this.label3,
+						this.Lbl_Desc_Total_Event_2,
+						this.Lbl_Desc_Total_Event_3,
+						this.Lbl_Desc_Total_Event_4,
+						this.Lbl_Desc_Total_Event_5,
+						this.Lbl_Desc_Total_Event_1,
+						this.Lbl_Desc_Total_Ov_7,
+						this.Lbl_Desc_Total_Ov_8,
+						this.Lbl_Desc_Total_Ov_9,
+						this.Lbl_Desc_Total_Ov_10,
+						this.label19,
+						this.Lbl_Ver});
+            this.pageHeader.Height = 0.6562499F;
+            this.pageHeader.Name = "pageHeader";
+            // 
+            // shape2
+            // 
+            this.shape2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.shape2.Location = ((System.Drawing.PointF)(resources.GetObject("shape2.Location")));
+            this.shape2.Name = "shape2";
+            this.shape2.Size = new System.Drawing.SizeF(10.98958F, 0.2083333F);
+            // 
+            // Lbl_StartDate
+            // 
+            this.Lbl_StartDate.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_StartDate.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_StartDate.HyperLink = null;
+            this.Lbl_StartDate.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_StartDate.Location")));
+            this.Lbl_StartDate.Name = "Lbl_StartDate";
+            this.Lbl_StartDate.Size = new System.Drawing.SizeF(0.6250001F, 0.1770832F);
+            this.Lbl_StartDate.Text = "Print Date";
+            this.Lbl_StartDate.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_FinishDate
+            // 
+            this.Lbl_FinishDate.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_FinishDate.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_FinishDate.HyperLink = null;
+            this.Lbl_FinishDate.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_FinishDate.Location")));
+            this.Lbl_FinishDate.Name = "Lbl_FinishDate";
+            this.Lbl_FinishDate.Size = new System.Drawing.SizeF(0.6145834F, 0.1770832F);
+            this.Lbl_FinishDate.Text = "Print Date";
+            this.Lbl_FinishDate.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_Separator
+            // 
+            this.Lbl_Separator.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Separator.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Separator.HyperLink = null;
+            this.Lbl_Separator.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Separator.Location")));
+            this.Lbl_Separator.Name = "Lbl_Separator";
+            this.Lbl_Separator.Size = new System.Drawing.SizeF(0.1562501F, 0.1249999F);
+            this.Lbl_Separator.Text = "--";
+            this.Lbl_Separator.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // label32
+            // 
+            this.label32.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label32.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label32.HyperLink = null;
+            this.label32.Location = ((System.Drawing.PointF)(resources.GetObject("label32.Location")));
+            this.label32.Name = "label32";
+            this.label32.Size = new System.Drawing.SizeF(0.78125F, 0.1770832F);
+            this.label32.Text = "- תקופת חישוב";
+            this.label32.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_PrintDate
+            // 
+            this.Lbl_PrintDate.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_PrintDate.ForeColor = System.Drawing.Color.Gray;
+            this.Lbl_PrintDate.HyperLink = null;
+            this.Lbl_PrintDate.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_PrintDate.Location")));
+            this.Lbl_PrintDate.Name = "Lbl_PrintDate";
+            this.Lbl_PrintDate.Size = new System.Drawing.SizeF(1.15625F, 0.1458333F);
+            this.Lbl_PrintDate.Text = "Print Date";
+            this.Lbl_PrintDate.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // label31
+            // 
+            this.label31.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label31.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label31.HyperLink = null;
+            this.label31.Location = ((System.Drawing.PointF)(resources.GetObject("label31.Location")));
+            this.label31.Name = "label31";
+            this.label31.Size = new System.Drawing.SizeF(0.5104167F, 0.1562499F);
+            this.label31.Text = "- הופק ב";
+            // 
+            // Lbl_Desc_Total_Ov_4
+            // 
+            this.Lbl_Desc_Total_Ov_4.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_4.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_4.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_4.Location")));
+            this.Lbl_Desc_Total_Ov_4.Name = "Lbl_Desc_Total_Ov_4";
+            this.Lbl_Desc_Total_Ov_4.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_4.Text = "---";
+            // 
+            // Lbl_Desc_Total_Ov_6
+            // 
+            this.Lbl_Desc_Total_Ov_6.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_6.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_6.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_6.Location")));
+            this.Lbl_Desc_Total_Ov_6.Name = "Lbl_Desc_Total_Ov_6";
+            this.Lbl_Desc_Total_Ov_6.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_6.Text = "---";
+            // 
+            // label58
+            // 
+            this.label58.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label58.DataField = "Desc_Total_Stat_1";
+            this.label58.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label58.HyperLink = null;
+            this.label58.Location = ((System.Drawing.PointF)(resources.GetObject("label58.Location")));
+            this.label58.Name = "label58";
+            this.label58.Size = new System.Drawing.SizeF(0.4701445F, 0.2083333F);
+            this.label58.Text = "Stat_1";
+            this.label58.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // label59
+            // 
+            this.label59.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label59.DataField = "Desc_Total_Stat_2";
+            this.label59.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label59.HyperLink = null;
+            this.label59.Location = ((System.Drawing.PointF)(resources.GetObject("label59.Location")));
+            this.label59.Name = "label59";
+            this.label59.Size = new System.Drawing.SizeF(0.4701445F, 0.2083333F);
+            this.label59.Text = "Stat_2";
+            this.label59.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // label60
+            // 
+            this.label60.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label60.DataField = "Desc_Total_Stat_3";
+            this.label60.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label60.HyperLink = null;
+            this.label60.Location = ((System.Drawing.PointF)(resources.GetObject("label60.Location")));
+            this.label60.Name = "label60";
+            this.label60.Size = new System.Drawing.SizeF(0.4701445F, 0.2083333F);
+            this.label60.Text = "Stat_3";
+            this.label60.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // label61
+            // 
+            this.label61.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label61.DataField = "Desc_Total_Stat_4";
+            this.label61.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label61.HyperLink = null;
+            this.label61.Location = ((System.Drawing.PointF)(resources.GetObject("label61.Location")));
+            this.label61.Name = "label61";
+            this.label61.Size = new System.Drawing.SizeF(0.4701445F, 0.2083333F);
+            this.label61.Text = "Stat_4";
+            this.label61.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // label62
+            // 
+            this.label62.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label62.DataField = "Desc_Total_Stat_5";
+            this.label62.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label62.HyperLink = null;
+            this.label62.Location = ((System.Drawing.PointF)(resources.GetObject("label62.Location")));
+            this.label62.Name = "label62";
+            this.label62.Size = new System.Drawing.SizeF(0.4701445F, 0.2083333F);
+            this.label62.Text = "Stat_5";
+            this.label62.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // label2
+            // 
+            this.label2.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.label2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
+            this.label2.Font = new System.Drawing.Font("Arial", 8.25F, ((System.Drawing.FontStyle)(((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline)))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.HyperLink = null;
+            this.label2.Location = ((System.Drawing.PointF)(resources.GetObject("label2.Location")));
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.SizeF(2.333333F, 0.2083333F);
+            this.label2.Text = " דוח :   מרוכז תקופתי  מורחב  - ערך לשעה";
+            // 
+            // Lbl_Header_Desc_1
+            // 
+            this.Lbl_Header_Desc_1.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Header_Desc_1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Header_Desc_1.HyperLink = null;
+            this.Lbl_Header_Desc_1.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Header_Desc_1.Location")));
+            this.Lbl_Header_Desc_1.Name = "Lbl_Header_Desc_1";
+            this.Lbl_Header_Desc_1.Size = new System.Drawing.SizeF(0.5520833F, 0.1458333F);
+            this.Lbl_Header_Desc_1.Text = "מספר עובד";
+            // 
+            // label26
+            // 
+            this.label26.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label26.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label26.HyperLink = null;
+            this.label26.Location = ((System.Drawing.PointF)(resources.GetObject("label26.Location")));
+            this.label26.Name = "label26";
+            this.label26.Size = new System.Drawing.SizeF(0.5F, 0.1458333F);
+            this.label26.Text = "שם פרטי";
+            // 
+            // label1
+            // 
+            this.label1.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label1.HyperLink = null;
+            this.label1.Location = ((System.Drawing.PointF)(resources.GetObject("label1.Location")));
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.SizeF(0.4375F, 0.1458333F);
+            this.label1.Text = "משפחה";
+            // 
+            // Lbl_Badge_Salary
+            // 
+            this.Lbl_Badge_Salary.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Badge_Salary.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Badge_Salary.HyperLink = null;
+            this.Lbl_Badge_Salary.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Badge_Salary.Location")));
+            this.Lbl_Badge_Salary.Name = "Lbl_Badge_Salary";
+            this.Lbl_Badge_Salary.Size = new System.Drawing.SizeF(0.46875F, 0.1458333F);
+            this.Lbl_Badge_Salary.Text = "תג";
+            // 
+            // label35
+            // 
+            this.label35.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label35.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label35.HyperLink = null;
+            this.label35.Location = ((System.Drawing.PointF)(resources.GetObject("label35.Location")));
+            this.label35.Name = "label35";
+            this.label35.Size = new System.Drawing.SizeF(0.6979167F, 0.1562499F);
+            this.label35.Text = "לוח שנה";
+            // 
+            // label30
+            // 
+            this.label30.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label30.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label30.HyperLink = null;
+            this.label30.Location = ((System.Drawing.PointF)(resources.GetObject("label30.Location")));
+            this.label30.Name = "label30";
+            this.label30.Size = new System.Drawing.SizeF(0.6979167F, 0.1562499F);
+            this.label30.Text = "הסכם";
+            // 
+            // label29
+            // 
+            this.label29.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label29.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label29.HyperLink = null;
+            this.label29.Location = ((System.Drawing.PointF)(resources.GetObject("label29.Location")));
+            this.label29.Name = "label29";
+            this.label29.Size = new System.Drawing.SizeF(0.6979167F, 0.1562499F);
+            this.label29.Text = "ת. זהות";
+            // 
+            // Lbl_Desc_Total_InOut
+            // 
+            this.Lbl_Desc_Total_InOut.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_InOut.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_InOut.HyperLink = null;
+            this.Lbl_Desc_Total_InOut.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_InOut.Location")));
+            this.Lbl_Desc_Total_InOut.Name = "Lbl_Desc_Total_InOut";
+            this.Lbl_Desc_Total_InOut.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Desc_Total_InOut.Text = "סה\"כ";
+            // 
+            // Lbl_Desc_Total_Contract
+            // 
+            this.Lbl_Desc_Total_Contract.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Contract.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Contract.HyperLink = null;
+            this.Lbl_Desc_Total_Contract.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Contract.Location")));
+            this.Lbl_Desc_Total_Contract.Name = "Lbl_Desc_Total_Contract";
+            this.Lbl_Desc_Total_Contract.Size = new System.Drawing.SizeF(0.5847278F, 0.1458333F);
+            this.Lbl_Desc_Total_Contract.Text = "תקן";
+            // 
+            // Lbl_Desc_Total_Count_Day
+            // 
+            this.Lbl_Desc_Total_Count_Day.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Count_Day.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Count_Day.HyperLink = null;
+            this.Lbl_Desc_Total_Count_Day.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Count_Day.Location")));
+            this.Lbl_Desc_Total_Count_Day.Name = "Lbl_Desc_Total_Count_Day";
+            this.Lbl_Desc_Total_Count_Day.Size = new System.Drawing.SizeF(0.5534778F, 0.1458333F);
+            this.Lbl_Desc_Total_Count_Day.Text = "\'ימי נכ";
+            this.Lbl_Desc_Total_Count_Day.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_Desc_Total_Contract_InDay
+            // 
+            this.Lbl_Desc_Total_Contract_InDay.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Contract_InDay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Contract_InDay.HyperLink = null;
+            this.Lbl_Desc_Total_Contract_InDay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Contract_InDay.Location")));
+            this.Lbl_Desc_Total_Contract_InDay.Name = "Lbl_Desc_Total_Contract_InDay";
+            this.Lbl_Desc_Total_Contract_InDay.Size = new System.Drawing.SizeF(0.5847278F, 0.1458333F);
+            this.Lbl_Desc_Total_Contract_InDay.Text = "ימי תקן";
+            // 
+            // Lbl_Desc_Total_WorkTime_In_Pay
+            // 
+            this.Lbl_Desc_Total_WorkTime_In_Pay.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_WorkTime_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_WorkTime_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_WorkTime_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_WorkTime_In_Pay.Location")));
+            this.Lbl_Desc_Total_WorkTime_In_Pay.Name = "Lbl_Desc_Total_WorkTime_In_Pay";
+            this.Lbl_Desc_Total_WorkTime_In_Pay.Size = new System.Drawing.SizeF(0.6784778F, 0.1458333F);
+            this.Lbl_Desc_Total_WorkTime_In_Pay.Text = "שע\' בתשלום";
+            // 
+            // Lbl_Desc_Total_All_Contract_Break
+            // 
+            this.Lbl_Desc_Total_All_Contract_Break.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_All_Contract_Break.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_All_Contract_Break.HyperLink = null;
+            this.Lbl_Desc_Total_All_Contract_Break.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_All_Contract_Break.Location")));
+            this.Lbl_Desc_Total_All_Contract_Break.Name = "Lbl_Desc_Total_All_Contract_Break";
+            this.Lbl_Desc_Total_All_Contract_Break.Size = new System.Drawing.SizeF(0.5847278F, 0.1458333F);
+            this.Lbl_Desc_Total_All_Contract_Break.Text = "הפסקות";
+            // 
+            // Lbl_Desc_Total_Lack
+            // 
+            this.Lbl_Desc_Total_Lack.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Lack.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Lack.HyperLink = null;
+            this.Lbl_Desc_Total_Lack.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Lack.Location")));
+            this.Lbl_Desc_Total_Lack.Name = "Lbl_Desc_Total_Lack";
+            this.Lbl_Desc_Total_Lack.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Lack.Text = "חוסר";
+            // 
+            // Lbl_Desc_Total_Ov_1
+            // 
+            this.Lbl_Desc_Total_Ov_1.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_1.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_1.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_1.Location")));
+            this.Lbl_Desc_Total_Ov_1.Name = "Lbl_Desc_Total_Ov_1";
+            this.Lbl_Desc_Total_Ov_1.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_1.Text = "---";
+            // 
+            // Lbl_Desc_Total_Count_Exception
+            // 
+            this.Lbl_Desc_Total_Count_Exception.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Count_Exception.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Count_Exception.HyperLink = null;
+            this.Lbl_Desc_Total_Count_Exception.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Count_Exception.Location")));
+            this.Lbl_Desc_Total_Count_Exception.Name = "Lbl_Desc_Total_Count_Exception";
+            this.Lbl_Desc_Total_Count_Exception.Size = new System.Drawing.SizeF(0.2722279F, 0.1458333F);
+            this.Lbl_Desc_Total_Count_Exception.Text = "חריג";
+            // 
+            // Lbl_Desc_Total_Ov_5
+            // 
+            this.Lbl_Desc_Total_Ov_5.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_5.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_5.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_5.Location")));
+            this.Lbl_Desc_Total_Ov_5.Name = "Lbl_Desc_Total_Ov_5";
+            this.Lbl_Desc_Total_Ov_5.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_5.Text = "---";
+            // 
+            // Lbl_Desc_Total_Ov_3
+            // 
+            this.Lbl_Desc_Total_Ov_3.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_3.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_3.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_3.Location")));
+            this.Lbl_Desc_Total_Ov_3.Name = "Lbl_Desc_Total_Ov_3";
+            this.Lbl_Desc_Total_Ov_3.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_3.Text = "---";
+            // 
+            // Lbl_Desc_Total_Ov_2
+            // 
+            this.Lbl_Desc_Total_Ov_2.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_2.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_2.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_2.Location")));
+            this.Lbl_Desc_Total_Ov_2.Name = "Lbl_Desc_Total_Ov_2";
+            this.Lbl_Desc_Total_Ov_2.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_2.Text = "---";
+            // 
+            // label3
+            // 
+            this.label3.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label3.HyperLink = null;
+            this.label3.Location = ((System.Drawing.PointF)(resources.GetObject("label3.Location")));
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.SizeF(0.6770833F, 0.1458333F);
+            this.label3.Text = "מחלקה";
+            // 
+            // Lbl_Desc_Total_Event_2
+            // 
+            this.Lbl_Desc_Total_Event_2.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Event_2.DataField = "Desc_Total_Event_2";
+            this.Lbl_Desc_Total_Event_2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Desc_Total_Event_2.HyperLink = null;
+            this.Lbl_Desc_Total_Event_2.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Event_2.Location")));
+            this.Lbl_Desc_Total_Event_2.Name = "Lbl_Desc_Total_Event_2";
+            this.Lbl_Desc_Total_Event_2.Size = new System.Drawing.SizeF(0.5013945F, 0.1458333F);
+            this.Lbl_Desc_Total_Event_2.Text = "Event_2";
+            this.Lbl_Desc_Total_Event_2.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_Desc_Total_Event_3
+            // 
+            this.Lbl_Desc_Total_Event_3.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Event_3.DataField = "Desc_Total_Event_3";
+            this.Lbl_Desc_Total_Event_3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Desc_Total_Event_3.HyperLink = null;
+            this.Lbl_Desc_Total_Event_3.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Event_3.Location")));
+            this.Lbl_Desc_Total_Event_3.Name = "Lbl_Desc_Total_Event_3";
+            this.Lbl_Desc_Total_Event_3.Size = new System.Drawing.SizeF(0.5013945F, 0.1458333F);
+            this.Lbl_Desc_Total_Event_3.Text = "Event_3";
+            this.Lbl_Desc_Total_Event_3.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_Desc_Total_Event_4
+            // 
+            this.Lbl_Desc_Total_Event_4.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Event_4.DataField = "Desc_Total_Event_4";
+            this.Lbl_Desc_Total_Event_4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Desc_Total_Event_4.HyperLink = null;
+            this.Lbl_Desc_Total_Event_4.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Event_4.Location")));
+            this.Lbl_Desc_Total_Event_4.Name = "Lbl_Desc_Total_Event_4";
+            this.Lbl_Desc_Total_Event_4.Size = new System.Drawing.SizeF(0.5326445F, 0.1458333F);
+            this.Lbl_Desc_Total_Event_4.Text = "Event_4";
+            this.Lbl_Desc_Total_Event_4.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_Desc_Total_Event_5
+            // 
+            this.Lbl_Desc_Total_Event_5.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Event_5.DataField = "Desc_Total_Event_5";
+            this.Lbl_Desc_Total_Event_5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Desc_Total_Event_5.HyperLink = null;
+            this.Lbl_Desc_Total_Event_5.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Event_5.Location")));
+            this.Lbl_Desc_Total_Event_5.Name = "Lbl_Desc_Total_Event_5";
+            this.Lbl_Desc_Total_Event_5.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Desc_Total_Event_5.Text = "Event_5";
+            this.Lbl_Desc_Total_Event_5.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_Desc_Total_Event_1
+            // 
+            this.Lbl_Desc_Total_Event_1.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Desc_Total_Event_1.DataField = "Desc_Total_Event_1";
+            this.Lbl_Desc_Total_Event_1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Desc_Total_Event_1.HyperLink = null;
+            this.Lbl_Desc_Total_Event_1.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Event_1.Location")));
+            this.Lbl_Desc_Total_Event_1.Name = "Lbl_Desc_Total_Event_1";
+            this.Lbl_Desc_Total_Event_1.Size = new System.Drawing.SizeF(0.5013945F, 0.1458333F);
+            this.Lbl_Desc_Total_Event_1.Text = "Event_1";
+            this.Lbl_Desc_Total_Event_1.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Lbl_Desc_Total_Ov_7
+            // 
+            this.Lbl_Desc_Total_Ov_7.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_7.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_7.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_7.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_7.Location")));
+            this.Lbl_Desc_Total_Ov_7.Name = "Lbl_Desc_Total_Ov_7";
+            this.Lbl_Desc_Total_Ov_7.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_7.Text = "---";
+            // 
+            // Lbl_Desc_Total_Ov_8
+            // 
+            this.Lbl_Desc_Total_Ov_8.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_8.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_8.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_8.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_8.Location")));
+            this.Lbl_Desc_Total_Ov_8.Name = "Lbl_Desc_Total_Ov_8";
+            this.Lbl_Desc_Total_Ov_8.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_8.Text = "---";
+            // 
+            // Lbl_Desc_Total_Ov_9
+            // 
+            this.Lbl_Desc_Total_Ov_9.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_9.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_9.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_9.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_9.Location")));
+            this.Lbl_Desc_Total_Ov_9.Name = "Lbl_Desc_Total_Ov_9";
+            this.Lbl_Desc_Total_Ov_9.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_9.Text = "---";
+            // 
+            // Lbl_Desc_Total_Ov_10
+            // 
+            this.Lbl_Desc_Total_Ov_10.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Desc_Total_Ov_10.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Ov_10.HyperLink = null;
+            this.Lbl_Desc_Total_Ov_10.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Ov_10.Location")));
+            this.Lbl_Desc_Total_Ov_10.Name = "Lbl_Desc_Total_Ov_10";
+            this.Lbl_Desc_Total_Ov_10.Size = new System.Drawing.SizeF(0.5638945F, 0.1458333F);
+            this.Lbl_Desc_Total_Ov_10.Text = "---";
+            // 
+            // label19
+            // 
+            this.label19.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label19.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.label19.HyperLink = null;
+            this.label19.Location = ((System.Drawing.PointF)(resources.GetObject("label19.Location")));
+            this.label19.Name = "label19";
+            this.label19.Size = new System.Drawing.SizeF(0.5534779F, 0.1458333F);
+            this.label19.Text = " לתשלום";
+            // 
+            // Lbl_Header_Company
+            // 
+            this.Lbl_Header_Company.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Header_Company.DataField = "Company";
+            this.Lbl_Header_Company.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Header_Company.HyperLink = null;
+            this.Lbl_Header_Company.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Header_Company.Location")));
+            this.Lbl_Header_Company.Name = "Lbl_Header_Company";
+            this.Lbl_Header_Company.Size = new System.Drawing.SizeF(1.489583F, 0.1458333F);
+            this.Lbl_Header_Company.Text = "ארגון";
+            // 
+            // detail
+            // 
+            this.detail.BackColor = System.Drawing.Color.White;
+            this.detail.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.Lbl_Total_InOut,
+						this.Lbl_Total_WorkTime_In_Pay,
+						this.Lbl_Total_Count_Day,
+						this.Lbl_Total_Contract,
+						this.Lbl_Total_Contract_InDays,
+						this.Lbl_Total_Lack,
+						this.Lbl_Total_Count_Exception,
+						this.Lbl_Total_All_Time_Contract_Break,
+						this.Lbl_Total_Ov_1,
+						this.Lbl_Total_Ov_2,
+						this.Lbl_Total_Ov_3,
+						this.Lbl_Total_Ov_5,
+						this.Lbl_Total_Ov_6,
+						this.Lbl_Total_Event_1,
+						this.Lbl_Total_Event_2,
+						this.Lbl_Total_Event_3,
+						this.Lbl_Total_Event_4,
+						this.Lbl_Total_Event_5,
+						this.label67,
+						this.label66,
+						this.label65,
+						this.label64,
+						this.label63,
+						this.Lbl_Emp_Detail_5,
+						this.Lbl_Emp_Detail_31,
+						this.Lbl_Emp_Detail_2,
+						this.Lbl_Emp_Detail_1,
+						this.Lbl_Total_Ov_4,
+						this.Lbl_Emp_Detail_4,
+						this.Lbl_Emp_Detail_6,
+						this.Lbl_Emp_Detail_7,
+						this.Lbl_Header_Company,
+						this.line2,
+						this.label4,
+						this.label5,
+						this.label6,
+						this.label7,
+						this.label8,
+						this.label10,
+						this.label11,
+						this.label12,
+						this.label13,
+						this.label14,
+						this.label15,
+						this.label16,
+						this.label17,
+						this.label18,
+						this.label9,
+						this.label20});
+            this.detail.Height = 0.34625F;
+            this.detail.Name = "detail";
+            // 
+            // Lbl_Total_InOut
+            // 
+            this.Lbl_Total_InOut.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Total_InOut.DataField = "Sum_Total_InOut";
+            this.Lbl_Total_InOut.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_InOut.HyperLink = null;
+            this.Lbl_Total_InOut.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_InOut.Location")));
+            this.Lbl_Total_InOut.Name = "Lbl_Total_InOut";
+            this.Lbl_Total_InOut.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_InOut.Text = "--";
+            // 
+            // Lbl_Total_WorkTime_In_Pay
+            // 
+            this.Lbl_Total_WorkTime_In_Pay.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_WorkTime_In_Pay.DataField = "Sum_Total_WorkTime_In_Pay";
+            this.Lbl_Total_WorkTime_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_WorkTime_In_Pay.HyperLink = null;
+            this.Lbl_Total_WorkTime_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_WorkTime_In_Pay.Location")));
+            this.Lbl_Total_WorkTime_In_Pay.Name = "Lbl_Total_WorkTime_In_Pay";
+            this.Lbl_Total_WorkTime_In_Pay.Size = new System.Drawing.SizeF(0.5847278F, 0.1458333F);
+            this.Lbl_Total_WorkTime_In_Pay.Text = "--";
+            // 
+            // Lbl_Total_Count_Day
+            // 
+            this.Lbl_Total_Count_Day.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Count_Day.DataField = "Sum_Total_Count_Day";
+            this.Lbl_Total_Count_Day.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Count_Day.HyperLink = null;
+            this.Lbl_Total_Count_Day.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Count_Day.Location")));
+            this.Lbl_Total_Count_Day.Name = "Lbl_Total_Count_Day";
+            this.Lbl_Total_Count_Day.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Count_Day.Text = "--";
+            // 
+            // Lbl_Total_Contract
+            // 
+            this.Lbl_Total_Contract.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Contract.DataField = "Sum_Total_Contract";
+            this.Lbl_Total_Contract.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Contract.HyperLink = null;
+            this.Lbl_Total_Contract.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Contract.Location")));
+            this.Lbl_Total_Contract.Name = "Lbl_Total_Contract";
+            this.Lbl_Total_Contract.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Contract.Text = "--";
+            // 
+            // Lbl_Total_Contract_InDays
+            // 
+            this.Lbl_Total_Contract_InDays.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Contract_InDays.DataField = "Sum_Total_Contract_InDays";
+            this.Lbl_Total_Contract_InDays.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Contract_InDays.HyperLink = null;
+            this.Lbl_Total_Contract_InDays.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Contract_InDays.Location")));
+            this.Lbl_Total_Contract_InDays.Name = "Lbl_Total_Contract_InDays";
+            this.Lbl_Total_Contract_InDays.Size = new System.Drawing.SizeF(0.5847278F, 0.1458333F);
+            this.Lbl_Total_Contract_InDays.Text = "--";
+            // 
+            // Lbl_Total_Lack
+            // 
+            this.Lbl_Total_Lack.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Lack.DataField = "Sum_Total_Lack";
+            this.Lbl_Total_Lack.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Lack.HyperLink = null;
+            this.Lbl_Total_Lack.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Lack.Location")));
+            this.Lbl_Total_Lack.Name = "Lbl_Total_Lack";
+            this.Lbl_Total_Lack.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Lack.Text = "--";
+            // 
+            // Lbl_Total_Count_Exception
+            // 
+            this.Lbl_Total_Count_Exception.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Count_Exception.DataField = "Sum_Total_Count_Exception";
+            this.Lbl_Total_Count_Exception.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Count_Exception.HyperLink = null;
+            this.Lbl_Total_Count_Exception.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Count_Exception.Location")));
+            this.Lbl_Total_Count_Exception.Name = "Lbl_Total_Count_Exception";
+            this.Lbl_Total_Count_Exception.Size = new System.Drawing.SizeF(0.2409778F, 0.1458333F);
+            this.Lbl_Total_Count_Exception.Text = "--";
+            // 
+            // Lbl_Total_All_Time_Contract_Break
+            // 
+            this.Lbl_Total_All_Time_Contract_Break.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_All_Time_Contract_Break.DataField = "Sum_Total_All_Time_Contract_Break";
+            this.Lbl_Total_All_Time_Contract_Break.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_All_Time_Contract_Break.HyperLink = null;
+            this.Lbl_Total_All_Time_Contract_Break.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_All_Time_Contract_Break.Location")));
+            this.Lbl_Total_All_Time_Contract_Break.Name = "Lbl_Total_All_Time_Contract_Break";
+            this.Lbl_Total_All_Time_Contract_Break.Size = new System.Drawing.SizeF(0.5847278F, 0.1458333F);
+            this.Lbl_Total_All_Time_Contract_Break.Text = "--";
+            // 
+            // Lbl_Total_Ov_1
+            // 
+            this.Lbl_Total_Ov_1.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Total_Ov_1.DataField = "Sum_Total_Ov_1";
+            this.Lbl_Total_Ov_1.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Ov_1.HyperLink = null;
+            this.Lbl_Total_Ov_1.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Ov_1.Location")));
+            this.Lbl_Total_Ov_1.Name = "Lbl_Total_Ov_1";
+            this.Lbl_Total_Ov_1.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Ov_1.Text = "--";
+            // 
+            // Lbl_Total_Ov_2
+            // 
+            this.Lbl_Total_Ov_2.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Total_Ov_2.DataField = "Sum_Total_Ov_2";
+            this.Lbl_Total_Ov_2.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Ov_2.HyperLink = null;
+            this.Lbl_Total_Ov_2.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Ov_2.Location")));
+            this.Lbl_Total_Ov_2.Name = "Lbl_Total_Ov_2";
+            this.Lbl_Total_Ov_2.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Ov_2.Text = "--";
+            // 
+            // Lbl_Total_Ov_3
+            // 
+            this.Lbl_Total_Ov_3.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Total_Ov_3.DataField = "Sum_Total_Ov_3";
+            this.Lbl_Total_Ov_3.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Ov_3.HyperLink = null;
+            this.Lbl_Total_Ov_3.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Ov_3.Location")));
+            this.Lbl_Total_Ov_3.Name = "Lbl_Total_Ov_3";
+            this.Lbl_Total_Ov_3.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Ov_3.Text = "--";
+            // 
+            // Lbl_Total_Ov_5
+            // 
+            this.Lbl_Total_Ov_5.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Total_Ov_5.DataField = "Sum_Total_Ov_5";
+            this.Lbl_Total_Ov_5.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Ov_5.HyperLink = null;
+            this.Lbl_Total_Ov_5.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Ov_5.Location")));
+            this.Lbl_Total_Ov_5.Name = "Lbl_Total_Ov_5";
+            this.Lbl_Total_Ov_5.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Ov_5.Text = "--";
+            // 
+            // Lbl_Total_Ov_6
+            // 
+            this.Lbl_Total_Ov_6.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Total_Ov_6.DataField = "Sum_Total_Ov_6";
+            this.Lbl_Total_Ov_6.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Ov_6.HyperLink = null;
+            this.Lbl_Total_Ov_6.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Ov_6.Location")));
+            this.Lbl_Total_Ov_6.Name = "Lbl_Total_Ov_6";
+            this.Lbl_Total_Ov_6.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Ov_6.Text = "--";
+            // 
+            // Lbl_Total_Event_1
+            // 
+            this.Lbl_Total_Event_1.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Event_1.DataField = "Sum_Total_Event_1";
+            this.Lbl_Total_Event_1.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Event_1.HyperLink = null;
+            this.Lbl_Total_Event_1.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Event_1.Location")));
+            this.Lbl_Total_Event_1.Name = "Lbl_Total_Event_1";
+            this.Lbl_Total_Event_1.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Event_1.Text = "--";
+            // 
+            // Lbl_Total_Event_2
+            // 
+            this.Lbl_Total_Event_2.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Event_2.DataField = "Sum_Total_Event_2";
+            this.Lbl_Total_Event_2.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Event_2.HyperLink = null;
+            this.Lbl_Total_Event_2.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Event_2.Location")));
+            this.Lbl_Total_Event_2.Name = "Lbl_Total_Event_2";
+            this.Lbl_Total_Event_2.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Event_2.Text = "--";
+            // 
+            // Lbl_Total_Event_3
+            // 
+            this.Lbl_Total_Event_3.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Event_3.DataField = "Sum_Total_Event_3";
+            this.Lbl_Total_Event_3.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Event_3.HyperLink = null;
+            this.Lbl_Total_Event_3.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Event_3.Location")));
+            this.Lbl_Total_Event_3.Name = "Lbl_Total_Event_3";
+            this.Lbl_Total_Event_3.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Event_3.Text = "--";
+            // 
+            // Lbl_Total_Event_4
+            // 
+            this.Lbl_Total_Event_4.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Event_4.DataField = "Sum_Total_Event_4";
+            this.Lbl_Total_Event_4.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Event_4.HyperLink = null;
+            this.Lbl_Total_Event_4.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Event_4.Location")));
+            this.Lbl_Total_Event_4.Name = "Lbl_Total_Event_4";
+            this.Lbl_Total_Event_4.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Event_4.Text = "--";
+            // 
+            // Lbl_Total_Event_5
+            // 
+            this.Lbl_Total_Event_5.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Total_Event_5.DataField = "Sum_Total_Event_5";
+            this.Lbl_Total_Event_5.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Event_5.HyperLink = null;
+            this.Lbl_Total_Event_5.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Event_5.Location")));
+            this.Lbl_Total_Event_5.Name = "Lbl_Total_Event_5";
+            this.Lbl_Total_Event_5.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Event_5.Text = "--";
+            // 
+            // label67
+            // 
+            this.label67.DataField = "Sum_Total_Stat_1";
+            this.label67.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label67.HyperLink = null;
+            this.label67.Location = ((System.Drawing.PointF)(resources.GetObject("label67.Location")));
+            this.label67.Name = "label67";
+            this.label67.Size = new System.Drawing.SizeF(0.4701445F, 0.1458333F);
+            this.label67.Text = "--";
+            // 
+            // label66
+            // 
+            this.label66.DataField = "Sum_Total_Stat_2";
+            this.label66.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label66.HyperLink = null;
+            this.label66.Location = ((System.Drawing.PointF)(resources.GetObject("label66.Location")));
+            this.label66.Name = "label66";
+            this.label66.Size = new System.Drawing.SizeF(0.4701445F, 0.1458333F);
+            this.label66.Text = "--";
+            // 
+            // label65
+            // 
+            this.label65.DataField = "Sum_Total_Stat_3";
+            this.label65.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label65.HyperLink = null;
+            this.label65.Location = ((System.Drawing.PointF)(resources.GetObject("label65.Location")));
+            this.label65.Name = "label65";
+            this.label65.Size = new System.Drawing.SizeF(0.4701445F, 0.1458333F);
+            this.label65.Text = "--";
+            // 
+            // label64
+            // 
+            this.label64.DataField = "Sum_Total_Stat_4";
+            this.label64.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label64.HyperLink = null;
+            this.label64.Location = ((System.Drawing.PointF)(resources.GetObject("label64.Location")));
+            this.label64.Name = "label64";
+            this.label64.Size = new System.Drawing.SizeF(0.4701445F, 0.1458333F);
+            this.label64.Text = "--";
+            // 
+            // label63
+            // 
+            this.label63.DataField = "Sum_Total_Stat_5";
+            this.label63.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label63.HyperLink = null;
+            this.label63.Location = ((System.Drawing.PointF)(resources.GetObject("label63.Location")));
+            this.label63.Name = "label63";
+            this.label63.Size = new System.Drawing.SizeF(0.4701445F, 0.1458333F);
+            this.label63.Text = "--";
+            // 
+            // Lbl_Emp_Detail_5
+            // 
+            this.Lbl_Emp_Detail_5.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Emp_Detail_5.DataField = "Badge";
+            this.Lbl_Emp_Detail_5.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.Lbl_Emp_Detail_5.HyperLink = null;
+            this.Lbl_Emp_Detail_5.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Emp_Detail_5.Location")));
+            this.Lbl_Emp_Detail_5.Name = "Lbl_Emp_Detail_5";
+            this.Lbl_Emp_Detail_5.Size = new System.Drawing.SizeF(0.59375F, 0.1562499F);
+            this.Lbl_Emp_Detail_5.Text = "------";
+            // 
+            // Lbl_Emp_Detail_31
+            // 
+            this.Lbl_Emp_Detail_31.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Emp_Detail_31.DataField = "Last_Name";
+            this.Lbl_Emp_Detail_31.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Emp_Detail_31.HyperLink = null;
+            this.Lbl_Emp_Detail_31.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Emp_Detail_31.Location")));
+            this.Lbl_Emp_Detail_31.Name = "Lbl_Emp_Detail_31";
+            this.Lbl_Emp_Detail_31.Size = new System.Drawing.SizeF(0.6979167F, 0.1562499F);
+            this.Lbl_Emp_Detail_31.Text = "------";
+            // 
+            // Lbl_Emp_Detail_2
+            // 
+            this.Lbl_Emp_Detail_2.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Emp_Detail_2.DataField = "First_Name";
+            this.Lbl_Emp_Detail_2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Emp_Detail_2.HyperLink = null;
+            this.Lbl_Emp_Detail_2.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Emp_Detail_2.Location")));
+            this.Lbl_Emp_Detail_2.Name = "Lbl_Emp_Detail_2";
+            this.Lbl_Emp_Detail_2.Size = new System.Drawing.SizeF(0.6979167F, 0.1562499F);
+            this.Lbl_Emp_Detail_2.Text = "------";
+            // 
+            // Lbl_Emp_Detail_1
+            // 
+            this.Lbl_Emp_Detail_1.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Emp_Detail_1.DataField = "Emp_Id";
+            this.Lbl_Emp_Detail_1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Emp_Detail_1.HyperLink = null;
+            this.Lbl_Emp_Detail_1.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Emp_Detail_1.Location")));
+            this.Lbl_Emp_Detail_1.Name = "Lbl_Emp_Detail_1";
+            this.Lbl_Emp_Detail_1.Size = new System.Drawing.SizeF(0.59375F, 0.1562499F);
+            this.Lbl_Emp_Detail_1.Text = "------";
+            // 
+            // Lbl_Total_Ov_4
+            // 
+            this.Lbl_Total_Ov_4.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Total_Ov_4.DataField = "Sum_Total_Ov_4";
+            this.Lbl_Total_Ov_4.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Ov_4.HyperLink = null;
+            this.Lbl_Total_Ov_4.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Ov_4.Location")));
+            this.Lbl_Total_Ov_4.Name = "Lbl_Total_Ov_4";
+            this.Lbl_Total_Ov_4.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.Lbl_Total_Ov_4.Text = "--";
+            // 
+            // Lbl_Emp_Detail_4
+            // 
+            this.Lbl_Emp_Detail_4.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Emp_Detail_4.DataField = "Identity_card";
+            this.Lbl_Emp_Detail_4.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.Lbl_Emp_Detail_4.HyperLink = null;
+            this.Lbl_Emp_Detail_4.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Emp_Detail_4.Location")));
+            this.Lbl_Emp_Detail_4.Name = "Lbl_Emp_Detail_4";
+            this.Lbl_Emp_Detail_4.Size = new System.Drawing.SizeF(0.6979167F, 0.1562499F);
+            this.Lbl_Emp_Detail_4.Text = "------";
+            // 
+            // Lbl_Emp_Detail_6
+            // 
+            this.Lbl_Emp_Detail_6.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Emp_Detail_6.DataField = "Agree_id";
+            this.Lbl_Emp_Detail_6.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.Lbl_Emp_Detail_6.HyperLink = null;
+            this.Lbl_Emp_Detail_6.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Emp_Detail_6.Location")));
+            this.Lbl_Emp_Detail_6.Name = "Lbl_Emp_Detail_6";
+            this.Lbl_Emp_Detail_6.Size = new System.Drawing.SizeF(0.6979167F, 0.1562499F);
+            this.Lbl_Emp_Detail_6.Text = "------";
+            // 
+            // Lbl_Emp_Detail_7
+            // 
+            this.Lbl_Emp_Detail_7.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Lbl_Emp_Detail_7.DataField = "Calendar_Id";
+            this.Lbl_Emp_Detail_7.Font = new System.Drawing.Font("Tahoma", 8.25F);
+            this.Lbl_Emp_Detail_7.HyperLink = null;
+            this.Lbl_Emp_Detail_7.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Emp_Detail_7.Location")));
+            this.Lbl_Emp_Detail_7.Name = "Lbl_Emp_Detail_7";
+            this.Lbl_Emp_Detail_7.Size = new System.Drawing.SizeF(0.5833334F, 0.1562499F);
+            this.Lbl_Emp_Detail_7.Text = "------";
+            // 
+            // line2
+            // 
+            this.line2.LineColor = System.Drawing.Color.Silver;
+            this.line2.LineWeight = 1F;
+            this.line2.Name = "line2";
+            this.line2.X1 = 0F;
+            this.line2.X2 = 10.98958F;
+            this.line2.Y1 = 0.1666667F;
+            this.line2.Y2 = 0.1666667F;
+            // 
+            // label4
+            // 
+            this.label4.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label4.DataField = "Sum_Total_Ov_7";
+            this.label4.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label4.HyperLink = null;
+            this.label4.Location = ((System.Drawing.PointF)(resources.GetObject("label4.Location")));
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label4.Text = "--";
+            // 
+            // label5
+            // 
+            this.label5.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label5.DataField = "Sum_Total_Ov_8";
+            this.label5.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label5.HyperLink = null;
+            this.label5.Location = ((System.Drawing.PointF)(resources.GetObject("label5.Location")));
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label5.Text = "--";
+            // 
+            // label6
+            // 
+            this.label6.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label6.DataField = "Sum_Total_Ov_9";
+            this.label6.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label6.HyperLink = null;
+            this.label6.Location = ((System.Drawing.PointF)(resources.GetObject("label6.Location")));
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label6.Text = "--";
+            // 
+            // label7
+            // 
+            this.label7.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label7.DataField = "Sum_Total_Ov_10";
+            this.label7.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label7.HyperLink = null;
+            this.label7.Location = ((System.Drawing.PointF)(resources.GetObject("label7.Location")));
+            this.label7.Name = "label7";
+            this.label7.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label7.Text = "--";
+            // 
+            // label8
+            // 
+            this.label8.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label8.DataField = "Sum_Total_HourRate_Ov_1";
+            this.label8.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label8.HyperLink = null;
+            this.label8.Location = ((System.Drawing.PointF)(resources.GetObject("label8.Location")));
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label8.Text = "--";
+            // 
+            // label10
+            // 
+            this.label10.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label10.DataField = "Sum_Total_HourRate_Ov_3";
+            this.label10.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label10.HyperLink = null;
+            this.label10.Location = ((System.Drawing.PointF)(resources.GetObject("label10.Location")));
+            this.label10.Name = "label10";
+            this.label10.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label10.Text = "--";
+            // 
+            // label11
+            // 
+            this.label11.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label11.DataField = "Sum_Total_HourRate_Ov_4";
+            this.label11.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label11.HyperLink = null;
+            this.label11.Location = ((System.Drawing.PointF)(resources.GetObject("label11.Location")));
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label11.Text = "--";
+            // 
+            // label12
+            // 
+            this.label12.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label12.DataField = "Sum_Total_HourRate_Ov_5";
+            this.label12.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label12.HyperLink = null;
+            this.label12.Location = ((System.Drawing.PointF)(resources.GetObject("label12.Location")));
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label12.Text = "--";
+            // 
+            // label13
+            // 
+            this.label13.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label13.DataField = "Sum_Total_HourRate_Ov_6";
+            this.label13.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label13.HyperLink = null;
+            this.label13.Location = ((System.Drawing.PointF)(resources.GetObject("label13.Location")));
+            this.label13.Name = "label13";
+            this.label13.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label13.Text = "--";
+            // 
+            // label14
+            // 
+            this.label14.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label14.DataField = "Sum_Total_HourRate_Ov_7";
+            this.label14.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label14.HyperLink = null;
+            this.label14.Location = ((System.Drawing.PointF)(resources.GetObject("label14.Location")));
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label14.Text = "--";
+            // 
+            // label15
+            // 
+            this.label15.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label15.DataField = "Sum_Total_HourRate_Ov_8";
+            this.label15.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label15.HyperLink = null;
+            this.label15.Location = ((System.Drawing.PointF)(resources.GetObject("label15.Location")));
+            this.label15.Name = "label15";
+            this.label15.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label15.Text = "--";
+            // 
+            // label16
+            // 
+            this.label16.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label16.DataField = "Sum_Total_HourRate_Ov_9";
+            this.label16.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label16.HyperLink = null;
+            this.label16.Location = ((System.Drawing.PointF)(resources.GetObject("label16.Location")));
+            this.label16.Name = "label16";
+            this.label16.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label16.Text = "--";
+            // 
+            // label17
+            // 
+            this.label17.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label17.DataField = "Sum_Total_HourRate_Ov_10";
+            this.label17.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label17.HyperLink = null;
+            this.label17.Location = ((System.Drawing.PointF)(resources.GetObject("label17.Location")));
+            this.label17.Name = "label17";
+            this.label17.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label17.Text = "--";
+            // 
+            // label18
+            // 
+            this.label18.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label18.DataField = "Sum_Total_HourRate_Ov_2";
+            this.label18.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.label18.HyperLink = null;
+            this.label18.Location = ((System.Drawing.PointF)(resources.GetObject("label18.Location")));
+            this.label18.Name = "label18";
+            this.label18.Size = new System.Drawing.SizeF(0.4597279F, 0.1458333F);
+            this.label18.Text = "--";
+            // 
+            // label9
+            // 
+            this.label9.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label9.DataField = "Sum_All_Hours";
+            this.label9.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label9.HyperLink = null;
+            this.label9.Location = ((System.Drawing.PointF)(resources.GetObject("label9.Location")));
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.SizeF(0.5118112F, 0.1458333F);
+            this.label9.Text = "--";
+            // 
+            // label20
+            // 
+            this.label20.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.label20.DataField = "Sum_HourRate";
+            this.label20.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label20.HyperLink = null;
+            this.label20.Location = ((System.Drawing.PointF)(resources.GetObject("label20.Location")));
+            this.label20.Name = "label20";
+            this.label20.Size = new System.Drawing.SizeF(0.7097278F, 0.1458333F);
+            this.label20.Text = "--";
+            // 
+            // pageFooter
+            // 
+            this.pageFooter.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.Txt_Total_All_InOut,
+						this.Txt_Total_All_Contract,
+						this.Txt_Total_All_Count_Day,
+						this.Txt_Total_All_Contract_InDays,
+						this.Txt_Total_All_WorkTime_In_Pay,
+						this.Txt_All_Total_All_Time_Contract_Break,
+						this.Txt_Total_All_Lack,
+						this.Txt_Total_All_Ov_1,
+						this.Txt_Total_All_Ov_2,
+						this.Txt_Total_All_Ov_3,
+						this.Txt_Total_All_Count_Exception,
+						this.line1,
+						this.Txt_Total_All_Ov_5,
+						this.Txt_Total_All_Ov_4,
+						this.Txt_Total_All_Ov_6,
+						this.Txt_Total_All_Ov_7,
+						this.Txt_Total_All_Ov_8,
+						this.Txt_Total_All_Ov_9,
+						this.Txt_Total_All_Ov_10,
+						this.Txt_All_Sum_Hour_Rate});
+            this.pageFooter.Height = 0.21875F;
+            this.pageFooter.Name = "pageFooter";
+            // 
+            // Txt_Total_All_InOut
+            // 
+            this.Txt_Total_All_InOut.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_InOut.DistinctField = null;
+            this.Txt_Total_All_InOut.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_InOut.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_InOut.Location")));
+            this.Txt_Total_All_InOut.Name = "Txt_Total_All_InOut";
+            this.Txt_Total_All_InOut.OutputFormat = null;
+            this.Txt_Total_All_InOut.Size = new System.Drawing.SizeF(0.5847278F, 0.2083333F);
+            this.Txt_Total_All_InOut.Text = "--";
+            // 
+            // Txt_Total_All_Contract
+            // 
+            this.Txt_Total_All_Contract.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Contract.DistinctField = null;
+            this.Txt_Total_All_Contract.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Contract.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Contract.Location")));
+            this.Txt_Total_All_Contract.Name = "Txt_Total_All_Contract";
+            this.Txt_Total_All_Contract.OutputFormat = null;
+            this.Txt_Total_All_Contract.Size = new System.Drawing.SizeF(0.5847278F, 0.2083333F);
+            this.Txt_Total_All_Contract.Text = "--";
+            this.Txt_Total_All_Contract.Visible = false;
+            // 
+            // Txt_Total_All_Count_Day
+            // 
+            this.Txt_Total_All_Count_Day.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Count_Day.DistinctField = null;
+            this.Txt_Total_All_Count_Day.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Count_Day.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Count_Day.Location")));
+            this.Txt_Total_All_Count_Day.Name = "Txt_Total_All_Count_Day";
+            this.Txt_Total_All_Count_Day.OutputFormat = null;
+            this.Txt_Total_All_Count_Day.Size = new System.Drawing.SizeF(0.4597279F, 0.2083333F);
+            this.Txt_Total_All_Count_Day.Text = "--";
+            // 
+            // Txt_Total_All_Contract_InDays
+            // 
+            this.Txt_Total_All_Contract_InDays.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Contract_InDays.DistinctField = null;
+            this.Txt_Total_All_Contract_InDays.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Contract_InDays.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Contract_InDays.Location")));
+            this.Txt_Total_All_Contract_InDays.Name = "Txt_Total_All_Contract_InDays";
+            this.Txt_Total_All_Contract_InDays.OutputFormat = null;
+            this.Txt_Total_All_Contract_InDays.Size = new System.Drawing.SizeF(0.5847278F, 0.2083333F);
+            this.Txt_Total_All_Contract_InDays.Text = "--";
+            this.Txt_Total_All_Contract_InDays.Visible = false;
+            // 
+            // Txt_Total_All_WorkTime_In_Pay
+            // 
+            this.Txt_Total_All_WorkTime_In_Pay.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_WorkTime_In_Pay.DistinctField = null;
+            this.Txt_Total_All_WorkTime_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_WorkTime_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_WorkTime_In_Pay.Location")));
+            this.Txt_Total_All_WorkTime_In_Pay.Name = "Txt_Total_All_WorkTime_In_Pay";
+            this.Txt_Total_All_WorkTime_In_Pay.OutputFormat = null;
+            this.Txt_Total_All_WorkTime_In_Pay.Size = new System.Drawing.SizeF(0.5847278F, 0.2083333F);
+            this.Txt_Total_All_WorkTime_In_Pay.Text = "--";
+            // 
+            // Txt_All_Total_All_Time_Contract_Break
+            // 
+            this.Txt_All_Total_All_Time_Contract_Break.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_All_Total_All_Time_Contract_Break.DistinctField = null;
+            this.Txt_All_Total_All_Time_Contract_Break.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_All_Total_All_Time_Contract_Break.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_All_Total_All_Time_Contract_Break.Location")));
+            this.Txt_All_Total_All_Time_Contract_Break.Name = "Txt_All_Total_All_Time_Contract_Break";
+            this.Txt_All_Total_All_Time_Contract_Break.OutputFormat = null;
+            this.Txt_All_Total_All_Time_Contract_Break.Size = new System.Drawing.SizeF(0.5847278F, 0.2083333F);
+            this.Txt_All_Total_All_Time_Contract_Break.Text = "--";
+            this.Txt_All_Total_All_Time_Contract_Break.Visible = false;
+            // 
+            // Txt_Total_All_Lack
+            // 
+            this.Txt_Total_All_Lack.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Lack.DistinctField = null;
+            this.Txt_Total_All_Lack.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Lack.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Lack.Location")));
+            this.Txt_Total_All_Lack.Name = "Txt_Total_All_Lack";
+            this.Txt_Total_All_Lack.OutputFormat = null;
+            this.Txt_Total_All_Lack.Size = new System.Drawing.SizeF(0.5847278F, 0.2083333F);
+            this.Txt_Total_All_Lack.Text = "--";
+            this.Txt_Total_All_Lack.Visible = false;
+            // 
+            // Txt_Total_All_Ov_1
+            // 
+            this.Txt_Total_All_Ov_1.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_1.DistinctField = null;
+            this.Txt_Total_All_Ov_1.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_1.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_1.Location")));
+            this.Txt_Total_All_Ov_1.Name = "Txt_Total_All_Ov_1";
+            this.Txt_Total_All_Ov_1.OutputFormat = null;
+            this.Txt_Total_All_Ov_1.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_1.Text = "--";
+            // 
+            // Txt_Total_All_Ov_2
+            // 
+            this.Txt_Total_All_Ov_2.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_2.DistinctField = null;
+            this.Txt_Total_All_Ov_2.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_2.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_2.Location")));
+            this.Txt_Total_All_Ov_2.Name = "Txt_Total_All_Ov_2";
+            this.Txt_Total_All_Ov_2.OutputFormat = null;
+            this.Txt_Total_All_Ov_2.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_2.Text = "--";
+            // 
+            // Txt_Total_All_Ov_3
+            // 
+            this.Txt_Total_All_Ov_3.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_3.DistinctField = null;
+            this.Txt_Total_All_Ov_3.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_3.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_3.Location")));
+            this.Txt_Total_All_Ov_3.Name = "Txt_Total_All_Ov_3";
+            this.Txt_Total_All_Ov_3.OutputFormat = null;
+            this.Txt_Total_All_Ov_3.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_3.Text = "--";
+            // 
+            // Txt_Total_All_Count_Exception
+            // 
+            this.Txt_Total_All_Count_Exception.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Count_Exception.DistinctField = null;
+            this.Txt_Total_All_Count_Exception.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Count_Exception.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Count_Exception.Location")));
+            this.Txt_Total_All_Count_Exception.Name = "Txt_Total_All_Count_Exception";
+            this.Txt_Total_All_Count_Exception.OutputFormat = null;
+            this.Txt_Total_All_Count_Exception.Size = new System.Drawing.SizeF(0.3243112F, 0.2083333F);
+            this.Txt_Total_All_Count_Exception.Text = "--";
+            // 
+            // line1
+            // 
+            this.line1.LineWeight = 1F;
+            this.line1.Name = "line1";
+            this.line1.X1 = 0.02083337F;
+            this.line1.X2 = 11.00001F;
+            this.line1.Y1 = 0.02083352F;
+            this.line1.Y2 = 0.02083358F;
+            // 
+            // Txt_Total_All_Ov_5
+            // 
+            this.Txt_Total_All_Ov_5.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_5.DistinctField = null;
+            this.Txt_Total_All_Ov_5.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_5.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_5.Location")));
+            this.Txt_Total_All_Ov_5.Name = "Txt_Total_All_Ov_5";
+            this.Txt_Total_All_Ov_5.OutputFormat = null;
+            this.Txt_Total_All_Ov_5.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_5.Text = "--";
+            // 
+            // Txt_Total_All_Ov_4
+            // 
+            this.Txt_Total_All_Ov_4.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_4.DistinctField = null;
+            this.Txt_Total_All_Ov_4.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_4.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_4.Location")));
+            this.Txt_Total_All_Ov_4.Name = "Txt_Total_All_Ov_4";
+            this.Txt_Total_All_Ov_4.OutputFormat = null;
+            this.Txt_Total_All_Ov_4.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_4.Text = "--";
+            // 
+            // Txt_Total_All_Ov_6
+            // 
+            this.Txt_Total_All_Ov_6.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_6.DistinctField = null;
+            this.Txt_Total_All_Ov_6.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_6.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_6.Location")));
+            this.Txt_Total_All_Ov_6.Name = "Txt_Total_All_Ov_6";
+            this.Txt_Total_All_Ov_6.OutputFormat = null;
+            this.Txt_Total_All_Ov_6.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_6.Text = "--";
+            // 
+            // Txt_Total_All_Ov_7
+            // 
+            this.Txt_Total_All_Ov_7.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_7.DistinctField = null;
+            this.Txt_Total_All_Ov_7.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_7.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_7.Location")));
+            this.Txt_Total_All_Ov_7.Name = "Txt_Total_All_Ov_7";
+            this.Txt_Total_All_Ov_7.OutputFormat = null;
+            this.Txt_Total_All_Ov_7.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_7.Text = "--";
+            // 
+            // Txt_Total_All_Ov_8
+            // 
+            this.Txt_Total_All_Ov_8.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_8.DistinctField = null;
+            this.Txt_Total_All_Ov_8.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_8.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_8.Location")));
+            this.Txt_Total_All_Ov_8.Name = "Txt_Total_All_Ov_8";
+            this.Txt_Total_All_Ov_8.OutputFormat = null;
+            this.Txt_Total_All_Ov_8.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_8.Text = "--";
+            // 
+            // Txt_Total_All_Ov_9
+            // 
+            this.Txt_Total_All_Ov_9.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_9.DistinctField = null;
+            this.Txt_Total_All_Ov_9.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_9.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_9.Location")));
+            this.Txt_Total_All_Ov_9.Name = "Txt_Total_All_Ov_9";
+            this.Txt_Total_All_Ov_9.OutputFormat = null;
+            this.Txt_Total_All_Ov_9.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_9.Text = "--";
+            // 
+            // Txt_Total_All_Ov_10
+            // 
+            this.Txt_Total_All_Ov_10.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Txt_Total_All_Ov_10.DistinctField = null;
+            this.Txt_Total_All_Ov_10.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_Total_All_Ov_10.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_Total_All_Ov_10.Location")));
+            this.Txt_Total_All_Ov_10.Name = "Txt_Total_All_Ov_10";
+            this.Txt_Total_All_Ov_10.OutputFormat = null;
+            this.Txt_Total_All_Ov_10.Size = new System.Drawing.SizeF(0.5638945F, 0.2083333F);
+            this.Txt_Total_All_Ov_10.Text = "--";
+            // 
+            // Txt_All_Sum_Hour_Rate
+            // 
+            this.Txt_All_Sum_Hour_Rate.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;
+            this.Txt_All_Sum_Hour_Rate.DistinctField = null;
+            this.Txt_All_Sum_Hour_Rate.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_All_Sum_Hour_Rate.Location = ((System.Drawing.PointF)(resources.GetObject("Txt_All_Sum_Hour_Rate.Location")));
+            this.Txt_All_Sum_Hour_Rate.Name = "Txt_All_Sum_Hour_Rate";
+            this.Txt_All_Sum_Hour_Rate.OutputFormat = null;
+            this.Txt_All_Sum_Hour_Rate.Size = new System.Drawing.SizeF(0.7409779F, 0.2083333F);
+            this.Txt_All_Sum_Hour_Rate.Text = "--";
+            // 
+            // GrpHeadeResults
+            // 
+            this.GrpHeadeResults.BackColor = System.Drawing.Color.Ivory;
+            this.GrpHeadeResults.DataField = "Emp_Id";
+            this.GrpHeadeResults.GroupKeepTogether = DataDynamics.ActiveReports.GroupKeepTogether.All;
+            this.GrpHeadeResults.Height = 0F;
+            this.GrpHeadeResults.KeepTogether = true;
+            this.GrpHeadeResults.Name = "GrpHeadeResults";
+            this.GrpHeadeResults.Format += new System.EventHandler(this.GrpHeadeResults_Format);
+            // 
+            // GrpFooterResults
+            // 
+            this.GrpFooterResults.Controls.AddRange(new DataDynamics.ActiveReports.ARControl[] {
+						this.Lbl_Desc_Total_Before_Time,
+						this.Lbl_Total_In_Before_Time,
+						this.Lbl_Desc_Total_After_Time,
+						this.Lbl_Total_In_After_Time,
+						this.Lbl_Total_Out_Before_Time,
+						this.Lbl_Total_Out_After_Time,
+						this.Lbl_Desc_Total_Out_After_Time,
+						this.Lbl_Desc_Total_Out_Before_Time,
+						this.Lbl_Desc_Total_Before_Time_Not_In_Pay,
+						this.Lbl_Desc_Total_After_Time_Not_In_Pay,
+						this.Lbl_Desc_Total_Before_Time_In_Pay,
+						this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay,
+						this.Lbl_Total_In_Before_Time_Not_In_Pay,
+						this.Lbl_Total_In_Before_Time_In_pay,
+						this.Lbl_Total_In_After_Time_Not_In_pay,
+						this.Lbl_Total_Out_After_Time_Not_in_Pay,
+						this.Lbl_Desc_Total_Round_In_Back,
+						this.Lbl_Desc_Total_Round_In_Forward,
+						this.Lbl_Desc_Total_Round_In_Penalty_Forward,
+						this.Lbl_Total_Round_In_Penalty_Forward,
+						this.Lbl_Total_Round_In_Forward,
+						this.Lbl_Total_Round_In_Back,
+						this.Lbl_Desc_Total_Round_Out_Back,
+						this.Lbl_Desc_Total_Round_Out_Forward,
+						this.Lbl_Desc_Total_Round_Out_Penalty_Back,
+						this.Lbl_Total_Round_Out_Penalty_Forward,
+						this.Lbl_Total_Round_Out_Forward,
+						this.Lbl_Total_Round_Out_Back,
+						this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay,
+						this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay,
+						this.Lbl_Desc_Total_All_Contract_Break_In_Pay,
+						this.Lbl_Total_All_Time_Contract_Break_In_Pay,
+						this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay,
+						this.Lbl_Total_Time_Break_Present_Not_In_Pay,
+						this.Lbl_Total_Time_Break_Not_Present_In_Pay,
+						this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay,
+						this.line3});
+            this.GrpFooterResults.Height = 0.1F;
+            this.GrpFooterResults.KeepTogether = true;
+            this.GrpFooterResults.Name = "GrpFooterResults";
+            this.GrpFooterResults.Format += new System.EventHandler(this.GrpFooterResults_Format);
+            // 
+            // Lbl_Desc_Total_Before_Time
+            // 
+            this.Lbl_Desc_Total_Before_Time.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Before_Time.HyperLink = null;
+            this.Lbl_Desc_Total_Before_Time.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Before_Time.Location")));
+            this.Lbl_Desc_Total_Before_Time.Name = "Lbl_Desc_Total_Before_Time";
+            this.Lbl_Desc_Total_Before_Time.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Desc_Total_Before_Time.Text = "כניסה מוקדמת";
+            // 
+            // Lbl_Total_In_Before_Time
+            // 
+            this.Lbl_Total_In_Before_Time.DataField = "Sum_Total_In_Before_Time";
+            this.Lbl_Total_In_Before_Time.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_In_Before_Time.HyperLink = null;
+            this.Lbl_Total_In_Before_Time.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_In_Before_Time.Location")));
+            this.Lbl_Total_In_Before_Time.Name = "Lbl_Total_In_Before_Time";
+            this.Lbl_Total_In_Before_Time.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Total_In_Before_Time.Text = "--";
+            // 
+            // Lbl_Desc_Total_After_Time
+            // 
+            this.Lbl_Desc_Total_After_Time.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_After_Time.HyperLink = null;
+            this.Lbl_Desc_Total_After_Time.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_After_Time.Location")));
+            this.Lbl_Desc_Total_After_Time.Name = "Lbl_Desc_Total_After_Time";
+            this.Lbl_Desc_Total_After_Time.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Desc_Total_After_Time.Text = "כניסה מאוחרת";
+            // 
+            // Lbl_Total_In_After_Time
+            // 
+            this.Lbl_Total_In_After_Time.DataField = "Sum_Total_In_After_Time";
+            this.Lbl_Total_In_After_Time.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_In_After_Time.HyperLink = null;
+            this.Lbl_Total_In_After_Time.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_In_After_Time.Location")));
+            this.Lbl_Total_In_After_Time.Name = "Lbl_Total_In_After_Time";
+            this.Lbl_Total_In_After_Time.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Total_In_After_Time.Text = "--";
+            // 
+            // Lbl_Total_Out_Before_Time
+            // 
+            this.Lbl_Total_Out_Before_Time.DataField = "Sum_Total_Out_Before_Time";
+            this.Lbl_Total_Out_Before_Time.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Out_Before_Time.HyperLink = null;
+            this.Lbl_Total_Out_Before_Time.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Out_Before_Time.Location")));
+            this.Lbl_Total_Out_Before_Time.Name = "Lbl_Total_Out_Before_Time";
+            this.Lbl_Total_Out_Before_Time.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Total_Out_Before_Time.Text = "--";
+            // 
+            // Lbl_Total_Out_After_Time
+            // 
+            this.Lbl_Total_Out_After_Time.DataField = "Sum_Total_Out_After_Time";
+            this.Lbl_Total_Out_After_Time.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Out_After_Time.HyperLink = null;
+            this.Lbl_Total_Out_After_Time.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Out_After_Time.Location")));
+            this.Lbl_Total_Out_After_Time.Name = "Lbl_Total_Out_After_Time";
+            this.Lbl_Total_Out_After_Time.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Total_Out_After_Time.Text = "--";
+            // 
+            // Lbl_Desc_Total_Out_After_Time
+            // 
+            this.Lbl_Desc_Total_Out_After_Time.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Out_After_Time.HyperLink = null;
+            this.Lbl_Desc_Total_Out_After_Time.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Out_After_Time.Location")));
+            this.Lbl_Desc_Total_Out_After_Time.Name = "Lbl_Desc_Total_Out_After_Time";
+            this.Lbl_Desc_Total_Out_After_Time.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Desc_Total_Out_After_Time.Text = "יציאה   מאוחרת";
+            // 
+            // Lbl_Desc_Total_Out_Before_Time
+            // 
+            this.Lbl_Desc_Total_Out_Before_Time.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Out_Before_Time.HyperLink = null;
+            this.Lbl_Desc_Total_Out_Before_Time.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Out_Before_Time.Location")));
+            this.Lbl_Desc_Total_Out_Before_Time.Name = "Lbl_Desc_Total_Out_Before_Time";
+            this.Lbl_Desc_Total_Out_Before_Time.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Desc_Total_Out_Before_Time.Text = "יציאה   מוקדמת";
+            // 
+            // Lbl_Desc_Total_Before_Time_Not_In_Pay
+            // 
+            this.Lbl_Desc_Total_Before_Time_Not_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Before_Time_Not_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_Before_Time_Not_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Before_Time_Not_In_Pay.Location")));
+            this.Lbl_Desc_Total_Before_Time_Not_In_Pay.Name = "Lbl_Desc_Total_Before_Time_Not_In_Pay";
+            this.Lbl_Desc_Total_Before_Time_Not_In_Pay.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_Before_Time_Not_In_Pay.Text = "הקדמה לא בתשלום";
+            // 
+            // Lbl_Desc_Total_After_Time_Not_In_Pay
+            // 
+            this.Lbl_Desc_Total_After_Time_Not_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_After_Time_Not_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_After_Time_Not_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_After_Time_Not_In_Pay.Location")));
+            this.Lbl_Desc_Total_After_Time_Not_In_Pay.Name = "Lbl_Desc_Total_After_Time_Not_In_Pay";
+            this.Lbl_Desc_Total_After_Time_Not_In_Pay.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_After_Time_Not_In_Pay.Text = "איחור לא  בתשלום";
+            // 
+            // Lbl_Desc_Total_Before_Time_In_Pay
+            // 
+            this.Lbl_Desc_Total_Before_Time_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Before_Time_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_Before_Time_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Before_Time_In_Pay.Location")));
+            this.Lbl_Desc_Total_Before_Time_In_Pay.Name = "Lbl_Desc_Total_Before_Time_In_Pay";
+            this.Lbl_Desc_Total_Before_Time_In_Pay.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_Before_Time_In_Pay.Text = "הקדמה בתשלום";
+            // 
+            // Lbl_Desc_Total_Out_After_Time_Not_In_Pay
+            // 
+            this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Out_After_Time_Not_In_Pay.Location")));
+            this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay.Name = "Lbl_Desc_Total_Out_After_Time_Not_In_Pay";
+            this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay.Size = new System.Drawing.SizeF(1.324311F, 0.1458333F);
+            this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay.Text = "יציאה  מאוחרת לא בתשלום";
+            // 
+            // Lbl_Total_In_Before_Time_Not_In_Pay
+            // 
+            this.Lbl_Total_In_Before_Time_Not_In_Pay.DataField = "Sum_Total_In_Before_Time_Not_In_Pay";
+            this.Lbl_Total_In_Before_Time_Not_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_In_Before_Time_Not_In_Pay.HyperLink = null;
+            this.Lbl_Total_In_Before_Time_Not_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_In_Before_Time_Not_In_Pay.Location")));
+            this.Lbl_Total_In_Before_Time_Not_In_Pay.Name = "Lbl_Total_In_Before_Time_Not_In_Pay";
+            this.Lbl_Total_In_Before_Time_Not_In_Pay.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_In_Before_Time_Not_In_Pay.Text = "--";
+            // 
+            // Lbl_Total_In_Before_Time_In_pay
+            // 
+            this.Lbl_Total_In_Before_Time_In_pay.DataField = "Sum_Total_In_Before_Time_In_pay";
+            this.Lbl_Total_In_Before_Time_In_pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_In_Before_Time_In_pay.HyperLink = null;
+            this.Lbl_Total_In_Before_Time_In_pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_In_Before_Time_In_pay.Location")));
+            this.Lbl_Total_In_Before_Time_In_pay.Name = "Lbl_Total_In_Before_Time_In_pay";
+            this.Lbl_Total_In_Before_Time_In_pay.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_In_Before_Time_In_pay.Text = "--";
+            // 
+            // Lbl_Total_In_After_Time_Not_In_pay
+            // 
+            this.Lbl_Total_In_After_Time_Not_In_pay.DataField = "Sum_Total_In_After_Time_Not_In_pay";
+            this.Lbl_Total_In_After_Time_Not_In_pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_In_After_Time_Not_In_pay.HyperLink = null;
+            this.Lbl_Total_In_After_Time_Not_In_pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_In_After_Time_Not_In_pay.Location")));
+            this.Lbl_Total_In_After_Time_Not_In_pay.Name = "Lbl_Total_In_After_Time_Not_In_pay";
+            this.Lbl_Total_In_After_Time_Not_In_pay.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_In_After_Time_Not_In_pay.Text = "--";
+            // 
+            // Lbl_Total_Out_After_Time_Not_in_Pay
+            // 
+            this.Lbl_Total_Out_After_Time_Not_in_Pay.DataField = "Sum_Total_Out_After_Time_Not_in_Pay";
+            this.Lbl_Total_Out_After_Time_Not_in_Pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Out_After_Time_Not_in_Pay.HyperLink = null;
+            this.Lbl_Total_Out_After_Time_Not_in_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Out_After_Time_Not_in_Pay.Location")));
+            this.Lbl_Total_Out_After_Time_Not_in_Pay.Name = "Lbl_Total_Out_After_Time_Not_in_Pay";
+            this.Lbl_Total_Out_After_Time_Not_in_Pay.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_Out_After_Time_Not_in_Pay.Text = "--";
+            // 
+            // Lbl_Desc_Total_Round_In_Back
+            // 
+            this.Lbl_Desc_Total_Round_In_Back.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Round_In_Back.HyperLink = null;
+            this.Lbl_Desc_Total_Round_In_Back.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Round_In_Back.Location")));
+            this.Lbl_Desc_Total_Round_In_Back.Name = "Lbl_Desc_Total_Round_In_Back";
+            this.Lbl_Desc_Total_Round_In_Back.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_Round_In_Back.Text = "עיגול כניסה לאחור";
+            // 
+            // Lbl_Desc_Total_Round_In_Forward
+            // 
+            this.Lbl_Desc_Total_Round_In_Forward.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Round_In_Forward.HyperLink = null;
+            this.Lbl_Desc_Total_Round_In_Forward.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Round_In_Forward.Location")));
+            this.Lbl_Desc_Total_Round_In_Forward.Name = "Lbl_Desc_Total_Round_In_Forward";
+            this.Lbl_Desc_Total_Round_In_Forward.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_Round_In_Forward.Text = "עיגול כניסה קדימה";
+            // 
+            // Lbl_Desc_Total_Round_In_Penalty_Forward
+            // 
+            this.Lbl_Desc_Total_Round_In_Penalty_Forward.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Round_In_Penalty_Forward.HyperLink = null;
+            this.Lbl_Desc_Total_Round_In_Penalty_Forward.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Round_In_Penalty_Forward.Location")));
+            this.Lbl_Desc_Total_Round_In_Penalty_Forward.Name = "Lbl_Desc_Total_Round_In_Penalty_Forward";
+            this.Lbl_Desc_Total_Round_In_Penalty_Forward.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_Round_In_Penalty_Forward.Text = "קנס עיגול כניסה קדימה";
+            // 
+            // Lbl_Total_Round_In_Penalty_Forward
+            // 
+            this.Lbl_Total_Round_In_Penalty_Forward.DataField = "Sum_Total_Round_In_Penalty_Forward";
+            this.Lbl_Total_Round_In_Penalty_Forward.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Round_In_Penalty_Forward.HyperLink = null;
+            this.Lbl_Total_Round_In_Penalty_Forward.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Round_In_Penalty_Forward.Location")));
+            this.Lbl_Total_Round_In_Penalty_Forward.Name = "Lbl_Total_Round_In_Penalty_Forward";
+            this.Lbl_Total_Round_In_Penalty_Forward.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_Round_In_Penalty_Forward.Text = "--";
+            // 
+            // Lbl_Total_Round_In_Forward
+            // 
+            this.Lbl_Total_Round_In_Forward.DataField = "Sum_Total_Round_In_Forward";
+            this.Lbl_Total_Round_In_Forward.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Round_In_Forward.HyperLink = null;
+            this.Lbl_Total_Round_In_Forward.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Round_In_Forward.Location")));
+            this.Lbl_Total_Round_In_Forward.Name = "Lbl_Total_Round_In_Forward";
+            this.Lbl_Total_Round_In_Forward.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_Round_In_Forward.Text = "--";
+            // 
+            // Lbl_Total_Round_In_Back
+            // 
+            this.Lbl_Total_Round_In_Back.DataField = "Sum_Total_Round_In_Back";
+            this.Lbl_Total_Round_In_Back.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Round_In_Back.HyperLink = null;
+            this.Lbl_Total_Round_In_Back.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Round_In_Back.Location")));
+            this.Lbl_Total_Round_In_Back.Name = "Lbl_Total_Round_In_Back";
+            this.Lbl_Total_Round_In_Back.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_Round_In_Back.Text = "--";
+            // 
+            // Lbl_Desc_Total_Round_Out_Back
+            // 
+            this.Lbl_Desc_Total_Round_Out_Back.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Round_Out_Back.HyperLink = null;
+            this.Lbl_Desc_Total_Round_Out_Back.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Round_Out_Back.Location")));
+            this.Lbl_Desc_Total_Round_Out_Back.Name = "Lbl_Desc_Total_Round_Out_Back";
+            this.Lbl_Desc_Total_Round_Out_Back.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_Round_Out_Back.Text = "עיגול יציאה לאחור";
+            // 
+            // Lbl_Desc_Total_Round_Out_Forward
+            // 
+            this.Lbl_Desc_Total_Round_Out_Forward.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Round_Out_Forward.HyperLink = null;
+            this.Lbl_Desc_Total_Round_Out_Forward.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Round_Out_Forward.Location")));
+            this.Lbl_Desc_Total_Round_Out_Forward.Name = "Lbl_Desc_Total_Round_Out_Forward";
+            this.Lbl_Desc_Total_Round_Out_Forward.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_Round_Out_Forward.Text = "עיגול יציאה קדימה";
+            // 
+            // Lbl_Desc_Total_Round_Out_Penalty_Back
+            // 
+            this.Lbl_Desc_Total_Round_Out_Penalty_Back.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Round_Out_Penalty_Back.HyperLink = null;
+            this.Lbl_Desc_Total_Round_Out_Penalty_Back.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Round_Out_Penalty_Back.Location")));
+            this.Lbl_Desc_Total_Round_Out_Penalty_Back.Name = "Lbl_Desc_Total_Round_Out_Penalty_Back";
+            this.Lbl_Desc_Total_Round_Out_Penalty_Back.Size = new System.Drawing.SizeF(1.230561F, 0.1458333F);
+            this.Lbl_Desc_Total_Round_Out_Penalty_Back.Text = "קנס עיגול יציאה לאחור";
+            // 
+            // Lbl_Total_Round_Out_Penalty_Forward
+            // 
+            this.Lbl_Total_Round_Out_Penalty_Forward.DataField = "Sum_Total_Round_Out_Penalty_Back";
+            this.Lbl_Total_Round_Out_Penalty_Forward.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Round_Out_Penalty_Forward.HyperLink = null;
+            this.Lbl_Total_Round_Out_Penalty_Forward.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Round_Out_Penalty_Forward.Location")));
+            this.Lbl_Total_Round_Out_Penalty_Forward.Name = "Lbl_Total_Round_Out_Penalty_Forward";
+            this.Lbl_Total_Round_Out_Penalty_Forward.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_Round_Out_Penalty_Forward.Text = "--";
+            // 
+            // Lbl_Total_Round_Out_Forward
+            // 
+            this.Lbl_Total_Round_Out_Forward.DataField = "Sum_Total_Round_Out_Forward";
+            this.Lbl_Total_Round_Out_Forward.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Round_Out_Forward.HyperLink = null;
+            this.Lbl_Total_Round_Out_Forward.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Round_Out_Forward.Location")));
+            this.Lbl_Total_Round_Out_Forward.Name = "Lbl_Total_Round_Out_Forward";
+            this.Lbl_Total_Round_Out_Forward.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_Round_Out_Forward.Text = "--";
+            // 
+            // Lbl_Total_Round_Out_Back
+            // 
+            this.Lbl_Total_Round_Out_Back.DataField = "Sum_Total_Round_Out_Back";
+            this.Lbl_Total_Round_Out_Back.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Round_Out_Back.HyperLink = null;
+            this.Lbl_Total_Round_Out_Back.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Round_Out_Back.Location")));
+            this.Lbl_Total_Round_Out_Back.Name = "Lbl_Total_Round_Out_Back";
+            this.Lbl_Total_Round_Out_Back.Size = new System.Drawing.SizeF(0.5430612F, 0.1458333F);
+            this.Lbl_Total_Round_Out_Back.Text = "--";
+            // 
+            // Lbl_Desc_Total_All_Contract_Break_Not_In_Pay
+            // 
+            this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_All_Contract_Break_Not_In_Pay.Location")));
+            this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay.Name = "Lbl_Desc_Total_All_Contract_Break_Not_In_Pay";
+            this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay.Size = new System.Drawing.SizeF(1.084728F, 0.1458333F);
+            this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay.Text = "הפסקות לא בתשלום";
+            // 
+            // Lbl_Total_All_Time_Contract_Break_Not_In_Pay
+            // 
+            this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay.DataField = "Sum_Total_All_Time_Contract_Break_Not_In_Pay";
+            this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay.HyperLink = null;
+            this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_All_Time_Contract_Break_Not_In_Pay.Location")));
+            this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay.Name = "Lbl_Total_All_Time_Contract_Break_Not_In_Pay";
+            this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay.Text = "--";
+            // 
+            // Lbl_Desc_Total_All_Contract_Break_In_Pay
+            // 
+            this.Lbl_Desc_Total_All_Contract_Break_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_All_Contract_Break_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_All_Contract_Break_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_All_Contract_Break_In_Pay.Location")));
+            this.Lbl_Desc_Total_All_Contract_Break_In_Pay.Name = "Lbl_Desc_Total_All_Contract_Break_In_Pay";
+            this.Lbl_Desc_Total_All_Contract_Break_In_Pay.Size = new System.Drawing.SizeF(0.9493111F, 0.1458333F);
+            this.Lbl_Desc_Total_All_Contract_Break_In_Pay.Text = "הפסקות  בתשלום";
+            // 
+            // Lbl_Total_All_Time_Contract_Break_In_Pay
+            // 
+            this.Lbl_Total_All_Time_Contract_Break_In_Pay.DataField = "Sum_Total_All_Time_Contract_Break_In_Pay";
+            this.Lbl_Total_All_Time_Contract_Break_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_All_Time_Contract_Break_In_Pay.HyperLink = null;
+            this.Lbl_Total_All_Time_Contract_Break_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_All_Time_Contract_Break_In_Pay.Location")));
+            this.Lbl_Total_All_Time_Contract_Break_In_Pay.Name = "Lbl_Total_All_Time_Contract_Break_In_Pay";
+            this.Lbl_Total_All_Time_Contract_Break_In_Pay.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Total_All_Time_Contract_Break_In_Pay.Text = "--";
+            // 
+            // Lbl_Desc_Total_Time_Break_Present_Not_In_Pay
+            // 
+            this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Time_Break_Present_Not_In_Pay.Location")));
+            this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay.Name = "Lbl_Desc_Total_Time_Break_Present_Not_In_Pay";
+            this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay.Size = new System.Drawing.SizeF(1.043061F, 0.1458333F);
+            this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay.Text = "הפ  נוכח לא בתשלום";
+            // 
+            // Lbl_Total_Time_Break_Present_Not_In_Pay
+            // 
+            this.Lbl_Total_Time_Break_Present_Not_In_Pay.DataField = "Sum_Total_Time_Break_Present_Not_In_Pay";
+            this.Lbl_Total_Time_Break_Present_Not_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Time_Break_Present_Not_In_Pay.HyperLink = null;
+            this.Lbl_Total_Time_Break_Present_Not_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Time_Break_Present_Not_In_Pay.Location")));
+            this.Lbl_Total_Time_Break_Present_Not_In_Pay.Name = "Lbl_Total_Time_Break_Present_Not_In_Pay";
+            this.Lbl_Total_Time_Break_Present_Not_In_Pay.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Total_Time_Break_Present_Not_In_Pay.Text = "--";
+            // 
+            // Lbl_Total_Time_Break_Not_Present_In_Pay
+            // 
+            this.Lbl_Total_Time_Break_Not_Present_In_Pay.DataField = "Sum_Total_Time_Break_Not_Present_In_Pay";
+            this.Lbl_Total_Time_Break_Not_Present_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F);
+            this.Lbl_Total_Time_Break_Not_Present_In_Pay.HyperLink = null;
+            this.Lbl_Total_Time_Break_Not_Present_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Time_Break_Not_Present_In_Pay.Location")));
+            this.Lbl_Total_Time_Break_Not_Present_In_Pay.Name = "Lbl_Total_Time_Break_Not_Present_In_Pay";
+            this.Lbl_Total_Time_Break_Not_Present_In_Pay.Size = new System.Drawing.SizeF(0.7930611F, 0.1458333F);
+            this.Lbl_Total_Time_Break_Not_Present_In_Pay.Text = "--";
+            // 
+            // Lbl_Desc_Total_Time_Break_Not_Present_In_Pay
+            // 
+            this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold);
+            this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay.HyperLink = null;
+            this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Desc_Total_Time_Break_Not_Present_In_Pay.Location")));
+            this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay.Name = "Lbl_Desc_Total_Time_Break_Not_Present_In_Pay";
+            this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay.Size = new System.Drawing.SizeF(1.063895F, 0.1458333F);
+            this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay.Text = "הפ לא נוכח בתשלום";
+            // 
+            // line3
+            // 
+            this.line3.LineWeight = 1F;
+            this.line3.Name = "line3";
+            this.line3.X1 = 0F;
+            this.line3.X2 = 10.98958F;
+            this.line3.Y1 = 3.104409E-10F;
+            this.line3.Y2 = 3.104409E-10F;
+            // 
+            // Lbl_Ver
+            // 
+            this.Lbl_Ver.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
+            this.Lbl_Ver.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Lbl_Ver.HyperLink = null;
+            this.Lbl_Ver.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Ver.Location")));
+            this.Lbl_Ver.Name = "Lbl_Ver";
+            this.Lbl_Ver.Size = new System.Drawing.SizeF(2.3F, 0.15F);
+            this.Lbl_Ver.Text = "Chronex Pro  -  הופק באמצעות כרונקס מערכות תוכנה";
+            this.Lbl_Ver.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
+            // 
+            // Rpt_Sum_Calc_Period_Width_Pay_Value
+            // 
+            this.PageSettings.DefaultPaperSize = false;
+            this.PageSettings.Margins.Bottom = 0.3149606F;
+            this.PageSettings.Margins.Left = 0.3149606F;
+            this.PageSettings.Margins.Right = 0.3149606F;
+            this.PageSettings.Margins.Top = 0.3149606F;
+            this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Landscape;
+            this.PageSettings.PaperHeight = 11.69291F;
+            this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            this.PageSettings.PaperWidth = 8.267716F;
+            this.PrintWidth = 11.02383F;
+            this.Sections.Add(this.pageHeader);
+            this.Sections.Add(this.GrpHeadeResults);
+            this.Sections.Add(this.detail);
+            this.Sections.Add(this.GrpFooterResults);
+            this.Sections.Add(this.pageFooter);
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Arial; font-style: normal; text-decoration: none; font-weight: normal; " +
+                        "font-size: 10pt; color: Black; ", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold; ", "Heading1", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-family: Times New Roman; font-size: 14pt; font-weight: bold; font-style: itali" +
+                        "c; ", "Heading2", "Normal"));
+            this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ", "Heading3", "Normal"));
+            this.FetchData += new DataDynamics.ActiveReports.ActiveReport3.FetchEventHandler(this.Rpt_Sum_Calc_Period_Width_Pay_Value_FetchData);
+            this.DataInitialize += new System.EventHandler(this.Rpt_Sum_Calc_Period_Width_Pay_Value_DataInitialize);
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_StartDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_FinishDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Separator)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label32)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_PrintDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label58)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label59)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label60)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label61)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label62)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Header_Desc_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label26)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Badge_Salary)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label35)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label30)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label29)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_InOut)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Contract)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Count_Day)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Contract_InDay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_WorkTime_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_All_Contract_Break)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Lack)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Count_Exception)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Event_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Ov_10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label19)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Header_Company)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_InOut)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_WorkTime_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Count_Day)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Contract)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Contract_InDays)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Lack)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Count_Exception)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_All_Time_Contract_Break)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Event_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label67)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label66)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label65)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label64)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label63)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_31)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Ov_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Emp_Detail_7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label11)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label12)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label13)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label14)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label15)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label16)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label17)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label18)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.label20)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_InOut)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Contract)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Count_Day)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Contract_InDays)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_WorkTime_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_All_Total_All_Time_Contract_Break)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Lack)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Count_Exception)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_9)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_Total_All_Ov_10)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Txt_All_Sum_Hour_Rate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Before_Time)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_Before_Time)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_After_Time)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_After_Time)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Out_Before_Time)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Out_After_Time)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Out_After_Time)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Out_Before_Time)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Before_Time_Not_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_After_Time_Not_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Before_Time_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Out_After_Time_Not_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_Before_Time_Not_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_Before_Time_In_pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_In_After_Time_Not_In_pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Out_After_Time_Not_in_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_In_Back)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_In_Forward)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_In_Penalty_Forward)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_In_Penalty_Forward)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_In_Forward)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_In_Back)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_Out_Back)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_Out_Forward)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Round_Out_Penalty_Back)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_Out_Penalty_Forward)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_Out_Forward)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Round_Out_Back)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_All_Contract_Break_Not_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_All_Time_Contract_Break_Not_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_All_Contract_Break_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_All_Time_Contract_Break_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Time_Break_Present_Not_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Time_Break_Present_Not_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Total_Time_Break_Not_Present_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Desc_Total_Time_Break_Not_Present_In_Pay)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Lbl_Ver)).EndInit();
+        }
+        #endregion
+    }
+}
