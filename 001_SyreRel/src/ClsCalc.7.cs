@@ -7,7 +7,6 @@ using Janus.Windows.GridEX;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinToolbars;
-using ArabicLTR;
 
 namespace SyreRel
 {

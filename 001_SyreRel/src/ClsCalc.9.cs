@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using McBase.ClsLib;
-using McBase.BaseHr;
 using System.Data.OleDb;
 using System.Collections;
 using System.Transactions;

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using McTimeOleDB;
 using System.Transactions;
 
 namespace SyreRel

@@ -1,4 +1,3 @@
-using Database;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using McCommonClasses;
 
 using FarPoint.Win.Spread;
 using Infragistics.Win.UltraWinToolbars;

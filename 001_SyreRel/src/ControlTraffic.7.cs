@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Xml.Serialization;
 using FarPoint.Win.Spread;
 using Microsoft.Win32;
-using McTime.UtilityMc;
 using Infragistics.Win.UltraWinToolbars;
 
 namespace SyreRel

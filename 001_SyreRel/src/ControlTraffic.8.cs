@@ -2,14 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-using ControlStyle;
-using MyControlTime;
-using MyObligerAgree;
-using MyFuncBarcode;
 using Infragistics.Win;
 using FarPoint.Win.Spread.CellType;
 using System.Net.Mail;
-using MDL_Footer;
 using Excel = Microsoft.Office.Interop.Excel;
 
 namespace SyreRel

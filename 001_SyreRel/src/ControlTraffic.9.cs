@@ -7,8 +7,6 @@ using Janus.Windows.GridEX;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
-using McTime.Models.Main;
-using MccTime.Classes;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win;
 

@@ -12,7 +12,6 @@ using Janus.Windows.UI.Dock;
 using Janus.Windows.GridEX;
 using Janus.Windows.FilterEditor;
 using SyreRel;
-using SyreRel.Salary;
 using Janus.Data;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.GridEX.Export;

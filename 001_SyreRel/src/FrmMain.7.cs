@@ -9,7 +9,6 @@ using Janus.Windows.GridEX;
 using FarPoint.Win.Spread;
 using FarPoint.Win;
 using FarPoint.Win.Spread.CellType;
-using ActiveReports;
 using Infragistics.Win.UltraWinTree;
 using Excel = Microsoft.Office.Interop.Excel;
 

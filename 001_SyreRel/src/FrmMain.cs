@@ -18,9 +18,6 @@ using Janus.Windows.EditControls;
 
 
 using System.Data.SqlClient;
-using McTime.Preference;//بعدی ها سمت به اینها رسانی دسترسی کتابخانه
-using McTime.Salary;//بعدی ها سمت به اینها رسانی دسترسی کتابخانه
-using McTime.Terminal;//بعدی ها سمت به اینها رسانی دسترسی کتابخانه
 using Janus.Windows.FilterEditor;
 using Microsoft.Win32;
 

@@ -4,7 +4,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.ExportFormats;
 using Infragistics.Win.UltraWinTabControl;
-using Logic;
 using System.Data.SqlClient;
 
 namespace SyreRel.Reports .InOut_Traffic

@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using MC_Project;
 using Janus.Windows.EditControls;
 using System.Security.Cryptography;
 using System.Text;

@@ -1,8 +1,6 @@
-using McTime.Preference;
 using System;
 using System.Windows.Forms;
 using System.Data;
-using McTime.Salary;
 using Janus.Windows.GridEX;
 using Infragistics.Win.UltraWinTabControl;
 using FarPoint.Win.Spread;

@@ -4,9 +4,6 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using SyreRel.Utilities;
-using SyreRel.Breakfix;
-using SyreRel.ManageForms;
 
 namespace SyreRel.Agree_Forms
 {

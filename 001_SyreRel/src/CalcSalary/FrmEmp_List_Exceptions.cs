@@ -11,7 +11,6 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Excel = Microsoft.Office.Interop.Excel;
 using SyreRel;
-using SyreRel.Classes;
 using System.Transactions;
 using Infragistics.Win.UltraWinStatusBar;
 

@@ -11,7 +11,6 @@ using Janus.Windows.UI.CommandBars;
 using System.Resources;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.CalendarCombo;
-using App_Code;
 namespace SyreRel.CalcSalary
 {
     public partial class FrmExcellCalc : System.Windows.Forms.Form

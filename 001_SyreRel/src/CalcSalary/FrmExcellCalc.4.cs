@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using TblDefinition;
-using ClsClock_DAL;
 using System.Transactions;
-using salaryCalcDAL;
 
 namespace SyreRel.CalcSalary
 {

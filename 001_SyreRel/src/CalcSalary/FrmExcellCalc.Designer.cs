@@ -15,12 +15,7 @@ using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.UI.Tab;
 
-using SyreRel.BL.Base;
-using SyreRel.BL.Enterprises;
-using SyreRel.BL.Reports;
-using SyreRel.DL;
 using SyreRel.Properties;
-using SyreRel.Resources;
 
 using Microsoft.Win32;
 

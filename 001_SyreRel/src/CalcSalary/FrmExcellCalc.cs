@@ -8,8 +8,6 @@ using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 using Microsoft.VisualBasic;
 using Janus.Windows.UI.Dialogs;
-using NestedExpander;
-using Library.Nested_Clones;
 using System.Xml.Serialization;
 using excel = Microsoft.Office.Interop.Excel;
 using System.Transactions;

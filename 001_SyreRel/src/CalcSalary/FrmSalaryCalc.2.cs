@@ -6,8 +6,6 @@ using Infragistics.Win.UltraWinStatusBar;
 using Janus.Windows.CalendarCombo;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
-using McTime.Salary;
-using McTimepres;
 using Infragistics.Win.UltraWinEditors;
 
 

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using FarPoint.Win.Spread;
-using DataBaseHandler;
 
 namespace SyreRel.Terminals
 {
