@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Builds SyreRel.sln and the kernel32 stand-in, runs the tests under Xvfb and ends with
+# the line "N passed, N failed, N skipped".
+set -euo pipefail
+cd "$(dirname "$0")"
+export LANG=C.UTF-8 MONO_IOMAP=all
+
+dotnet build SyreRel.sln -nologo -v q
+for dir in 001_SyreRel/bin/Debug/net48 tests/SyreRel.Tests/bin/Debug/net48; do
+    gcc -shared -fPIC -O2 -o "$dir/libkernel32.so" stubs/kernel32/kernel32.c
+done
+
+log=$(mktemp)
+rc=0
+xvfb-run -a dotnet test SyreRel.sln --no-build 2>&1 | tee "$log" || rc=$?
+sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+), Skipped: +([0-9]+).*/\2 \1 \3/p' "$log" |
+    awk '{p+=$1; f+=$2; s+=$3} END {printf "%d passed, %d failed, %d skipped\n", p, f, s}'
+rm -f "$log"
+exit $rc
