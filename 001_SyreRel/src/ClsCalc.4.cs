@@ -18,6 +18,7 @@ namespace SyreRel
         /// </summary>
         private static void Get_Fix_Break(int CountEmp, int i, byte ix, byte DayWeek, bool AgStatutory, int Get_Time_Present)
         {
+            TimeSpan ts1;
             // These flags are fields shared with other calculations, so they are cleared here.
             // Otherwise a value left from an earlier day could block or allow this day's break.
             TmpCalc = 0;
@@ -59,7 +60,7 @@ namespace SyreRel
                     if (Cls_Ag.FixBreak.Chk_Active_Time_To_Round[DayWeek] == true && Cls_Ag.FixBreak.Chk_Active_Round_From[DayWeek] == false)
                     {
                         TmpCalc = 0;
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
 
                         // A step of zero would make the % below divide by zero, so rounding is
                         // skipped then.
@@ -81,8 +82,8 @@ namespace SyreRel
                                     // Moving the out-punch later lengthens the worked segment, so
                                     // the paid work total grows by the same amount to stay in step
                                     // with the punches.
-                                    TmpCalc3 = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc3 + (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc);
+                                    TmpCalc_3 = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc_3 + (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc);
 
 
 
@@ -90,10 +91,10 @@ namespace SyreRel
 
                                 // The in-punch after the gap is rounded up as well. This shortens
                                 // the next segment, but the paid work total is not reduced here.
-                                TmpCalc1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime % Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek];
-                                if (TmpCalc1 > 0)
+                                TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime % Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek];
+                                if (TmpCalc_1 > 0)
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime += (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc1);
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime += (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc_1);
                                 }
                             }
                         }
@@ -104,7 +105,7 @@ namespace SyreRel
                     if (Cls_Ag.FixBreak.Chk_Active_Time_To_Round[DayWeek] == true && Cls_Ag.FixBreak.Chk_Active_Round_From[DayWeek] == true)
                     {
                         TmpCalc = 0;
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
                         if (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] > 0)
                         {
                             for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
@@ -117,8 +118,8 @@ namespace SyreRel
                                 {
                                     InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime += (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc);
 
-                                    TmpCalc3 = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc3 += (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc);
+                                    TmpCalc_3 = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc_3 += (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc);
 
                                 }
 
@@ -128,23 +129,23 @@ namespace SyreRel
                                 {
                                     InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime -= TmpCalc;
 
-                                    TmpCalc3 = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc3 -= TmpCalc;
+                                    TmpCalc_3 = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc_3 -= TmpCalc;
                                 }
                                 //------------------------------------------------------------------//
 
                                 //----------------------------Case Round In ze Round From------------------------//
-                                TmpCalc1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime % Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek];
+                                TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime % Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek];
                                 // The in-punch uses the same threshold rule, but the paid work
                                 // total is not adjusted for it.
-                                if (TmpCalc1 > 0 && TmpCalc1 > Cls_Ag.FixBreak.UpDn_Round_From[DayWeek])
+                                if (TmpCalc_1 > 0 && TmpCalc_1 > Cls_Ag.FixBreak.UpDn_Round_From[DayWeek])
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime += (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc1);
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime += (Cls_Ag.FixBreak.UpDn_Time_To_Round[DayWeek] - TmpCalc_1);
                                 }
 
-                                if (TmpCalc1 > 0 && TmpCalc1 <= Cls_Ag.FixBreak.UpDn_Round_From[DayWeek])
+                                if (TmpCalc_1 > 0 && TmpCalc_1 <= Cls_Ag.FixBreak.UpDn_Round_From[DayWeek])
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime -= TmpCalc1;
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime -= TmpCalc_1;
                                 }
                                 //-------------------------------------------------------------------//
                             }
@@ -171,16 +172,16 @@ namespace SyreRel
                         // Worked-until-break rule: the break applies only if some single segment
                         // lasts at least this long.
                         ts1 = TimeSpan.Parse(Cls_Ag.FixBreak.Time_Total_Hour_Has_To_Work_Until_Break_Start[DayWeek].ToString("HH:mm"));
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
 
                         // Each segment is checked in turn. The first one that reaches the limit
                         // clears the flag and stops the scan. If none reaches it, the flag stays
                         // true and blocks the break.
                         for (byte cntIx = 0; cntIx < (ix); cntIx++) //--------For chech all OPD ---------//
                         {
-                            TmpCalc1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
+                            TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
 
-                            if (TmpCalc1 < ts1.TotalMinutes)
+                            if (TmpCalc_1 < ts1.TotalMinutes)
                             {
                                 TimeHasToWorkUntilBreakStart = true;
                             }
@@ -199,15 +200,15 @@ namespace SyreRel
                         // The break is deducted only when paid work exceeds its length, so paid
                         // work never goes to zero or below here. For example, 480 worked with a
                         // 30-minute break gives 450.
-                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]) > ts.TotalMinutes)
+                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) > ts.TotalMinutes)
                         {
-                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
+                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
 
                             // Column 0 holds the day date and column 1 the unpaid break minutes
                             // actually taken.
-                            Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                            Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 1] = ts.TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                            Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = ts.TotalMinutes;
                         }
                     }
                     else if (Cls_Ag.BaseBreak.Chk_ActiveBreakFix_In_Pay[DayWeek] == false && ix > 1 && TimeHasToWorkForBreak == false && TimeHasToWorkUntilBreakStart == false && Get_Time_Present > 0)
@@ -216,12 +217,12 @@ namespace SyreRel
                         // of the work total.
                         if (Cls_Ag.AgreePeriod.Script_Id != 2)
                         {
-                            TmpCalc1 = 0;
+                            TmpCalc_1 = 0;
                             for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
                             {
                                 // Each gap is the next in-punch minus the previous out-punch. For
                                 // example, out 720 and in 740 give a 20-minute gap.
-                                TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime;
+                                TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime;
                             }
                         }
 
@@ -231,104 +232,104 @@ namespace SyreRel
                         // single-segment case.
                         if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[0].TypeAction_Type == Action_Type.FinishDayAfterDay && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix - 1].TypeAction_Type == Action_Type.StartDayAfterDay)
                         {
-                            TmpCalc1 = 0;
+                            TmpCalc_1 = 0;
                             for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
                             {
                                 // Worked example: in 1380 (23:00) and out 60 (01:00 next day) give
                                 // 60 + 1440 - 1380 = 120.
-                                TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime;
+                                TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime;
                             }
 
-                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]) > ts.TotalMinutes)
+                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) > ts.TotalMinutes)
                             {
-                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
+                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
 
-                                Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 1] = ts.TotalMinutes;
+                                Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = ts.TotalMinutes;
                             }
                         }
                         else if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[0].TypeAction_Type == Action_Type.FinishDayAfterDay && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix - 1].TypeAction_Type == Action_Type.Regular)
                         {
-                            TmpCalc1 = 0;
+                            TmpCalc_1 = 0;
                             for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
                             {
-                                TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime;
+                                TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime;
                             }
 
-                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]) > ts.TotalMinutes)
+                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) > ts.TotalMinutes)
                             {
-                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
+                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
 
-                                Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 1] = ts.TotalMinutes;
+                                Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = ts.TotalMinutes;
                             }
                         }
                         else if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[0].TypeAction_Type == Action_Type.Regular && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix - 1].TypeAction_Type == Action_Type.StartDayAfterDay)
                         {
-                            TmpCalc1 = 0;
+                            TmpCalc_1 = 0;
                             for (byte cntIx = 0; cntIx < (ix); cntIx++)
                             {
                                 if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].TypeAction_Type == Action_Type.Regular)
                                 {
                                    Cls_Ag.LunchPaidAgreement.ut_Lunch = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].LunchTime;
 
-                                   TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
+                                   TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
                                 }
                                 else if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].TypeAction_Type == Action_Type.StartDayAfterDay && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime == 0)
                                 {
                                     Cls_Ag.LunchPaidAgreement.ut_Lunch = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].LunchTime;
 
-                                    TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[0].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
+                                    TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[0].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
                                 }
                                 else if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].TypeAction_Type == Action_Type.StartDayAfterDay && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime != 0)
                                 {
                                     Cls_Ag.LunchPaidAgreement.ut_Lunch = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].LunchTime;
 
-                                    TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
+                                    TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
                                 }
                             }
 
-                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]) > ts.TotalMinutes)
+                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) > ts.TotalMinutes)
                             {
-                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
+                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
 
-                                Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 1] = ts.TotalMinutes;
+                                Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = ts.TotalMinutes;
                             }
                         }
 
 
                         // If the gaps already cover the break, nothing more is deducted. The work
                         // total is written back unchanged.
-                        if (TmpCalc1 >= ts.TotalMinutes)
+                        if (TmpCalc_1 >= ts.TotalMinutes)
                         {
-                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc;
+                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc;
 
                             // When paid work is above the contracted time for the day, the day has
                             // no shortfall, so lack time is cleared.
-                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]) > Convert.ToInt32(SumByAllGeneral.TotalAllDaysContract[Clc_Salary.CountEmptyDay, 1]))
+                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) > Convert.ToInt32(SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1]))
                             {
-                                SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = 0;
+                                SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = 0;
                             }
 
                         }
-                        else if (TmpCalc1 < ts.TotalMinutes)
+                        else if (TmpCalc_1 < ts.TotalMinutes)
                         {
-                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc - (ts.TotalMinutes - TmpCalc1);
+                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc - (ts.TotalMinutes - TmpCalc_1);
 
-                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]) > Convert.ToInt32(SumByAllGeneral.TotalAllDaysContract[Clc_Salary.CountEmptyDay, 1]))
+                            if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) > Convert.ToInt32(SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1]))
                             {
-                                SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = 0;
+                                SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = 0;
                             }
 
-                            Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                            Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
                             // Records the deducted part (break minus gaps), not the full break.
-                            Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 1] = ts.TotalMinutes - TmpCalc1;
+                            Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = ts.TotalMinutes - TmpCalc_1;
                         }
 
                     }
@@ -338,25 +339,25 @@ namespace SyreRel
                     // no gap to credit.
                     if (Cls_Ag.BaseBreak.Chk_ActiveBreakFix_In_Pay[DayWeek] == true && ix > 1 && TimeHasToWorkUntilBreakStart == false && TimeHasToWorkForBreak == false)
                     {
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
                         for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
                         {
                             // This is the same gap sum as in the unpaid case, computed again on
                             // the punches after rounding.
-                            TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime;
+                            TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime;
                         }
 
                         // When the shortfall is at least the break length, the shortfall is first
                         // reduced by the full break. The part of the break not covered by gaps is
                         // then added back below.
-                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]) >= ts.TotalMinutes)
+                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]) >= ts.TotalMinutes)
                         {
-                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]);
-                            SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
+                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]);
+                            SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
 
                             // When the gaps are no longer than the break, exactly the gap minutes
                             // are credited.
-                            if (TmpCalc1 <= ts.TotalMinutes)
+                            if (TmpCalc_1 <= ts.TotalMinutes)
                             {
                                 // Pay-to-group mode: each row of BreakPayGroup holds a group id
                                 // from Cbo_Hour_Pay_Group columns 1 or 2 in column 0, the minutes
@@ -364,33 +365,33 @@ namespace SyreRel
                                 if (Cls_Ag.FixBreak.Chk_Active_Pay_To_Group[DayWeek] == true)
                                 {
                                     BreakPayGroup[0, 0] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 1];
-                                    BreakPayGroup[0, 1] = TmpCalc1;
+                                    BreakPayGroup[0, 1] = TmpCalc_1;
                                     BreakPayGroup[0, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
                                     BreakPayGroup[1, 0] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 2];
-                                    BreakPayGroup[1, 1] = TmpCalc1; ;
+                                    BreakPayGroup[1, 1] = TmpCalc_1; ;
                                     BreakPayGroup[1, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
                                     // This break total is indexed by the day index i, while the
-                                    // work and lack totals use Clc_Salary.CountEmptyDay.
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc1;
+                                    // work and lack totals use CountEmptyDay.
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc_1;
 
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + TmpCalc1;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + TmpCalc_1;
                                 }
                                 else
                                 {
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + TmpCalc1;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + TmpCalc_1;
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc1;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc_1;
                                 }
                                 // Worked example: lack 60, break 30 and gaps 20 give 60 - 30 + (30
                                 // - 20) = 40, while work rises by 20.
-                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]);
-                                SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = TmpCalc + (ts.TotalMinutes - TmpCalc1);
+                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]);
+                                SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = TmpCalc + (ts.TotalMinutes - TmpCalc_1);
                             }
                             else
                             {
@@ -410,17 +411,17 @@ namespace SyreRel
 
                                     // In this group branch the pay is recorded only through
                                     // BreakPayGroup, and paid work is not increased here.
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
                                 }
                                 else
                                 {
 
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + ts.TotalMinutes;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + ts.TotalMinutes;
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
                                 }
 
                             }
@@ -431,7 +432,7 @@ namespace SyreRel
                             // When the shortfall is under the break length it is not reduced by
                             // the break. It is cleared only if it does not exceed the credited gap
                             // time.
-                            if (TmpCalc1 <= ts.TotalMinutes)
+                            if (TmpCalc_1 <= ts.TotalMinutes)
                             {
 
                                 // In this group branch paid work is not increased either, and only
@@ -439,30 +440,30 @@ namespace SyreRel
                                 if (Cls_Ag.FixBreak.Chk_Active_Pay_To_Group[DayWeek] == true)
                                 {
                                     BreakPayGroup[0, 0] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 1];
-                                    BreakPayGroup[0, 1] = TmpCalc1;
+                                    BreakPayGroup[0, 1] = TmpCalc_1;
                                     BreakPayGroup[0, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
                                     BreakPayGroup[1, 0] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 2];
-                                    BreakPayGroup[1, 1] = TmpCalc1;
+                                    BreakPayGroup[1, 1] = TmpCalc_1;
                                     BreakPayGroup[1, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc1;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc_1;
                                 }
                                 else
                                 {
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + TmpCalc1;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + TmpCalc_1;
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc1;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc_1;
                                 }
                                 // For example, lack 15 with 20 minutes of gaps credited: 15 is not
                                 // above 20, so lack becomes 0.
-                                if (!(Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]) > TmpCalc1))
-                                    SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = 0;
+                                if (!(Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]) > TmpCalc_1))
+                                    SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = 0;
                             }
-                            else if (TmpCalc1 > ts.TotalMinutes)
+                            else if (TmpCalc_1 > ts.TotalMinutes)
                             {
                                 if (Cls_Ag.FixBreak.Chk_Active_Pay_To_Group[DayWeek] == true)
                                 {
@@ -475,22 +476,22 @@ namespace SyreRel
                                     BreakPayGroup[1, 1] = Convert.ToInt32(ts.TotalMinutes);
                                     BreakPayGroup[1, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
                                 }
                                 else
                                 {
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + ts.TotalMinutes;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + ts.TotalMinutes;
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
                                 }
 
                                 // The test compares against the full gap sum, not the capped
                                 // credit, so a shortfall up to that sum is still cleared.
-                                if (!(Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]) > TmpCalc1))
-                                    SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = 0;
+                                if (!(Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]) > TmpCalc_1))
+                                    SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = 0;
                             }
                         }
                     }
@@ -506,7 +507,7 @@ namespace SyreRel
                     if (Cls_Ag_Stat.FixBreak_Stat.Chk_Active_Time_To_Round == true && Cls_Ag_Stat.FixBreak_Stat.Chk_Active_Round_From == false)
                     {
                         TmpCalc = 0;
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
 
                         if (Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round > 0)
                         {
@@ -518,10 +519,10 @@ namespace SyreRel
                                     InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime += (Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round - TmpCalc);
                                 }
 
-                                TmpCalc1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime % Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round;
-                                if (TmpCalc1 > 0)
+                                TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime % Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round;
+                                if (TmpCalc_1 > 0)
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime += (Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round - TmpCalc1);
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime += (Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round - TmpCalc_1);
                                 }
                             }
                         }
@@ -532,7 +533,7 @@ namespace SyreRel
                     if (Cls_Ag_Stat.FixBreak_Stat.Chk_Active_Time_To_Round == true && Cls_Ag_Stat.FixBreak_Stat.Chk_Active_Round_From == true)
                     {
                         TmpCalc = 0;
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
                         if (Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round > 0)
                         {
                             for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
@@ -551,15 +552,15 @@ namespace SyreRel
                                 //------------------------------------------------------------------//
 
                                 //----------------------------Case Round In ze Round From------------------------//
-                                TmpCalc1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime % Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round;
-                                if (TmpCalc1 > 0 && TmpCalc1 > Cls_Ag_Stat.FixBreak_Stat.UpDn_Round_From)
+                                TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime % Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round;
+                                if (TmpCalc_1 > 0 && TmpCalc_1 > Cls_Ag_Stat.FixBreak_Stat.UpDn_Round_From)
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime += (Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round - TmpCalc1);
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime += (Cls_Ag_Stat.FixBreak_Stat.UpDn_Time_To_Round - TmpCalc_1);
                                 }
 
-                                if (TmpCalc1 > 0 && TmpCalc1 <= Cls_Ag_Stat.FixBreak_Stat.UpDn_Round_From)
+                                if (TmpCalc_1 > 0 && TmpCalc_1 <= Cls_Ag_Stat.FixBreak_Stat.UpDn_Round_From)
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime -= TmpCalc1;
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime -= TmpCalc_1;
                                 }
                                 //-------------------------------------------------------------------//
                             }
@@ -573,7 +574,7 @@ namespace SyreRel
                         // not Get_Time_Present.
                         ts1 = TimeSpan.Parse(Cls_Ag_Stat.FixBreak_Stat.Time_Total_Hour_Has_To_Work.ToString("HH:mm"));
 
-                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]) < ts1.TotalMinutes)
+                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) < ts1.TotalMinutes)
                             TimeHasToWorkForBreak = true;
                         else
                             TimeHasToWorkForBreak = false;
@@ -583,12 +584,12 @@ namespace SyreRel
                     if (Cls_Ag_Stat.FixBreak_Stat.Chk_Active_Total_Hour_Has_To_Work_Until_Break_Start == true)
                     {
                         ts1 = TimeSpan.Parse(Cls_Ag_Stat.FixBreak_Stat.Time_Total_Hour_Has_To_Work_Until_Break_Start.ToString("HH:mm"));
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
 
                         for (byte cntIx = 0; cntIx < (ix); cntIx++) //--------For chech all OPD ---------//
                         {
-                            TmpCalc1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
-                            if (TmpCalc1 < ts1.TotalMinutes)
+                            TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].InTime;
+                            if (TmpCalc_1 < ts1.TotalMinutes)
                             {
                                 TimeHasToWorkUntilBreakStart = true;
                             }
@@ -604,40 +605,40 @@ namespace SyreRel
                     // needs paid work to be greater than the break.
                     if (Cls_Ag_Stat.BaseBreak_Stat.Chk_ActiveBreakFix_In_Pay == false && ix == 1 && TimeHasToWorkForBreak == false && TimeHasToWorkUntilBreakStart == false)
                     {
-                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]) > ts.TotalMinutes)
+                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) > ts.TotalMinutes)
                         {
-                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
+                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
 
-                            Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                            Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 1] = ts.TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                            Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = ts.TotalMinutes;
                         }
                     }
                     else if (Cls_Ag_Stat.BaseBreak_Stat.Chk_ActiveBreakFix_In_Pay == false && ix > 1 && TimeHasToWorkForBreak == false && TimeHasToWorkUntilBreakStart == false)
                     {
                         // The statutory multi-segment case always sums the gaps and has no
                         // overnight handling, so gaps are plain in-minus-out differences.
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
                         for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
                         {
-                            TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime;
+                            TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime;
                         }
 
                         // If the gaps cover the break, the work total is written back unchanged
                         // and nothing is recorded.
-                        if (TmpCalc1 >= ts.TotalMinutes)
+                        if (TmpCalc_1 >= ts.TotalMinutes)
                         {
-                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc;
+                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc;
                         }
-                        else if (TmpCalc1 < ts.TotalMinutes)
+                        else if (TmpCalc_1 < ts.TotalMinutes)
                         {
-                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
+                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
                             // For example, a break of 45 with 30 minutes of gaps deducts 15.
-                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc - (ts.TotalMinutes - TmpCalc1);
+                            SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc - (ts.TotalMinutes - TmpCalc_1);
 
-                            Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                            Sum_All_BreakGeneral.TotalAllDays_Time_Break_Present_Not_In_Pay[Clc_Salary.CountEmptyDay, 1] = ts.TotalMinutes - TmpCalc1;
+                            Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                            Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = ts.TotalMinutes - TmpCalc_1;
                         }
 
                     }
@@ -646,20 +647,20 @@ namespace SyreRel
                     // minimum-hours flag does not block it here.
                     if (Cls_Ag_Stat.BaseBreak_Stat.Chk_ActiveBreakFix_In_Pay == true && ix > 1 && TimeHasToWorkUntilBreakStart == false)
                     {
-                        TmpCalc1 = 0;
+                        TmpCalc_1 = 0;
                         for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
                         {
-                            TmpCalc1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime;
+                            TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx + 1].InTime - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[cntIx].OutTime;
                         }
 
                         // The shortfall handling matches the agreement branch: the full break is
                         // removed from lack, then the uncovered part is added back.
-                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]) >= ts.TotalMinutes)
+                        if (Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]) >= ts.TotalMinutes)
                         {
-                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]);
-                            SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
+                            TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]);
+                            SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = TmpCalc - ts.TotalMinutes;
 
-                            if (TmpCalc1 <= ts.TotalMinutes)
+                            if (TmpCalc_1 <= ts.TotalMinutes)
                             {
                                 if (Cls_Ag_Stat.FixBreak_Stat.Chk_Active_Pay_To_Group == true)
                                 {
@@ -667,31 +668,31 @@ namespace SyreRel
                                     // of each row is read from the agreement table for this
                                     // weekday.
                                     BreakPayGroup[0, 0] = Cls_Ag_Stat.FixBreak_Stat.Cbo_Hour_Pay_Group[1];
-                                    BreakPayGroup[0, 1] = TmpCalc1;
+                                    BreakPayGroup[0, 1] = TmpCalc_1;
                                     BreakPayGroup[0, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
                                     BreakPayGroup[1, 0] = Cls_Ag_Stat.FixBreak_Stat.Cbo_Hour_Pay_Group[2];
-                                    BreakPayGroup[1, 1] = TmpCalc1; ;
+                                    BreakPayGroup[1, 1] = TmpCalc_1; ;
                                     BreakPayGroup[1, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc1;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc_1;
 
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + TmpCalc1;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + TmpCalc_1;
                                 }
                                 else
                                 {
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + TmpCalc1;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + TmpCalc_1;
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc1;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc_1;
                                 }
                                 // Worked example: lack 50, break 30 and gaps 10 give 50 - 30 + 20
                                 // = 40.
-                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]);
-                                SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = TmpCalc + (ts.TotalMinutes - TmpCalc1);
+                                TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]);
+                                SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = TmpCalc + (ts.TotalMinutes - TmpCalc_1);
                             }
                             else
                             {
@@ -710,16 +711,16 @@ namespace SyreRel
                                     BreakPayGroup[1, 1] = Convert.ToInt32(ts.TotalMinutes);
                                     BreakPayGroup[1, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
                                 }
                                 else
                                 {
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + ts.TotalMinutes;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + ts.TotalMinutes;
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
                                 }
 
                             }
@@ -729,33 +730,33 @@ namespace SyreRel
 
                             // When the shortfall is under the break, it is not reduced and is
                             // cleared only if it does not exceed the gap sum.
-                            if (TmpCalc1 <= ts.TotalMinutes)
+                            if (TmpCalc_1 <= ts.TotalMinutes)
                             {
                                 if (Cls_Ag_Stat.FixBreak_Stat.Chk_Active_Pay_To_Group == true)
                                 {
                                     BreakPayGroup[0, 0] = Cls_Ag_Stat.FixBreak_Stat.Cbo_Hour_Pay_Group[1];
-                                    BreakPayGroup[0, 1] = TmpCalc1;
+                                    BreakPayGroup[0, 1] = TmpCalc_1;
                                     BreakPayGroup[0, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
                                     BreakPayGroup[1, 0] = Cls_Ag_Stat.FixBreak_Stat.Cbo_Hour_Pay_Group[2];
-                                    BreakPayGroup[1, 1] = TmpCalc1;
+                                    BreakPayGroup[1, 1] = TmpCalc_1;
                                     BreakPayGroup[1, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc1;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc_1;
                                 }
                                 else
                                 {
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + TmpCalc1;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + TmpCalc_1;
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc1;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = TmpCalc_1;
                                 }
-                                if (!(Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]) > TmpCalc1))
-                                    SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = 0;
+                                if (!(Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]) > TmpCalc_1))
+                                    SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = 0;
                             }
-                            else if (TmpCalc1 > ts.TotalMinutes)
+                            else if (TmpCalc_1 > ts.TotalMinutes)
                             {
 
                                 // Gaps longer than the break credit only the break length, in both
@@ -771,20 +772,20 @@ namespace SyreRel
                                     BreakPayGroup[1, 1] = Convert.ToInt32(ts.TotalMinutes);
                                     BreakPayGroup[1, 2] = Cls_Ag.FixBreak.Cbo_Hour_Pay_Group[DayWeek, 0];
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
                                 }
                                 else
                                 {
-                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1]);
-                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[Clc_Salary.CountEmptyDay, 1] = TmpCalc + ts.TotalMinutes;
+                                    TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
+                                    SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc + ts.TotalMinutes;
 
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                                    Sum_All_BreakGeneral.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = ts.TotalMinutes;
                                 }
 
-                                if (!(Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1]) > TmpCalc1))
-                                    SumByAllGeneral.TotalAllDaysLackTime[Clc_Salary.CountEmptyDay, 1] = 0;
+                                if (!(Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]) > TmpCalc_1))
+                                    SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = 0;
                             }
                         }
                     }

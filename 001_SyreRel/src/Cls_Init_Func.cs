@@ -135,6 +135,20 @@ namespace SyreRel
             dr.Close();
         }
 
+        /// <summary>
+        /// Hands out the key counted in Next_Key_Table for FieldKey and stores the one after it.
+        /// </summary>
+        public static double GetNextKey(string FieldKey)
+        {
+            SqlCommand cmd = new SqlCommand(" SELECT Field_Key_Value FROM Next_Key_Table WHERE Field_Key = @Field_Key ", conn);
+            cmd.Parameters.AddWithValue("@Field_Key", FieldKey);
+            double NextKey = Convert.ToDouble(cmd.ExecuteScalar());
+            cmd.CommandText = " UPDATE Next_Key_Table SET Field_Key_Value = @Field_Key_Value WHERE Field_Key = @Field_Key ";
+            cmd.Parameters.AddWithValue("@Field_Key_Value", NextKey + 1);
+            cmd.ExecuteNonQuery();
+            return NextKey;
+        }
+
         public static void Init_Tree_Group_Projects(UltraTree GetTreeView)
         {
         }

@@ -729,9 +729,9 @@ private void ToolbarTraffic_ToolClick(object sender, Infragistics.Win.UltraWinTo
                 // Each row holds two in/out pairs, so the row limit is half of MaxTrafficPerDay.
                 // With 8, a fifth row for the same day is refused. The division is integer, so 7
                 // also gives 3.
-                if (this.CountSameRowDate == this.GetConn.MaxTrafficPerDay / 2)
+                if (this.CountSameRowDate == GetConn.MaxTrafficPerDay / 2)
                 {
-                    MessageBox.Show("    מספר הכניסות והיציאות ביום מוגבל  ל   -  " + this.GetConn.MaxTrafficPerDay.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("    מספר הכניסות והיציאות ביום מוגבל  ל   -  " + GetConn.MaxTrafficPerDay.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 ////----------------------------
@@ -800,9 +800,9 @@ private void ToolbarTraffic_ToolClick(object sender, Infragistics.Win.UltraWinTo
                 }
 
                 // The same per-day limit applies: MaxTrafficPerDay / 2 rows for each day.
-                if (this.CountSameRowDate == this.GetConn.MaxTrafficPerDay / 2)
+                if (this.CountSameRowDate == GetConn.MaxTrafficPerDay / 2)
                 {
-                    MessageBox.Show("    מספר הכניסות והיציאות ביום מוגבל  ל   -  " + this.GetConn.MaxTrafficPerDay.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show("    מספר הכניסות והיציאות ביום מוגבל  ל   -  " + GetConn.MaxTrafficPerDay.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 ////----------------------------

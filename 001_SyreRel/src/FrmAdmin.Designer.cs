@@ -8,6 +8,7 @@ using System.IO;
 using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
+using Preference;
 
 namespace SyreRel
 {

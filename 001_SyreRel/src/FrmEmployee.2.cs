@@ -394,7 +394,7 @@ namespace SyreRel
 
             try
             {
-                this.Dset_ListEmp.Clear();
+                Dset_ListEmp.Clear();
 
                 //////////////////////// Fill DataSet  /////////////////////////////////////
                 StrSelect = new string[3];
@@ -418,13 +418,13 @@ namespace SyreRel
                 
                 SqlDataAdapter adapter_1 = new SqlDataAdapter( StrSelect[0], Cls_Init_Func.conn );
 
-                adapter_1.Fill( this.Dset_ListEmp, "Factory" );
+                adapter_1.Fill( Dset_ListEmp, "Factory" );
 
                 adapter_1.SelectCommand.CommandText = StrSelect[1];
-                adapter_1.Fill( this.Dset_ListEmp, "Department" );
+                adapter_1.Fill( Dset_ListEmp, "Department" );
 
                 adapter_1.SelectCommand.CommandText = StrSelect[2];
-                adapter_1.Fill( this.Dset_ListEmp, "Sub_Department" );
+                adapter_1.Fill( Dset_ListEmp, "Sub_Department" );
 
 
                 DataColumn[] dcf = new DataColumn[1];
@@ -460,7 +460,7 @@ namespace SyreRel
                         NodeF.Override.NodeAppearance.Image = 0;
                     }
 
-                    for ( d = 0 ; d < this.Dset_ListEmp.Tables["Department"].Rows.Count ; d++ )
+                    for ( d = 0 ; d < Dset_ListEmp.Tables["Department"].Rows.Count ; d++ )
                     {
                         if ( Dset_ListEmp.Tables["Factory"].Rows[f]["Factory_Id"].ToString().Trim() ==
                              Dset_ListEmp.Tables["Department"].Rows[d]["Factory_Id"].ToString().Trim() )
@@ -479,7 +479,7 @@ namespace SyreRel
                             NodeD.Key = StrFactKey;
                             NodeD.Override.NodeAppearance.Image = 2;
 
-                            for ( s = 0 ; s < this.Dset_ListEmp.Tables["Sub_Department"].Rows.Count ; s++ )
+                            for ( s = 0 ; s < Dset_ListEmp.Tables["Sub_Department"].Rows.Count ; s++ )
                             {
                                 if ( Dset_ListEmp.Tables["Factory"].Rows[f]["Factory_Id"].ToString().Trim() ==
                                      Dset_ListEmp.Tables["Sub_Department"].Rows[s]["Factory_Id"].ToString().Trim()
@@ -555,9 +555,9 @@ namespace SyreRel
                     adapter_1 = new SqlDataAdapter( "SELECT First_Name ,Last_Name ,Badge,Emp_Id,Emp_Image  FROM Employee", Cls_Init_Func.conn );
                 }
 
-                adapter_1.Fill( this.Dset_ListEmp, "Employee" );
+                adapter_1.Fill( Dset_ListEmp, "Employee" );
 
-                this.CboListEmp.DataSource = this.Dset_ListEmp.Tables["Employee"].DataSet;
+                this.CboListEmp.DataSource = Dset_ListEmp.Tables["Employee"].DataSet;
                 this.CboListEmp.DataMember = "Employee";
 
                 this.CboListEmp.DisplayMember = "First_Name";
@@ -582,9 +582,9 @@ namespace SyreRel
             try
             {
                 adapter_1 = new SqlDataAdapter( "SELECT Calendar_Id ,Name  FROM Calendar", Cls_Init_Func.conn );
-                adapter_1.Fill( this.Dset_ListEmp, "Calendar" );
+                adapter_1.Fill( Dset_ListEmp, "Calendar" );
 
-                this.Cbo_Type_Calendar.DataSource = this.Dset_ListEmp.Tables["Calendar"].DataSet;
+                this.Cbo_Type_Calendar.DataSource = Dset_ListEmp.Tables["Calendar"].DataSet;
                 this.Cbo_Type_Calendar.DataMember = "Calendar";
 
                 this.Cbo_Type_Calendar.DisplayMember = "Name";
@@ -601,9 +601,9 @@ namespace SyreRel
             try
             {
                 adapter_1 = new SqlDataAdapter( "SELECT SalaryFormat_Id_Group ,Name  FROM SalaryFormatGroup", Cls_Init_Func.conn );
-                adapter_1.Fill( this.Dset_ListEmp, "SalaryFormatGroup" );
+                adapter_1.Fill( Dset_ListEmp, "SalaryFormatGroup" );
 
-                this.Cbo_SalaryTable.DataSource = this.Dset_ListEmp.Tables["SalaryFormatGroup"].DataSet;
+                this.Cbo_SalaryTable.DataSource = Dset_ListEmp.Tables["SalaryFormatGroup"].DataSet;
                 this.Cbo_SalaryTable.DataMember = "SalaryFormatGroup";
 
                 this.Cbo_SalaryTable.DisplayMember = "Name";
@@ -620,9 +620,9 @@ namespace SyreRel
             try
             {
                 adapter_1 = new SqlDataAdapter( "SELECT Salary_Table_Id ,Name  FROM Salary_Components_Group", Cls_Init_Func.conn );
-                adapter_1.Fill( this.Dset_ListEmp, "Salary_Components_Group" );
+                adapter_1.Fill( Dset_ListEmp, "Salary_Components_Group" );
 
-                this.Cbo_SalaryTable_Component.DataSource = this.Dset_ListEmp.Tables["Salary_Components_Group"].DataSet;
+                this.Cbo_SalaryTable_Component.DataSource = Dset_ListEmp.Tables["Salary_Components_Group"].DataSet;
                 this.Cbo_SalaryTable_Component.DataMember = "Salary_Components_Group";
 
                 this.Cbo_SalaryTable_Component.DisplayMember = "Name";
@@ -640,9 +640,9 @@ namespace SyreRel
             try
             {
                 adapter_1 = new SqlDataAdapter( "SELECT Agree_Id ,Name  FROM Agreements", Cls_Init_Func.conn );
-                adapter_1.Fill( this.Dset_ListEmp, "Agreements" );
+                adapter_1.Fill( Dset_ListEmp, "Agreements" );
 
-                this.Cbo_Agreements.DataSource = this.Dset_ListEmp.Tables["Agreements"].DataSet;
+                this.Cbo_Agreements.DataSource = Dset_ListEmp.Tables["Agreements"].DataSet;
                 this.Cbo_Agreements.DataMember = "Agreements";
 
                 this.Cbo_Agreements.DisplayMember = "Name";

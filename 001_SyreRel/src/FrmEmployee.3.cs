@@ -9,6 +9,7 @@ using Janus.Windows.CalendarCombo;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Diagnostics;
+using Terminal;
 
 
 namespace SyreRel

@@ -8,6 +8,7 @@ using System.IO;
 using System.Windows.Forms.Design;
 using System.Data;
 using System.Transactions;
+using Preference;
 
 using Janus.Windows.GridEX;
 using Janus.Windows.CalendarCombo;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Janus.Windows.EditControls;
 using System.Security.Cryptography;
 using System.Text;
+using Preference;
 
 namespace SyreRel
 {

@@ -5,6 +5,7 @@ namespace SyreRel
         public string DateOfDay;
         public int InTime;
         public int OutTime;
+        public int LunchTime;
         public string String_In_Time;
         public string String_Out_Time;
         public string Desc_In_Time;

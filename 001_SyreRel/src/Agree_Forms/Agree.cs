@@ -255,6 +255,11 @@ namespace SyreRel.Agree_Forms
 		public int[] UpDn_Round_From = new int[7];
 	}
 
+	public class LunchPaidAgreement
+	{
+		public int ut_Lunch = 0;
+	}
+
 	public partial class ClsAgree
 	{
 		/// <summary>
@@ -274,6 +279,7 @@ namespace SyreRel.Agree_Forms
         public BreakInCard_2 BreakInCard_2 = new BreakInCard_2();
 		public ConditionAgree ConditionAgree = new ConditionAgree();
 		public LimitAgree LimitAgree = new LimitAgree();
+		public LunchPaidAgreement LunchPaidAgreement = new LunchPaidAgreement();
 
 
 		/// <summary>

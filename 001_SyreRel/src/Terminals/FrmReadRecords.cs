@@ -6,6 +6,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using FarPoint.Win.Spread;
+using Preference;
+using Terminal;
 
 namespace SyreRel.Terminals
 {
