@@ -59,12 +59,7 @@ namespace DataDynamics.ActiveReports.Viewer
                 int left = System.Math.Max(Gap, (ClientSize.Width - w) / 2) + AutoScrollPosition.X;
                 if (top + h >= 0 && top <= ClientSize.Height)
                 {
-                    var state = e.Graphics.Save();
-                    e.Graphics.PageUnit = GraphicsUnit.Inch;
-                    e.Graphics.PageScale = zoom;
-                    e.Graphics.TranslateTransform(left / PixelsPerInch, top / PixelsPerInch);
-                    p.Draw(e.Graphics);
-                    e.Graphics.Restore(state);
+                    p.Draw(e.Graphics, new PointF(left, top), PixelsPerInch);
                 }
                 top += h + Gap;
             }
