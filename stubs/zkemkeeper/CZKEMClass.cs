@@ -361,8 +361,13 @@ namespace zkemkeeper
             return true;
         }
 
-        string[] Template(string enrollNumber, int finger) =>
-            Connected() ? Read("templates.txt").FirstOrDefault(t => t[0] == enrollNumber && Field(t, 1) == finger.ToString()) : null;
+        string[] Template(string enrollNumber, int finger)
+        {
+            if (!Connected()) return null;
+            string[] template = Read("templates.txt").FirstOrDefault(t => t[0] == enrollNumber && Field(t, 1) == finger.ToString());
+            Found(template != null);
+            return template;
+        }
 
         List<string[]> Read(string name)
         {
