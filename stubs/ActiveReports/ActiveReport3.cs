@@ -101,9 +101,11 @@ namespace DataDynamics.ActiveReports
             {
                 Dictionary<string, object[]> last = null;
                 object[] lastKeys = null;
+                // The first row is fetched before the first page, so its headers see that row.
+                bool more = report.Fetch();
                 NewPage();
                 Print(reportHeader);
-                while (report.Fetch())
+                for (; more; more = report.Fetch())
                 {
                     object[] keys = headers.ConvertAll(GroupKey).ToArray();
                     int level = 0;
