@@ -101,7 +101,7 @@ namespace SqlServer
                 if (string.IsNullOrEmpty(table) || string.IsNullOrEmpty(column)) continue;
                 var c = Col.FromDecl(DeclType(table, column) ?? r.GetDataTypeName(i));
                 c.BaseTable = table; c.BaseColumn = column;
-                c.Key = row["IsKey"] is true; c.Identity = row["IsAutoIncrement"] is true; c.Nullable = !(row["AllowDBNull"] is false);
+                c.Key = row["IsKey"] is true; c.Identity = row["IsAutoIncrement"] is true; c.Nullable = !c.Key && !(row["AllowDBNull"] is false);
                 cols[i] = c;
             }
             if (!FmtOnly)

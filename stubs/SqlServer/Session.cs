@@ -138,6 +138,7 @@ namespace SqlServer
         {
             r.SkipAllHeaders();
             string sql = r.Ucs2((r.Length - r.P) / 2);
+            if (Environment.GetEnvironmentVariable("TDS_TRACE") != null) Console.Error.WriteLine("batch: " + sql);
             Exec(sql, null, o, false);
         }
 
@@ -170,7 +171,11 @@ namespace SqlServer
                 o.Done(0xFE, 2, 0);
                 return;
             }
+            if (Environment.GetEnvironmentVariable("TDS_TRACE") != null) Console.Error.WriteLine("rpc: " + sql + " / " + string.Join(", ", prms.Keys));
+            // SET options inside sp_executesql (the client puts FMTONLY/NO_BROWSETABLE there) last only for that call.
+            bool fmtOnly = eng.FmtOnly, browse = eng.Browse;
             Exec(sql ?? "", prms, o, true);
+            eng.FmtOnly = fmtOnly; eng.Browse = browse;
         }
 
         // Runs the statements of a batch or of sp_executesql and writes their results, DONE tokens and errors.
@@ -193,6 +198,7 @@ namespace SqlServer
                     {
                         o.ColMetadata(res.Cols);
                         if (eng.Browse) { o.TabName(eng.Tables(res)); o.ColInfo(res.Cols); }
+                        if (Environment.GetEnvironmentVariable("TDS_TRACE") != null) foreach (var c in res.Cols) Console.Error.WriteLine($"col {c.Name} {c.BaseTable}.{c.BaseColumn} key={c.Key} id={c.Identity} t={c.TableNum} type={c.Type:X2}");
                         foreach (var row in res.Rows) o.Row(res.Cols, row);
                     }
                     pending = true; pStatus = (ushort)(res.Count >= 0 && !eng.FmtOnly ? 0x10 : 0); pCount = Math.Max(res.Count, 0);

@@ -142,8 +142,8 @@ namespace SqlServer
             foreach (var c in cols)
             {
                 I32(0);
-                int flags = (c.Nullable ? 0x01 : 0) | (c.Identity ? 0x10 : (c.BaseColumn != null ? 0x04 : 0)) | (c.Key ? 0x4000 : 0);
-                U16(flags);
+                U16((c.Nullable ? 0x01 : 0) | (c.Identity ? 0x10 : (c.BaseColumn != null ? 0x08 : 0)) | (c.Key ? 0x4000 : 0));
+                if (Fixed(c) != 0) { B(Fixed(c)); BVar(c.Name); continue; }
                 B(c.Type);
                 switch (c.Type)
                 {
@@ -158,6 +158,21 @@ namespace SqlServer
                     default: B((byte)c.Len); break;
                 }
                 BVar(c.Name);
+            }
+        }
+
+        // NOT NULL columns of fixed size go as SQL Server sends them: fixed types without a length (INT4, BIT, DATETIME ...).
+        static byte Fixed(Col c)
+        {
+            if (c.Nullable) return 0;
+            switch (c.Type)
+            {
+                case T.IntN: return c.Len == 1 ? (byte)0x30 : c.Len == 2 ? (byte)0x34 : c.Len == 4 ? (byte)0x38 : (byte)0x7F;
+                case T.BitN: return 0x32;
+                case T.FltN: return c.Len == 4 ? (byte)0x3B : (byte)0x3E;
+                case T.MoneyN: return c.Len == 4 ? (byte)0x7A : (byte)0x3C;
+                case T.DateTimeN: return 0x3D;
+                default: return 0;
             }
         }
 
@@ -203,6 +218,7 @@ namespace SqlServer
                 if (data == null) { U16(0xFFFF); return; }
                 U16(data.Length); Bytes(data);
             }
+            else if (Fixed(c) != 0) Bytes(data ?? new byte[c.Len]);
             else
             {
                 if (data == null) { B(0); return; }
