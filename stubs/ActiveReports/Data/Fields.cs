@@ -7,11 +7,8 @@ namespace DataDynamics.ActiveReports
 {
     public class Field
     {
-        public string Name { get; }
         public object Value { get; set; }
         public object Tag { get; set; }
-
-        public Field(string name) { Name = name; }
     }
 }
 
@@ -26,7 +23,7 @@ namespace DataDynamics.ActiveReports.Data
 
         public Field Add(string name)
         {
-            if (!fields.TryGetValue(name, out Field f)) fields.Add(name, f = new Field(name));
+            if (!fields.TryGetValue(name, out Field f)) fields.Add(name, f = new Field());
             return f;
         }
 
