@@ -40,7 +40,7 @@ namespace Janus.Windows.EditControls
         public string ToolTipText { get; set; }
         public ImageHorizontalAlignment ImageHorizontalAlignment { get; set; }
         public TextAlignment TextHorizontalAlignment { get; set; }
-        public Janus.Windows.GridEX.Appearance Appearance { get; set; }
+        public Janus.Windows.UI.Appearance Appearance { get; set; }
         public Color FlatBorderColor { get; set; }
 
         public void BeginInit() { }
@@ -51,7 +51,7 @@ namespace Janus.Windows.EditControls
     {
         public int ImageIndex { get; set; }
         public TextAlignment TextAlignment { get; set; }
-        public VisualStyle VisualStyle { get; set; }
+        public Janus.Windows.UI.Dock.PanelVisualStyle VisualStyle { get; set; }
         public Color BorderColor { get; set; }
         public bool UseThemes { get; set; }
 

@@ -56,6 +56,7 @@ namespace Janus.Windows.GridEX.EditControls
     public class MaskedEditBox : MaskedTextBox, ISupportInitialize
     {
         public ImageVerticalAlignment ImageVerticalAlignment { get; set; }
+        public bool UseCompatibleTextRendering { get; set; }
         public TextAlignment TextAlignment { get => TextAlignment.Near; set => TextAlign = EditAlign.Of(value); }
         public VisualStyle VisualStyle { get; set; }
 

@@ -66,6 +66,14 @@ namespace Janus.Windows.GridEX.EditControls
             ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        public event EventHandler CloseUp;
+
+        protected override void OnDropDownClosed(EventArgs e)
+        {
+            base.OnDropDownClosed(e);
+            CloseUp?.Invoke(this, EventArgs.Empty);
+        }
+
         public ComboStyle ComboStyle { get; set; }
         public GridEXLayout DesignTimeLayout { get; set; }
         public VisualStyle VisualStyle { get; set; }

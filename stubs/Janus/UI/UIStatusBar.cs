@@ -38,9 +38,27 @@ namespace Janus.Windows.UI.StatusBar
         public UIStatusBarPanel()
         {
             BorderSides = ToolStripStatusLabelBorderSides.All;
+            base.AutoSize = false;
         }
 
         public string Key { get => Name; set => Name = value; }
+
+        public new HorizontalAlignment Alignment
+        {
+            get => TextAlign == ContentAlignment.MiddleCenter ? HorizontalAlignment.Center : TextAlign == ContentAlignment.MiddleRight ? HorizontalAlignment.Right : HorizontalAlignment.Left;
+            set => TextAlign = value == HorizontalAlignment.Center ? ContentAlignment.MiddleCenter : value == HorizontalAlignment.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
+        }
+
+        // Spring panels take the room the others leave; Contents panels fit their text; None keeps Width.
+        public new StatusBarPanelAutoSize AutoSize
+        {
+            get => Spring ? StatusBarPanelAutoSize.Spring : base.AutoSize ? StatusBarPanelAutoSize.Contents : StatusBarPanelAutoSize.None;
+            set
+            {
+                Spring = value == StatusBarPanelAutoSize.Spring;
+                base.AutoSize = value == StatusBarPanelAutoSize.Contents;
+            }
+        }
         public Color BorderColor { get; set; }
         public int ProgressBarValue { get; set; }
         public UIFormatStyle FormatStyle { get; } = new UIFormatStyle();
