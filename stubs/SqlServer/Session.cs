@@ -182,9 +182,9 @@ namespace SqlServer
         void Exec(string sql, Dictionary<string, object> prms, TdsOut o, bool proc)
         {
             byte doneTok = proc ? (byte)0xFF : (byte)0xFD;
-            bool failed = false, pending = false;
+            bool failed = false, pending = false, select = false;
             ushort pStatus = 0; long pCount = 0;
-            void Flush(bool more) { if (pending) o.Done(doneTok, (ushort)(pStatus | (more ? 1 : 0)), pCount); pending = false; }
+            void Flush(bool more) { if (pending) o.Done(doneTok, (ushort)(pStatus | (more ? 1 : 0)), pCount, select); pending = false; }
             foreach (var raw in Translator.Split(sql))
             {
                 try
@@ -201,7 +201,7 @@ namespace SqlServer
                         if (Environment.GetEnvironmentVariable("TDS_TRACE") != null) foreach (var c in res.Cols) Console.Error.WriteLine($"col {c.Name} {c.BaseTable}.{c.BaseColumn} key={c.Key} id={c.Identity} t={c.TableNum} type={c.Type:X2}");
                         foreach (var row in res.Rows) o.Row(res.Cols, row);
                     }
-                    pending = true; pStatus = (ushort)(res.Count >= 0 && !eng.FmtOnly ? 0x10 : 0); pCount = Math.Max(res.Count, 0);
+                    pending = true; pStatus = (ushort)(res.Count >= 0 && !eng.FmtOnly ? 0x10 : 0); pCount = Math.Max(res.Count, 0); select = res.Cols != null;
                 }
                 catch (Exception e) when (!failed)
                 {
@@ -209,7 +209,7 @@ namespace SqlServer
                     if (!(e is SqlError)) Console.Error.WriteLine("statement: " + e);
                     Flush(true);
                     o.Message(true, err.Number, err.Class, err.Message);
-                    pending = true; pStatus = 2; pCount = 0; failed = true;
+                    pending = true; pStatus = 2; pCount = 0; failed = true; select = false;
                 }
                 catch (Exception) { }
             }

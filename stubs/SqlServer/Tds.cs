@@ -129,9 +129,9 @@ namespace SqlServer
             B(1); Bytes(new byte[] { 0x74, 0x00, 0x00, 0x04 }); BVar("Microsoft SQL Server"); Bytes(new byte[] { 15, 0, 0x07, 0xD0 });
         });
 
-        public void Done(byte token, ushort status, long count)
+        public void Done(byte token, ushort status, long count, bool select = false)
         {
-            B(token); U16(status); U16(0); I64(count);
+            B(token); U16(status); U16(select ? 0xC1 : 0); I64(count);
         }
 
         public void ReturnStatus(int v) { B(0x79); I32(v); }

@@ -92,8 +92,11 @@ namespace SqlServer
                     if (t.Is("CREATE") || t.Is("INSERT")) split = !prev.Is("ON") && !prev.Is("FOR");
                     else if (t.Is("SET")) split = IsSetOption(toks, i);
                     else if (Starters.Contains(t.T))
-                        split = !first.Is("CREATE") && !first.Is("ALTER") && !prev.Is("ON") && !prev.Is("FOR")
-                                && !(t.Is("UPDATE") && first.Is("SELECT"));
+                    {
+                        // not ON DELETE / FOR UPDATE, nor ALTER TABLE t DROP COLUMN / ALTER COLUMN / DROP CONSTRAINT
+                        int n = NextSig(toks, i);
+                        split = !prev.Is("ON") && !prev.Is("FOR") && !(n >= 0 && (toks[n].Is("COLUMN") || toks[n].Is("CONSTRAINT")));
+                    }
                     if (split) Flush();
                 }
                 if (t.Is("GO") && depth == 0 && !cur.Any(x => x.Sig)) continue;
