@@ -202,7 +202,9 @@ namespace FarPoint.Win.Spread
                 if (x < left) { column = c; break; }
             }
             if (column < 0) return Hit.None;
-            return row < 0 ? Hit.ColumnHeader : Hit.Cell;
+            if (row >= 0) return Hit.Cell;
+            row = 0;
+            return Hit.ColumnHeader;
         }
 
         #endregion
