@@ -80,7 +80,7 @@ namespace SqlServer
                 Plain("ROLLBACK TO ddl"); Plain("RELEASE ddl");
                 throw Map(e, st);
             }
-            finally { lock (Catalog) Catalog.Clear(); }
+            finally { lock (Catalog) { Catalog.Clear(); Shapes.Clear(); } }
             return new Result();
         }
 
@@ -92,16 +92,15 @@ namespace SqlServer
             using var r = cmd.ExecuteReader();
             var res = new Result();
             if (r.FieldCount == 0) { res.Count = r.RecordsAffected; return res; }
-            var schema = r.GetSchemaTable();
             var cols = new Col[r.FieldCount];
+            var origins = Origins(sql, r);
             for (int i = 0; i < r.FieldCount; i++)
             {
-                var row = schema.Rows[i];
-                string table = row["BaseTableName"] as string, column = row["BaseColumnName"] as string;
+                var (table, column, key, identity, nullable) = origins[i];
                 if (string.IsNullOrEmpty(table) || string.IsNullOrEmpty(column)) continue;
                 var c = Col.FromDecl(DeclType(table, column) ?? r.GetDataTypeName(i));
                 c.BaseTable = table; c.BaseColumn = column;
-                c.Key = row["IsKey"] is true; c.Identity = row["IsAutoIncrement"] is true; c.Nullable = !c.Key && !(row["AllowDBNull"] is false);
+                c.Key = key; c.Identity = identity; c.Nullable = !key && nullable;
                 cols[i] = c;
             }
             if (!FmtOnly)
@@ -120,6 +119,25 @@ namespace SqlServer
             res.Count = res.Rows.Count;
             var tables = res.Cols.Where(c => c.BaseTable != null).Select(c => c.BaseTable).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
             foreach (var c in res.Cols) c.TableNum = c.BaseTable == null ? 0 : tables.FindIndex(t => t.Equals(c.BaseTable, StringComparison.OrdinalIgnoreCase)) + 1;
+            return res;
+        }
+
+        // Base table and column of each result column (GetSchemaTable is slow on wide tables): kept per query shape until the next DDL.
+        static readonly Dictionary<string, (string, string, bool, bool, bool)[]> Shapes = new Dictionary<string, (string, string, bool, bool, bool)[]>();
+        static readonly Regex Literals = new Regex(@"'(?:[^']|'')*'|\b\d+(?:\.\d+)?\b");
+
+        static (string table, string column, bool key, bool identity, bool nullable)[] Origins(string sql, SqliteDataReader r)
+        {
+            string shape = Literals.Replace(sql, "?");
+            lock (Catalog) if (Shapes.TryGetValue(shape, out var known)) return known;
+            var schema = r.GetSchemaTable();
+            var res = new (string, string, bool, bool, bool)[r.FieldCount];
+            for (int i = 0; i < res.Length; i++)
+            {
+                var row = schema.Rows[i];
+                res[i] = (row["BaseTableName"] as string, row["BaseColumnName"] as string, row["IsKey"] is true, row["IsAutoIncrement"] is true, !(row["AllowDBNull"] is false));
+            }
+            lock (Catalog) Shapes[shape] = res;
             return res;
         }
 
