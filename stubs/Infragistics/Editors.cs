@@ -8,9 +8,6 @@ namespace Infragistics.Win.UltraWinEditors
 {
     public class UltraTextEditor : TextBox, ISupportInitialize
     {
-        /// <summary>The editor's text as its value.</summary>
-        public object Value { get => Text; set => Text = value?.ToString() ?? ""; }
-
         public ScrollBars Scrollbars { get => ScrollBars; set => ScrollBars = value; }
         public Appearance Appearance { get; set; }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }

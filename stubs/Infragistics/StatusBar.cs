@@ -1,10 +1,7 @@
 // Stand-in for the Infragistics library: UltraStatusBar on a StatusStrip, its panels on
 // ToolStripStatusLabels.
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
@@ -61,7 +58,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         }
     }
 
-    public class UltraStatusPanelsCollection : IEnumerable<UltraStatusPanel>
+    public class UltraStatusPanelsCollection
     {
         readonly UltraStatusBar bar;
 
@@ -72,9 +69,6 @@ namespace Infragistics.Win.UltraWinStatusBar
         public UltraStatusPanel this[string key] => (UltraStatusPanel)bar.Items[key];
 
         public void AddRange(UltraStatusPanel[] panels) => bar.Items.AddRange(panels);
-
-        public IEnumerator<UltraStatusPanel> GetEnumerator() => bar.Items.OfType<UltraStatusPanel>().GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class UltraStatusBar : StatusStrip

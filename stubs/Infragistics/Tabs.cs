@@ -1,7 +1,6 @@
 // Stand-in for the Infragistics library: UltraTabStripControl, a row of tabs over one page of
 // controls shared by every tab, built on a Windows Forms TabControl.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -22,9 +21,8 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public class SelectedTabChangedEventArgs : EventArgs
     {
-        public SelectedTabChangedEventArgs(UltraTab tab, UltraTab previousSelectedTab) { Tab = tab; PreviousSelectedTab = previousSelectedTab; }
+        public SelectedTabChangedEventArgs(UltraTab tab) { Tab = tab; }
         public UltraTab Tab { get; }
-        public UltraTab PreviousSelectedTab { get; }
     }
 
     public class SelectedTabChangingEventArgs : CancelEventArgs
@@ -67,7 +65,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public int FixedWidth { get; set; }
     }
 
-    public class UltraTabsCollection : IEnumerable<UltraTab>
+    public class UltraTabsCollection
     {
         readonly List<UltraTab> list = new List<UltraTab>();
         readonly UltraTabStripControl control;
@@ -87,9 +85,6 @@ namespace Infragistics.Win.UltraWinTabControl
                 control.Strip.TabPages.Add(tab.Page);
             }
         }
-
-        public IEnumerator<UltraTab> GetEnumerator() => list.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
 
     /// <summary>The controls shown under whichever tab is selected.</summary>
@@ -98,7 +93,6 @@ namespace Infragistics.Win.UltraWinTabControl
     public class UltraTabStripControl : Panel, ISupportInitialize
     {
         UltraTabSharedControlsPage sharedControlsPage;
-        UltraTab previous;
         internal readonly TabControl Strip = new TabControl { Dock = DockStyle.Top, Height = 24 };
 
         public UltraTabStripControl()
@@ -114,12 +108,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 SelectedTabChanging?.Invoke(this, selected);
                 e.Cancel = selected.Cancel;
             };
-            Strip.Selected += (s, e) =>
-            {
-                var tab = ActiveTab;
-                SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(tab, previous));
-                previous = tab;
-            };
+            Strip.Selected += (s, e) => SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(ActiveTab));
         }
 
         public UltraTabsCollection Tabs { get; }
@@ -152,7 +141,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public event ActiveTabChangingEventHandler ActiveTabChanging;
 
         public void BeginInit() { }
-        public void EndInit() { previous = ActiveTab; }
+        public void EndInit() { }
 
         internal void Select(UltraTab tab) => Strip.SelectedTab = tab.Page;
     }

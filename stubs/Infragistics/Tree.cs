@@ -1,7 +1,6 @@
 // Stand-in for the Infragistics library: UltraTree on a Windows Forms TreeView, UltraTreeNode on a
 // TreeNode (Key is the node's Name), with the Infragistics selection and check events.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -18,14 +17,12 @@ namespace Infragistics.Win.UltraWinTree
     public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
     public delegate void BeforeCheckEventHandler(object sender, BeforeCheckEventArgs e);
 
-    public class SelectedNodesCollection : IEnumerable<UltraTreeNode>
+    public class SelectedNodesCollection
     {
         readonly List<UltraTreeNode> nodes = new List<UltraTreeNode>();
         internal SelectedNodesCollection(UltraTreeNode node) { if (node != null) nodes.Add(node); }
         public int Count => nodes.Count;
         public UltraTreeNode this[int index] => nodes[index];
-        public IEnumerator<UltraTreeNode> GetEnumerator() => nodes.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => nodes.GetEnumerator();
     }
 
     public class SelectEventArgs : EventArgs
@@ -48,9 +45,8 @@ namespace Infragistics.Win.UltraWinTree
 
     public class BeforeCheckEventArgs : CancelEventArgs
     {
-        public BeforeCheckEventArgs(UltraTreeNode node, CheckState newValue) { TreeNode = node; NewValue = newValue; }
+        public BeforeCheckEventArgs(UltraTreeNode node) { TreeNode = node; }
         public UltraTreeNode TreeNode { get; }
-        public CheckState NewValue { get; }
     }
 
     /// <summary>Look settings of a tree or node; NodeStyle.CheckBox turns the tree's check boxes on.</summary>
@@ -83,7 +79,7 @@ namespace Infragistics.Win.UltraWinTree
     }
 
     /// <summary>The child nodes of a tree or node.</summary>
-    public class TreeNodesCollection : IEnumerable<UltraTreeNode>
+    public class TreeNodesCollection
     {
         readonly TreeNodeCollection nodes;
 
@@ -102,8 +98,6 @@ namespace Infragistics.Win.UltraWinTree
 
         public void Clear() => nodes.Clear();
 
-        public IEnumerator<UltraTreeNode> GetEnumerator() => nodes.Cast<UltraTreeNode>().GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
         /// <summary>Hidden nodes leave the TreeView but stay reachable by key, to be put back in their place.</summary>
         internal readonly List<UltraTreeNode> Hidden = new List<UltraTreeNode>();
@@ -194,11 +188,7 @@ namespace Infragistics.Win.UltraWinTree
 
         public new TreeNodesCollection Nodes { get; }
 
-        public UltraTreeNode ActiveNode
-        {
-            get => SelectedNode as UltraTreeNode;
-            set => SelectedNode = value;
-        }
+        public UltraTreeNode ActiveNode => SelectedNode as UltraTreeNode;
 
         public Override Override
         {
@@ -218,7 +208,7 @@ namespace Infragistics.Win.UltraWinTree
         public Infragistics.Win.UltraWinScrollBar.ScrollBarLook ScrollBarLook { get; set; }
 
         /// <summary>The node with this key anywhere in the tree, or null.</summary>
-        public UltraTreeNode GetNodeByKey(string key) => base.Nodes.Find(key ?? "", true).OfType<UltraTreeNode>().FirstOrDefault();
+        public UltraTreeNode GetNodeByKey(string key) => string.IsNullOrEmpty(key) ? null : base.Nodes.Find(key, true).OfType<UltraTreeNode>().FirstOrDefault();
 
         public new event AfterNodeSelectEventHandler AfterSelect;
         public new event BeforeNodeSelectEventHandler BeforeSelect;
@@ -249,7 +239,7 @@ namespace Infragistics.Win.UltraWinTree
             base.OnBeforeCheck(e);
             var node = e.Node as UltraTreeNode;
             if (node != null && !node.Enabled && e.Action != TreeViewAction.Unknown) { e.Cancel = true; return; }
-            var args = new BeforeCheckEventArgs(node, e.Node.Checked ? CheckState.Unchecked : CheckState.Checked);
+            var args = new BeforeCheckEventArgs(node);
             BeforeCheck?.Invoke(this, args);
             e.Cancel = args.Cancel;
         }
