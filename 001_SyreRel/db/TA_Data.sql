@@ -170,6 +170,7 @@ CREATE TABLE dbo.EmpFieldSelected (
     Field_Width int
 )
 GO
+-- Employee_Note, Employee_Confirm_Report_Attendance and BadgeListNotPermission as FrmAdmin.Designer.cs creates them (no key; insert-only).
 CREATE TABLE dbo.Employee_Note (
     Emp_Id int,
     Start_Date_Note datetime,
@@ -574,6 +575,7 @@ CREATE TABLE dbo.AgreePeriod (
     Script_Id int
 )
 GO
+-- AgreeCondition and Agree_Statutory_Agree_Condition as CreateTbl_1/CreateTbl_2 create them.
 CREATE TABLE dbo.AgreeCondition (
     Agree_Id int NOT NULL PRIMARY KEY,
     Sunday_Chk_CompleteTime bit,
@@ -1435,6 +1437,7 @@ CREATE TABLE dbo.Agree_Statutory_Limit_List (
     Description nvarchar(100)
 )
 GO
+-- As Update_Tbl_Report creates it. ReportDesign/Personal/SumCalc have no key: a copy save adds a row beside the existing ones.
 CREATE TABLE dbo.ReportDesign (
     Report_Id smallint,
     Chk_Show_DateTimePrint bit,
