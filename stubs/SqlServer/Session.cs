@@ -134,11 +134,15 @@ namespace SqlServer
             return true;
         }
 
+        // TDS_TRACE=1 writes the SQL the client sends to stderr.
+        static readonly bool Tracing = Environment.GetEnvironmentVariable("TDS_TRACE") != null;
+        static void Trace(string s) { if (Tracing) Console.Error.WriteLine(s); }
+
         void Batch(TdsIn r, TdsOut o)
         {
             r.SkipAllHeaders();
             string sql = r.Ucs2((r.Length - r.P) / 2);
-            if (Environment.GetEnvironmentVariable("TDS_TRACE") != null) Console.Error.WriteLine("batch: " + sql);
+            Trace("batch: " + sql);
             Exec(sql, null, o, false);
         }
 
@@ -171,7 +175,7 @@ namespace SqlServer
                 o.Done(0xFE, 2, 0);
                 return;
             }
-            if (Environment.GetEnvironmentVariable("TDS_TRACE") != null) Console.Error.WriteLine("rpc: " + sql + " / " + string.Join(", ", prms.Keys));
+            Trace("rpc: " + sql);
             // SET options inside sp_executesql (the client puts FMTONLY/NO_BROWSETABLE there) last only for that call.
             bool fmtOnly = eng.FmtOnly, browse = eng.Browse;
             Exec(sql ?? "", prms, o, true);
@@ -198,7 +202,6 @@ namespace SqlServer
                     {
                         o.ColMetadata(res.Cols);
                         if (eng.Browse) { o.TabName(eng.Tables(res)); o.ColInfo(res.Cols); }
-                        if (Environment.GetEnvironmentVariable("TDS_TRACE") != null) foreach (var c in res.Cols) Console.Error.WriteLine($"col {c.Name} {c.BaseTable}.{c.BaseColumn} key={c.Key} id={c.Identity} t={c.TableNum} type={c.Type:X2}");
                         foreach (var row in res.Rows) o.Row(res.Cols, row);
                     }
                     pending = true; pStatus = (ushort)(res.Count >= 0 && !eng.FmtOnly ? 0x10 : 0); pCount = Math.Max(res.Count, 0); select = res.Cols != null;
