@@ -24,7 +24,7 @@ namespace Janus.Windows.GridEX
             base.OnPrintPage(e);
             if (GridEX == null) return;
             var cols = GridEX.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible && !(c is DataGridViewImageColumn) && !(c is DataGridViewCheckBoxColumn))
-                .OrderBy(c => c.DisplayIndex).ToList();
+                .ToList();
             var area = e.MarginBounds;
             float scale = Math.Min(1f, area.Width / (float)Math.Max(1, cols.Sum(c => c.Width)));
             float lineHeight = GridEX.Font.GetHeight(e.Graphics) + 6;

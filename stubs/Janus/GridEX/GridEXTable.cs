@@ -82,7 +82,7 @@ namespace Janus.Windows.GridEX
         }
 
         public GridEXColumn GetColumnInPosition(int position)
-            => this.FirstOrDefault(c => c.DgvColumn != null && c.DgvColumn.DisplayIndex == position);
+            => this.FirstOrDefault(c => c.DgvColumn != null && c.DgvColumn.Index == position);
     }
 
     public class GridEXColumn
@@ -108,10 +108,19 @@ namespace Janus.Windows.GridEX
         public int Width { get => DgvColumn?.Width ?? width; set { width = value; if (DgvColumn != null) DgvColumn.Width = Math.Max(value, DgvColumn.MinimumWidth); } }
         public bool Visible { get => visible; set { visible = value; if (DgvColumn != null) DgvColumn.Visible = value; } }
 
+        // The grid's columns stand in display order (users cannot drag them), so a position is a column index.
         public int Position
         {
-            get => DgvColumn?.DisplayIndex ?? position;
-            set { position = value; if (DgvColumn != null) DgvColumn.DisplayIndex = Math.Max(0, Math.Min(value, grid.Columns.Count - 1)); }
+            get => DgvColumn?.Index ?? position;
+            set
+            {
+                position = value;
+                if (DgvColumn == null) return;
+                var col = DgvColumn;
+                grid.Columns.Remove(col);
+                grid.Columns.Insert(Math.Max(0, Math.Min(value, grid.Columns.Count)), col);
+                grid.SyncDisplayOrder();
+            }
         }
 
         public ColumnType ColumnType { get => columnType; set { columnType = value; Rebuild(); } }
@@ -176,16 +185,13 @@ namespace Janus.Windows.GridEX
             if (col is DataGridViewImageColumn) col.DefaultCellStyle.NullValue = null;
             if (DgvColumn != null)
             {
-                int index = DgvColumn.Index, display = DgvColumn.DisplayIndex;
+                int index = DgvColumn.Index;
                 grid.Columns.RemoveAt(index);
                 grid.Columns.Insert(index, col);
-                col.DisplayIndex = display;
             }
-            else
-            {
-                grid.Columns.Add(col);
-                if (position >= 0) col.DisplayIndex = Math.Min(position, grid.Columns.Count - 1);
-            }
+            else if (position >= 0) grid.Columns.Insert(Math.Min(position, grid.Columns.Count), col);
+            else grid.Columns.Add(col);
+            grid.SyncDisplayOrder();
             DgvColumn = col;
             ApplyReadOnly();
         }
@@ -279,7 +285,11 @@ namespace Janus.Windows.GridEX
 
         public string Text
         {
-            get => State.Text ?? Convert.ToString(Value);
+            get
+            {
+                row.Grid.LoadedState(row.Position);
+                return State.Text ?? Convert.ToString(Value);
+            }
             set { State.Text = value; row.Grid.InvalidateRow(row.Position); }
         }
 

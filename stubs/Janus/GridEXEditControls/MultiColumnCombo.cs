@@ -16,6 +16,8 @@ namespace Janus.Windows.GridEX.EditControls
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
             DropDownList = new MultiColumnComboDropDown(this);
+            // The combo keeps its own currency, so its rows are there before it sits on a form.
+            BindingContext = new BindingContext();
         }
 
         public MultiColumnComboDropDown DropDownList { get; }
@@ -34,8 +36,8 @@ namespace Janus.Windows.GridEX.EditControls
 
         private void Bind()
         {
-            var list = source == null ? null : ListBindingHelper.GetList(source, member ?? "");
-            base.DataSource = list as IList;
+            if (source is System.Data.DataSet && string.IsNullOrEmpty(member)) return;
+            base.DataSource = source == null ? null : ((CurrencyManager)new BindingContext()[source, member ?? ""]).List;
             if (Items.Count > 0) SelectedIndex = -1;
         }
 

@@ -39,6 +39,7 @@ namespace Janus.Windows.UI.StatusBar
         {
             BorderSides = ToolStripStatusLabelBorderSides.All;
             base.AutoSize = false;
+            Width = 100;
         }
 
         public string Key { get => Name; set => Name = value; }
