@@ -6,7 +6,6 @@ namespace SyreRel.Reports.InOut_Traffic
 	public partial class Rpt_In_Out_Cellular_Traffic : DataDynamics.ActiveReports.ActiveReport3
 	{
 		#region ActiveReport Designer generated code
-		private DataDynamics.ActiveReports.GroupHeader GrpHeadeResults;
 
 		private System.ComponentModel.Container components = null;
 

@@ -13,11 +13,6 @@ namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_In_Out_Daily__Manual_Exception : ActiveReport3
     {   
-        public Rpt_In_Out_Daily__Manual_Exception()
-        {
-            InitializeComponent();
-        }
-
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Rpt_In_Out_Daily__Manual_Exception));
@@ -1866,34 +1861,6 @@ namespace SyreRel.Reports.InOut_Traffic
             ((ISupportInitialize)(this.Lbl_Emp_Detail_5)).EndInit();
             ((ISupportInitialize)(this.Lbl_Emp_Detail_1)).EndInit();
             ((ISupportInitialize)(this.Lbl_Ver)).EndInit();
-        }
-
-        private void Rpt_In_Out_Daily__Manual_Exception_DataInitialize(object sender, EventArgs e)
-        {
-           
-        }
-
-        private void GrpHeadeResults_Format(object sender, EventArgs e)
-        {
-            // A false Pivot_Cur_Emp_Is_Show hides both this group header and the page header.
-            if (!(bool)this.Pivot_Cur_Emp_Is_Show.Value )
-            {
-                GrpHeadeResults.Visible = false;
-                pageHeader.Visible = false;
-                return;
-            }
-        }
-
-        private void GrpFooterResults_Format(object sender, EventArgs e)
-        {
-        }
-
-        private void Rpt_In_Out_Daily__Manual_Exception_FetchData(object sender, FetchEventArgs eArgs)
-        {
-            // When Fetch_Rows reads zero, EOF is set, so the report stops requesting rows and no
-            // further detail rows print.
-            if ((int)this.Fetch_Rows.Value == 0)
-                eArgs.EOF = true;
         }
     }
 }

@@ -26,7 +26,6 @@ namespace SyreRel.Reports.InOut_Traffic
 
         public int ReportId = 0;
 
-        private System.ComponentModel.Container components = null;
 
         public Rpt_In_Out_Generator_Sum_All_Traffic()
         {

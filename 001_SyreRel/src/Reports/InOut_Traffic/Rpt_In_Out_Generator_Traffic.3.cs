@@ -10,7 +10,6 @@ namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_In_Out_Generator_Traffic : DataDynamics.ActiveReports.ActiveReport3
     {
-        private System.ComponentModel.Container components = null;
 
         public int ReportId = 0;
         int CountTraff = 0;

@@ -9,7 +9,6 @@ namespace SyreRel.Reports.InOut_Traffic
 {
 	public partial class Rpt_In_Out_PayValue_Traffic : DataDynamics.ActiveReports.ActiveReport3
 	{	
-		private DataDynamics.ActiveReports.GroupHeader GrpHeadeResults;
 		private Container components = null;
 
 		decimal[] CtegoryPayHourRate = new decimal[6];

@@ -197,12 +197,10 @@ namespace SyreRel.Reports.InOut_Traffic {
         /// Match them by the full suffix, because some captions and values are worded differently.
         /// For example, Lbl_Desc_Total_Before_Time sits beside Lbl_Total_In_Before_Time.
         /// </summary>
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_InOut;
         private DataDynamics.ActiveReports.Label Lbl_Total_InOut;
         private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Count_Day;
         private DataDynamics.ActiveReports.Label Lbl_Total_Count_Day;
         private DataDynamics.ActiveReports.Label Lbl_Total_Count_Exception;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Count_Exception;
         /// <summary>
         /// There are exactly five event-count slots, each a caption and value pair numbered 1 to 5.
         /// Showing more event kinds would need new label pairs.
@@ -362,50 +360,8 @@ namespace SyreRel.Reports.InOut_Traffic {
         private DataDynamics.ActiveReports.Label label100;
         private DataDynamics.ActiveReports.Label label101;
         private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_3_Total_Ov_6;
-        private DataDynamics.ActiveReports.Label label103;
-        private DataDynamics.ActiveReports.Label label104;
-        private DataDynamics.ActiveReports.Label label105;
-        private DataDynamics.ActiveReports.Label label106;
-        private DataDynamics.ActiveReports.Label label107;
-        private DataDynamics.ActiveReports.Label label108;
-        private DataDynamics.ActiveReports.Label label54;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_8;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_9;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_10;
-        private DataDynamics.ActiveReports.Label label69;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Total_Ov_7;
-        private DataDynamics.ActiveReports.Label label73;
-        private DataDynamics.ActiveReports.Label label75;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_1_Total_Ov_7;
-        private DataDynamics.ActiveReports.Label label56;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_1_Total_Ov_8;
-        private DataDynamics.ActiveReports.Label label71;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_1_Total_Ov_9;
-        private DataDynamics.ActiveReports.Label label80;
-        private DataDynamics.ActiveReports.Label label81;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_1_Total_Ov_10;
-        private DataDynamics.ActiveReports.Label label55;
-        private DataDynamics.ActiveReports.Label label68;
-        private DataDynamics.ActiveReports.Label label78;
-        private DataDynamics.ActiveReports.Label label83;
-        private DataDynamics.ActiveReports.Label label85;
-        private DataDynamics.ActiveReports.Label label87;
-        private DataDynamics.ActiveReports.Label label90;
-        private DataDynamics.ActiveReports.Label label92;
-        private DataDynamics.ActiveReports.Label label93;
-        private DataDynamics.ActiveReports.Label label95;
-        private DataDynamics.ActiveReports.Label label97;
-        private DataDynamics.ActiveReports.Label label99;
-        private DataDynamics.ActiveReports.Label label102;
-        private DataDynamics.ActiveReports.Label label109;
-        private DataDynamics.ActiveReports.Label label110;
-        private DataDynamics.ActiveReports.Label label111;
-        private DataDynamics.ActiveReports.Label label120;
         private DataDynamics.ActiveReports.Shape shape3;
-        private DataDynamics.ActiveReports.Line line19;
         private DataDynamics.ActiveReports.Line line20;
-        private DataDynamics.ActiveReports.Line line22;
-        private DataDynamics.ActiveReports.Line line23;
         /// <summary>
         /// Per-day overtime boxes 7 to 10 are declared apart from 1 to 6, and level 11 comes later
         /// still.
@@ -422,33 +378,6 @@ namespace SyreRel.Reports.InOut_Traffic {
         private DataDynamics.ActiveReports.Label Lbl_Mid_Total_Ov_8;
         private DataDynamics.ActiveReports.Label Lbl_Mid_Total_Ov_9;
         private DataDynamics.ActiveReports.Label Lbl_Mid_Total_Ov_10;
-        private DataDynamics.ActiveReports.Label label1;
-        private DataDynamics.ActiveReports.Label label2;
-        private DataDynamics.ActiveReports.Label label112;
-        private DataDynamics.ActiveReports.Label label113;
-        private DataDynamics.ActiveReports.Label label114;
-        private DataDynamics.ActiveReports.Label label115;
-        private DataDynamics.ActiveReports.Label label14;
-        private DataDynamics.ActiveReports.Line line3;
-        private DataDynamics.ActiveReports.Label label15;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_1;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_2;
-        private DataDynamics.ActiveReports.Label label116;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_3;
-        private DataDynamics.ActiveReports.Label label118;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_4;
-        private DataDynamics.ActiveReports.Label label121;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_5;
-        private DataDynamics.ActiveReports.Label label123;
-        private DataDynamics.ActiveReports.Label label124;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_6;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_7;
-        private DataDynamics.ActiveReports.Label label127;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_8;
-        private DataDynamics.ActiveReports.Label label129;
-        private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_9;
-        private DataDynamics.ActiveReports.Label label131;
-        private DataDynamics.ActiveReports.Label label132;
         private DataDynamics.ActiveReports.Label Lbl_Desc_Shift_4_Total_Ov_10;
         private DataDynamics.ActiveReports.Line line21;
         private DataDynamics.ActiveReports.Label label46;

@@ -31,14 +31,6 @@ namespace SyreRel.Reports.InOut_Traffic
 		//Run progress bar
 		private FrmProgressBar FrmProgBar = new FrmProgressBar();
 
-		public Rpt_In_Out_Short_1_Traffic()
-		{
-			//
-			// Required for designer support
-			//
-			InitializeComponent();
-		}
-
 
 
 

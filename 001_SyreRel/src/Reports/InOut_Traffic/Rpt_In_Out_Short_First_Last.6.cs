@@ -22,7 +22,6 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
-		private System.ComponentModel.Container components = null;
 
 		public Rpt_In_Out_Short_First_Last()
 		{

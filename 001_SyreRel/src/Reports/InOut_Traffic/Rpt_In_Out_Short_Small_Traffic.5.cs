@@ -12,7 +12,6 @@ namespace SyreRel.Reports.InOut_Traffic
     public partial class   Rpt_In_Out_Short_Small_Traffic : ActiveReport3
   {
     #region ActiveReport Designer generated code
-    private System.ComponentModel.Container components = null;
 
     public   Rpt_In_Out_Short_Small_Traffic()
     {

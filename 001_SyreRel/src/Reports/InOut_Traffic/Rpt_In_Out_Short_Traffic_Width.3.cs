@@ -15,7 +15,6 @@ namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_In_Out_Short_Traffic_Width : ActiveReport3
     {
-        DataRow Row2EmpFind;
         /// <summary>הערות לפי חודש</summary>
         private void PrintNoteMonth()
         {

@@ -16,7 +16,6 @@ namespace SyreRel.Reports.InOut_Traffic
     public partial class Rpt_In_Out_Time_Delta_Short_Traffi : ActiveReport3
     {
         #region field declare
-        private GroupHeader GrpHeadeResults;
         private System.ComponentModel.Container components = null;
 
         public bool PrintDecimal = false;

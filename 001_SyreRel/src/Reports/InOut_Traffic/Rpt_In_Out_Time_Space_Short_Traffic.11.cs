@@ -803,31 +803,6 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// label78 starts hidden. line6 and shape2 span the full 10.96875 width that the vertical
 		/// lines divide.
 		/// </summary>
-		private DataDynamics.ActiveReports.Label label68;
-		private DataDynamics.ActiveReports.Label label69;
-		private DataDynamics.ActiveReports.Label label70;
-		private DataDynamics.ActiveReports.Label label71;
-		private DataDynamics.ActiveReports.Label label72;
-		private DataDynamics.ActiveReports.Label label73;
-		private DataDynamics.ActiveReports.Label label74;
-		private DataDynamics.ActiveReports.Label label75;
-		private DataDynamics.ActiveReports.Label label76;
-		private DataDynamics.ActiveReports.Label label77;
-		private DataDynamics.ActiveReports.Label label78;
-		private DataDynamics.ActiveReports.Line line17;
-		private DataDynamics.ActiveReports.Line line18;
-		private DataDynamics.ActiveReports.Line line19;
-		private DataDynamics.ActiveReports.Line line20;
-		private DataDynamics.ActiveReports.Line line21;
-		private DataDynamics.ActiveReports.Line line22;
-		private DataDynamics.ActiveReports.Line line23;
-		private DataDynamics.ActiveReports.Line line24;
-		private DataDynamics.ActiveReports.Line line25;
-		private DataDynamics.ActiveReports.Line line6;
-    private DataDynamics.ActiveReports.Line line32;
-    private DataDynamics.ActiveReports.Line line33;
-    private DataDynamics.ActiveReports.Line line34;
-    private DataDynamics.ActiveReports.Shape shape2;
 		#endregion
 	}
 }

@@ -10,13 +10,6 @@ namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_Project_Traffic : ActiveReport3
     {
-        private Label Lbl_PrintDate;
-        private Label Lbl_StartDate;
-        private Label Lbl_FinishDate;
-        private Label Lbl_Ver;
-
-        private int CountEmp4Calc;
-        private FrmProgressBar FrmProgBar;
 
         /// <summary>
         /// ActiveReports raises DataInitialize before the first record is read. Unbound fields must

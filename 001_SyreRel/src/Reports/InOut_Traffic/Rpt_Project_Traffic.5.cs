@@ -11,7 +11,6 @@ namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_Project_Traffic : ActiveReport3
     {
-        private System.ComponentModel.Container components = null;
 
 
         public bool PrintDecimal = false;

@@ -8,16 +8,6 @@ namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_Project_Traffic : ActiveReport3
     {
-        /// <summary>
-        /// Scratch value shared by every conversion below. Each step reassigns it before reading
-        /// it, so no value carries over from one field to the next.
-        /// </summary>
-        private TimeSpan ts;
-        /// <summary>
-        /// Column index into the ResultsCalc arrays for the entry being printed.
-        /// </summary>
-        int CountTraff;
-        int CountDay;
 
         /// <summary>
         /// Resets the shared static totals and result arrays so the next report starts from empty

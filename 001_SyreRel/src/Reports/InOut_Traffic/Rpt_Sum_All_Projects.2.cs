@@ -28,7 +28,6 @@ namespace SyreRel.Reports.InOut_Traffic
 		int CountEmp4Calc = 0;
 		bool FinishCalcSelectedEmp = false;
 
-		private System.ComponentModel.Container components = null;
 
 		FrmProgressBar FrmProgBar = new FrmProgressBar();
 		private System.Data.DataTable[] table = new System.Data.DataTable[2];

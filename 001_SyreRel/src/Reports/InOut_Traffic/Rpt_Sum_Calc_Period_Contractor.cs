@@ -12,7 +12,6 @@ namespace SyreRel.Reports.InOut_Traffic
     /// </summary>
     public partial class Rpt_Sum_Calc_Period : DataDynamics.ActiveReports.ActiveReport3
     {
-        private DataDynamics.ActiveReports.GroupHeader GrpHeadeResults;
         private System.ComponentModel.Container components = null;
         private int CountTraff = 0;
         private int CountDay = 0;

@@ -13,8 +13,6 @@ namespace SyreRel.Reports.InOut_Traffic
 	/// </summary>
 	public partial class Rpt_Sum_Calc_Period_Year_Event_Width : DataDynamics.ActiveReports.ActiveReport3
 	{
-        private DataDynamics.ActiveReports.GroupHeader GrpHeadeResults;
-		private System.ComponentModel.Container components = null;
 
 		/// <summary>
 		/// Holds 14 running totals, two more than the twelve month names, so each array has its own
