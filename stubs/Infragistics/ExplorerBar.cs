@@ -314,7 +314,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         {
             if (initializing) return;
             SuspendLayout();
-            Controls.Clear();
+            foreach (var old in Controls.Cast<Control>().ToArray()) old.Dispose();
             var views = new List<Control>();
             foreach (var group in Groups)
             {

@@ -50,6 +50,9 @@ namespace Infragistics.Win.UltraWinToolbars
         internal ToolBase Tool;
         internal readonly List<ToolStripItem> Items = new List<ToolStripItem>();
 
+        /// <summary>True while values are copied to the items, so that their change events raise nothing.</summary>
+        internal static bool Applying;
+
         internal SharedProps(ToolBase tool) { Tool = tool; }
 
         public string Caption { get => caption; set { caption = value; Apply(); } }
@@ -61,6 +64,13 @@ namespace Infragistics.Win.UltraWinToolbars
         public AppearancesSmall AppearancesSmall { get; } = new AppearancesSmall();
 
         internal void Apply()
+        {
+            Applying = true;
+            try { ApplyToItems(); }
+            finally { Applying = false; }
+        }
+
+        void ApplyToItems()
         {
             foreach (var item in Items)
             {
@@ -237,6 +247,9 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         public ControlContainerTool(string key) : base(key) { }
         public Control Control { get; set; }
+
+        /// <summary>Kept from build to build: disposing a host would dispose the form's control.</summary>
+        internal ToolStripControlHost Host;
     }
 
     public class PopupMenuSettings
@@ -529,10 +542,21 @@ namespace Infragistics.Win.UltraWinToolbars
         internal void Rebuild()
         {
             if (initializing || dockWithinContainer == null) return;
-            foreach (var strip in strips) strip.Parent?.Controls.Remove(strip);
+            var old = strips.ToArray();
             strips.Clear();
             foreach (var props in bound) props.Items.Clear();
             bound.Clear();
+            BuildStrips();
+            // The hosts of control container tools have moved to the new strips by now.
+            foreach (var strip in old)
+            {
+                strip.Parent?.Controls.Remove(strip);
+                strip.Dispose();
+            }
+        }
+
+        void BuildStrips()
+        {
             if (Toolbars.Count == 0) return;
 
             var topArea = DockAreas.FirstOrDefault(a => a.DockedPosition == DockedPosition.Top && !a.IsDisposed);
@@ -590,7 +614,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     box.SelectedIndex = combo.SelectedIndex < box.Items.Count ? combo.SelectedIndex : -1;
                     box.SelectedIndexChanged += (s, e) =>
                     {
-                        if (combo.SelectedIndex == box.SelectedIndex) return;
+                        if (SharedProps.Applying || combo.SelectedIndex == box.SelectedIndex) return;
                         combo.SelectedIndex = box.SelectedIndex;
                         ToolValueChanged?.Invoke(this, new ToolEventArgs(instance));
                     };
@@ -600,14 +624,16 @@ namespace Infragistics.Win.UltraWinToolbars
                     var textBox = new ToolStripTextBox { Text = textTool.Text ?? "" };
                     textBox.TextChanged += (s, e) =>
                     {
-                        if (textBox.Text == (textTool.Text ?? "")) return;
+                        if (SharedProps.Applying || textBox.Text == (textTool.Text ?? "")) return;
                         textTool.Text = textBox.Text;
                         ToolValueChanged?.Invoke(this, new ToolEventArgs(instance));
                     };
                     item = textBox;
                     break;
                 case ControlContainerTool container when container.Control != null:
-                    item = new ToolStripControlHost(container.Control);
+                    var hostOf = (ControlContainerTool)instance;
+                    if (hostOf.Host == null || hostOf.Host.IsDisposed || hostOf.Host.Control != container.Control) hostOf.Host = new ToolStripControlHost(container.Control);
+                    item = hostOf.Host;
                     break;
                 default:
                     item = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
