@@ -2,6 +2,7 @@
 // UltraLabel on a Button and a Label.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
@@ -39,6 +40,7 @@ namespace Infragistics.Win.Misc
     public class UltraLabel : Label
     {
         public Appearance Appearance { get; set; } = new Appearance();
+        public new Size Padding { get; set; }
         public UIElementBorderStyle BorderStyleInner { get; set; }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
         public bool SupportThemes { get; set; }
