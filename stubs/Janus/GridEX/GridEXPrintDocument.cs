@@ -29,7 +29,7 @@ namespace Janus.Windows.GridEX
             float scale = Math.Min(1f, area.Width / (float)Math.Max(1, cols.Sum(c => c.Width)));
             float lineHeight = GridEX.Font.GetHeight(e.Graphics) + 6;
             bool rtl = GridEX.RightToLeft == RightToLeft.Yes;
-            var format = new StringFormat(rtl ? StringFormatFlags.DirectionRightToLeft : 0) { Trimming = StringTrimming.EllipsisCharacter, LineAlignment = StringAlignment.Center };
+            var format = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | (rtl ? TextFormatFlags.Right | TextFormatFlags.RightToLeft : 0);
 
             float y = area.Top;
             using (var bold = new Font(GridEX.Font, FontStyle.Bold))
@@ -48,14 +48,14 @@ namespace Janus.Windows.GridEX
         }
 
         private static void DrawLine(Graphics g, System.Collections.Generic.IEnumerable<string> texts, System.Collections.Generic.List<DataGridViewColumn> cols,
-            Rectangle area, float y, float height, float scale, Font font, StringFormat format, bool rtl)
+            Rectangle area, float y, float height, float scale, Font font, TextFormatFlags format, bool rtl)
         {
             float x = rtl ? area.Right : area.Left;
             foreach (var (text, col) in texts.Zip(cols, (t, c) => (t, c)))
             {
                 float w = col.Width * scale;
                 if (rtl) x -= w;
-                g.DrawString(text, font, Brushes.Black, new RectangleF(x + 2, y, w - 4, height), format);
+                TextRenderer.DrawText(g, text, font, Rectangle.Round(new RectangleF(x + 2, y, w - 4, height)), Color.Black, format);
                 if (!rtl) x += w;
             }
         }

@@ -63,9 +63,8 @@ namespace Janus.Windows.GridEX
 
         public GridEXColumn Add(string key)
         {
-            var col = new GridEXColumn(key) { BoundByKey = true };
+            var col = new GridEXColumn(key) { BoundByKey = true, DataMember = Grid.HasField(key) ? key : null };
             Add(col);
-            col.DataMember = Grid.HasField(key) ? key : null;
             return col;
         }
 
@@ -104,7 +103,7 @@ namespace Janus.Windows.GridEX
 
         public string Key { get => key; set { key = value; if (DgvColumn != null) DgvColumn.Name = value; } }
         public string Caption { get => caption; set { caption = value; if (DgvColumn != null) DgvColumn.HeaderText = value; } }
-        public string DataMember { get => dataMember; set { dataMember = value; if (DgvColumn != null) DgvColumn.DataPropertyName = value ?? ""; } }
+        internal string DataMember { get => dataMember; set { dataMember = value; if (DgvColumn != null) DgvColumn.DataPropertyName = value ?? ""; } }
         public int Width { get => DgvColumn?.Width ?? width; set { width = value; if (DgvColumn != null) DgvColumn.Width = Math.Max(value, DgvColumn.MinimumWidth); } }
         public bool Visible { get => visible; set { visible = value; if (DgvColumn != null) DgvColumn.Visible = value; } }
 

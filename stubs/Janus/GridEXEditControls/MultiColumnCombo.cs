@@ -36,7 +36,7 @@ namespace Janus.Windows.GridEX.EditControls
 
         private void Bind()
         {
-            if (source is System.Data.DataSet && string.IsNullOrEmpty(member)) return;
+            if (source is System.Data.DataSet ds && !ds.Tables.Contains(member ?? "")) return;
             base.DataSource = source == null ? null : ((CurrencyManager)new BindingContext()[source, member ?? ""]).List;
             if (Items.Count > 0) SelectedIndex = -1;
         }
