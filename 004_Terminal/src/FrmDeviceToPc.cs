@@ -11,6 +11,7 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using FarPoint.Win.Spread.Model;
 using zkemkeeper;
+using SyreRel;
 
 namespace Terminal
 {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Resources;
 using FarPoint.Win.Spread;
+using SyreRel;
 
 namespace Terminal
 {

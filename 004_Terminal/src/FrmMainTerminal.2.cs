@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using CC = System.Windows.Forms.Control;
+using Preference;
 
 
 namespace Terminal

@@ -6,6 +6,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using zkemkeeper;
+using SyreRel;
 namespace Terminal
 {
     public partial class FrmMainTerminal : Form

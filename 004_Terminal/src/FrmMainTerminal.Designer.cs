@@ -8,6 +8,7 @@ namespace Terminal
 	using System.Data.OleDb;
 	using System.Diagnostics;
 	using System.Windows.Forms;
+	using SyreRel;
 
 	public partial class FrmMainTerminal : System.Windows.Forms.Form
 	{

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.IO;
 using FarPoint.Win.Spread.CellType;
+using Preference;
 
 namespace Terminal
 {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using System.Xml.Xsl;
+using SyreRel;
 #endregion
 
 namespace Terminal

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.IO;
+using Preference;
 
 namespace Terminal
 {
