@@ -546,8 +546,12 @@ namespace Infragistics.Win.UltraWinToolbars
             strips.Clear();
             foreach (var props in bound) props.Items.Clear();
             bound.Clear();
+            // The hosts of control container tools go on to the new strips, so disposing the old
+            // strips must not dispose them (and the form's controls in them).
+            foreach (var strip in old)
+                foreach (var host in strip.Items.OfType<ToolStripControlHost>().Where(h => h.Tag is ControlContainerTool).ToArray())
+                    strip.Items.Remove(host);
             BuildStrips();
-            // The hosts of control container tools have moved to the new strips by now.
             foreach (var strip in old)
             {
                 strip.Parent?.Controls.Remove(strip);
@@ -642,6 +646,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
 
             int width = instance.InstanceProps.Width > 0 ? instance.InstanceProps.Width : props.Width;
+            if (item is ToolStripTextBox && width <= 0) width = 100;
             if (width > 0 && (item is ToolStripControlHost)) { item.AutoSize = false; item.Width = width; }
             var image = instance.InstanceProps.AppearancesSmall.Appearance.GetImage(ImageListSmall) ?? props.AppearancesSmall.Appearance.GetImage(ImageListSmall);
             if (image != null && !(item is ToolStripControlHost)) item.Image = image;
