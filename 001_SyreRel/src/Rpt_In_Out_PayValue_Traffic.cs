@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.ExportFormats;
 using Infragistics.Win.UltraWinTabControl;
 using System.Data.SqlClient;
 

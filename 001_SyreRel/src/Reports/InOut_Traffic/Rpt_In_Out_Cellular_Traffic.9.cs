@@ -3,8 +3,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using SyreRel.Reports.Prm_Reports;
-using SyreRel.Reports.In_Out_Traffic;
 
 //misc
 using System.Windows.Forms;

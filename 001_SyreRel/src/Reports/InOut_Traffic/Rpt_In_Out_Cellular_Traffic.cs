@@ -3,9 +3,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data;
 using Excel = Microsoft.Office.Interop.Excel;
-using Util = McTime.Businees_Logic.Utilities;
-using Business_Model=McTime.Models;
-using Business_Logic = McTime.Businees_Logic;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

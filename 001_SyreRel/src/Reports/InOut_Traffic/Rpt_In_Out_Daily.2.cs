@@ -1,7 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using SyreRel.Salary;
 using System.Data.Sql;
 using System.Resources;
 

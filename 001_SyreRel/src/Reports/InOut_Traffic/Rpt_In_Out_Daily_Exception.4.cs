@@ -3,10 +3,6 @@ using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using McTime.Commons.BaseForm;
-using McTime.Model.Entities;
-using McTime.Model.Factories;
-using McTime.Model.Helpers;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

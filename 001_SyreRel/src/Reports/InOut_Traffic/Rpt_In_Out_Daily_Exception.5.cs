@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using McTime.Generic;
-using Obrevan.Util;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Ixvonex.Reports.DataAccess;
-using Ixvonex.Reports.BaseReportCRConvertion;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

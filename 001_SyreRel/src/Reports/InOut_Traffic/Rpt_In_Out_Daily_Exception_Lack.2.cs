@@ -2,14 +2,9 @@ using System;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Logs;
 using System.Windows.Forms;
 using System.Data;
 using Microsoft.Win32;
-using Ini;
-using CountCT;
-using DBManager;
-using FlatSkinDialog;
 
 namespace SyreRel.Reports.InOut_Traffic
 {
@@ -26,6 +21,8 @@ namespace SyreRel.Reports.InOut_Traffic
 		byte CountEventPerReport = 0;
 		byte CountStatutoryPerReport = 0;
 		FrmProgressBar FrmProgBar = new FrmProgressBar();
+		private System.TimeSpan ts;
+		private System.Data.DataRow Row2EventFind;
 		public Rpt_In_Out_Daily_Exception_Lack()
 		{
 			InitializeComponent();

@@ -326,7 +326,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // Rows.Find looks the event up by the primary key of table[0, 0], using the
                     // code converted to int. If no row has that key, Find returns null and the
                     // next line throws. If the table has no primary key, Find itself throws.
-                    Row2EventFind = SyreRel.Static_Object.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[0, 0]));
+                    Row2EventFind = SyreRel.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[0, 0]));
                     this.Fields["Desc_Total_Event_1"].Value = Row2EventFind["Name"].ToString().Trim();
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[0, 1]);
                     split = ts.TotalHours.ToString().Split(splitter, 2);
@@ -343,7 +343,7 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 if (ClsCalc.Sum_All_Clac.TotalAllEvents[1, 0] != 0)
                 {
-                    Row2EventFind = SyreRel.Static_Object.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[1, 0]));
+                    Row2EventFind = SyreRel.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[1, 0]));
                     this.Fields["Desc_Total_Event_2"].Value = Row2EventFind["Name"].ToString().Trim();
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[1, 1]);
                     split = ts.TotalHours.ToString().Split(splitter, 2);
@@ -356,7 +356,7 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 if (ClsCalc.Sum_All_Clac.TotalAllEvents[2, 0] != 0)
                 {
-                    Row2EventFind = SyreRel.Static_Object.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[2, 0]));
+                    Row2EventFind = SyreRel.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[2, 0]));
                     this.Fields["Desc_Total_Event_3"].Value = Row2EventFind["Name"].ToString().Trim();
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[2, 1]);
                     split = ts.TotalHours.ToString().Split(splitter, 2);
@@ -369,7 +369,7 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 if (ClsCalc.Sum_All_Clac.TotalAllEvents[3, 0] != 0)
                 {
-                    Row2EventFind = SyreRel.Static_Object.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[3, 0]));
+                    Row2EventFind = SyreRel.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[3, 0]));
                     this.Fields["Desc_Total_Event_4"].Value = Row2EventFind["Name"].ToString().Trim();
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[3, 1]);
                     split = ts.TotalHours.ToString().Split(splitter, 2);
@@ -381,7 +381,7 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 if (ClsCalc.Sum_All_Clac.TotalAllEvents[4, 0] != 0)
                 {
-                    Row2EventFind = SyreRel.Static_Object.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[4, 0]));
+                    Row2EventFind = SyreRel.InitArrayInOut.table[0, 0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[4, 0]));
                     this.Fields["Desc_Total_Event_5"].Value = Row2EventFind["Name"].ToString().Trim();
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[4, 1]);
                     split = ts.TotalHours.ToString().Split(splitter, 2);

@@ -1,7 +1,6 @@
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
-using GarviLin.System;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -2,7 +2,6 @@ namespace SyreRel.Reports.InOut_Traffic
 {
 	using DataDynamics.ActiveReports;
   using System;
-  using General;
   using System.Data.OleDb;
   using System.Windows.Forms;
   using Microsoft.Win32;

@@ -32,6 +32,8 @@ namespace SyreRel.Reports.InOut_Traffic
         private byte CountEventPerReport = 0;
         private byte CountStatutoryPerReport = 0;
         private FrmProgressBar FrmProgBar = new FrmProgressBar();
+        private System.TimeSpan ts;
+        private System.Data.DataRow Row2EventFind;
 
         #endregion
 

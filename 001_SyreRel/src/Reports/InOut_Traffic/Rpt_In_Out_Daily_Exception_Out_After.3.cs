@@ -21,8 +21,6 @@ using Infragistics.Win.UltraWinToolbars ;
 using System.Security.Cryptography;
 
 using SyreRel;
-using McTime.Rpt_In_Out;
-using Utils;
 
 using Infragistics.Win;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using SyreRel;
-using McTime.Bll.Preference;
 
 namespace SyreRel.Reports.InOut_Traffic {
 	public partial class Rpt_In_Out_Daily_Exception_Out_After : DataDynamics.ActiveReports.ActiveReport3 {

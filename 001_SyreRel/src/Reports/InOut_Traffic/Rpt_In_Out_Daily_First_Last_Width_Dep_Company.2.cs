@@ -1,7 +1,6 @@
 #region
 
 using System;
-using ClsCalc;
 using DataDynamics.ActiveReports;
 
 #endregion
@@ -29,7 +28,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // FromMinutes takes a double, but only whole hours and minutes are shown below, so
             // seconds are dropped. For example, 90.75 minutes shows as "01:30".
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllWorkTime);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 
             // The whole hours are the text before the first '.' in TotalHours.ToString(). That
             // text uses the current culture, so this split depends on the culture writing the
@@ -60,19 +59,19 @@ namespace SyreRel.Reports.InOut_Traffic
             #region
 
             // Counts are not blanked on zero, unlike the time totals.
-            Fields["Sum_Total_Count_Day"].Value = Sum_All_Clac.CountDay.ToString();
+            Fields["Sum_Total_Count_Day"].Value = ClsCalc.Sum_All_Clac.CountDay.ToString();
 
             #endregion
 
             #region
 
-            Fields["Sum_Total_Count_Exception"].Value = Sum_All_Clac.TotalException.ToString();
+            Fields["Sum_Total_Count_Exception"].Value = ClsCalc.Sum_All_Clac.TotalException.ToString();
 
             #endregion
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllWorkTime_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime_In_Pay);
 
             // The same split rule and example as the first total apply to this and every later
             // time block.
@@ -94,7 +93,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_Mid_LackTime);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Mid_LackTime);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -111,7 +110,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllLackTime);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllLackTime);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -126,7 +125,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllContract);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContract);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -144,9 +143,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // The contract-in-days value is assigned as it is, not as hours:minutes, and is
             // blanked only when it equals exactly 0.
-            Fields["Sum_Total_Contract_InDays"].Value = Sum_All_Clac.TotalAllContractInDays;
+            Fields["Sum_Total_Contract_InDays"].Value = ClsCalc.Sum_All_Clac.TotalAllContractInDays;
 
-            if (Sum_All_Clac.TotalAllContractInDays == 0)
+            if (ClsCalc.Sum_All_Clac.TotalAllContractInDays == 0)
             {
                 Fields["Sum_Total_Contract_InDays"].Value = "";
             }
@@ -155,7 +154,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -174,7 +173,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllContractBreak_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -194,7 +193,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllContractBreak_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -215,7 +214,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -238,7 +237,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // This reads the same source as the block filling Sum_Total_All_Time_Contract_Break,
             // so both field pairs always show the same value.
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -258,7 +257,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_In_Before_Time);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -277,7 +276,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 #endregion
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_In_After_Time);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_After_Time);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -297,7 +296,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_Out_Before_Time);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_Before_Time);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -317,7 +316,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_Out_After_Time);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_After_Time);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -336,7 +335,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_In_Before_Time_Not_InPay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time_Not_InPay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -357,7 +356,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_In_Before_Time_InPay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time_InPay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -377,7 +376,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_In_After_Time_Not_InPay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_After_Time_Not_InPay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -397,7 +396,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_Out_After_Time_Not_InPay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_After_Time_Not_InPay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -417,7 +416,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_In_Round_Back);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Round_Back);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -437,7 +436,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_In_Round_Forward);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Round_Forward);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -457,7 +456,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_In_Penalty_Forward);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Penalty_Forward);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -477,7 +476,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_Out_Round_Back);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_Round_Back);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -497,7 +496,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_Out_Round_Forward);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_Round_Forward);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -517,7 +516,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAll_Out_Penalty_Back);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_Penalty_Back);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -548,22 +547,22 @@ namespace SyreRel.Reports.InOut_Traffic
             // Length / 3 is the row count only while TotalAllEvents has exactly three columns.
             // Rows are counted wherever they sit, and only rows with an id above zero count. The
             // id is in column 0, the minutes in column 1, and the extra figure in column 2.
-            for (int i = 0; i < Sum_All_Clac.TotalAllEvents.Length / 3; i++)
+            for (int i = 0; i < ClsCalc.Sum_All_Clac.TotalAllEvents.Length / 3; i++)
             {
-                if (Sum_All_Clac.TotalAllEvents[i, 0] > 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllEvents[i, 0] > 0)
                     CountEventPerReport++;
             }
 
             // Reset for the same reason as CountEventPerReport.
             CountStatutoryPerReport = 0;
-            for (int i = 0; i < Sum_All_Clac.TotalAllStatutory.Length / 3; i++)
+            for (int i = 0; i < ClsCalc.Sum_All_Clac.TotalAllStatutory.Length / 3; i++)
             {
                 // Counting stops at the first null in column 0, so later rows are never counted
                 // even if they hold values. A row whose column 0 is blank or whitespace is skipped
                 // without stopping the count.
-                if (Sum_All_Clac.TotalAllStatutory[i, 0] == null)
+                if (ClsCalc.Sum_All_Clac.TotalAllStatutory[i, 0] == null)
                 { break; }
-                else if (Sum_All_Clac.TotalAllStatutory[i, 0].ToString().Trim() != "")
+                else if (ClsCalc.Sum_All_Clac.TotalAllStatutory[i, 0].ToString().Trim() != "")
                     CountStatutoryPerReport++;
             }
 
@@ -597,80 +596,80 @@ namespace SyreRel.Reports.InOut_Traffic
             // all five slots stay blank. Rows after the fifth are never shown.
             if (CountEventPerReport > 0)
             {
-                double Index = Sum_All_Clac.TotalAllEvents[0, 0];
+                double Index = ClsCalc.Sum_All_Clac.TotalAllEvents[0, 0];
 
-                if (Sum_All_Clac.TotalAllEvents[0, 0] != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllEvents[0, 0] != 0)
                 {
                     // Rows.Find needs a primary key on InitArrayInOut.table[0, 0] and returns null
                     // when no row matches, so every nonzero event id must be a key in that table.
                     // Convert.ToInt32 rounds the double id to the nearest integer.
-                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(Sum_All_Clac.TotalAllEvents[0, 0]));
+                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[0, 0]));
                     Fields["Desc_Total_Event_1"].Value = Row2EventFind["Name"].ToString().Trim();
-                    ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllEvents[0, 1]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[0, 1]);
 
                     StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
                     Fields["Sum_Total_Event_1"].Value = Convert.ToInt32(StrTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
                     // The slot reads "hours:minutes - figure". "0.##" keeps at most two decimals
                     // and drops trailing zeros. For example, 150 minutes with 2.0 gives "02:30 -
                     // 2", and with 2.456 gives "02:30 - 2.46".
-                    Fields["Sum_Total_Event_1"].Value += " - " + Sum_All_Clac.TotalAllEvents[0, 2].ToString("0.##");
+                    Fields["Sum_Total_Event_1"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[0, 2].ToString("0.##");
                 }
             }
             if (CountEventPerReport > 1)
             {
                 // Index is assigned but not read. The check below repeats the lookup of column 0.
-                double Index = Sum_All_Clac.TotalAllEvents[1, 0];
+                double Index = ClsCalc.Sum_All_Clac.TotalAllEvents[1, 0];
 
-                if (Sum_All_Clac.TotalAllEvents[1, 0] != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllEvents[1, 0] != 0)
                 {
-                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(Sum_All_Clac.TotalAllEvents[1, 0]));
+                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[1, 0]));
                     Fields["Desc_Total_Event_2"].Value = Row2EventFind["Name"].ToString().Trim();
-                    ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllEvents[1, 1]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[1, 1]);
                     StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
                     Fields["Sum_Total_Event_2"].Value = Convert.ToInt32(StrTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    Fields["Sum_Total_Event_2"].Value += " - " + Sum_All_Clac.TotalAllEvents[1, 2].ToString("0.##");
+                    Fields["Sum_Total_Event_2"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[1, 2].ToString("0.##");
                 }
             }
             if (CountEventPerReport > 2)
             {
-                double Index = Sum_All_Clac.TotalAllEvents[2, 0];
+                double Index = ClsCalc.Sum_All_Clac.TotalAllEvents[2, 0];
 
-                if (Sum_All_Clac.TotalAllEvents[2, 0] != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllEvents[2, 0] != 0)
                 {
-                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(Sum_All_Clac.TotalAllEvents[2, 0]));
+                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[2, 0]));
                     Fields["Desc_Total_Event_3"].Value = Row2EventFind["Name"].ToString().Trim();
-                    ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllEvents[2, 1]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[2, 1]);
                     StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
                     Fields["Sum_Total_Event_3"].Value = Convert.ToInt32(StrTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    Fields["Sum_Total_Event_3"].Value += " - " + Sum_All_Clac.TotalAllEvents[2, 2].ToString("0.##");
+                    Fields["Sum_Total_Event_3"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[2, 2].ToString("0.##");
                 }
             }
             if (CountEventPerReport > 3)
             {
-                double Index = Sum_All_Clac.TotalAllEvents[3, 0];
+                double Index = ClsCalc.Sum_All_Clac.TotalAllEvents[3, 0];
 
-                if (Sum_All_Clac.TotalAllEvents[3, 0] != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllEvents[3, 0] != 0)
                 {
-                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(Sum_All_Clac.TotalAllEvents[3, 0]));
+                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[3, 0]));
                     Fields["Desc_Total_Event_4"].Value = Row2EventFind["Name"].ToString().Trim();
-                    ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllEvents[3, 1]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[3, 1]);
                     StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
                     Fields["Sum_Total_Event_4"].Value = Convert.ToInt32(StrTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    Fields["Sum_Total_Event_4"].Value += " - " + Sum_All_Clac.TotalAllEvents[3, 2].ToString("0.##");
+                    Fields["Sum_Total_Event_4"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[3, 2].ToString("0.##");
                 }
             }
             if (CountEventPerReport > 4)
             {
-                double Index = Sum_All_Clac.TotalAllEvents[4, 0];
+                double Index = ClsCalc.Sum_All_Clac.TotalAllEvents[4, 0];
 
-                if (Sum_All_Clac.TotalAllEvents[4, 0] != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllEvents[4, 0] != 0)
                 {
-                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(Sum_All_Clac.TotalAllEvents[4, 0]));
+                    Row2EventFind = InitArrayInOut.table[0, 0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[4, 0]));
                     Fields["Desc_Total_Event_5"].Value = Row2EventFind["Name"].ToString().Trim();
-                    ts = TimeSpan.FromMinutes(Sum_All_Clac.TotalAllEvents[4, 1]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[4, 1]);
                     StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
                     Fields["Sum_Total_Event_5"].Value = Convert.ToInt32(StrTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    Fields["Sum_Total_Event_5"].Value += " - " + Sum_All_Clac.TotalAllEvents[4, 2].ToString("0.##");
+                    Fields["Sum_Total_Event_5"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[4, 2].ToString("0.##");
                 }
             }
 
@@ -681,44 +680,44 @@ namespace SyreRel.Reports.InOut_Traffic
                 // Convert.ToInt32 needs column 0 to hold a number or numeric text; any other text
                 // throws. A value of zero leaves the slot blank even though it was counted. Column
                 // 0 is shown as the sum and column 2 as the description; column 1 is not read.
-                if (Sum_All_Clac.TotalAllStatutory[0, 0] != null && Convert.ToInt32(Sum_All_Clac.TotalAllStatutory[0, 0]) != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllStatutory[0, 0] != null && Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[0, 0]) != 0)
                 {
                     // The raw object from column 0 is assigned without formatting, so it appears
                     // however the field renders that type.
-                    Fields["Sum_Total_Stat_1"].Value = Sum_All_Clac.TotalAllStatutory[0, 0];
-                    Fields["Desc_Total_Stat_1"].Value = Sum_All_Clac.TotalAllStatutory[0, 2];
+                    Fields["Sum_Total_Stat_1"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[0, 0];
+                    Fields["Desc_Total_Stat_1"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[0, 2];
                 }
             }
             if (CountStatutoryPerReport > 1)
             {
-                if (Sum_All_Clac.TotalAllStatutory[1, 0] != null && Convert.ToInt32(Sum_All_Clac.TotalAllStatutory[1, 0]) != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllStatutory[1, 0] != null && Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[1, 0]) != 0)
                 {
-                    Fields["Sum_Total_Stat_2"].Value = Sum_All_Clac.TotalAllStatutory[1, 0];
-                    Fields["Desc_Total_Stat_2"].Value = Sum_All_Clac.TotalAllStatutory[1, 2];
+                    Fields["Sum_Total_Stat_2"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[1, 0];
+                    Fields["Desc_Total_Stat_2"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[1, 2];
                 }
             }
             if (CountStatutoryPerReport > 2)
             {
-                if (Sum_All_Clac.TotalAllStatutory[2, 0] != null && Convert.ToInt32(Sum_All_Clac.TotalAllStatutory[2, 0]) != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllStatutory[2, 0] != null && Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[2, 0]) != 0)
                 {
-                    Fields["Sum_Total_Stat_3"].Value = Sum_All_Clac.TotalAllStatutory[2, 0];
-                    Fields["Desc_Total_Stat_3"].Value = Sum_All_Clac.TotalAllStatutory[2, 2];
+                    Fields["Sum_Total_Stat_3"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[2, 0];
+                    Fields["Desc_Total_Stat_3"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[2, 2];
                 }
             }
             if (CountStatutoryPerReport > 3)
             {
-                if (Sum_All_Clac.TotalAllStatutory[3, 0] != null && Convert.ToInt32(Sum_All_Clac.TotalAllStatutory[3, 0]) != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllStatutory[3, 0] != null && Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[3, 0]) != 0)
                 {
-                    Fields["Sum_Total_Stat_4"].Value = Sum_All_Clac.TotalAllStatutory[3, 0];
-                    Fields["Desc_Total_Stat_4"].Value = Sum_All_Clac.TotalAllStatutory[3, 2];
+                    Fields["Sum_Total_Stat_4"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[3, 0];
+                    Fields["Desc_Total_Stat_4"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[3, 2];
                 }
             }
             if (CountStatutoryPerReport > 4)
             {
-                if (Sum_All_Clac.TotalAllStatutory[4, 0] != null && Convert.ToInt32(Sum_All_Clac.TotalAllStatutory[4, 0]) != 0)
+                if (ClsCalc.Sum_All_Clac.TotalAllStatutory[4, 0] != null && Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[4, 0]) != 0)
                 {
-                    Fields["Sum_Total_Stat_5"].Value = Sum_All_Clac.TotalAllStatutory[4, 0];
-                    Fields["Desc_Total_Stat_5"].Value = Sum_All_Clac.TotalAllStatutory[4, 2];
+                    Fields["Sum_Total_Stat_5"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[4, 0];
+                    Fields["Desc_Total_Stat_5"].Value = ClsCalc.Sum_All_Clac.TotalAllStatutory[4, 2];
                 }
             }
             #endregion

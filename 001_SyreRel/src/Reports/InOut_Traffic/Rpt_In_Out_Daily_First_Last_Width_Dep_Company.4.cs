@@ -1,6 +1,5 @@
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DevMethod;
 
 namespace SyreRel.Reports.InOut_Traffic
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using Bdika;
 using System.Data;
 using Microsoft.Office.Interop.Excel;
 namespace SyreRel.Reports.InOut_Traffic

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
-using SharedClass;
 
 namespace SyreRel.Reports.InOut_Traffic
 
@@ -525,7 +524,7 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 // Column 0 of the pay-category row holds minutes. It feeds the DetailsFld[r, 4]
                 // fields, while the group totals for this section use column 3.
-                Int32 _Min = ClsCalc.Sum_All_Clac.TotalAllOverTime_Pay_Category[Ind_Cnt, 0];
+                Int32 _Min = (Int32)ClsCalc.Sum_All_Clac.TotalAllOverTime_Pay_Category[Ind_Cnt, 0];
                 bool _A_Report = false; ;
 
                 // Pay-category rows are matched on column 2 of TotalAllOverTime_Pay_Category,

@@ -4,7 +4,6 @@ using System.Collections;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data;
-using DataDynamics.ActiveReports.ExportFormat.Pdf;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using TimeSystem;
 using System.Windows.Forms;
 using System.Data;
-using TimeSystem.Reports;
-using TimeTools;
 using System.Data.OleDb;
 
 namespace SyreRel.Reports.InOut_Traffic
@@ -29,6 +26,8 @@ namespace SyreRel.Reports.InOut_Traffic
         private bool FinishCalcSelectedEmp = false;//False=No, True=Yes
 
         private FrmProgressBar FrmProgBar = new FrmProgressBar();
+        private System.TimeSpan ts;
+        private System.Data.DataRow Row2EventFind;
 
         private System.Data.DataTable[] table = new DataTable[2];
         private byte CountEventPerReport = 0;

@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using LogicLayer;
-using TimeZoneAndOffSet;
 
 namespace SyreRel.Reports.InOut_Traffic
 {
@@ -22,6 +20,8 @@ namespace SyreRel.Reports.InOut_Traffic
         private bool FinishCalcSelectedEmp = false;
         private System.Data.DataTable[] table = new System.Data.DataTable[2];
 		private FrmProgressBar FrmProgBar = new FrmProgressBar();
+		private System.TimeSpan ts;
+		private System.Data.DataRow Row2EventFind;
         private byte CountEventPerReport = 0;
         private byte CountStatutoryPerReport = 0;
         /// <summary>

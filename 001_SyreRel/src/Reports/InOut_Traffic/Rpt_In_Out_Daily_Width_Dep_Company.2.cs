@@ -25,6 +25,8 @@ namespace SyreRel.Reports.InOut_Traffic{
             private  FrmProgressBar FrmProgBar = new FrmProgressBar(); 
             private byte CountEventPerReport = 0 ;
             private byte CountStatutoryPerReport = 0 ;
+            private System.TimeSpan ts;
+            private System.Data.DataRow Row2EventFind;
         
 
             public Rpt_In_Out_Daily_Width_Dep_Company(){

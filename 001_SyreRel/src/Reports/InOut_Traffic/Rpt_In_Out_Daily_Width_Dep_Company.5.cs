@@ -1,13 +1,7 @@
 using System.Windows.Forms;
-using McTime.Properties;
-using SalaryDAL;
-using TAT_DAL;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Janus.Windows.GridEX;
-using HrWebAPI;
-using DAL;
-using TA;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

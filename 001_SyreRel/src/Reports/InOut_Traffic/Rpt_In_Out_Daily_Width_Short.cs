@@ -10,11 +10,6 @@ using System.Transactions;
 using Microsoft.Win32;
 using Microsoft.Office.Interop.Excel;
 
-using SYBEZO.CalculatePay.Legal;
-using SYBEZO.Salary;  
-using SYBEZO.Salary.BL;
-using SYBEZO.Salary.DL; 
-using SYBEZO.Preference;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -6,10 +6,8 @@ using System.Windows.Forms;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Interfaces;
 using DataDynamics.ActiveReports.Viewer;
 
-using McTime.Manatee.Reports;
 
 
 namespace SyreRel.Reports.InOut_Traffic
@@ -32,6 +30,8 @@ namespace SyreRel.Reports.InOut_Traffic
         private byte CountEventPerReport = 0;
         private byte CountStatutoryPerReport = 0;
         FrmProgressBar FrmProgBar = new FrmProgressBar();
+        private System.TimeSpan ts;
+        private System.Data.DataRow Row2EventFind;
 
         public Rpt_In_Out_Daily__Manual_Exception()
         {

@@ -1,7 +1,6 @@
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data.SqlClient;
-using mcTime2;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

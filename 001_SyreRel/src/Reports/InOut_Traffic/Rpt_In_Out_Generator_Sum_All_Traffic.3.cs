@@ -2,11 +2,6 @@
 
 using DataDynamics.ActiveReports;
 using FarPoint.Win.Chart;
-using MControl.Util;
-using McTime.Traffic.Controller.Controllers.Salary;
-using McTime.Traffic.Controller.Controllers.Shivuk_Siduri;
-using McTime.Traffic.Controller.DataBase.TableAdapters;
-using McTime.Traffic.Controller.Utilities;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.Design;

@@ -1,9 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using SyreRel.BL;
-using SyreRel.BL.Reports;
-using SyreRel.Exceptions;
 using Terminal;
 
 namespace SyreRel.Reports.InOut_Traffic

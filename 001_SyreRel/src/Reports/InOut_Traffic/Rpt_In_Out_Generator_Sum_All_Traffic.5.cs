@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using SalarySystem.Classes;
-using LogPackage;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 

@@ -2,7 +2,6 @@ using System;
 using DataDynamics.ActiveReports;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Document;
-using ElsaNiaSpecialFunctions;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
-using McTime.Properties ; 
 using Microsoft.Win32;
 
 #endregion // Using Directives

@@ -2,16 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-using SyreRel.Infrastracture.Classes.Authentication;
-using SyreRel.Infrastracture.Classes.Common;
-using SyreRel.Infrastracture.Classes.DataBase.User;
-using SyreRel.Infrastracture.Classes.Localization;
-using SyreRel.Infrastracture.Classes.OfflineProgram;
-using SyreRel.Infrastracture.Classes.OfflineProgram.Reports;
-using SyreRel.Infrastracture.Classes.Registry;
-using SyreRel.Infrastracture.Classes.TimeManagment.Attendance;
-using SyreRel.Reports.Classes;
-using SyreRel.Reports.Other.User_Selection;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
@@ -19,10 +9,7 @@ using Janus.Windows.GridEX;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.Viewer;
-using ID = SyreRel.Infrastracture.Classes.OfflineProgram.InputData;
 using Microsoft.Win32;
-using PR = SyreRel.Reports.Properties.Resources;
-using ClassLib = SyreRel.Reports.Classes;
 using System.Windows.Forms;
 using FarPoint.Win;
 

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using SyreRel.UserInterface;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -484,7 +484,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 for (int j = 0; j < ClsCalc.Sum_All_Clac.TotalAllEvents.Length / 3; j++)
                 {
                     if (ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] > 0)
-                        CountEventPerReport = CountEventPerReport + 1;
+                        CountEventPerReport = (byte)(CountEventPerReport + 1);
                 }
                 // Only the first CountEventPerReport rows are shown. An event row placed after a
                 // zero row is counted but never reached.
@@ -520,7 +520,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 for (int j = 0; j < ClsCalc.Sum_All_Clac.TotalAllEvents.Length / 3; j++)
                 {
                     if (ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] > 0)
-                        CountEventPerReport = CountEventPerReport + 1;
+                        CountEventPerReport = (byte)(CountEventPerReport + 1);
                 }
                 for (byte i = 0; i < CountEventPerReport; i++)
                 {
@@ -548,7 +548,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 for (int j = 0; j < ClsCalc.Sum_All_Clac.TotalAllEvents.Length / 3; j++)
                 {
                     if (ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] > 0)
-                        CountEventPerReport = CountEventPerReport + 1;
+                        CountEventPerReport = (byte)(CountEventPerReport + 1);
                 }
                 for (byte i = 0; i < CountEventPerReport; i++)
                 {
@@ -576,7 +576,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 for (int j = 0; j < ClsCalc.Sum_All_Clac.TotalAllEvents.Length / 3; j++)
                 {
                     if (ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] > 0)
-                        CountEventPerReport = CountEventPerReport + 1;
+                        CountEventPerReport = (byte)(CountEventPerReport + 1);
                 }
                 for (byte i = 0; i < CountEventPerReport; i++)
                 {
@@ -619,7 +619,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // Rows whose column 0 is blank after trimming are skipped in the count but do
                     // not stop it.
                     if (ClsCalc.Sum_All_Clac.TotalAllStatutory[j, 0].ToString().Trim() != "")
-                        CountStatutoryPerReport = CountStatutoryPerReport + 1;
+                        CountStatutoryPerReport = (byte)(CountStatutoryPerReport + 1);
                 }
                 for (byte i = 0; i < CountStatutoryPerReport; i++)
                 {
@@ -649,7 +649,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         break;
                     }
                     if (ClsCalc.Sum_All_Clac.TotalAllStatutory[j, 0].ToString().Trim() != "")
-                        CountStatutoryPerReport = CountStatutoryPerReport + 1;
+                        CountStatutoryPerReport = (byte)(CountStatutoryPerReport + 1);
                 }
                 for (byte i = 0; i < CountStatutoryPerReport; i++)
                 {
@@ -675,7 +675,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         break;
                     }
                     if (ClsCalc.Sum_All_Clac.TotalAllStatutory[j, 0].ToString().Trim() != "")
-                        CountStatutoryPerReport = CountStatutoryPerReport + 1;
+                        CountStatutoryPerReport = (byte)(CountStatutoryPerReport + 1);
                 }
                 for (byte i = 0; i < CountStatutoryPerReport; i++)
                 {
@@ -701,7 +701,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         break;
                     }
                     if (ClsCalc.Sum_All_Clac.TotalAllStatutory[j, 0].ToString().Trim() != "")
-                        CountStatutoryPerReport = CountStatutoryPerReport + 1;
+                        CountStatutoryPerReport = (byte)(CountStatutoryPerReport + 1);
                 }
                 for (byte i = 0; i < CountStatutoryPerReport; i++)
                 {

@@ -1,6 +1,4 @@
 using System;
-using DBComponent;
-using Utilities;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

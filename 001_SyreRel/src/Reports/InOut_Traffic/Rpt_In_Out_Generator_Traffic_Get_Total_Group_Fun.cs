@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
-using SyreRel.Reports.PreView_Print_Report;
 using SyreRel.Reports;
 using System.Data.SqlClient;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Drawing.Printing;
-using ClsCalc = SyreRel.Reports.InOut_Traffic.ConstFormula;
 namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_In_Out_Generator_Traffic : DataDynamics.ActiveReports.ActiveReport3

@@ -1,14 +1,6 @@
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Export.Pdf;
-using DataDynamics.ActiveReports.Export.Xls;
-using DataDynamics.ActiveReports.Export.Rtf;
-using DataDynamics.ActiveReports.Export.Text;
-using DataDynamics.ActiveReports.Export.Tiff;
-using DataDynamics.ActiveReports.Export.Html;
 using DataDynamics.ActiveReports.Toc;
-using DataDynamics.ActiveReports.Chart;
-using DsOrgLevelTableAdapters;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using Microsoft.Win32;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DataDynamics.ActiveReports;
-using McTime.Factory;
 using DataDynamics.ActiveReports.Document;
 
 namespace SyreRel.Reports.InOut_Traffic

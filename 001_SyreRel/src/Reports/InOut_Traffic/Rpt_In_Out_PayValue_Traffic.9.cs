@@ -1,8 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using ManagementDLL;
-using ManagementDLL.UserDefined;
 namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_In_Out_PayValue_Traffic : ActiveReport3

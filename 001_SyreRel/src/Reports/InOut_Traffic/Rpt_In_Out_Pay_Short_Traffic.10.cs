@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using McTime.Clac.Traffic;
 
 namespace SyreRel.Reports.InOut_Traffic {
     public partial class Rpt_In_Out_Pay_Short_Traffic : DataDynamics.ActiveReports.ActiveReport3 {

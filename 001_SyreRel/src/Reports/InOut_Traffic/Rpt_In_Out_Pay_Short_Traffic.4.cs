@@ -6,11 +6,6 @@ using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.Toc;
-using ActiveReports_12_07_2016;
-using DevMngment;
-using DevMngment.MDL;
-using DevMngment.regions;
-using DevMngment.events;
 
 #endregion
 

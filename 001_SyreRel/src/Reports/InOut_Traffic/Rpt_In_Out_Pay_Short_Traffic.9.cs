@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using SyreRel.Classes;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Drawing.Printing;
-using GeneralFunction;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

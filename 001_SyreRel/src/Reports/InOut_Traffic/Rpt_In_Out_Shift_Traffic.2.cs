@@ -13,12 +13,10 @@ using FarPoint.Win.Spread.Model;
 using Janus.Windows.UI.StatusBar;
 using System.Windows.Forms;
 using Janus.Windows.UI.Dock;
-using NameSpaceConn;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 using Janus.Windows.CalendarCombo;
 using System.Resources;
-using McTime.VariableNames;
 using System.Drawing.Printing;
 using System.Globalization;
 
@@ -28,9 +26,6 @@ using Microsoft.Win32;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using System.Net.Mail;
-using Salary.ClassCalc;
-using Preference.NameSpaceCls;
-using Global.DalsaRo;
 using DataDynamics.ActiveReports;
 
 

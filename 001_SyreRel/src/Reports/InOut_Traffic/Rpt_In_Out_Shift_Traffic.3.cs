@@ -1,10 +1,7 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using MsDataSet;
 using SyreRel;
-using Utils;
-using DAL;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

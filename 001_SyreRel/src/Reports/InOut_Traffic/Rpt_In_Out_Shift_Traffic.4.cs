@@ -24,7 +24,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // the same slot-to-id link through the Tags set below.
             SqlCommand += " ORDER BY GroupPay_Id ";
 
-            System.Data.IDataReader DataReader = MyLib.GetConn.GetReaderSqlServer(SqlCommand);
+            System.Data.IDataReader DataReader = GetConn.GetReaderSqlServer(SqlCommand);
 
             while (DataReader.Read())
             {

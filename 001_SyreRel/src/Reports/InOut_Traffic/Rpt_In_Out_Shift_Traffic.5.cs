@@ -4,8 +4,6 @@ using System;
 using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using SyreRel._Classes;
-using SyreRel.Classes;
 
 #endregion
 

@@ -1,6 +1,6 @@
 namespace SyreRel.Reports.InOut_Traffic
 {
-  using utilities;using  System;
+using System;
   using  System.Windows.Forms;
 
   using  DataDynamics.ActiveReports;

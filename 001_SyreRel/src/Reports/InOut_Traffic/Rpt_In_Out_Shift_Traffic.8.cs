@@ -5,7 +5,6 @@ using Janus.Windows.GridEX.EditControls;
 using Janus.Windows.GridEX;
 using System.Windows.Forms;
 
-using SyreRelGeneral;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;

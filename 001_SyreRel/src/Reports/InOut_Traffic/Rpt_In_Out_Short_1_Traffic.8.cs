@@ -4,7 +4,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
 
-using SyreRel.Reports.Panel;
 
 
 using Microsoft.Office.Interop.Excel;

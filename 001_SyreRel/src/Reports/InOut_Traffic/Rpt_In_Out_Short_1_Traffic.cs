@@ -4,13 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using McTime.ClassApplic;
-using McTime.ClassApplic.Classes;
-using McTime.ClassApplic.ClassBLL;
-using McTime.BLL.McTime_In_Out_Search;
-using McTime.BLL.Supporting.Lookup.Company;
 using Salary;
-using McTime.ClassApplic.UserRolesEvents;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -5,12 +5,6 @@ using System.Transactions;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Export.Xls;
-using DataDynamics.ActiveReports.Export.Html;
-using DataDynamics.ActiveReports.Export.Text;
-using DataDynamics.ActiveReports.Export.Pdf;
-using DataDynamics.ActiveReports.Export.Rtf;
-using DataDynamics.ActiveReports.Export.Tiff;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -2,10 +2,6 @@ using System;
 using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DioDll;
-using McArc;
-using DsSHORT_REPORT ;
-using SsBalanceTraffic ;
 namespace SyreRel.Reports.InOut_Traffic
 {
 	public partial class Rpt_In_Out_Short_2_Traffic : DataDynamics.ActiveReports.ActiveReport3

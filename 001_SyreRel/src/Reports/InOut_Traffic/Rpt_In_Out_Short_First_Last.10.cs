@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using MControl;
-using MDALManager;
 using DataDynamics.ActiveReports;
-using SyreRel.Reports.InOut_Traffic.Events;
 
 namespace SyreRel.Reports.InOut_Traffic {
     /// <summary>

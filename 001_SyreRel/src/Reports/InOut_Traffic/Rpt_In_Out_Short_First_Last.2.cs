@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
-using SyreRel.Classes;
-using SyreRel.General.Controls;
 using Microsoft.Win32;
 
 #endregion

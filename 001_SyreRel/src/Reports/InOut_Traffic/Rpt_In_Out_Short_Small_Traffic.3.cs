@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
-using SalaryBL;
-using DBClass;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using RPTViewer = DataDynamics.ActiveReports.Viewer.Viewer;

@@ -7,7 +7,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Resources;
 
-using SyreRel.Controls;
 #endregion
 
 namespace SyreRel.Reports.InOut_Traffic

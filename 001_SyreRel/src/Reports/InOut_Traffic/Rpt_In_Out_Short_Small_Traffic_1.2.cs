@@ -5,9 +5,7 @@ using System.Drawing.Printing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 
-using DevPartner.WinLover;
 using System.Windows.Forms;
-using SyreRel.Utils;
 
 
 namespace SyreRel.Reports.InOut_Traffic

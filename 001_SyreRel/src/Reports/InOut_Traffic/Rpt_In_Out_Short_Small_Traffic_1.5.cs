@@ -3,11 +3,7 @@ using System.Windows.Forms;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Export.Text;
 
-using SyreRel.Reports.Shared;
-using McTime.classes;
-using McTime.classes.CalcStruct;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -4,9 +4,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
  
 using System.Data.SqlClient;
-using Nag.DB;
-using McTime.BL.Class;
-using McTime.BL.Class.ShiftAssignment;
 
 
 namespace SyreRel.Reports.InOut_Traffic

@@ -1,5 +1,4 @@
 using System;
-using SyreRel.Classes;
 using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;

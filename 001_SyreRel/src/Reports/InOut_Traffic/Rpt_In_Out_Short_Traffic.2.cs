@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SyreRel.Forms;
-using DataAccessLayer;
-using Calendar.Ctl;
-using SyreRel.Forms.Processings;
-using SyreRel.Forms.Setting_Programs;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -19,158 +19,158 @@ namespace SyreRel.Reports.InOut_Traffic
         {
 
             //Empty all Public ponters and arrays
-            SyreRel.cStuf.InitArrayInOut.All_Sum_InOut = null;
-            SyreRel.cStuf.InitArrayInOut.Emp_Days_All = null;
+            SyreRel.InitArrayInOut.All_Sum_InOut = null;
+            SyreRel.InitArrayInOut.Emp_Days_All = null;
 
             //Sum all emps and time
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalException = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.CountDay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllWorkTime = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllWorkTimeNetoAfterClearRound = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllWorkTime_In_Pay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllLackTime = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Mid_LackTime = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllContract = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllContractInDays = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllContractBreak = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_After_Time = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Out_Before_Time = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Out_After_Time = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_After_Time_Not_InPay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time_Not_InPay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Out_After_Time_Not_InPay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time_InPay = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_Round_Back = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_Round_Forward = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_Penalty_Forward = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_All_Round_Minutes_Reduce = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_In_All_Round_Start_Minutes = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Out_Round_Back = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Out_Round_Forward = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Out_Penalty_Back = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Out_All_Round_Minutes_Reduce = 0;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAll_Out_All_Round_Start_Minutes = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalException = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.CountDay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllWorkTime = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllWorkTimeNetoAfterClearRound = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllWorkTime_In_Pay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllLackTime = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Mid_LackTime = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllContract = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllContractInDays = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllContractBreak = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_After_Time = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Out_Before_Time = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Out_After_Time = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_After_Time_Not_InPay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time_Not_InPay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Out_After_Time_Not_InPay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time_InPay = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_Round_Back = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_Round_Forward = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_Penalty_Forward = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_All_Round_Minutes_Reduce = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_In_All_Round_Start_Minutes = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Out_Round_Back = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Out_Round_Forward = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Out_Penalty_Back = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Out_All_Round_Minutes_Reduce = 0;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAll_Out_All_Round_Start_Minutes = 0;
             // The overtime arrays are nulled, not zeroed, so whatever fills them next must
             // allocate them again before Get_Total_OverTime_Decimal indexes into them.
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime_Pay_Category = null;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime = null;
+            SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime_Pay_Category = null;
 
-            SyreRel.cStuf.ClsCalc.SumByAllGeneral.TotalAllDaysWorkTime = null;
-            SyreRel.cStuf.ClsCalc.SumByAllGeneral.TotalAllDaysWorkTime_In_pay = null;
-            SyreRel.cStuf.ClsCalc.SumByAllGeneral.TotalAllDaysException = null;
-            SyreRel.cStuf.ClsCalc.SumByAllGeneral.TotalAllCountDays = null;
-            SyreRel.cStuf.ClsCalc.SumByAllGeneral.TotalAllDaysLackTime = null;
-            SyreRel.cStuf.ClsCalc.SumByAllGeneral.TotalAllDaysContract = null;
-            SyreRel.cStuf.ClsCalc.SumByAllGeneral.TotalAllContractInDays = null;
+            SyreRel.ClsCalc.SumByAllGeneral.TotalAllDaysWorkTime = null;
+            SyreRel.ClsCalc.SumByAllGeneral.TotalAllDaysWorkTime_In_pay = null;
+            SyreRel.ClsCalc.SumByAllGeneral.TotalAllDaysException = null;
+            SyreRel.ClsCalc.SumByAllGeneral.TotalAllCountDays = null;
+            SyreRel.ClsCalc.SumByAllGeneral.TotalAllDaysLackTime = null;
+            SyreRel.ClsCalc.SumByAllGeneral.TotalAllDaysContract = null;
+            SyreRel.ClsCalc.SumByAllGeneral.TotalAllContractInDays = null;
 
-            SyreRel.cStuf.ClsCalc.SumAllEvents.Total_Arlst_AllEventsTime = null;
-            SyreRel.cStuf.ClsCalc.SumAllStatutory.Total_Arlst_AllStatutory = null;
+            SyreRel.ClsCalc.SumAllEvents.Total_Arlst_AllEventsTime = null;
+            SyreRel.ClsCalc.SumAllStatutory.Total_Arlst_AllStatutory = null;
 
-            SyreRel.cStuf.ClsCalc.SumByWeek.SumWeekAllTotalWorkTime = null;
+            SyreRel.ClsCalc.SumByWeek.SumWeekAllTotalWorkTime = null;
 
-            SyreRel.cStuf.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break = null;
+            SyreRel.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break = null;
 
-            SyreRel.cStuf.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_In_Pay = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay = null;
+            SyreRel.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_In_Pay = null;
+            SyreRel.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay = null;
+            SyreRel.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay = null;
+            SyreRel.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay = null;
 
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_After_Time = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_Out_Before_Time = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_After_Time_Not_InPay = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_InPay = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_After_Time = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_Out_Before_Time = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_After_Time_Not_InPay = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_InPay = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay = null;
 
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_Time_Round_Forward = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_Round_Back_Minutes = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_Penalty_Forward_Minutes = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Reduce = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Start_Minutes = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_Time_Round_Forward = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_Round_Back_Minutes = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_Penalty_Forward_Minutes = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Reduce = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Start_Minutes = null;
 
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_Round_Forward_Minutes = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_Penalty_Back_Minutes = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Reduce = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Start_Minutes = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_Round_Forward_Minutes = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_Penalty_Back_Minutes = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Reduce = null;
+            SyreRel.ClsCalc.Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Start_Minutes = null;
 
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_FreeDay = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_1 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_2 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_3 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_4 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_5 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_6 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_7 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_8 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_9 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_10 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_FreeDay = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_1 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_2 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_3 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_4 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_5 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_6 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_7 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_8 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_9 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Range_10 = null;
 
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_1 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_2 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_3 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_4 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_5 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_6 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_7 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_8 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_9 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_10 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_11 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_12 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_13 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_14 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_15 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_16 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_17 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_18 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_19 = null;
-            SyreRel.cStuf.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_20 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_1 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_2 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_3 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_4 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_5 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_6 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_7 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_8 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_9 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_10 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_11 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_12 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_13 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_14 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_15 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_16 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_17 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_18 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_19 = null;
+            SyreRel.ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_Category_Pay_20 = null;
 
             // These are the per-record arrays that Get_Before_After reads with CountTraff, and
             // they stay null until rebuilt.
-            SyreRel.cStuf.ClsTraffic.AllTraffCalc = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_In_pay = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay = null;
+            SyreRel.ClsTraffic.AllTraffCalc = null;
+            SyreRel.ClsTraffic.ResultsCalc = null;
+            SyreRel.ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay = null;
+            SyreRel.ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break = null;
+            SyreRel.ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_In_pay = null;
+            SyreRel.ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay = null;
 
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Total_All_Time_Break_Not_Present_In_Pay = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay = null;
+            SyreRel.ClsTraffic.ResultsCalc_Total_All_Time_Break_Not_Present_In_Pay = null;
+            SyreRel.ClsTraffic.ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay = null;
 
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Befor_Time = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_After_Time = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_Befor_Time = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_After_Time = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Before_Time_Not_In_Pay = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Before_Time_In_Pay = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_After_Time_Not_In_Pay = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_After_Time_Not_In_Pay = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_Befor_Time = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_After_Time = null;
+            SyreRel.ClsTraffic.ResultsCalc_Out_Befor_Time = null;
+            SyreRel.ClsTraffic.ResultsCalc_Out_After_Time = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_Before_Time_Not_In_Pay = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_Before_Time_In_Pay = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_After_Time_Not_In_Pay = null;
+            SyreRel.ClsTraffic.ResultsCalc_Out_After_Time_Not_In_Pay = null;
 
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Round_Back = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Round_Forward = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Penalty_Forward = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_All_Round_Minutes_Add = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_In_All_Round_Minutes_Reduce = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_Round_Back = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_Round_Forward = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_Penalty_Forward = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_All_Round_Minutes_Add = null;
+            SyreRel.ClsTraffic.ResultsCalc_In_All_Round_Minutes_Reduce = null;
 
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_Round_Back = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_Round_Forward = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_Penalty_Back = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_All_Round_Minutes_Add = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_All_Round_Minutes_Reduce = null;
+            SyreRel.ClsTraffic.ResultsCalc_Out_Round_Back = null;
+            SyreRel.ClsTraffic.ResultsCalc_Out_Round_Forward = null;
+            SyreRel.ClsTraffic.ResultsCalc_Out_Penalty_Back = null;
+            SyreRel.ClsTraffic.ResultsCalc_Out_All_Round_Minutes_Add = null;
+            SyreRel.ClsTraffic.ResultsCalc_Out_All_Round_Minutes_Reduce = null;
 
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_OverTime = null;
-            SyreRel.cStuf.ClsTraffic.ResultsCalc_OverTime_Category = null;
+            SyreRel.ClsTraffic.ResultsCalc_OverTime = null;
+            SyreRel.ClsTraffic.ResultsCalc_OverTime_Category = null;
         }
                       /// <summary>
         /// Get before and after time
@@ -178,7 +178,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Before_After()
         {
             //Before Enter Time
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Befor_Time[0, CountTraff]));
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.ClsTraffic.ResultsCalc_In_Befor_Time[0, CountTraff]));
             // Each block below reads row 0 at column CountTraff, the current record, so CountTraff
             // must lie within the array's second dimension. Zero and negative minutes show "-"
             // instead of a time. A positive value is rebuilt as an "H:M" string, so 90 minutes
@@ -190,49 +190,49 @@ namespace SyreRel.Reports.InOut_Traffic
                 this.Fields["In_Before_Time"].Value = string.Format("{0}", "-");
 
             //After Enter Time
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.cStuf.ClsTraffic.ResultsCalc_In_After_Time[0, CountTraff]));
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.ClsTraffic.ResultsCalc_In_After_Time[0, CountTraff]));
             if (ts.TotalMinutes > 0)
                 this.Fields["In_After_Time"].Value = string.Format("{0}", Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString());
             else
                 this.Fields["In_After_Time"].Value = string.Format("{0}", "-");
 
             //Before Exit Time
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_Befor_Time[0, CountTraff]));
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.ClsTraffic.ResultsCalc_Out_Befor_Time[0, CountTraff]));
             if (ts.TotalMinutes > 0)
                 this.Fields["Out_Before_Time"].Value = string.Format("{0}", Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString());
             else
                 this.Fields["Out_Before_Time"].Value = string.Format("{0}", "-");
 
             //After Exit Time
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_After_Time[0, CountTraff]));
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.ClsTraffic.ResultsCalc_Out_After_Time[0, CountTraff]));
             if (ts.TotalMinutes > 0)
                 this.Fields["Out_After_Time"].Value = string.Format("{0}", Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString());
             else
                 this.Fields["Out_After_Time"].Value = string.Format("{0}", "-");
 
             //Before Enter Time - Not In Pay
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Before_Time_Not_In_Pay[0, CountTraff]));
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.ClsTraffic.ResultsCalc_In_Before_Time_Not_In_Pay[0, CountTraff]));
             if (ts.TotalMinutes > 0)
                 this.Fields["In_Before_Time_Not_In_Pay"].Value = string.Format("{0}", Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString());
             else
                 this.Fields["In_Before_Time_Not_In_Pay"].Value = string.Format("{0}", "-");
 
             //Before Enter Time  - In Pay 
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.cStuf.ClsTraffic.ResultsCalc_In_Before_Time_In_Pay[0, CountTraff]));
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.ClsTraffic.ResultsCalc_In_Before_Time_In_Pay[0, CountTraff]));
             if (ts.TotalMinutes > 0)
                 this.Fields["In_Before_Time_In_Pay"].Value = string.Format("{0}", Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString());
             else
                 this.Fields["In_Before_Time_In_Pay"].Value = string.Format("{0}", "-");
 
             //After Enter Time - Not In Pay
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.cStuf.ClsTraffic.ResultsCalc_In_After_Time_Not_In_Pay[0, CountTraff]));
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.ClsTraffic.ResultsCalc_In_After_Time_Not_In_Pay[0, CountTraff]));
             if (ts.TotalMinutes > 0)
                 this.Fields["In_After_Time_Not_In_Pay"].Value = string.Format("{0}", Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString());
             else
                 this.Fields["In_After_Time_Not_In_Pay"].Value = string.Format("{0}", "-");
 
             //After Exit Time - Not In Pay
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.cStuf.ClsTraffic.ResultsCalc_Out_After_Time_Not_In_Pay[0, CountTraff]));
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(SyreRel.ClsTraffic.ResultsCalc_Out_After_Time_Not_In_Pay[0, CountTraff]));
             if (ts.TotalMinutes > 0)
                 this.Fields["Out_After_Time_Not_In_Pay"].Value = string.Format("{0}", Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString());
             else
@@ -267,12 +267,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // overwrites the earlier one.
             for (byte i = 0; i < 6; i++)
             {
-                int EmpID = SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0];
+                int EmpID = SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0];
                 bool found = false;
-                if (SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_1.ToString())
+                if (SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_1.ToString())
                 {
                     // Column 3 of the matched row, in minutes, feeds the hours-and-minutes cell.
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     // The whole hours come from TotalHours, not Hours, so a total of a day or more
                     // keeps counting. For example, 1530 minutes gives 25.5, which splits to "25",
@@ -286,7 +286,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields["Sum_Mid_Total_Ov_1"].Value = "";
                     }
                     // Column 0 of the matched row, in minutes, feeds the decimal-hours cell.
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     // Decimal hours, rounded to at most two places. For example, 90 minutes shows
                     // "1.5", 100 minutes shows "1.67" and 120 minutes shows "2".
@@ -299,18 +299,18 @@ namespace SyreRel.Reports.InOut_Traffic
                     }
 
                 }
-                else if (SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_2.ToString())
+                else if (SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_2.ToString())
                 {
                     // This is the same conversion as range 1, written to the _2 cells. Ranges 3 to
                     // 6 below follow the same pattern with their own cells.
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Mid_Total_Ov_2"].Value = Convert.ToInt32(UnitArray[0]).ToString("00") + ':' + (ts.Minutes).ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_2"].Value.ToString() == "00:00")
                     {
                         this.Fields["Sum_Mid_Total_Ov_2"].Value = "";
                     }
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Total_Ov_2"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_2"].Value.ToString() == "0")
@@ -318,16 +318,16 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields["Sum_Total_Ov_2"].Value = "";
                     }
                 }
-                else if (SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_3.ToString())
+                else if (SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_3.ToString())
                 {
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Mid_Total_Ov_3"].Value = Convert.ToInt32(UnitArray[0]).ToString("00") + ':' + (ts.Minutes).ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_3"].Value.ToString() == "00:00")
                     {
                         this.Fields["Sum_Mid_Total_Ov_3"].Value = "";
                     }
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Total_Ov_3"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_3"].Value.ToString() == "0")
@@ -335,16 +335,16 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields["Sum_Total_Ov_3"].Value = "";
                     }
                 }
-                else if (SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_4.ToString())
+                else if (SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_4.ToString())
                 {
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Mid_Total_Ov_4"].Value = Convert.ToInt32(UnitArray[0]).ToString("00") + ':' + (ts.Minutes).ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_4"].Value.ToString() == "00:00")
                     {
                         this.Fields["Sum_Mid_Total_Ov_4"].Value = "";
                     }
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Total_Ov_4"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_4"].Value.ToString() == "0")
@@ -352,16 +352,16 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields["Sum_Total_Ov_4"].Value = "";
                     }
                 }
-                else if (SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_5.ToString())
+                else if (SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_5.ToString())
                 {
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Mid_Total_Ov_5"].Value = Convert.ToInt32(UnitArray[0]).ToString("00") + ':' + (ts.Minutes).ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_5"].Value.ToString() == "00:00")
                     {
                         this.Fields["Sum_Mid_Total_Ov_5"].Value = "";
                     }
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Total_Ov_5"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_5"].Value.ToString() == "0")
@@ -369,16 +369,16 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields["Sum_Total_Ov_5"].Value = "";
                     }
                 }
-                else if (SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_6.ToString())
+                else if (SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Range_6.ToString())
                 {
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Mid_Total_Ov_6"].Value = Convert.ToInt32(UnitArray[0]).ToString("00") + ':' + (ts.Minutes).ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_6"].Value.ToString() == "00:00")
                     {
                         this.Fields["Sum_Mid_Total_Ov_6"].Value = "";
                     }
-                    ts = System.TimeSpan.FromMinutes(SyreRel.cStuf.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
+                    ts = System.TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     UnitArray = ts.TotalHours.ToString().Split(delimiterChars, 2);
                     this.Fields["Sum_Total_Ov_6"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_6"].Value.ToString() == "0")

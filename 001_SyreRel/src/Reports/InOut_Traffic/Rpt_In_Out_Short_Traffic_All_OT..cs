@@ -3,7 +3,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using McTime.Classes;
 
 #endregion
 

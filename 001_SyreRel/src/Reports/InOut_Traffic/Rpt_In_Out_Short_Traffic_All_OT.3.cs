@@ -2,10 +2,6 @@ using System;
 using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using McBll.Controllers;
-using McTime.Data;
-using McTime.Controllers;
-using McTime.Entities;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -2,7 +2,6 @@ using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using FarPoint.Win;
-using McTime.Graphic;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

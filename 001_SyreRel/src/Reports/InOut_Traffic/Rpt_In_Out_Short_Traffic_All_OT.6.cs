@@ -1,10 +1,8 @@
 #region
 
 using System.Data.SqlClient;
-using Cns_TiS4;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using SyreRel.Reports.Watch_Terminal;
 
 #endregion
 

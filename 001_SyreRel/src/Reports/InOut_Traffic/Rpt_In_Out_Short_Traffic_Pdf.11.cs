@@ -5,7 +5,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.Toc;
 using Janus.Windows.GridEX;
-using McTime.Help;
 using System.Transactions;
 
 namespace SyreRel.Reports.InOut_Traffic

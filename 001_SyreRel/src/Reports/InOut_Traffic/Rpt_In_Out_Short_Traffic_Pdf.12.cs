@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using SyreRel.Reports;
-using DB_ORGANIZE;
 using System.Drawing.Text;
 
 #endregion — using directives —

@@ -417,7 +417,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			for (int i = 0; i < ClsCalc.Sum_All_Clac.TotalAllEvents.Length / 3; i++)
 			{
 				if (ClsCalc.Sum_All_Clac.TotalAllEvents[i, 0] > 0)
-					CountEventPerReport = CountEventPerReport + 1;
+					CountEventPerReport = (byte)(CountEventPerReport + 1);
 			}
 
 			CountStatutoryPerReport = 0;
@@ -434,7 +434,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				else
 				{
 					if (ClsCalc.Sum_All_Clac.TotalAllStatutory[i, 0].ToString().Trim() != "")
-						CountStatutoryPerReport = CountStatutoryPerReport + 1;
+						CountStatutoryPerReport = (byte)(CountStatutoryPerReport + 1);
 				}
 			}
 

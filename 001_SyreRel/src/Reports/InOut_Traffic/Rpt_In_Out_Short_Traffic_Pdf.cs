@@ -4,11 +4,7 @@ using System;
 using System.Data;
 using Janus.Windows.GridEX;
 using DataDynamics.ActiveReports;
-using McTime.Context;
-using Logic;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Export;
-using SyreRel.Reports.Export;
 using System.Transactions;
 #endregion
 

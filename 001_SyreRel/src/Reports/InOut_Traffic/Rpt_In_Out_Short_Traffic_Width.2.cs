@@ -321,17 +321,17 @@ namespace SyreRel.Reports.InOut_Traffic
 			// TotalAllEvents has three columns per row: event code, minutes, and a quantity.
 			// Length/3 is therefore the row count. Every row with a positive code is counted,
 			// wherever it sits.
-			for (int i=0; i<(this.ClsCalc.Sum_All_Clac.TotalAllEvents.Length/3); i++)
-				if (this.ClsCalc.Sum_All_Clac.TotalAllEvents[i,0]>0) CountEventPerReport+=1;
+			for (int i=0; i<(ClsCalc.Sum_All_Clac.TotalAllEvents.Length/3); i++)
+				if (ClsCalc.Sum_All_Clac.TotalAllEvents[i,0]>0) CountEventPerReport+=1;
 
 			this.CountStatutoryPerReport=0;
 
 			// Counting stops at the first row whose code cell is null, so later rows are not
 			// looked at. A blank or whitespace code ends nothing but is not counted.
-			for (int i=0; i<(this.ClsCalc.Sum_All_Clac.TotalAllStatutory.Length/3); i++)
+			for (int i=0; i<(ClsCalc.Sum_All_Clac.TotalAllStatutory.Length/3); i++)
 			{
-				if (this.ClsCalc.Sum_All_Clac.TotalAllStatutory[i,0]==null) break;
-				if (this.ClsCalc.Sum_All_Clac.TotalAllStatutory[i,0].ToString().Trim()!="")
+				if (ClsCalc.Sum_All_Clac.TotalAllStatutory[i,0]==null) break;
+				if (ClsCalc.Sum_All_Clac.TotalAllStatutory[i,0].ToString().Trim()!="")
 					CountStatutoryPerReport+=1;
 			}
 
@@ -364,7 +364,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// zero leaves its slot blank and does not move later rows up.
 			if (CountEventPerReport>0)
 			{
-				double fEvent=this.ClsCalc.Sum_All_Clac.TotalAllEvents[0,0];
+				double fEvent=ClsCalc.Sum_All_Clac.TotalAllEvents[0,0];
 
 				if (fEvent!=0) 
 				{
@@ -372,49 +372,49 @@ namespace SyreRel.Reports.InOut_Traffic
 					// InitArrayInOut.table[0,0]. The row's Name becomes the description. Find
 					// needs that table to have a primary key, and it returns null when no row
 					// matches.
-					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllEvents[0,0]));
+					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[0,0]));
 					this.Fields["Desc_Total_Event_1"].Value=Row2EventFind["Name"].ToString().Trim();
 
 					// Column 1 holds the event time in minutes and is shown as hours:minutes.
 					// Column 2 is added after a "  -  " separator in the "0.##" format. For
 					// example, 90 minutes and 1.5 give "01:30  -  1.5".
-					ts =TimeSpan.FromMinutes(this.ClsCalc.Sum_All_Clac.TotalAllEvents[0,1]);
+					ts =TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[0,1]);
 					h_m= ts.TotalHours.ToString().Split(Char2Split,2);
 					this.Fields["Sum_Total_Event_1"].Value=System.Convert.ToInt32(h_m[0]).ToString("00")+":"+ts.Minutes.ToString("00");
-					this.Fields["Sum_Total_Event_1"].Value+="  -  "+ this.ClsCalc.Sum_All_Clac.TotalAllEvents[0,2].ToString("0.##");
+					this.Fields["Sum_Total_Event_1"].Value+="  -  "+ ClsCalc.Sum_All_Clac.TotalAllEvents[0,2].ToString("0.##");
 				}
 			}
 
 			// This is the second event slot, with the same rules as the first and using row 1.
 			if (CountEventPerReport>1)
 			{
-				double fEvent=this.ClsCalc.Sum_All_Clac.TotalAllEvents[1,0];
+				double fEvent=ClsCalc.Sum_All_Clac.TotalAllEvents[1,0];
 
 				if (fEvent!=0) 
 				{
-					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllEvents[1,0]));
+					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[1,0]));
 					this.Fields["Desc_Total_Event_2"].Value=Row2EventFind["Name"].ToString().Trim();
 				
-					ts =TimeSpan.FromMinutes(this.ClsCalc.Sum_All_Clac.TotalAllEvents[1,1]);
+					ts =TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[1,1]);
 					h_m= ts.TotalHours.ToString().Split(Char2Split,2);
 					this.Fields["Sum_Total_Event_2"].Value=System.Convert.ToInt32(h_m[0]).ToString("00")+":"+ts.Minutes.ToString("00");
-					this.Fields["Sum_Total_Event_2"].Value+="  -  "+ this.ClsCalc.Sum_All_Clac.TotalAllEvents[1,2].ToString("0.##");
+					this.Fields["Sum_Total_Event_2"].Value+="  -  "+ ClsCalc.Sum_All_Clac.TotalAllEvents[1,2].ToString("0.##");
 				}
 			}
 
 			// This is the third event slot, using row 2.
 			if (CountEventPerReport>2)
 			{
-				double fEvent=this.ClsCalc.Sum_All_Clac.TotalAllEvents[2,0];
+				double fEvent=ClsCalc.Sum_All_Clac.TotalAllEvents[2,0];
 
 				if (fEvent!=0) 
 				{
-					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllEvents[2,0]));
+					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[2,0]));
 					this.Fields["Desc_Total_Event_3"].Value=Row2EventFind["Name"].ToString().Trim();
-					ts =TimeSpan.FromMinutes(this.ClsCalc.Sum_All_Clac.TotalAllEvents[2,1]);
+					ts =TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[2,1]);
 					h_m= ts.TotalHours.ToString().Split(Char2Split,2);
 					this.Fields["Sum_Total_Event_3"].Value=System.Convert.ToInt32(h_m[0]).ToString("00")+":"+ts.Minutes.ToString("00");
-					this.Fields["Sum_Total_Event_3"].Value+="  -  "+ this.ClsCalc.Sum_All_Clac.TotalAllEvents[2,2].ToString("0.##");
+					this.Fields["Sum_Total_Event_3"].Value+="  -  "+ ClsCalc.Sum_All_Clac.TotalAllEvents[2,2].ToString("0.##");
 
 				}
 			}
@@ -422,17 +422,17 @@ namespace SyreRel.Reports.InOut_Traffic
 			// This is the fourth event slot, using row 3.
 			if (CountEventPerReport>3)
 			{
-				double fEvent=this.ClsCalc.Sum_All_Clac.TotalAllEvents[3,0];
+				double fEvent=ClsCalc.Sum_All_Clac.TotalAllEvents[3,0];
 
 				if (fEvent!=0) 
 				{
-					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllEvents[3,0]));
+					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[3,0]));
 					this.Fields["Desc_Total_Event_4"].Value=Row2EventFind["Name"].ToString().Trim();
 					
-					ts =TimeSpan.FromMinutes(this.ClsCalc.Sum_All_Clac.TotalAllEvents[3,1]);
+					ts =TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[3,1]);
 					h_m= ts.TotalHours.ToString().Split(Char2Split,2);
 					this.Fields["Sum_Total_Event_4"].Value=System.Convert.ToInt32(h_m[0]).ToString("00")+":"+ts.Minutes.ToString("00");
-					this.Fields["Sum_Total_Event_4"].Value+="  -  "+ this.ClsCalc.Sum_All_Clac.TotalAllEvents[3,2].ToString("0.##");
+					this.Fields["Sum_Total_Event_4"].Value+="  -  "+ ClsCalc.Sum_All_Clac.TotalAllEvents[3,2].ToString("0.##");
 
 				}
 			}
@@ -441,17 +441,17 @@ namespace SyreRel.Reports.InOut_Traffic
 			// never shown.
 			if (CountEventPerReport>4)
 			{
-				double fEvent=this.ClsCalc.Sum_All_Clac.TotalAllEvents[4,0];
+				double fEvent=ClsCalc.Sum_All_Clac.TotalAllEvents[4,0];
 
 				if (fEvent!=0) 
 				{
-					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllEvents[4,0]));
+					Row2EventFind=InitArrayInOut.table[0,0].Rows.Find(System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[4,0]));
 					this.Fields["Desc_Total_Event_5"].Value=Row2EventFind["Name"].ToString().Trim();
 
-					ts =TimeSpan.FromMinutes(this.ClsCalc.Sum_All_Clac.TotalAllEvents[4,1]);
+					ts =TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[4,1]);
 					h_m= ts.TotalHours.ToString().Split(Char2Split,2);
 					this.Fields["Sum_Total_Event_5"].Value=System.Convert.ToInt32(h_m[0]).ToString("00")+":"+ts.Minutes.ToString("00");
-					this.Fields["Sum_Total_Event_5"].Value+="  -  "+ this.ClsCalc.Sum_All_Clac.TotalAllEvents[4,2].ToString("0.##");
+					this.Fields["Sum_Total_Event_5"].Value+="  -  "+ ClsCalc.Sum_All_Clac.TotalAllEvents[4,2].ToString("0.##");
 				}
 			}
 
@@ -461,41 +461,41 @@ namespace SyreRel.Reports.InOut_Traffic
 			// null cell leaves the slot blank.
 			if (CountStatutoryPerReport>0 )
 			{
-				if (this.ClsCalc.Sum_All_Clac.TotalAllStatutory[0,0]!=null)
-					if (System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllStatutory[0,0])!=0) 
+				if (ClsCalc.Sum_All_Clac.TotalAllStatutory[0,0]!=null)
+					if (System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[0,0])!=0) 
 				{
-					this.Fields["Sum_Total_Stat_1"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[0,0];
-					this.Fields["Desc_Total_Stat_1"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[0,2];
+					this.Fields["Sum_Total_Stat_1"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[0,0];
+					this.Fields["Desc_Total_Stat_1"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[0,2];
 				}
 			}
 			// This is the second statutory slot, with the same rules and using row 1.
 			if (CountStatutoryPerReport>1 )
 			{
-				if (this.ClsCalc.Sum_All_Clac.TotalAllStatutory[1,0]!=null)
-					if (System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllStatutory[1,0])!=0) 
+				if (ClsCalc.Sum_All_Clac.TotalAllStatutory[1,0]!=null)
+					if (System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[1,0])!=0) 
 				{
-					this.Fields["Sum_Total_Stat_2"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[1,0];
-					this.Fields["Desc_Total_Stat_2"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[1,2];
+					this.Fields["Sum_Total_Stat_2"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[1,0];
+					this.Fields["Desc_Total_Stat_2"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[1,2];
 				}
 			}
 			// This is the third statutory slot, using row 2.
 			if (CountStatutoryPerReport>2 )
 			{
-				if (this.ClsCalc.Sum_All_Clac.TotalAllStatutory[2,0]!=null)
-					if (System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllStatutory[2,0])!=0) 
+				if (ClsCalc.Sum_All_Clac.TotalAllStatutory[2,0]!=null)
+					if (System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[2,0])!=0) 
 				{
-					this.Fields["Sum_Total_Stat_3"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[2,0];
-					this.Fields["Desc_Total_Stat_3"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[2,2];
+					this.Fields["Sum_Total_Stat_3"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[2,0];
+					this.Fields["Desc_Total_Stat_3"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[2,2];
 				}
 			}
 			// This is the fourth statutory slot, using row 3.
 			if (CountStatutoryPerReport>3 )
 			{
-				if (this.ClsCalc.Sum_All_Clac.TotalAllStatutory[3,0]!=null)
-					if (System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllStatutory[3,0])!=0) 
+				if (ClsCalc.Sum_All_Clac.TotalAllStatutory[3,0]!=null)
+					if (System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[3,0])!=0) 
 				{
-					this.Fields["Sum_Total_Stat_4"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[3,0];
-					this.Fields["Desc_Total_Stat_4"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[3,2];
+					this.Fields["Sum_Total_Stat_4"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[3,0];
+					this.Fields["Desc_Total_Stat_4"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[3,2];
 
 				}
 			}
@@ -503,11 +503,11 @@ namespace SyreRel.Reports.InOut_Traffic
 			// shown.
 			if (CountStatutoryPerReport>4 )
 			{
-				if (this.ClsCalc.Sum_All_Clac.TotalAllStatutory[4,0]!=null)
-					if (System.Convert.ToInt32(this.ClsCalc.Sum_All_Clac.TotalAllStatutory[4,0])!=0) 
+				if (ClsCalc.Sum_All_Clac.TotalAllStatutory[4,0]!=null)
+					if (System.Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllStatutory[4,0])!=0) 
 				{
-					this.Fields["Sum_Total_Stat_5"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[4,0];
-					this.Fields["Desc_Total_Stat_5"].Value=this.ClsCalc.Sum_All_Clac.TotalAllStatutory[4,2];
+					this.Fields["Sum_Total_Stat_5"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[4,0];
+					this.Fields["Desc_Total_Stat_5"].Value=ClsCalc.Sum_All_Clac.TotalAllStatutory[4,2];
 				}
 			}
 		}

@@ -9,8 +9,6 @@ using FarPoint.Win.Spread.CellType;
 using Janus.Windows.GridEX;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using McTime.Classes;
-using FindEmpFlexWindows;
 namespace SyreRel.Reports.InOut_Traffic
 {
     public partial class Rpt_In_Out_Short_Traffic_Width : ActiveReport3

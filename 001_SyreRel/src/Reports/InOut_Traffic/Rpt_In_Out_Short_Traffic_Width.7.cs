@@ -3,7 +3,6 @@ using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data.SqlClient;
-using SyreRel.Classes;
 using System.Windows.Forms;
 using System.Transactions;
 using DataDynamics.ActiveReports.Data;

@@ -6,9 +6,6 @@ namespace SyreRel.Reports.InOut_Traffic
 
   using DataDynamics.ActiveReports;
 
-  using McTime.Globals;
-  using McTime.Classes;
-  using McTime.Properties;
 
   public partial class Rpt_In_Out_Short_Traffic_Width : DataDynamics.ActiveReports.ActiveReport3
   {

@@ -5,14 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using SyreRel.Biz;
 using System.Data.SqlClient;
 using System.Transactions;
 
 
 using System.Data.OleDb;
 
-using SyreRel.Terminal_Conn;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

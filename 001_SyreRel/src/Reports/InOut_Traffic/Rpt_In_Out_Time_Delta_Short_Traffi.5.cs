@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Microsoft.Office.Interop.Excel;
-using Misc;
-using SharedCrystalReport;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -6,9 +6,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using MControl.Data;
-using MControl.Util;
-using SyreRel.Classes;
 using SyreRel.Reports;
 
 namespace SyreRel.Reports.InOut_Traffic

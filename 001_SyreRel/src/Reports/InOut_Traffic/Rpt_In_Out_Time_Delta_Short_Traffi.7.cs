@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using System.Transactions;
 using System.Data.OleDb;
 using Excel = Microsoft.Office.Interop.Excel;
-using McTime.Model;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -3,7 +3,6 @@ using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.Toc;
-using GlobalMcTime;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

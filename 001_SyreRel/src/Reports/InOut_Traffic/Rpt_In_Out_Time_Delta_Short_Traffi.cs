@@ -11,10 +11,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using Janus.Windows.GridEX;
 
-using McTime.Engine;
-using McTime.Controls;
-using McTime.Engine.DataSetTableAdapters;
-using McTime.Engine.DataSetTableAdapters.CollectionAdapters;
 #endregion
 
 namespace SyreRel.Reports.InOut_Traffic

@@ -2,7 +2,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System;
 using SyreRel;
-using SyreRel.Reports.Functions_Rpt;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -3,7 +3,6 @@ namespace SyreRel.Reports.InOut_Traffic
 	using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
     using System.Windows.Forms;
-    using ClassTable;
     using System.Drawing;
 
 	public partial class Rpt_In_Out_Time_Space_Short_Traffic : ActiveReport3

@@ -1,7 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using ISR.SqlServerDal;
 using System.Data.SqlClient;
 
 namespace SyreRel.Reports.InOut_Traffic

@@ -6,7 +6,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
-using McTime.Controls.Report.DynamicSource; 
 
 #endregion
 

@@ -5,28 +5,6 @@ namespace SyreRel.Reports.InOut_Traffic
     using System.Windows.Forms;
     using DataDynamics.ActiveReports;
     using DataDynamics.ActiveReports.Document;
-    using MControl.Util;
-    using MControl.Reports.OrgType;
-    using MControl.Reports.PersonalDetails;
-    using MControl.Reports.Leave;
-    using MControl.Reports.Calendar;
-    using MControl.Dal;
-    using MControl.Dal.Salary;
-    using CrystalReports.Dal.Atten_Shifts;
-    using CrystalReports.Dal;
-    using McDal.Permission;
-    using MachConn;
-    using MZR.DataAccess;
-    using MachGetData;
-    using McDal.Time_Trackers;
-    using McConn;
-    using McDal.Messages;
-    using McDal.Alerts;
-    using McTimeConn;
-    using McTimeGetData;
-    using McTimeGetData.DataProcessor;
-    using McDal.Malloc;
-    using McDal.DBEntities;
 
     public partial class Rpt_In_Out_Time_Space_Short_Traffic : DataDynamics.ActiveReports.ActiveReport3
     {

@@ -1526,8 +1526,8 @@ namespace SyreRel.Reports.InOut_Traffic{
                                 // These two steps add 6, one line's worth of pairs, so the offset
                                 // runs 0, 6, 12, 18. The closing check below compares it with P -
                                 // 1.
-                                CountOneTraff = CountOneTraff + 1;
-                                CountOneTraff = CountOneTraff + 5; //Each record if one line only Two
+                                CountOneTraff = (byte)(CountOneTraff + 1);
+                                CountOneTraff = (byte)(CountOneTraff + 5); //Each record if one line only Two
                             }
                             else // If record fit only one line
                             {
@@ -1582,7 +1582,7 @@ namespace SyreRel.Reports.InOut_Traffic{
                                 this.Fields["Time_Break_Present_Not_In_Pay"].Value = "-";
                                 // One pair is used. The check below then sees CountOneTraff == P
                                 // and closes the entry.
-                                CountOneTraff = CountOneTraff + 1;
+                                CountOneTraff = (byte)(CountOneTraff + 1);
 
                             }
                             // The entry is closed once the printed pairs reach P - 1 or more. With

@@ -1,8 +1,6 @@
 using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using SyreRel.Manage;
-using SyreRel.Manage._BaseDataSet;
 using System.Data.SqlClient;
 using Preference;
 

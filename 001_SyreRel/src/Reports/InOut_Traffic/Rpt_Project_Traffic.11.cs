@@ -4,11 +4,8 @@ using DataDynamics.ActiveReports.Document;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
 
-using McTime.Lib;
-using McTime.Lib.Util;
 
 using System.Windows.Forms;
-using McTime.BUS;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -1,12 +1,7 @@
 using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using McTime.UI;
-using McTime.Lib;
-using McTime.Lib.Connection;
-using McTime.Lib.BE;
 using System.Transactions;
-using McTime.Static;
 namespace SyreRel.Reports.InOut_Traffic
 {
 	public partial class Rpt_Project_Traffic : DataDynamics.ActiveReports.ActiveReport3

@@ -4,10 +4,6 @@ using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.Toc;
-using McBase.Utilities.Data;
-using McBase.Utilities.General;
-using McReportBaseLib;
-using SyreRel.Reports.Include_Script;
 
 namespace SyreRel.Reports.InOut_Traffic {
     /// <summary>

@@ -5,7 +5,6 @@ using DataDynamics.ActiveReports.Document;
 using System.Transactions;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using McTime.Init;
 
 
 namespace SyreRel.Reports.InOut_Traffic

@@ -5,8 +5,6 @@ using System.Data.OleDb;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data;
-using DBTables;
-using McSecurityTools;
 
 
 namespace SyreRel.Reports.InOut_Traffic

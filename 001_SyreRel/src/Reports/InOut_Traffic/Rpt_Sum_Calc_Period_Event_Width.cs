@@ -9,11 +9,6 @@ using Microsoft.Office.Interop.Excel;									// Use to Excel.
 using System.Runtime.InteropServices;
 using System.Transactions;
 using System.Data.SqlClient;
-using QUAVEVEX.DB;
-using QUAVEVEX.LIB;
-using QUAVEVEX.TO;
-using QUAVEVEX.GUI.Controls;
-using QUAVEVEX.GUI.Forms;
 
 namespace SyreRel.Reports.InOut_Traffic
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using DalneTix.Util;
 
 
 namespace SyreRel.Reports.InOut_Traffic

@@ -8,7 +8,6 @@ using System.Transactions;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using MControl;
 
 #endregion
 

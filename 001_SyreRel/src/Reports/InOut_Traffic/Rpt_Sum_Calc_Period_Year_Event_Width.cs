@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using GlobalDebug;
-using ug = User_Global_Funcs.Functs;
-using Report_Class_Builder;
 
 
 namespace SyreRel.Reports.InOut_Traffic

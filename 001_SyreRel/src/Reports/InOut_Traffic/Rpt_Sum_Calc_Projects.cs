@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.ExportFormats;
 
 
 namespace SyreRel.Reports.InOut_Traffic

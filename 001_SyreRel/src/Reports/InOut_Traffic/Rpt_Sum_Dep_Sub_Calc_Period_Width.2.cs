@@ -1,6 +1,5 @@
 using System;
 
-using TimeScope.Reports.BralaNex;
 
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;

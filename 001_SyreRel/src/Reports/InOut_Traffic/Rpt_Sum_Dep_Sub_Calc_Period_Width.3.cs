@@ -3,7 +3,6 @@ namespace SyreRel.Reports.InOut_Traffic
   using System;
   using DataDynamics.ActiveReports;
   using DataDynamics.ActiveReports.Document;
-  using ARSecGrBand;
   using Preference;
   using Farpoint = FarPoint.Win.Spread;
 

@@ -7,11 +7,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Transactions;
 using SyreRel;
-using McTime.Tables;
-using McTime.Logic.DAL.Constraint;
-using McTime.Logic.DAL.Data;
-using McTime.Logic.BLL;
-using McTime.Logic.Exceptions;
 namespace SyreRel.Reports.InOut_Traffic
 {
 	public partial class Rpt_Sum_Dep_Sub_Calc_Period_Width : ActiveReport3
