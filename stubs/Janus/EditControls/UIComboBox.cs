@@ -87,9 +87,6 @@ namespace Janus.Windows.EditControls
 
         private ComboBox.ObjectCollection Inner => ((ComboBox)owner).Items;
 
-        public UIComboBoxItem this[int index] => (UIComboBoxItem)Inner[index];
-        public int Count => Inner.Count;
-
         public UIComboBoxItem Add(string text, object value)
         {
             var item = new UIComboBoxItem(text, value);

@@ -41,8 +41,8 @@ namespace Janus.Windows.GridEX
     public class GridEXValueListItem
     {
         public GridEXValueListItem(object value, string text) { Value = value; Text = text; }
-        public object Value { get; }
-        public string Text { get; }
+        internal object Value { get; }
+        internal string Text { get; }
     }
 
     public class GridEXGroupHeaderTotal

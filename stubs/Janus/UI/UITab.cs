@@ -34,6 +34,7 @@ namespace Janus.Windows.UI.Tab
 
         public UIStateStyles TabsStateStyles { get; } = new UIStateStyles();
         public UIFormatStyle TabStripFormatStyle { get; } = new UIFormatStyle();
+        public new Padding Padding { get; set; }
         public bool FocusOnClick { get; set; }
         public bool ShowFocusRectangle { get; set; }
         public TabVisualStyle VisualStyle { get; set; }
