@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using Infragistics.Win.UltraWinToolbars;
+using Salary;
 
 namespace Preference
 {

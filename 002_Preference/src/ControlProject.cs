@@ -19,6 +19,7 @@ using FarPoint.Win;
 
 using FarPoint.Win.Spread.Model;
 using FarPoint.Win.Spread.CellType;
+using Terminal;
 
 
 
