@@ -9,6 +9,9 @@ namespace Janus.Windows.CalendarCombo
     {
         private DateFormat dateFormat;
 
+        // Dates show short, as the Janus combo does until a DateFormat is set.
+        public CalendarCombo() => Format = DateTimePickerFormat.Short;
+
         // Times show as 24-hour HH:mm (or HH:mm:ss); Custom formats use CustomFormat.
         public DateFormat DateFormat
         {
