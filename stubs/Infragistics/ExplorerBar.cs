@@ -10,12 +10,12 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinExplorerBar
 {
-    public enum AnimationSpeed { Default, Fast, Medium, UltraFast }
-    public enum GroupStyle { Default, ExplorerBarView, LargeImages, SmallImagesWithText }
-    public enum ItemDragStyle { Default, Allow, Enabled, None }
-    public enum ScrollbarStyle { Default, SmoothScrolling }
-    public enum UltraExplorerBarStyle { Default, Listbar, Office2007, OutlookNavigationPane, Toolbox, VisualStudio2005Toolbox }
-    public enum UltraExplorerBarViewStyle { Default, Office2003, Outlook, VisualStudio2005 }
+    public enum AnimationSpeed { Fast, Medium, UltraFast }
+    public enum GroupStyle { ExplorerBarView, LargeImages, SmallImagesWithText }
+    public enum ItemDragStyle { Allow, Enabled, None }
+    public enum ScrollbarStyle { SmoothScrolling }
+    public enum UltraExplorerBarStyle { Listbar, Office2007, OutlookNavigationPane, Toolbox, VisualStudio2005Toolbox }
+    public enum UltraExplorerBarViewStyle { Office2003, Outlook, VisualStudio2005 }
 
     public delegate void ActiveItemChangedEventHandler(object sender, ItemEventArgs e);
     public delegate void ItemClickEventHandler(object sender, ItemEventArgs e);
@@ -79,10 +79,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
         bool isChecked;
         internal Label View;
 
-        public UltraExplorerBarItem() { }
-        public UltraExplorerBarItem(string key) { Key = key; }
-
-        public string Key { get; set; }
+        public string Key { get; set; } = "";
         public object Tag { get; set; }
         public UltraExplorerBarGroup Group { get; internal set; }
         public UltraExplorerBarItemSettings Settings { get; } = new UltraExplorerBarItemSettings();
@@ -128,7 +125,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         public UltraExplorerBarItem Add(string key, string text)
         {
-            var item = new UltraExplorerBarItem(key) { Text = text };
+            var item = new UltraExplorerBarItem { Key = key, Text = text };
             Add(item);
             return item;
         }
@@ -174,9 +171,8 @@ namespace Infragistics.Win.UltraWinExplorerBar
         internal Label View;
 
         public UltraExplorerBarGroup() { Items = new UltraExplorerBarItemsCollection(this); }
-        public UltraExplorerBarGroup(string key) : this() { Key = key; }
 
-        public string Key { get; set; }
+        public string Key { get; set; } = "";
         public UltraExplorerBarItemsCollection Items { get; }
         public UltraExplorerBarItemSettings ItemSettings { get; } = new UltraExplorerBarItemSettings();
 
@@ -208,7 +204,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
 
         public UltraExplorerBarGroup Add(string key, string text)
         {
-            var group = new UltraExplorerBarGroup(key) { Text = text };
+            var group = new UltraExplorerBarGroup { Key = key, Text = text };
             Add(group);
             return group;
         }

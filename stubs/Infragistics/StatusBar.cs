@@ -6,11 +6,11 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
 {
-    public enum PanelSizingMode { Default, Spring }
-    public enum PanelStyle { Default, ControlContainer, DateTime }
+    public enum PanelSizingMode { Spring }
+    public enum PanelStyle { ControlContainer, DateTime }
     public enum ResizeStyle { Default, ResizePanel }
-    public enum ViewStyle { Default, Office2007 }
-    public enum KeyStateDisplayStyle { Default, ToggleState }
+    public enum ViewStyle { Office2007 }
+    public enum KeyStateDisplayStyle { ToggleState }
     public enum KeyState { KeyStateCapsLock }
 
     public class ProgressBarInfo

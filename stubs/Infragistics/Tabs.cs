@@ -7,13 +7,13 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTabs
 {
-    public enum TabLayoutStyle { Default, SingleRowSizeToFit }
+    public enum TabLayoutStyle { SingleRowSizeToFit }
 }
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public enum UltraTabControlStyle { Default, WindowsXPCommandButtons }
-    public enum ViewStyle { Default, Standard }
+    public enum UltraTabControlStyle { WindowsXPCommandButtons }
+    public enum ViewStyle { Standard }
 
     public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
     public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);

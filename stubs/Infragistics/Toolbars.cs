@@ -14,8 +14,8 @@ namespace Infragistics.Win.UltraWinToolbars
 {
     public enum DockedPosition { Top, Bottom, Left, Right }
     public enum ToolDisplayStyle { Default, ImageAndText, ImageOnlyOnToolbars, TextOnlyAlways }
-    public enum ToolbarStyle { Default, Office2003, OfficeXP, VisualStudio2005 }
-    public enum DropDownArrowStyle { Default, None, Segmented, SegmentedStateButton, Standard }
+    public enum ToolbarStyle { Office2003, OfficeXP, VisualStudio2005 }
+    public enum DropDownArrowStyle { None, Segmented, SegmentedStateButton, Standard }
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
     public delegate void ToolEventHandler(object sender, ToolEventArgs e);
@@ -474,8 +474,12 @@ namespace Infragistics.Win.UltraWinToolbars
         ContainerControl dockWithinContainer;
         bool initializing, visible = true;
 
-        public UltraToolbarsManager() { Tools = new ToolsCollection(() => this, true); Toolbars = new ToolbarsCollection(this); }
-        public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }
+        public UltraToolbarsManager(IContainer container)
+        {
+            Tools = new ToolsCollection(() => this, true);
+            Toolbars = new ToolbarsCollection(this);
+            container?.Add(this);
+        }
 
         public ToolsCollection Tools { get; }
         public ToolbarsCollection Toolbars { get; }

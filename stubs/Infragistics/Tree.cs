@@ -9,8 +9,8 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public enum NodeStyle { Default, Standard, CheckBox }
-    public enum SelectType { Default, None, Single }
+    public enum NodeStyle { Standard, CheckBox }
+    public enum SelectType { None, Single }
 
     public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
     public delegate void BeforeNodeSelectEventHandler(object sender, BeforeSelectEventArgs e);
@@ -111,7 +111,7 @@ namespace Infragistics.Win.UltraWinTree
         int hiddenIndex;
 
         public UltraTreeNode() { Nodes = new TreeNodesCollection(base.Nodes); Override = new Override { Tree = () => TreeView }; }
-        public UltraTreeNode(string key, string text) : this() { Name = key ?? ""; Text = text; }
+        internal UltraTreeNode(string key, string text) : this() { Name = key ?? ""; Text = text; }
 
         public string Key { get => Name; set => Name = value ?? ""; }
         public new TreeNodesCollection Nodes { get; }

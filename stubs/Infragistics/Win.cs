@@ -5,17 +5,17 @@ using System.Drawing;
 
 namespace Infragistics.Win
 {
-    public enum DefaultableBoolean { Default, True, False }
-    public enum HAlign { Default, Left, Center, Right }
-    public enum VAlign { Default, Top, Middle, Bottom }
-    public enum GradientStyle { Default, None, Vertical }
-    public enum GradientAlignment { Default, Element, Client, PerOperation }
-    public enum BackHatchStyle { Default, None, Horizontal }
-    public enum UIElementBorderStyle { Default, None, Dotted, Etched, InsetSoft, RaisedSoft, Rounded1, Rounded3, RoundedBold, Solid }
-    public enum UIElementButtonStyle { Default, ButtonSoft }
-    public enum TextTrimming { Default, Character, EllipsisCharacter, EllipsisPath, EllipsisWord }
-    public enum TextPlacement { Default, Above, After, BelowImage, CenterOfEntireRow, HorizontalBeforeImage, Left, OutsideLeft, Right, RightCenter, RightOfImage, Top }
-    public enum EmbeddableElementDisplayStyle { Default, WindowsVista }
+    public enum DefaultableBoolean { True, False }
+    public enum HAlign { Left, Center, Right }
+    public enum VAlign { Top, Middle, Bottom }
+    public enum GradientStyle { None, Vertical }
+    public enum GradientAlignment { Element, Client, PerOperation }
+    public enum BackHatchStyle { None, Horizontal }
+    public enum UIElementBorderStyle { None, Dotted, Etched, InsetSoft, RaisedSoft, Rounded1, Rounded3, RoundedBold, Solid }
+    public enum UIElementButtonStyle { ButtonSoft }
+    public enum TextTrimming { Character, EllipsisCharacter, EllipsisPath, EllipsisWord }
+    public enum TextPlacement { Above, After, BelowImage, CenterOfEntireRow, HorizontalBeforeImage, Left, OutsideLeft, Right, RightCenter, RightOfImage, Top }
+    public enum EmbeddableElementDisplayStyle { WindowsVista }
 
     /// <summary>Look of a part of a control. Image is an Image or an index into the control's image list.</summary>
     public class Appearance
@@ -56,7 +56,6 @@ namespace Infragistics.Win
     /// <summary>Items a ComboBoxTool offers.</summary>
     public class ValueList
     {
-        public ValueList() { }
         public ValueList(int key) { }
         public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
         public int MaxDropDownItems { get; set; }
