@@ -13,7 +13,6 @@ namespace Salary
     using System.Data.SqlClient;
     using System.IO;
     using System.Windows.Forms;
-    using TabControl = Janus.Windows.UI.Tab.UITabControl;
 
     public partial class FrmSalaryFormat : Form
     {

@@ -619,7 +619,7 @@ namespace SyreRel.CalcSalary
             this.Gridx_List_Emp_Salary.ShowEmptyFields = false;
             this.Gridx_List_Emp_Salary.Size = new Size(766, 344);
             this.Gridx_List_Emp_Salary.TabIndex = 155;
-            this.Gridx_List_Emp_Salary.ThemedAreas = ThemedArea.None;
+            this.Gridx_List_Emp_Salary.ThemedAreas = Janus.Windows.GridEX.ThemedArea.None;
             this.Gridx_List_Emp_Salary.UpdateOnLeave = false;
             this.Gridx_List_Emp_Salary.VisualStyle = Janus.Windows.GridEX.VisualStyle.VS2005;
             this.Gridx_List_Emp_Salary.LoadingRow += new RowLoadEventHandler(this.Gridx_List_Emp_Salary_LoadingRow);
@@ -694,7 +694,7 @@ namespace SyreRel.CalcSalary
             this.Grid_List_Dep_Calc.ShowEmptyFields = false;
             this.Grid_List_Dep_Calc.Size = new Size(544, 326);
             this.Grid_List_Dep_Calc.TabIndex = 156;
-            this.Grid_List_Dep_Calc.ThemedAreas = ThemedArea.None;
+            this.Grid_List_Dep_Calc.ThemedAreas = Janus.Windows.GridEX.ThemedArea.None;
             this.Grid_List_Dep_Calc.UpdateOnLeave = false;
             this.Grid_List_Dep_Calc.VisualStyle = Janus.Windows.GridEX.VisualStyle.VS2005;
             this.Grid_List_Dep_Calc.LoadingRow += new RowLoadEventHandler(this.Grid_List_Dep_Calc_LoadingRow);
