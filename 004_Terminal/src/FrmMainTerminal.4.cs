@@ -412,72 +412,7 @@ namespace Terminal
                 if (success)
                 {
                     success = false;
-                    if (GetConn.TypeRead == "1" || GetConn.TypeRead == "6")
-                    {
-                        if (AllRec_Lunch.Trim() != "")
-                        {
-                            ArlstRecLunch = new ArrayList();
-                            StrTmpNewFormatLunch = "";
-                            StrTmpNewFormatLunch = Change_Record_Format_Lunch(AllRec_Lunch);
-                        }
-                        StrTmpNewormat = "";
-                        StrTmpNewormat = Change_Record_Format();
-                        // StrTmpNewFormatLunch is set only when lunch records exist. Otherwise the
-                        // value left from an earlier run, or an empty string, is appended after
-                        // the line break.
-                        StrTmpNewormat = StrTmpNewormat + "\r\n" + StrTmpNewFormatLunch;
-
-                        sw.Write(StrTmpNewormat);
-                    }
-                    else if (GetConn.TypeRead == "2")
-                    {
-                        ArlstRecLunch = new ArrayList();
-                        StrTmpNewormat = "";
-                        StrTmpNewormat = Change_Record_Format();
-                        // Each bare carriage return becomes CR LF. This assumes the formatter
-                        // separates lines with "\r" alone; an existing CR LF would turn into CR CR
-                        // LF.
-                        StrTmpNewormat = StrTmpNewormat.Replace("\r", "\r\n");
-                        sw.Write(StrTmpNewormat);
-
-                        System.Threading.Thread.Sleep(300);
-                        System.Windows.Forms.Application.DoEvents();
-                    }
-
-                    else if (GetConn.TypeRead == "4" || GetConn.TypeRead == "5")
-                    {
-                        ArlstRecLunch = new ArrayList();
-                        StrTmpNewormat = "";
-                        StrTmpNewormat = Change_Record_Format();
-
-                        StrTmpNewormat = Change_Record_Format_Access_Control_First_Last(StrTmpNewormat);
-                        StrTmpNewormat = StrTmpNewormat.Replace("\r", "\r\n");
-                        sw.Write(StrTmpNewormat);
-
-                        System.Threading.Thread.Sleep(300);
-                        System.Windows.Forms.Application.DoEvents();
-                    }
-
-                    else if (GetConn.TypeRead == "3")
-                    {
-                        ArlstRecLunch = new ArrayList();
-                        StrTmpNewormat = "";
-                        StrTmpNewormat = Change_Record_Format();
-                        // The micro file gets the full formatted records before the first/last
-                        // reduction. The main clock file gets only the reduced set.
-                        sw_Micro_Michpal.Write(StrTmpNewormat);
-                        StrTmpNewormat = Change_Record_Format_Access_Control_First_Last(StrTmpNewormat);
-                        StrTmpNewormat = StrTmpNewormat.Replace("\r", "\r\n");
-                        sw.Write(StrTmpNewormat);
-                    }
-
-                    else if (GetConn.TypeRead == "0")  //attendance parcel 
-                    {
-
-                        // In type 0 the raw dash-separated records are written as they are, with
-                        // no layout conversion.
-                        sw.Write(AllRec);
-                    }
+                    Write_Records_To_Clock_File();
 
                 }
             }
@@ -494,6 +429,80 @@ namespace Terminal
                 Btn_Read_Records.Enabled = true;
             }
         }
+        /// <summary>
+        /// Writes the records read (AllRec, AllRec_Lunch) to the clock file in the layout
+        /// GetConn.TypeRead names.
+        /// </summary>
+        private void Write_Records_To_Clock_File()
+        {
+            if (GetConn.TypeRead == "1" || GetConn.TypeRead == "6")
+            {
+                if (AllRec_Lunch.Trim() != "")
+                {
+                    ArlstRecLunch = new ArrayList();
+                    StrTmpNewFormatLunch = "";
+                    StrTmpNewFormatLunch = Change_Record_Format_Lunch(AllRec_Lunch);
+                }
+                StrTmpNewormat = "";
+                StrTmpNewormat = Change_Record_Format();
+                // StrTmpNewFormatLunch is set only when lunch records exist. Otherwise the
+                // value left from an earlier run, or an empty string, is appended after
+                // the line break.
+                StrTmpNewormat = StrTmpNewormat + "\r\n" + StrTmpNewFormatLunch;
+
+                sw.Write(StrTmpNewormat);
+            }
+            else if (GetConn.TypeRead == "2")
+            {
+                ArlstRecLunch = new ArrayList();
+                StrTmpNewormat = "";
+                StrTmpNewormat = Change_Record_Format();
+                // Each bare carriage return becomes CR LF. This assumes the formatter
+                // separates lines with "\r" alone; an existing CR LF would turn into CR CR
+                // LF.
+                StrTmpNewormat = StrTmpNewormat.Replace("\r", "\r\n");
+                sw.Write(StrTmpNewormat);
+
+                System.Threading.Thread.Sleep(300);
+                System.Windows.Forms.Application.DoEvents();
+            }
+
+            else if (GetConn.TypeRead == "4" || GetConn.TypeRead == "5")
+            {
+                ArlstRecLunch = new ArrayList();
+                StrTmpNewormat = "";
+                StrTmpNewormat = Change_Record_Format();
+
+                StrTmpNewormat = Change_Record_Format_Access_Control_First_Last(StrTmpNewormat);
+                StrTmpNewormat = StrTmpNewormat.Replace("\r", "\r\n");
+                sw.Write(StrTmpNewormat);
+
+                System.Threading.Thread.Sleep(300);
+                System.Windows.Forms.Application.DoEvents();
+            }
+
+            else if (GetConn.TypeRead == "3")
+            {
+                ArlstRecLunch = new ArrayList();
+                StrTmpNewormat = "";
+                StrTmpNewormat = Change_Record_Format();
+                // The micro file gets the full formatted records before the first/last
+                // reduction. The main clock file gets only the reduced set.
+                sw_Micro_Michpal.Write(StrTmpNewormat);
+                StrTmpNewormat = Change_Record_Format_Access_Control_First_Last(StrTmpNewormat);
+                StrTmpNewormat = StrTmpNewormat.Replace("\r", "\r\n");
+                sw.Write(StrTmpNewormat);
+            }
+
+            else if (GetConn.TypeRead == "0")  //attendance parcel 
+            {
+
+                // In type 0 the raw dash-separated records are written as they are, with
+                // no layout conversion.
+                sw.Write(AllRec);
+            }
+        }
+
     //******************************************
 
         private void Read_Filter_Records()
@@ -710,7 +719,7 @@ namespace Terminal
         }
 
 
-        private string Change_Record_Format_Lunch()
+        private string Change_Record_Format_Lunch(string DataInput)
         {
             string[] SplitStr = null;
 
