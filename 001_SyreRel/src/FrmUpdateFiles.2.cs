@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Janus.Windows.UI.CommandBars;
 using Janus.Windows.UI.Tab;
-using Data;
 
 namespace SyreRel
 {

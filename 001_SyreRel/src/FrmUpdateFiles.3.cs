@@ -12,6 +12,8 @@ using System.Data.SqlClient;
 using Microsoft.Office.Interop.Excel;
 using System.Threading;
 using Infragistics.Shared;
+using Preference;
+using Terminal;
 
 namespace SyreRel
 {
@@ -265,10 +267,10 @@ namespace SyreRel
 
 
         /// <summary>
-        /// Lists files whose names contain "officecore" in the external grid. The cleared grid is
-        /// Grid_Traffic_Files, not this one, so calling it again appends rows to earlier ones.
+        /// Lists files whose names contain "officecore" in the OfficeCore grid, which is cleared
+        /// first.
         /// </summary>
-        private void Read_Ascii_External_File_To_Grid()
+        private void Read_Ascii_External_File_OfficeCor_To_Grid()
         {
             try
             {
@@ -285,7 +287,7 @@ namespace SyreRel
                 string date_creation_file = "";
 
                 //clear
-                Grid_Traffic_Files.ActiveSheet.RowCount = 0;
+                Grid_Traffic_Files_OfficeCore.ActiveSheet.RowCount = 0;
                 // Read Files From Sorce directory
                 foreach (FileInfo File_Info in dir.GetFiles())
                 {
@@ -300,13 +302,13 @@ namespace SyreRel
                     // read only officecore files
                     if (File_Info.Name.Contains("officecore")) 
                     {
-                        Grid_Traffic_Files_External.ActiveSheet.RowCount = Grid_Traffic_Files_External.ActiveSheet.RowCount + 1;
+                        Grid_Traffic_Files_OfficeCore.ActiveSheet.RowCount = Grid_Traffic_Files_OfficeCore.ActiveSheet.RowCount + 1;
                             
                         //set the date on terminal type
-                        Grid_Traffic_Files_External.ActiveSheet.Cells[Grid_Traffic_Files_External.ActiveSheet.RowCount - 1, 0].Value = true;
-                        Grid_Traffic_Files_External.ActiveSheet.Cells[Grid_Traffic_Files_External.ActiveSheet.RowCount - 1, 1].Text = File_Info.Name;
-                        Grid_Traffic_Files_External.ActiveSheet.Cells[Grid_Traffic_Files_External.ActiveSheet.RowCount - 1, 2].Text = created_date;
-                        Grid_Traffic_Files_External.ActiveSheet.Cells[Grid_Traffic_Files_External.ActiveSheet.RowCount - 1, 3].Text = fileSize;
+                        Grid_Traffic_Files_OfficeCore.ActiveSheet.Cells[Grid_Traffic_Files_OfficeCore.ActiveSheet.RowCount - 1, 0].Value = true;
+                        Grid_Traffic_Files_OfficeCore.ActiveSheet.Cells[Grid_Traffic_Files_OfficeCore.ActiveSheet.RowCount - 1, 1].Text = File_Info.Name;
+                        Grid_Traffic_Files_OfficeCore.ActiveSheet.Cells[Grid_Traffic_Files_OfficeCore.ActiveSheet.RowCount - 1, 2].Text = created_date;
+                        Grid_Traffic_Files_OfficeCore.ActiveSheet.Cells[Grid_Traffic_Files_OfficeCore.ActiveSheet.RowCount - 1, 3].Text = fileSize;
                         
 
                     }//end if

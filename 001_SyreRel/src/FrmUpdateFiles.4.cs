@@ -9,6 +9,7 @@ using System.Data.SqlClient;
 
 using Microsoft.Office.Interop;
 using Microsoft.Office.Interop.Excel;
+using Terminal;
 
 
 

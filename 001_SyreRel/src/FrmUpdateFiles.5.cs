@@ -13,8 +13,6 @@ namespace SyreRel
     using Infragistics.Win.Misc;
     using Janus.Windows.GridEX;
     using Salary;
-    using Salary.Include;
-    using Salary.Reports;
     using Terminal;
     using GridEXLayout = Janus.Windows.GridEX.GridEXLayout;
     using UltraTreeNode = Infragistics.Win.UltraWinTree.UltraTreeNode;

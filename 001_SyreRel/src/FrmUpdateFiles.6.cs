@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Data;
 using System.IO;
 using System.Text;
+using Terminal;
 
 namespace SyreRel {
     public partial class FrmUpdateFiles : System.Windows.Forms.Form

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Janus.Windows.GridEX;
 using SyreRel;
+using Terminal;
 namespace SyreRel
 {
     public partial class FrmUpdateFiles : Form

@@ -6,6 +6,7 @@ using FarPoint.Win.Spread;
 
 
 using System.IO.Ports;
+using Preference;
 
 namespace SyreRel
 {
@@ -123,7 +124,9 @@ namespace SyreRel
                                         Read_File_From_Ascii_File_OA_200(Grid_Traffic_Files.ActiveSheet.Cells[r, 1].Text.Trim());
 
                                     if (TypeTerminal == "Custom-2")
-                                        Read_File_From_Ascii_File(Grid_Traffic_Files.ActiveSheet.Cells[r, 1].Text.Trim());
+                                        Terminals.FrmReadRecords.Read_File_From_Ascii_File(Grid_Traffic_Files.ActiveSheet.Cells[r, 1].Text.Trim(),
+                                            Lbl_ClkPath.Text.Trim(), Progress_Records.ProgressBar, Grid_Read_Records, sw, GetFileLength,
+                                            ChkExitRecord, Get_Emp_Id, Add_New_Employee, ref CountRow, ref ExistError);
 
                                     if (TypeTerminal == "LAVI")
                                         Read_File_From_Ascii_File_Lavi(Grid_Traffic_Files.ActiveSheet.Cells[r, 1].Text.Trim());
@@ -147,7 +150,7 @@ namespace SyreRel
                                     sw[k].Close();
 
                                
-                                Delete_Selected_Files_After_Read_Rec();
+                                Terminals.FrmReadRecords.Delete_Selected_Files_After_Read_Rec(Lbl_ClkPath.Text.Trim(), Grid_Traffic_Files, Read_Ascii_File_To_Grid);
                             }
 
                             else if (CountSelectedFile > 0 && ExistError)

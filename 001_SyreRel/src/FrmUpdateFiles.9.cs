@@ -6,6 +6,8 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Collections.Generic;
 using Excel = Microsoft.Office.Interop.Excel;
+using Preference;
+using Terminal;
 
 namespace SyreRel
 {
@@ -58,7 +60,7 @@ namespace SyreRel
 
                 // The ASCII file is created before the grid reads it. The readers below depend on
                 // the paths and types loaded from the ini above.
-                Create_Ascii_File();
+                Terminals.FrmReadRecords.Create_Ascii_File(Path_Backup_Files, StrPath_bck, sw);
               
                 Read_Ascii_File_To_Grid();
 

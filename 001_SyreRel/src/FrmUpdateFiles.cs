@@ -154,7 +154,6 @@ namespace SyreRel
         /// Refresh is called.
         /// </summary>
         private FileInfo fInfo = new FileInfo(ClsMain.FilePathSource);
-        private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)
         {

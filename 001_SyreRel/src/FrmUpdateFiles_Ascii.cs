@@ -7,6 +7,7 @@ using System.Data.SqlClient;
 using FarPoint.Win.Spread;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using Terminal;
 namespace SyreRel
 {
     public partial class FrmUpdateFiles : Form
@@ -329,7 +330,7 @@ namespace SyreRel
         /// Imports a fixed-width external daily file, given as a full path, into ClockTraffic. No
         /// filters or split time are applied, and the type is taken straight from the file.
         /// </summary>
-        private void Read_File_From_Ascii_File_PrivaLio(string GetFileName)
+        private void Read_File_From_Ascii_File_Ok2Go(string GetFileName)
         {
             string strRead = "";
             string ReadBadge1 = "";
@@ -458,16 +459,16 @@ namespace SyreRel
         /// Lists the files in the external source folder whose names contain "xls" in any case into
         /// the Excel file grid. The folder is created if it is missing.
         /// </summary>
-        void Read_Excell_PRIVALIO_External_File_To_Grid()
+        void Read_Excell_OK2GO_External_File_To_Grid()
         {
 
             try
             {
-                if (!Directory.Exists(Path_Source_PRIVALIO_Files))
+                if (!Directory.Exists(Path_Source_OK2GO_Files))
                 {
-                    DirectoryInfo DirCreate = Directory.CreateDirectory(Path_Source_PRIVALIO_Files);
+                    DirectoryInfo DirCreate = Directory.CreateDirectory(Path_Source_OK2GO_Files);
                 }
-                DirectoryInfo dir = new DirectoryInfo(Path_Source_PRIVALIO_Files);
+                DirectoryInfo dir = new DirectoryInfo(Path_Source_OK2GO_Files);
 
 
                 string FileNames = "";
@@ -488,11 +489,11 @@ namespace SyreRel
                     icon = System.Drawing.Icon.ExtractAssociatedIcon(file.FullName);
                     if (file.Name.ToLower().Contains("xls"))
                     {
-                        Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.RowCount += 1;
-                        Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.Cells[Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.RowCount - 1, 0].Value = true;
-                        Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.Cells[Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.RowCount - 1, 1].Text = file.Name;
-                        Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.Cells[Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.RowCount - 1, 2].Text = FileDateTime;
-                        Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.Cells[Grid_Traffic_Files_PrivaLio_Excell.ActiveSheet.RowCount - 1, 3].Text = FileLen;
+                        Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.RowCount += 1;
+                        Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.Cells[Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.RowCount - 1, 0].Value = true;
+                        Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.Cells[Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.RowCount - 1, 1].Text = file.Name;
+                        Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.Cells[Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.RowCount - 1, 2].Text = FileDateTime;
+                        Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.Cells[Grid_Traffic_Files_Ok2Go_Excell.ActiveSheet.RowCount - 1, 3].Text = FileLen;
                     }
 
                 }
@@ -508,16 +509,16 @@ namespace SyreRel
         /// Lists the files in the external source folder whose names contain "yomi" into the ASCII
         /// file grid. The match is case-sensitive, unlike the Excel listing.
         /// </summary>
-        void Read_Ascii_PRIVALIO_External_File_To_Grid()
+        void Read_Ascii_OK2GO_External_File_To_Grid()
         {
 
             try
             {
-                if (!Directory.Exists(Path_Source_PRIVALIO_Files))
+                if (!Directory.Exists(Path_Source_OK2GO_Files))
                 {
-                    DirectoryInfo DirCreate = Directory.CreateDirectory(Path_Source_PRIVALIO_Files);
+                    DirectoryInfo DirCreate = Directory.CreateDirectory(Path_Source_OK2GO_Files);
                 }
-                DirectoryInfo dir = new DirectoryInfo(Path_Source_PRIVALIO_Files);
+                DirectoryInfo dir = new DirectoryInfo(Path_Source_OK2GO_Files);
 
 
                 string FileNames = "";
@@ -534,11 +535,11 @@ namespace SyreRel
                     icon = System.Drawing.Icon.ExtractAssociatedIcon(file.FullName);
                     if (file.Name.Contains("yomi"))
                     {
-                        Grid_Traffic_Files_PrivaLio.ActiveSheet.RowCount += 1;
-                        Grid_Traffic_Files_PrivaLio.ActiveSheet.Cells[Grid_Traffic_Files_PrivaLio.ActiveSheet.RowCount - 1, 0].Value = true;
-                        Grid_Traffic_Files_PrivaLio.ActiveSheet.Cells[Grid_Traffic_Files_PrivaLio.ActiveSheet.RowCount - 1, 1].Text = file.Name;
-                        Grid_Traffic_Files_PrivaLio.ActiveSheet.Cells[Grid_Traffic_Files_PrivaLio.ActiveSheet.RowCount - 1, 2].Text = FileDateTime;
-                        Grid_Traffic_Files_PrivaLio.ActiveSheet.Cells[Grid_Traffic_Files_PrivaLio.ActiveSheet.RowCount - 1, 3].Text = FileLen;
+                        Grid_Traffic_Files_Ok2Go.ActiveSheet.RowCount += 1;
+                        Grid_Traffic_Files_Ok2Go.ActiveSheet.Cells[Grid_Traffic_Files_Ok2Go.ActiveSheet.RowCount - 1, 0].Value = true;
+                        Grid_Traffic_Files_Ok2Go.ActiveSheet.Cells[Grid_Traffic_Files_Ok2Go.ActiveSheet.RowCount - 1, 1].Text = file.Name;
+                        Grid_Traffic_Files_Ok2Go.ActiveSheet.Cells[Grid_Traffic_Files_Ok2Go.ActiveSheet.RowCount - 1, 2].Text = FileDateTime;
+                        Grid_Traffic_Files_Ok2Go.ActiveSheet.Cells[Grid_Traffic_Files_Ok2Go.ActiveSheet.RowCount - 1, 3].Text = FileLen;
                     }
 
                 }

@@ -57,7 +57,7 @@ namespace SyreRel.Terminals
 				Path_Source_Files = MyIni.IniReadValue("Clock Files", "Sorce Path");
 
 				// create 12 months backup files
-				Create_Ascii_File();
+				Create_Ascii_File(Path_Backup_Files, StrPath_bck, sw);
 				// read directory files
 				Read_Ascii_File_To_Grid();
 			}
@@ -67,7 +67,13 @@ namespace SyreRel.Terminals
 			}
 		}
 
-		private void Read_File_From_Ascii_File(string GetFileName)
+		/// <summary>
+		/// Shared with FrmUpdateFiles (terminal type Custom-2), which passes its own folder, controls,
+		/// backup writers, look-ups and counters.
+		/// </summary>
+		internal static void Read_File_From_Ascii_File(string GetFileName, string Path_Source_Files, ProgressBar Progress_Records,
+			FpSpread Grid_Read_Records, StreamWriter[] sw, Func<string, int> GetFileLength, Func<string, bool> ChkExitRecord,
+			Func<long, long> Get_Emp_Id, Action<long> Add_New_Employee, ref int CountRow, ref bool ExistError)
 		{
 			try
 			{
@@ -90,9 +96,9 @@ namespace SyreRel.Terminals
 					FileName3 = FileName3 + ".txt";
 				}
 				if (FileName2.Trim() != "CLK.rec")
-					FileName = Txt_File_Path.Text.Trim() + "\\" + FileName3;
+					FileName = Path_Source_Files + "\\" + FileName3;
 				else
-					FileName = Txt_File_Path.Text.Trim() + "\\" + FileName2;
+					FileName = Path_Source_Files + "\\" + FileName2;
 
 				Progress_Records.Visible = true;
 				Progress_Records.Value = 0;
@@ -103,18 +109,20 @@ namespace SyreRel.Terminals
 				FileStream fs = new FileStream(FileName, FileMode.Open);
 				StreamReader MyStream = new StreamReader(fs);
 
-				ArlstRec = new ArrayList();
+				ArrayList ArlstRec = new ArrayList();
+				string[] split = null;
+				char[] DelimStr;
 
 				// Open the connection
-				ConnTraff = new SqlConnection(GetConn.GetStringConnSqlServer());
+				SqlConnection ConnTraff = new SqlConnection(GetConn.GetStringConnSqlServer());
 				if (ConnTraff.State != ConnectionState.Open)
 					ConnTraff.Open();
 				string strTraff = ""; strTraff = "";
 				strTraff = strTraff + "  SELECT    * ";
 				strTraff = strTraff + "  FROM      ClockTraffic  ";
-				Dset_Traffic = new DataSet();
-				Traff_Adapter = new SqlDataAdapter(strTraff, ConnTraff);
-				Traff_CB = new SqlCommandBuilder(Traff_Adapter);
+				DataSet Dset_Traffic = new DataSet();
+				SqlDataAdapter Traff_Adapter = new SqlDataAdapter(strTraff, ConnTraff);
+				SqlCommandBuilder Traff_CB = new SqlCommandBuilder(Traff_Adapter);
 				Traff_Adapter.MissingSchemaAction = MissingSchemaAction.Add;
 				Traff_Adapter.Fill(Dset_Traffic, "ClockTraffic");
 
@@ -331,7 +339,8 @@ namespace SyreRel.Terminals
 						Application.DoEvents();
 						CountSelectedFile++;
 						Lbl_Read_File.Text = "    מעדכן מקובץ:     " + Grid_Traffic_Files.ActiveSheet.Cells[i, 1].Text.Trim();
-						Read_File_From_Ascii_File(Grid_Traffic_Files.ActiveSheet.Cells[i, 1].Text.Trim());
+						Read_File_From_Ascii_File(Grid_Traffic_Files.ActiveSheet.Cells[i, 1].Text.Trim(), Txt_File_Path.Text.Trim(), Progress_Records,
+							Grid_Read_Records, sw, GetFileLength, ChkExitRecord, Get_Emp_Id, Add_New_Employee, ref CountRow, ref ExistError);
 					}
 				}
 				if (CountSelectedFile > 0 && !ExistError)
@@ -348,7 +357,7 @@ namespace SyreRel.Terminals
 
 					// Deletion follows the close of the backups, so every imported line is in a
 					// month file before its source is removed.
-					Delete_Selected_Files_After_Read_Rec();
+					Delete_Selected_Files_After_Read_Rec(Txt_File_Path.Text.Trim(), Grid_Traffic_Files, Read_Ascii_File_To_Grid);
 				}
 				else if (CountSelectedFile > 0 && ExistError)
 				{
@@ -374,20 +383,24 @@ namespace SyreRel.Terminals
 			}
 		}
 
-		private void Delete_Selected_Files_After_Read_Rec()
+		/// <summary>
+		/// Shared with FrmUpdateFiles, which passes its source folder, its file grid and its own
+		/// grid refresh. A grid label that is the name of a file in the folder is deleted as it is;
+		/// any other label is a date label mapped back to its file name.
+		/// </summary>
+		internal static void Delete_Selected_Files_After_Read_Rec(string Path2Del, FpSpread Grid_Traffic_Files, Action Read_Ascii_File_To_Grid)
 		{
 			try
 			{
 				string SelectedFilename = "";
 				string FileName = "";
-				string Path2Del = Txt_File_Path.Text.Trim();
 				DirectoryInfo dInfo = new DirectoryInfo(Path2Del);
 				for (int i = 0; i < Grid_Traffic_Files.ActiveSheet.RowCount; i++)
 				{
 					if (Convert.ToBoolean(Grid_Traffic_Files.ActiveSheet.Cells[i, 0].Value))
 					{
 						SelectedFilename = Grid_Traffic_Files.ActiveSheet.Cells[i, 1].Text;
-						if (SelectedFilename.Trim() != "CLK.rec")
+						if (!File.Exists(Path.Combine(Path2Del, SelectedFilename.Trim())))
 						{
 							FileName = "";
 							FileName = SelectedFilename.Substring(6, 4);
@@ -402,9 +415,8 @@ namespace SyreRel.Terminals
 						{
 							Finfo = Finfo_Loopvariable;
 							// The selected label is mapped back to the disk name the same way as
-							// on read, and only .txt or .rec files with exactly that name are
-							// deleted.
-							if ((Finfo.Extension == ".txt" || Finfo.Extension == ".rec") && Finfo.Name == FileName)
+							// on read, and only the file with exactly that name is deleted.
+							if (Finfo.Name == FileName)
 							{
 								Finfo.Delete();
 							}
@@ -614,7 +626,10 @@ namespace SyreRel.Terminals
 			}
 		}
 
-		private void Create_Ascii_File()
+		/// <summary>
+		/// Shared with FrmUpdateFiles, which passes its own backup path and writers.
+		/// </summary>
+		internal static void Create_Ascii_File(string Path_Backup_Files, string[] StrPath_bck, StreamWriter[] sw)
 		{
 			try
 			{
