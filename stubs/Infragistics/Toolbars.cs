@@ -189,8 +189,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void Toggle()
         {
-            var manager = Manager;
-            var set = manager?.OptionSets.Find(OptionSetKey);
+            var set = Manager?.OptionSets.Find(((StateButtonTool)Root).OptionSetKey);
             if (Checked && set != null && !set.AllowAllUp) return;
             Checked = !Checked;
         }
