@@ -414,9 +414,10 @@ namespace Terminal
                             }
                         }
 
-                        // The result of Connect_Net is not checked here. The wait window closes
-                        // whether or not the clock answered.
-                        CZKEM1.Connect_Net(Ip2Find, 4370);
+                        // The wait window closes whether or not the clock answered.
+                        if (CZKEM1.Connect_Net(Ip2Find, 4370))
+                            Upload_Permissions_2_Terminal(TmpSerialTerminal);
+                        CZKEM1.Disconnect();
                         
                         FrmAnimClk.Close();
                         Application.DoEvents();

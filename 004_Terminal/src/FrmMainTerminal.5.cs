@@ -677,5 +677,49 @@ namespace Terminal
         }
 
         #endregion
+
+        #region Users
+
+        // The users ShowAllUsers read from a terminal, in the columns of Permissions_Terminal.
+        private DataTable Terminal_Users = null;
+
+        /// <summary>
+        /// Sends the users kept in Permissions_Terminal for the terminal's serial to the connected
+        /// terminal: card, number, name, password, privilege and the templates of fingers 0 to 4.
+        /// </summary>
+        private void Upload_Permissions_2_Terminal(string SerialTerminal)
+        {
+            int Count = 0;
+            SqlConnection Conn = new SqlConnection(GetConn.GetStringConnSqlServer());
+            Conn.Open();
+            SqlCommand cmd = new SqlCommand("SELECT * FROM Permissions_Terminal WHERE Terminal_Serial = @Terminal_Serial", Conn);
+            cmd.Parameters.AddWithValue("@Terminal_Serial", SerialTerminal);
+            DataTable Users = new DataTable();
+            new SqlDataAdapter(cmd).Fill(Users);
+            Conn.Close();
+
+            CZKEM1.EnableDevice(1, false);
+            foreach (DataRow User in Users.Rows)
+            {
+                int UserId = Convert.ToInt32(User["Permission_Id"]);
+                int Privilege = 0;
+                int.TryParse(User["Privilege"].ToString().Trim(), out Privilege);
+                CZKEM1.set_STR_CardNumber(0, User["Card_Num"].ToString().Trim());
+                if (!CZKEM1.SetUserInfo(1, UserId, User["Name"].ToString().Trim(), User["Emp_Password"].ToString().Trim(), Privilege, true))
+                    continue;
+                for (int Finger = 0; Finger < 5; Finger++)
+                {
+                    string Template = User["Finger_Tamplate_" + (Finger + 1)].ToString().Trim();
+                    if (Template != "")
+                        CZKEM1.SetUserTmpStr(1, UserId, Finger, Template);
+                }
+                Count++;
+            }
+            CZKEM1.RefreshData(1);
+            CZKEM1.EnableDevice(1, true);
+            Lbl_Terminal_Info.Text += "   :  " + Count;
+        }
+
+        #endregion
     }
 }

@@ -727,8 +727,46 @@ namespace Terminal
 			
 		#region "Save Permitions 2 Mdb"
 
+		/// <summary>
+		/// Saves the users ShowAllUsers read from the terminal into Permissions_Terminal under the
+		/// terminal's serial: a user already kept is updated, a new one added.
+		/// </summary>
 		private void Save_Permitions_2_Mdb(string SerialTerminal2Del)
 		{
+			if(Terminal_Users == null) return;
+			try
+			{
+				ConnTraff = new System.Data.SqlClient.SqlConnection(GetConn.GetStringConnSqlServer());
+				if(ConnTraff.State != ConnectionState.Open) ConnTraff.Open();
+				dtsTerminal = new DataSet();
+				Data_Adapter = new System.Data.SqlClient.SqlDataAdapter("SELECT * FROM Permissions_Terminal ", ConnTraff);
+				Command_Data = new System.Data.SqlClient.SqlCommandBuilder(Data_Adapter);
+				Data_Adapter.MissingSchemaAction = MissingSchemaAction.AddWithKey;
+				Data_Adapter.Fill(dtsTerminal, "Permissions_Terminal");
+
+				foreach(DataRow User in Terminal_Users.Rows)
+				{
+					DataRow dr = dtsTerminal.Tables["Permissions_Terminal"].Rows.Find(User["Permission_Id"]);
+					if(dr == null)
+					{
+						dr = dtsTerminal.Tables["Permissions_Terminal"].NewRow();
+						dr["Permission_Id"] = User["Permission_Id"];
+						dtsTerminal.Tables["Permissions_Terminal"].Rows.Add(dr);
+					}
+					dr["Terminal_Serial"] = SerialTerminal2Del;
+					foreach(DataColumn Col in Terminal_Users.Columns)
+					{
+						if(Col.ColumnName != "Permission_Id")
+							dr[Col.ColumnName] = User[Col];
+					}
+				}
+				Data_Adapter.Update(dtsTerminal, "Permissions_Terminal");
+				MessageBox.Show("נשמרו " + Terminal_Users.Rows.Count + " מורשים","שמירת מורשים",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Asterisk);
+			}
+			catch(Exception ex)
+			{
+				MessageBox.Show(ex.Message.ToString(),"שגיאה בשמירת מורשים",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error);
+			}
 		}
 
 
@@ -785,8 +823,60 @@ namespace Terminal
 		#endregion
 
 		#region "Show All Users1"
+		/// <summary>
+		/// Reads the users of the terminal at Ip2Find (number, name, card, password, privilege and
+		/// the templates of fingers 0 to 4) into Terminal_Users and lists them in Grid_Read_Records.
+		/// </summary>
 		private void ShowAllUsers(string Ip2Find,string Terminal_Name)
 		{
+			int UserId = 0, Privilege = 0, TmpLength = 0;
+			string Name = "", Password = "", Card = "", Template = "";
+			bool Enabled = false;
+
+			Terminal_Users = null;
+			Grid_Read_Records.ActiveSheet.RowCount = 0;
+			Lbl_Terminal_Info.Text = "(" + Ip2Find + ")  מורשים  " + Terminal_Name;
+
+			if(!CZKEM1.Connect_Net(Ip2Find,4370))
+			{
+				MessageBox.Show("אין תקשורת למסוף  " + Terminal_Name,"ניהול מורשים",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Error);
+				return;
+			}
+
+			Terminal_Users = new DataTable("Permissions_Terminal");
+			Terminal_Users.Columns.Add("Permission_Id", typeof(int));
+			foreach(string Col in new string[] {"Name","Card_Num","Emp_Password","Privilege","Finger_Tamplate_1","Finger_Tamplate_2","Finger_Tamplate_3","Finger_Tamplate_4","Finger_Tamplate_5"})
+				Terminal_Users.Columns.Add(Col, typeof(string));
+
+			CZKEM1.EnableDevice(1,false);
+			if(CZKEM1.ReadAllUserID(1))
+			{
+				while(CZKEM1.GetAllUserInfo(1,ref UserId,ref Name,ref Password,ref Privilege,ref Enabled))
+				{
+					Card = "";
+					CZKEM1.GetStrCardNumber(out Card);
+					Terminal_Users.Rows.Add(UserId, Name, Card, Password, Privilege.ToString());
+
+					int Row = Grid_Read_Records.ActiveSheet.RowCount++;
+					Grid_Read_Records.ActiveSheet.Cells[Row,0].Value = Enabled;
+					Grid_Read_Records.ActiveSheet.Cells[Row,1].Text = UserId.ToString();
+					Grid_Read_Records.ActiveSheet.Cells[Row,2].Text = Name;
+					Grid_Read_Records.ActiveSheet.Cells[Row,6].Text = Card;
+				}
+			}
+			// The templates are asked for after the user list, which the terminal hands out one by one.
+			foreach(DataRow User in Terminal_Users.Rows)
+			{
+				for(int Finger = 0; Finger < 5; Finger++)
+				{
+					Template = "";
+					if(CZKEM1.GetUserTmpStr(1,Convert.ToInt32(User["Permission_Id"]),Finger,ref Template,ref TmpLength))
+						User["Finger_Tamplate_" + (Finger + 1)] = Template;
+				}
+			}
+			CZKEM1.EnableDevice(1,true);
+			CZKEM1.Disconnect();
+			Grid_Read_Records.Visible = true;
 		}
 		#endregion
 
