@@ -12,7 +12,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using System.Data.SqlClient;
 using Preference;
-using DataSet;
 namespace SyreRel
 {
     public partial class ControlAgree : System.Windows.Forms.UserControl

@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
-using DBTOLAN;
 using System.Drawing;
-using ClassrSmith;
-using ClassHishuvn;
 using Terminal;
-using GlobalTimeUser;
 using Janus.Windows.UI.Tab;
 using Excel = Microsoft.Office.Interop.Excel;
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using Janus.Windows.GridEX;
 using System.Transactions;
-using SqlDb_Wrap;
 
 namespace SyreRel
 {
