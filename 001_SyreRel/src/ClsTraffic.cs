@@ -400,5 +400,110 @@ namespace SyreRel
             }
         }
         #endregion
+
+        #region Order Traffic To Report
+        /// <summary>
+        /// Puts one employee's days, as ClsCalc.StartCalc left them, into AllTraffCalc and the
+        /// ResultsCalc arrays that the reports read. One entry per calendar day from DateStart:
+        /// row 0 holds the date, the day name, (unused), the day total (or the holiday name on a
+        /// day without traffic) and the day note; each further row holds one pair: in, out, pair
+        /// total, type (event or project) and note. In the cellular report an in/out cell is
+        /// "time#place". NumRec is the number of days the ClsCalc day arrays hold.
+        /// </summary>
+        public static void OrderTraffic2PutOnReport(int CountEmp, int NumRec, DateTime DateStart, DateTime DateFinish)
+        {
+            // Hebrew weekday names indexed by (byte)DayOfWeek, Sunday first (as ControlTraffic).
+            string[] DayName = { "ראשון", "שני", "שלישי", "רביעי", "חמישי", "שישי", "שבת" };
+            int CountDays = Math.Min(NumRec, (DateFinish.Date - DateStart.Date).Days + 1);
+            if (CountDays < 0) CountDays = 0;
+
+            AllTraffCalc = new string[CountDays][,];
+            ResultsCalc = new string[2, NumRec];
+            ResultsCalc_TotalAllDaysWorkTime_In_pay = new int[1, NumRec];
+            ResultsCalc_Total_All_Contract_Time_Break = new int[1, NumRec];
+            ResultsCalc_Total_All_Contract_Time_Break_In_pay = new int[1, NumRec];
+            ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay = new int[1, NumRec];
+            ResultsCalc_Total_All_Time_Break_Not_Present_In_Pay = new int[1, NumRec];
+            ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay = new int[1, NumRec];
+            ResultsCalc_In_Befor_Time = new int[1, NumRec];
+            ResultsCalc_In_After_Time = new int[1, NumRec];
+            ResultsCalc_Out_Befor_Time = new int[1, NumRec];
+            ResultsCalc_Out_After_Time = new int[1, NumRec];
+            ResultsCalc_In_Before_Time_Not_In_Pay = new int[1, NumRec];
+            ResultsCalc_In_Before_Time_In_Pay = new int[1, NumRec];
+            ResultsCalc_In_After_Time_Not_In_Pay = new int[1, NumRec];
+            ResultsCalc_Out_After_Time_Not_In_Pay = new int[1, NumRec];
+            ResultsCalc_In_Round_Back = new int[1, NumRec];
+            ResultsCalc_In_Round_Forward = new int[1, NumRec];
+            ResultsCalc_In_Penalty_Forward = new int[1, NumRec];
+            ResultsCalc_In_All_Round_Minutes_Add = new int[1, NumRec];
+            ResultsCalc_In_All_Round_Minutes_Reduce = new int[1, NumRec];
+            ResultsCalc_Out_Round_Back = new int[1, NumRec];
+            ResultsCalc_Out_Round_Forward = new int[1, NumRec];
+            ResultsCalc_Out_Penalty_Back = new int[1, NumRec];
+            ResultsCalc_Out_All_Round_Minutes_Add = new int[1, NumRec];
+            ResultsCalc_Out_All_Round_Minutes_Reduce = new int[1, NumRec];
+            ResultsCalc_OverTime = new int[20, NumRec, 2];
+            ResultsCalc_OverTime_Category = new int[20, NumRec, 2];
+
+            DayToCalc[] AllDays = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc;
+            for (int i = 0; i < NumRec; i++)
+            {
+                ResultsCalc[0, i] = Convert.ToInt32(ClsCalc.SumByAllGeneral.TotalAllDaysLackTime[i, 1]).ToString();
+                ResultsCalc[1, i] = Convert.ToInt32(ClsCalc.SumByAllGeneral.TotalAllDaysContract[i, 1]).ToString();
+                ResultsCalc_TotalAllDaysWorkTime_In_pay[0, i] = Convert.ToInt32(ClsCalc.SumByAllGeneral.TotalAllDaysWorkTime_In_pay[i, 1]);
+                Get_Order_Round(i);
+                Get_Order_Before_After(i);
+                Get_Order_Break(i);
+                Get_Order_Over_Time(i);
+                if (i >= CountDays) continue;
+
+                DateTime Day = DateStart.Date.AddDays(i);
+                DayToCalc DayTraff = null;
+                foreach (DayToCalc d in AllDays)
+                    if (d.Day_Date != null && Convert.ToDateTime(d.Day_Date).Date == Day) { DayTraff = d; break; }
+                int CountPairs = DayTraff == null ? 0 : DayTraff.Count_Traff_Day;
+
+                AllTraffCalc[i] = new string[CountPairs + 1, 5];
+                AllTraffCalc[i][0, 0] = Day.ToShortDateString();
+                AllTraffCalc[i][0, 1] = DayName[(byte)Day.DayOfWeek];
+                AllTraffCalc[i][0, 2] = "";
+                if (CountPairs > 0)
+                {
+                    AllTraffCalc[i][0, 3] = DayTraff.Strg_TotalAllDay;
+                    AllTraffCalc[i][0, 4] = DayTraff.AllTraffDays_In_Out[0].NoteDay;
+                }
+                else
+                {
+                    // A day without traffic shows its holiday, if the employee's calendar has one.
+                    InitArrayInOut.Row2StatutoryFind = InitArrayInOut.table[CountEmp, 1] == null ? null :
+                        InitArrayInOut.table[CountEmp, 1].Rows.Find(Day.ToString("dd/MM/yyyy").Replace('/', '-') + "-" + InitArrayInOut.CalendarId[CountEmp].ToString());
+                    if (InitArrayInOut.Row2StatutoryFind != null)
+                        AllTraffCalc[i][0, 3] = InitArrayInOut.Row2StatutoryFind["Event_Name"].ToString().Trim();
+                    AllTraffCalc[i][0, 4] = "";
+                }
+
+                for (int x = 0; x < CountPairs; x++)
+                {
+                    Days_In_Out Traff = DayTraff.AllTraffDays_In_Out[x];
+                    AllTraffCalc[i][x + 1, 0] = Traff.String_In_Time ?? "-";
+                    AllTraffCalc[i][x + 1, 1] = Traff.String_Out_Time ?? "-";
+                    if (InitArrayInOut.CaseReadCellular4Report)
+                    {
+                        AllTraffCalc[i][x + 1, 0] += "#" + Traff.Desc_In_Time;
+                        AllTraffCalc[i][x + 1, 1] += "#" + Traff.Desc_Out_Time;
+                    }
+                    AllTraffCalc[i][x + 1, 2] = Traff.Strg_Total ?? "";
+                    if (Traff.EventId != 0)
+                        AllTraffCalc[i][x + 1, 3] = Traff.EventDesc ?? "";
+                    else if (Traff.ProjectId != 0)
+                        AllTraffCalc[i][x + 1, 3] = Traff.ProjectDesc ?? "";
+                    else
+                        AllTraffCalc[i][x + 1, 3] = "";
+                    AllTraffCalc[i][x + 1, 4] = Traff.NoteDay ?? "";
+                }
+            }
+        }
+        #endregion
     }
 }
