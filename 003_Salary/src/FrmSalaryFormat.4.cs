@@ -8,6 +8,7 @@ namespace Salary
     using Infragistics.Win.UltraWinExplorerBar;
     using Infragistics.Win.UltraWinTree;
     using Janus.Windows.UI.Tab;
+    using Preference;
     using System;
     using System.Data;
     using System.Data.SqlClient;
