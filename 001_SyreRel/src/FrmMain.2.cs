@@ -6,7 +6,6 @@ namespace SyreRel
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using InteractiveReportsControl; 
 	using Infragistics.Win.UltraWinToolbars;
 	using System.Data;
 	using System.Data.SqlClient;
