@@ -203,7 +203,7 @@ namespace SyreRel.CalcSalary
                         if (Convert.ToInt32(Cbo_SalaryTable.Value) == 15)
                         {
                             string TopFieldMerev;
-                            TopFieldMerev = Create_Name_Top_Fieald_Merav(Convert.ToInt32(Cbo_SalaryTable.Value), CmbDateStart.Text, CmbDateFinish.Text);
+                            TopFieldMerev = Create_Name_Top_Fieald_Zalmevel(Convert.ToInt32(Cbo_SalaryTable.Value), CmbDateStart.Text, CmbDateFinish.Text);
                             WrtieLineTop = TopFieldMerev + Environment.NewLine;
                         }
                         else

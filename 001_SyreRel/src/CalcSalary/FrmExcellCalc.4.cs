@@ -461,6 +461,7 @@ namespace SyreRel.CalcSalary
                 OneCell += excp.Message.ToString();
 
                 MessageBox.Show(OneCell, "שגיאה בהעברה לשכר", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                StopRun = true;
             }
         }
 
