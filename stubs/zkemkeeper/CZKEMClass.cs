@@ -334,6 +334,14 @@ namespace zkemkeeper
             return true;
         }
 
+        // Sets the clock to this computer's time: without time.txt the clock follows it.
+        public bool SetDeviceTime(int dwMachineNumber)
+        {
+            if (!Connected()) return false;
+            File.Delete(Path.Combine(folder, "time.txt"));
+            return Found(true);
+        }
+
         // ---- the clock's folder ----
 
         bool Connected()
