@@ -761,7 +761,7 @@ namespace Terminal
 					}
 				}
 				Data_Adapter.Update(dtsTerminal, "Permissions_Terminal");
-				MessageBox.Show("נשמרו " + Terminal_Users.Rows.Count + " מורשים","שמירת מורשים",System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Asterisk);
+				Lbl_Terminal_Info.Text += "   :  " + Terminal_Users.Rows.Count;
 			}
 			catch(Exception ex)
 			{
