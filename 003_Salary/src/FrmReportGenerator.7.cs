@@ -53,7 +53,7 @@ namespace Salary
 
 			// Clearing first means a report with no personal row shows empty columns instead of
 			// the previous report's values.
-			Btn_Clear_Personal_Click(null, null);  
+			Btn_Clear_Personal_Click_1(null, null);  
 			IDataReader dr=GetConn.GetReaderSqlServer(strSql );
 			while(dr.Read ())
 			{        

@@ -139,7 +139,7 @@ namespace Salary
             SqlC = SqlC + " WHERE  Report_Id = " + ActiveRowKey;
             // This is called with a null sender and null event arguments before the personal
             // columns are read. Whatever it clears on the form happens as part of every export.
-            Btn_Clear_Personal_Click(null, null);
+            Btn_Clear_Personal_Click_1(null, null);
             IDataReader ReaderPs = GetConn.GetReaderSqlServer(SqlC);
             Sql = Sql + "########### ReportGeneratorPersonal-" + ActiveRowKey + "###########\r\n";
 
