@@ -785,8 +785,53 @@ namespace Terminal
              Delete_Card();
         }
 
+        /// <summary>
+        /// Locates the cards listed in Grid_Card on the ticked terminals: each card found is
+        /// coloured and reported with its terminal and user number.
+        /// </summary>
         private void Btn_Show_CardInUse_Click(object sender, System.EventArgs e)
         {
+            int iDeviceUsers = 0;
+            string Found = "";
+            this.Cursor = Cursors.WaitCursor;
+            for (int c = 0; c < Grid_Card.ActiveSheet.RowCount; c++)
+                Grid_Card.ActiveSheet.Cells[c, 0].BackColor = System.Drawing.Color.White;
+
+            for (int i = 0; i < Grid_Terminals.ActiveSheet.RowCount; i++)
+            {
+                if (Convert.ToBoolean(Grid_Terminals.ActiveSheet.Cells[i, 1].Value) != true || Grid_Terminals.ActiveSheet.Cells[i, 3].Text.Trim() == "")
+                    continue;
+                CZKEM1.Disconnect();
+                Application.DoEvents();
+                if (!CZKEM1.Connect_Net(Grid_Terminals.ActiveSheet.Cells[i, 3].Text.Trim(), 4370))
+                {
+                    Found += "\n" + Grid_Terminals.ActiveSheet.Cells[i, 2].Text.Trim() + " :  אין תקשורת";
+                    continue;
+                }
+                CZKEM1.GetDeviceStatus(1, 2, ref iDeviceUsers);
+                Get_Card_List = new string[iDeviceUsers, 2];
+                if (Grid_Terminals.ActiveSheet.Cells[i, 5].Text.ToUpper() == "TA-BLACK")
+                    Get_User_Cards_Black("");
+                else if (Grid_Terminals.ActiveSheet.Cells[i, 5].Text.ToUpper() == "TA-COLOR")
+                    Get_User_Cards_Color("");
+
+                for (int c = 0; c < Grid_Card.ActiveSheet.RowCount; c++)
+                {
+                    string Card = Grid_Card.ActiveSheet.Cells[c, 0].Text.Trim();
+                    if (Card == "") continue;
+                    for (int jj = 0; jj < Get_Card_List.GetLength(0); jj++)
+                    {
+                        if (Get_Card_List[jj, 0] != null && Card.Contains(Get_Card_List[jj, 1].Trim()))
+                        {
+                            Grid_Card.ActiveSheet.Cells[c, 0].BackColor = System.Drawing.Color.LightGreen;
+                            Found += "\n" + Card + "  -  " + Grid_Terminals.ActiveSheet.Cells[i, 2].Text.Trim() + "  (" + Get_Card_List[jj, 0] + ")";
+                        }
+                    }
+                }
+            }
+            CZKEM1.Disconnect();
+            this.Cursor = Cursors.Default;
+            MessageBox.Show(Found == "" ? "הכרטיסים לא אותרו במסופים שנבחרו" : "כרטיסים שאותרו :" + Found, "איתור כרטיס", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign);
         }
 
         private void Cmd_Exit_Click(object sender, System.EventArgs e)
