@@ -462,7 +462,15 @@ namespace SyreRel.CalcSalary
                     Start_Calc_Salary_Position_0();
                     if (!StopRun && Tmp_Arlst_Emp_Comp.Count > 0)
                     {
-                        Export_Excell();
+                        // Employees with bad attendance are listed first; only "continue anyway"
+                        // (PressSave) writes the file then.
+                        Tmp_Arlst_Emp_Exception = FrmSalary_Pre_Export.Get_Emp_Exception();
+                        Lbl_Exceptions.Text = Tmp_Arlst_Emp_Exception.Count.ToString();
+                        FrmEmp_List_Exceptions Exceptions_Emp_List = new FrmEmp_List_Exceptions();
+                        Exceptions_Emp_List.Tmp_Arlst__Get_Emp_Exception = Tmp_Arlst_Emp_Exception;
+                        Exceptions_Emp_List.TypeSalary = 1;
+                        if (Tmp_Arlst_Emp_Exception.Count > 0) Exceptions_Emp_List.ShowDialog();
+                        if (Tmp_Arlst_Emp_Exception.Count == 0 || Exceptions_Emp_List.PressSave) Export_Excell();
                     }
                 }
                 else if (Type_Salary_Tbl_Position == 1 || Type_Salary_Tbl_Position == 2)
