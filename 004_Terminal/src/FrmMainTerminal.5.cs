@@ -26,14 +26,14 @@ namespace Terminal
 
                     case "Btn_Start_Connect":
                         // The status of the ticked terminals is shown at once and then again at
-                        // every tick of Timer_1 ([Terminals] Terminal_TimerInterval, in seconds),
-                        // until Btn_Stop_Connect.
+                        // every tick of Timer_1 ([Terminals] Terminal_TimerInterval, in
+                        // milliseconds), until Btn_Stop_Connect.
                         Btn_Start_Connect.Enabled = false;
                         Btn_Stop_Connect.Enabled = true;
                         Show_Terminals_Status();
                         if (GetConn.Timer_Interval > 0)
                         {
-                            Timer_1.Interval = GetConn.Timer_Interval * 1000;
+                            Timer_1.Interval = GetConn.Timer_Interval;
                             Timer_1.Start();
                         }
                         break;
