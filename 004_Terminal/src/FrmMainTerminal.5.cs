@@ -213,6 +213,7 @@ namespace Terminal
                 bool Absorb = GetConn.TypeRead == "2" || GetConn.TypeRead == "3" || GetConn.TypeRead == "4";
                 bool Filter = GetConn.Filter_Att.Trim() == "1";
                 bool ReadOk = false;
+                ArrayList Pointers = new ArrayList();
 
                 Lbl_Terminal_Info.Text = "נתוני מערכת מסופים";
                 Grid_Read_Records.ActiveSheet.RowCount = 0;
@@ -298,7 +299,7 @@ namespace Terminal
                     Grid_Terminals.ActiveSheet.Cells[t, 6].Text = "נקראו " + Count + " רשומות";
 
                     if (Count > 0 && !Filter)
-                        Save_Last_Read_Pointer(Serial, LastBadge, LastRead);
+                        Pointers.Add(new object[] { Serial, LastBadge, LastRead });
                 }
                 CZKEM1.Disconnect();
 
@@ -307,7 +308,11 @@ namespace Terminal
                     Write_Records_To_Clock_File();
                     if (sw_Bck != null && GetConn.Create_Clock_Backup_Not_Use_DataBase == "1")
                         sw_Bck.Write(AllRec_1_Terminal4Back);
+                    sw.Flush();
                 }
+                // The pointers move once the records are in the clock file.
+                foreach (object[] Pointer in Pointers)
+                    Save_Last_Read_Pointer((string)Pointer[0], (string)Pointer[1], (DateTime)Pointer[2]);
                 if (GetConn.TypeRead == "3")
                     sw_Micro_Michpal.Close();
                 ConnTraff.Close();
