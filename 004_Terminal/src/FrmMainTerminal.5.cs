@@ -444,22 +444,11 @@ namespace Terminal
 
         /// <summary>
         /// Opens the twelve monthly backup files Back_01.rec .. Back_12.rec in the backup folder
-        /// (sw_12[i] serves month i + 1); the records loaded from the clock files are added there.
+        /// (sw_12[i] serves month i + 1), through the writer FrmReadRecords shares.
         /// </summary>
         private void Create_Ascii_File()
         {
-            try
-            {
-                for (int i = 0; i < 12; i++)
-                {
-                    StrPath_bck[i] = Path_Backup_Files + "\\Back_" + (i + 1).ToString("00") + ".rec";
-                    sw_12[i] = new StreamWriter(StrPath_bck[i], true);
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "שגיאת מסוף", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            SyreRel.Terminals.FrmReadRecords.Create_Ascii_File(Path_Backup_Files, StrPath_bck, sw_12);
         }
 
         /// <summary>
@@ -492,27 +481,11 @@ namespace Terminal
 
         /// <summary>
         /// Deletes the ticked clock files once their records are in ClockTraffic, then lists the
-        /// folder again.
+        /// folder again, through the delete FrmReadRecords shares.
         /// </summary>
         private void Delete_Selected_Files_After_Read_Rec()
         {
-            try
-            {
-                for (int i = 0; i < Grid_Traffic_Files.ActiveSheet.RowCount; i++)
-                {
-                    if (Convert.ToBoolean(Grid_Traffic_Files.ActiveSheet.Cells[i, 0].Value))
-                    {
-                        FileInfo Finfo = new FileInfo(Path.Combine(Path_Source_Files, Grid_Traffic_Files.ActiveSheet.Cells[i, 1].Text.Trim()));
-                        if (Finfo.Exists)
-                            Finfo.Delete();
-                    }
-                }
-                Read_Ascii_File_To_Grid();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message.ToString(), "שגיאת מסוף", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
+            SyreRel.Terminals.FrmReadRecords.Delete_Selected_Files_After_Read_Rec(Path_Source_Files, Grid_Traffic_Files, Read_Ascii_File_To_Grid);
         }
 
         /// <summary>
