@@ -457,6 +457,13 @@ namespace Terminal
                 else
                     myRow = dataSet.Tables["Employee"].NewRow();
 
+                // An id not yet in the table is a new employee: it gets a new row.
+                if (myRow == null)
+                {
+                    EditMode = false;
+                    myRow = dataSet.Tables["Employee"].NewRow();
+                }
+
                 myRow["Emp_Id"] = Emp_Id[CountEmp - 1];
                 myRow["First_Name"] = First_Name[CountEmp - 1];
                 myRow["Last_Name"] = Last_Name[CountEmp - 1];
