@@ -692,19 +692,50 @@ namespace SyreRel
         }
 
         /// <summary>
-        /// Empties the editor: every day and statutory row cleared, the controls
-        /// at their first item and midnight, Save off.
+        /// The value an empty rule holds, by the column's kind: flags off, counts and choices 0,
+        /// times midnight.
+        /// </summary>
+        private static object Empty_Value(string Column)
+        {
+            if (Column.StartsWith("Chk_")) return (byte)0;
+            if (Column.StartsWith("Time_")) return Convert.ToDateTime("00:00");
+            if (Column.StartsWith("Cbo_Hour_Desc") || Column.StartsWith("Cbo_BreakInCard") || Column.StartsWith("Cbo_Hour_Pay")) return "0";
+            return 0;
+        }
+
+        /// <summary>
+        /// AgreeDefinition and AgreeBreak columns by TmpAgreeControlArrayDay slot (0 to 43), for
+        /// the empty values of a day.
+        /// </summary>
+        static readonly string[] DaySlotColumn = { "Cbo_Desc_Shift_1", "Time_Start_1", "Time_Finish_1", "Cbo_Hour_Range_1", "Cbo_Tamplate_Day", "Cbo_Hour_Desc_1", "Cbo_Hour_Desc_2", "Cbo_Hour_Desc_3", "Cbo_Hour_Desc_4", "Cbo_Hour_Desc_5", "Cbo_Hour_Desc_6", "Time_Hour_Range_1", "Time_Hour_Range_2", "Time_Hour_Range_3", "Time_Hour_Range_4", "Time_Hour_Range_5", "Time_Hour_Range_6", "Chk_ActiveBreakFix", "Time_Fix_Break", "Chk_ActiveBreakInCard_1", "Time_Start_Break_In_Card_1", "Time_Finish_Break_In_Card_1", "Chk_ActiveBreakInCard_2", "Time_Start_Break_In_Card_2", "Time_Finish_Break_In_Card_2", "Time_Contract_1", "Time_Hour_Contract_FixAgree", "Chk_Active_Time_To_Round_FixAgree", "UpDn_Round_From_No_FixAgree", "Chk_Active_Round_From_FixAgree", "UpDn_Time_To_Round_No_FixAgree", "Cbo_Status_Account", "Chk_Active_Pay_Auto_No_WorkDay", "Time_Hour_Pay_Auto_No_WorkDay", "Chk_Active_Min_TimeWork_No_WorkDay", "Time_Min_InWork_No_Work_Day", "Chk_Active_Time_To_Round_No_WorkDay", "UpDn_Round_From_No_WorkDay", "Chk_Active_Round_From_No_WorkDay", "UpDn_Time_To_Round_No_WorkDay", "Cbo_Hour_Desc_Pay_Auto_No_WorkDay", "Chk_ActiveBreakFix_In_Pay", "Chk_ActiveBreakInCard_1_In_Pay", "Chk_ActiveBreakInCard_2_In_Pay" };
+
+        /// <summary>
+        /// Empties the editor: every day and statutory row holds the empty values, the controls
+        /// their first item and midnight, Save off.
         /// </summary>
         public void ClearControls()
         {
-            Array.Clear(TmpAgreeControlArrayDay, 0, TmpAgreeControlArrayDay.Length);
-            Array.Clear(TmpAgreeArrayInDay, 0, TmpAgreeArrayInDay.Length);
-            Array.Clear(TmpAgreeFixBreak, 0, TmpAgreeFixBreak.Length);
-            Array.Clear(TmpAgreeBreakInCard_1, 0, TmpAgreeBreakInCard_1.Length);
-            Array.Clear(TmpAgreeBreakInCard_2, 0, TmpAgreeBreakInCard_2.Length);
-            Array.Clear(TmpConditionAgree, 0, TmpConditionAgree.Length);
+            for (int d = 0; d < 7; d++)
+            {
+                for (int c = 0; c < DaySlotColumn.Length; c++)
+                    TmpAgreeControlArrayDay[d, c] = Empty_Value(DaySlotColumn[c]);
+                for (int c = 0; c < InOutColumn.Length; c++)
+                    TmpAgreeArrayInDay[d, c] = Empty_Value(InOutColumn[c]);
+                for (int c = 0; c < FixBreakColumn.Length; c++)
+                    TmpAgreeFixBreak[d, c] = Empty_Value(FixBreakColumn[c]);
+                for (int c = 0; c < BreakInCardColumn.Length; c++)
+                {
+                    TmpAgreeBreakInCard_1[d, c] = BreakInCardColumn[c] == null ? null : Empty_Value(BreakInCardColumn[c]);
+                    TmpAgreeBreakInCard_2[d, c] = TmpAgreeBreakInCard_1[d, c];
+                }
+                TmpConditionAgree[d, 0] = (byte)0;
+                TmpConditionAgree[d, 1] = Convert.ToDateTime("00:00");
+                TmpConditionAgree[d, 2] = Convert.ToDateTime("00:00");
+            }
             if (TmpAgreeControlArrayDayStatutory != null)
-                Array.Clear(TmpAgreeControlArrayDayStatutory, 0, TmpAgreeControlArrayDayStatutory.Length);
+                for (int i = 0; i < TmpAgreeControlArrayDayStatutory.GetLength(0); i++)
+                    for (int c = 0; c < DaySlotColumn.Length; c++)
+                        TmpAgreeControlArrayDayStatutory[i, c] = Empty_Value(DaySlotColumn[c]);
 
             foreach (Janus.Windows.EditControls.UIComboBox Cbo in new Janus.Windows.EditControls.UIComboBox[] {
                 Cbo_Desc_Shift_1, Cbo_Tamplate_Day, Cbo_Hour_Range_1, Cbo_Status_Account, Cbo_Hour_Desc_Pay_Auto_No_WorkDay,
