@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinExplorerBar;
+using Infragistics.Win.UltraWinTabControl;
 
 namespace SyreRel
 {
@@ -183,6 +184,9 @@ namespace SyreRel
                 }
                 Stat.Close();
                 TmpAgreeControlArrayDayStatutory = new object[I, 44];
+                for (int i = 0; i < I; i++)
+                    for (int c = 0; c < DaySlotColumn.Length; c++)
+                        TmpAgreeControlArrayDayStatutory[i, c] = Empty_Value(DaySlotColumn[c]);
                 if (I > 0)
                 {
                     Group.Items[0].Active = true;
@@ -288,6 +292,10 @@ namespace SyreRel
                     TmpAgreeControlArrayDayStatutory[i, 43] = Convert.ToBoolean(MyBreak["Chk_ActiveBreakInCard_2_In_Pay"]);
                 }
                 MyBreak.Close();
+
+                // On the statutory tab the chosen day is shown again from what was read.
+                if (Tab_Days.ActiveTab.Index == 7 && Explor_Statutory.ActiveItem != null)
+                    Tab_Days_SelectedTabChanged(Tab_Days, new SelectedTabChangedEventArgs(Tab_Days.ActiveTab));
             }
             catch (Exception Err)
             {
@@ -558,7 +566,6 @@ namespace SyreRel
                 DataTable Tbl = Statutory_Fill("Agree_Statutory_Agree_Definition", Agree2Find, out dstmp, out sdatmp);
                 for (int i = 0; i < TmpAgreeControlArrayDayStatutory.GetLength(0); i++)
                 {
-                    if (TmpAgreeControlArrayDayStatutory[i, 1] == null) continue;
                     DataRow rowtmp = Statutory_Save_Row(Tbl, i, Agree2Find, TypeSave);
                     rowtmp["Cbo_Desc_Shift_1"] = Convert.ToInt32(TmpAgreeControlArrayDayStatutory[i, 0]);
                     rowtmp["Time_Start_1"] = Convert.ToDateTime(TmpAgreeControlArrayDayStatutory[i, 1]);
@@ -606,7 +613,6 @@ namespace SyreRel
                 DataTable Tbl = Statutory_Fill("Agree_Statutory_Break", Agree2Find, out dstmp, out sdatmp);
                 for (int i = 0; i < TmpAgreeControlArrayDayStatutory.GetLength(0); i++)
                 {
-                    if (TmpAgreeControlArrayDayStatutory[i, 18] == null) continue;
                     DataRow rowtmp = Statutory_Save_Row(Tbl, i, Agree2Find, TypeSave);
                     rowtmp["Chk_ActiveBreakFix"] = Convert.ToBoolean(TmpAgreeControlArrayDayStatutory[i, 17]);
                     rowtmp["Time_Fix_Break"] = Convert.ToDateTime(TmpAgreeControlArrayDayStatutory[i, 18]);

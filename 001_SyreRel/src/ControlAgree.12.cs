@@ -90,56 +90,77 @@ namespace SyreRel
 
         private void Btn_ConditionAgree_Click(object sender, EventArgs e)
         {
-            FrmConditionAgree Frm = new FrmConditionAgree();
-            Frm.Agree_Id = Agree_Id;
-            if (Tab_Days.ActiveTab.Index == 7)
+            try
             {
-                Frm.Read_Statutory = true;
-                Frm.Statutory_Id = Active_Statutory_Key();
+                FrmConditionAgree Frm = new FrmConditionAgree();
+                Frm.Agree_Id = Agree_Id;
+                if (Tab_Days.ActiveTab.Index == 7)
+                {
+                    Frm.Read_Statutory = true;
+                    Frm.Statutory_Id = Active_Statutory_Key();
+                    Frm.ShowDialog();
+                    return;
+                }
+                Frm.ActiveDay = (byte)(Tab_Days.ActiveTab.Index + 1);
+                Frm.GetTmpConditionAgree = TmpConditionAgree;
                 Frm.ShowDialog();
-                return;
+                ToolbarAgree.Tools["Save"].SharedProps.Enabled = true;
+                PressAgreeSave = true;
             }
-            Frm.ActiveDay = (byte)(Tab_Days.ActiveTab.Index + 1);
-            Frm.GetTmpConditionAgree = TmpConditionAgree;
-            Frm.ShowDialog();
-            ToolbarAgree.Tools["Save"].SharedProps.Enabled = true;
-            PressAgreeSave = true;
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void Btn_Start_Time_Shift_1_Click(object sender, EventArgs e)
         {
-            FrmBreakCondition_In Frm = new FrmBreakCondition_In();
-            Frm.Agree_Id = Agree_Id;
-            if (Tab_Days.ActiveTab.Index == 7)
+            try
             {
-                Frm.Read_Statutory = true;
-                Frm.Statutory_Id = Active_Statutory_Key();
+                FrmBreakCondition_In Frm = new FrmBreakCondition_In();
+                Frm.Agree_Id = Agree_Id;
+                if (Tab_Days.ActiveTab.Index == 7)
+                {
+                    Frm.Read_Statutory = true;
+                    Frm.Statutory_Id = Active_Statutory_Key();
+                    Frm.ShowDialog();
+                    return;
+                }
+                Frm.ActiveDay = (byte)(Tab_Days.ActiveTab.Index + 1);
+                Frm.GetTmpAgreeArrayInDay = TmpAgreeArrayInDay;
                 Frm.ShowDialog();
-                return;
+                ToolbarAgree.Tools["Save"].SharedProps.Enabled = true;
+                PressAgreeSave = true;
             }
-            Frm.ActiveDay = (byte)(Tab_Days.ActiveTab.Index + 1);
-            Frm.GetTmpAgreeArrayInDay = TmpAgreeArrayInDay;
-            Frm.ShowDialog();
-            ToolbarAgree.Tools["Save"].SharedProps.Enabled = true;
-            PressAgreeSave = true;
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void Btn_Finish_Time_Shift_1_Click(object sender, EventArgs e)
         {
-            FrmBreakCondition_Out Frm = new FrmBreakCondition_Out();
-            Frm.Agree_Id = Agree_Id;
-            if (Tab_Days.ActiveTab.Index == 7)
+            try
             {
-                Frm.Read_Statutory = true;
-                Frm.Statutory_Id = Active_Statutory_Key();
+                FrmBreakCondition_Out Frm = new FrmBreakCondition_Out();
+                Frm.Agree_Id = Agree_Id;
+                if (Tab_Days.ActiveTab.Index == 7)
+                {
+                    Frm.Read_Statutory = true;
+                    Frm.Statutory_Id = Active_Statutory_Key();
+                    Frm.ShowDialog();
+                    return;
+                }
+                Frm.ActiveDay = (byte)(Tab_Days.ActiveTab.Index + 1);
+                Frm.GetTmpAgreeArrayInDay = TmpAgreeArrayInDay;
                 Frm.ShowDialog();
-                return;
+                ToolbarAgree.Tools["Save"].SharedProps.Enabled = true;
+                PressAgreeSave = true;
             }
-            Frm.ActiveDay = (byte)(Tab_Days.ActiveTab.Index + 1);
-            Frm.GetTmpAgreeArrayInDay = TmpAgreeArrayInDay;
-            Frm.ShowDialog();
-            ToolbarAgree.Tools["Save"].SharedProps.Enabled = true;
-            PressAgreeSave = true;
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>
@@ -148,19 +169,26 @@ namespace SyreRel
         /// </summary>
         private void Btn_Diff_Limit_Click(object sender, EventArgs e)
         {
-            FrmAgreeLimit Frm = new FrmAgreeLimit();
-            Frm.AgreeId = Agree_Id;
-            if (Tab_Days.ActiveTab.Index == 7)
+            try
             {
-                Frm.ReadStatutory = true;
-                Frm.Statutory_Id = Active_Statutory_Key();
+                FrmAgreeLimit Frm = new FrmAgreeLimit();
+                Frm.AgreeId = Agree_Id;
+                if (Tab_Days.ActiveTab.Index == 7)
+                {
+                    Frm.ReadStatutory = true;
+                    Frm.Statutory_Id = Active_Statutory_Key();
+                }
+                else
+                {
+                    Frm.DayNum = (byte)(Tab_Days.ActiveTab.Index + 1);
+                    Frm.ActiveDayNum = Frm.DayNum;
+                }
+                Frm.ShowDialog();
             }
-            else
+            catch (Exception ex)
             {
-                Frm.DayNum = (byte)(Tab_Days.ActiveTab.Index + 1);
-                Frm.ActiveDayNum = Frm.DayNum;
+                MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            Frm.ShowDialog();
         }
 
         // The break-detail dialogs these buttons stood for are not part of the project.
