@@ -405,7 +405,7 @@ namespace SyreRel
         /// <summary>
         /// Puts one employee's days, as ClsCalc.StartCalc left them, into AllTraffCalc and the
         /// ResultsCalc arrays that the reports read. One entry per calendar day from DateStart:
-        /// row 0 holds the date, the day name, (unused), the day total (or the holiday name on a
+        /// row 0 holds the date, the day name, (unused), the day total ("חריג" on an error day, the holiday name on a
         /// day without traffic) and the day note; each further row holds one pair: in, out, pair
         /// total, type (event or project) and note. In the cellular report an in/out cell is
         /// "time#place". NumRec is the number of days the ClsCalc day arrays hold.
@@ -470,7 +470,9 @@ namespace SyreRel
                 AllTraffCalc[i][0, 2] = "";
                 if (CountPairs > 0)
                 {
-                    AllTraffCalc[i][0, 3] = DayTraff.Strg_TotalAllDay;
+                    // A day the calculation marked as an error shows "חריג" (exception), as the
+                    // traffic card does; the exception reports pick their days by it.
+                    AllTraffCalc[i][0, 3] = DayTraff.Strg_TotalAllDay == "Erorr All Day" ? "חריג" : (DayTraff.Strg_TotalAllDay ?? "");
                     AllTraffCalc[i][0, 4] = DayTraff.AllTraffDays_In_Out[0].NoteDay;
                 }
                 else
@@ -478,8 +480,7 @@ namespace SyreRel
                     // A day without traffic shows its holiday, if the employee's calendar has one.
                     InitArrayInOut.Row2StatutoryFind = InitArrayInOut.table[CountEmp, 1] == null ? null :
                         InitArrayInOut.table[CountEmp, 1].Rows.Find(Day.ToString("dd/MM/yyyy").Replace('/', '-') + "-" + InitArrayInOut.CalendarId[CountEmp].ToString());
-                    if (InitArrayInOut.Row2StatutoryFind != null)
-                        AllTraffCalc[i][0, 3] = InitArrayInOut.Row2StatutoryFind["Event_Name"].ToString().Trim();
+                    AllTraffCalc[i][0, 3] = InitArrayInOut.Row2StatutoryFind == null ? "" : InitArrayInOut.Row2StatutoryFind["Event_Name"].ToString().Trim();
                     AllTraffCalc[i][0, 4] = "";
                 }
 
