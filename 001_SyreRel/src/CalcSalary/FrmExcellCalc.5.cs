@@ -103,7 +103,7 @@ namespace SyreRel.CalcSalary
         private void FrmExcellCalc_Load(object sender, System.EventArgs e)
         {
             Infragistics.Win.UltraWinToolbars.ComboBoxTool objCmb;
-            Infragistics.Win.UltraWinToolbars.TextBoxTool objCmb2;
+            Infragistics.Win.UltraWinToolbars.ComboBoxTool objCmb2;
 
             try
             {
@@ -121,7 +121,7 @@ namespace SyreRel.CalcSalary
                 // The month list is zero-based, so January is index 0.
                 objCmb.SelectedIndex = month - 1;
 
-                objCmb2 = ToolbarsSalaryExport.Tools["SelectYear"] as Infragistics.Win.UltraWinToolbars.TextBoxTool;
+                objCmb2 = ToolbarsSalaryExport.Tools["SelectYear"] as Infragistics.Win.UltraWinToolbars.ComboBoxTool;
                 objCmb2.Text = year.ToString();
             }
             catch (Exception ex)
@@ -311,12 +311,12 @@ namespace SyreRel.CalcSalary
         {
             Int16 AddMonth = 0;
             Infragistics.Win.UltraWinToolbars.ComboBoxTool objCmb;
-            Infragistics.Win.UltraWinToolbars.TextBoxTool objCmb2;
+            Infragistics.Win.UltraWinToolbars.ComboBoxTool objCmb2;
 
             try
             {
                 objCmb = ToolbarsSalaryExport.Tools["SelectMonth"] as Infragistics.Win.UltraWinToolbars.ComboBoxTool;
-                objCmb2 = ToolbarsSalaryExport.Tools["SelectYear"] as Infragistics.Win.UltraWinToolbars.TextBoxTool;
+                objCmb2 = ToolbarsSalaryExport.Tools["SelectYear"] as Infragistics.Win.UltraWinToolbars.ComboBoxTool;
                 if (objCmb.SelectedIndex < 11) AddMonth = 2;
                 else AddMonth = ((-10));
                 // SelectedIndex is zero-based, so the month after the chosen one is SelectedIndex
