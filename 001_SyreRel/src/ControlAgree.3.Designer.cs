@@ -54,7 +54,7 @@ namespace SyreRel
             this.Cbo_Period.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
             new Janus.Windows.EditControls.UIComboBoxItem("חודשי", 1),
             new Janus.Windows.EditControls.UIComboBoxItem("שבועי", 2)});
-            this.Cbo_Period.Location = new System.Drawing.Point(106, 68);
+            this.Cbo_Period.Location = new System.Drawing.Point(60, 68);
             this.Cbo_Period.Name = "Cbo_Period";
             this.Cbo_Period.Size = new System.Drawing.Size(120, 21);
             this.Cbo_Period.TabIndex = 242;
@@ -66,7 +66,7 @@ namespace SyreRel
             // Lbl_Period_4
             // 
             this.Lbl_Period_4.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_4.Location = new System.Drawing.Point(230, 70);
+            this.Lbl_Period_4.Location = new System.Drawing.Point(182, 70);
             this.Lbl_Period_4.Name = "Lbl_Period_4";
             this.Lbl_Period_4.Size = new System.Drawing.Size(90, 18);
             this.Lbl_Period_4.TabIndex = 243;
@@ -84,7 +84,7 @@ namespace SyreRel
             // Lbl_Period_2
             // 
             this.Lbl_Period_2.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_2.Location = new System.Drawing.Point(230, 94);
+            this.Lbl_Period_2.Location = new System.Drawing.Point(182, 94);
             this.Lbl_Period_2.Name = "Lbl_Period_2";
             this.Lbl_Period_2.Size = new System.Drawing.Size(90, 18);
             this.Lbl_Period_2.TabIndex = 245;
@@ -234,9 +234,9 @@ namespace SyreRel
             // Lbl_Period_3
             // 
             this.Lbl_Period_3.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_3.Location = new System.Drawing.Point(230, 119);
+            this.Lbl_Period_3.Location = new System.Drawing.Point(228, 119);
             this.Lbl_Period_3.Name = "Lbl_Period_3";
-            this.Lbl_Period_3.Size = new System.Drawing.Size(90, 18);
+            this.Lbl_Period_3.Size = new System.Drawing.Size(88, 18);
             this.Lbl_Period_3.TabIndex = 257;
             this.Lbl_Period_3.Text = "חישוב מתאריך";
             this.Lbl_Period_3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
@@ -249,7 +249,7 @@ namespace SyreRel
             new Janus.Windows.EditControls.UIComboBoxItem("חישוב יומי", 1),
             new Janus.Windows.EditControls.UIComboBoxItem("חישוב חודשי", 2),
             new Janus.Windows.EditControls.UIComboBoxItem("חישוב לפי תקן", 3)});
-            this.Cbo_Calc_Pay_Status.Location = new System.Drawing.Point(106, 44);
+            this.Cbo_Calc_Pay_Status.Location = new System.Drawing.Point(60, 44);
             this.Cbo_Calc_Pay_Status.Name = "Cbo_Calc_Pay_Status";
             this.Cbo_Calc_Pay_Status.Size = new System.Drawing.Size(120, 21);
             this.Cbo_Calc_Pay_Status.TabIndex = 258;
@@ -261,7 +261,7 @@ namespace SyreRel
             // Lbl_Period_1
             // 
             this.Lbl_Period_1.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_1.Location = new System.Drawing.Point(230, 46);
+            this.Lbl_Period_1.Location = new System.Drawing.Point(182, 46);
             this.Lbl_Period_1.Name = "Lbl_Period_1";
             this.Lbl_Period_1.Size = new System.Drawing.Size(90, 18);
             this.Lbl_Period_1.TabIndex = 259;
@@ -271,52 +271,52 @@ namespace SyreRel
             // Lbl_Period_6
             // 
             this.Lbl_Period_6.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_6.Location = new System.Drawing.Point(370, 121);
+            this.Lbl_Period_6.Location = new System.Drawing.Point(366, 121);
             this.Lbl_Period_6.Name = "Lbl_Period_6";
-            this.Lbl_Period_6.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_Period_6.Size = new System.Drawing.Size(38, 18);
             this.Lbl_Period_6.TabIndex = 260;
-            this.Lbl_Period_6.Text = "שעות";
-            this.Lbl_Period_6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Lbl_Period_6.Text = "";
+            this.Lbl_Period_6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Lbl_Period_7
             // 
             this.Lbl_Period_7.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_7.Location = new System.Drawing.Point(370, 152);
+            this.Lbl_Period_7.Location = new System.Drawing.Point(366, 152);
             this.Lbl_Period_7.Name = "Lbl_Period_7";
-            this.Lbl_Period_7.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_Period_7.Size = new System.Drawing.Size(38, 18);
             this.Lbl_Period_7.TabIndex = 261;
-            this.Lbl_Period_7.Text = "שעות";
-            this.Lbl_Period_7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Lbl_Period_7.Text = "";
+            this.Lbl_Period_7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Lbl_Period_8
             // 
             this.Lbl_Period_8.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_8.Location = new System.Drawing.Point(370, 183);
+            this.Lbl_Period_8.Location = new System.Drawing.Point(366, 183);
             this.Lbl_Period_8.Name = "Lbl_Period_8";
-            this.Lbl_Period_8.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_Period_8.Size = new System.Drawing.Size(38, 18);
             this.Lbl_Period_8.TabIndex = 262;
-            this.Lbl_Period_8.Text = "שעות";
-            this.Lbl_Period_8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Lbl_Period_8.Text = "";
+            this.Lbl_Period_8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Lbl_Period_9
             // 
             this.Lbl_Period_9.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_9.Location = new System.Drawing.Point(370, 214);
+            this.Lbl_Period_9.Location = new System.Drawing.Point(366, 214);
             this.Lbl_Period_9.Name = "Lbl_Period_9";
-            this.Lbl_Period_9.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_Period_9.Size = new System.Drawing.Size(38, 18);
             this.Lbl_Period_9.TabIndex = 263;
-            this.Lbl_Period_9.Text = "שעות";
-            this.Lbl_Period_9.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Lbl_Period_9.Text = "";
+            this.Lbl_Period_9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Lbl_Period_10
             // 
             this.Lbl_Period_10.BackColor = System.Drawing.Color.Transparent;
-            this.Lbl_Period_10.Location = new System.Drawing.Point(370, 245);
+            this.Lbl_Period_10.Location = new System.Drawing.Point(366, 245);
             this.Lbl_Period_10.Name = "Lbl_Period_10";
-            this.Lbl_Period_10.Size = new System.Drawing.Size(40, 18);
+            this.Lbl_Period_10.Size = new System.Drawing.Size(38, 18);
             this.Lbl_Period_10.TabIndex = 264;
-            this.Lbl_Period_10.Text = "שעות";
-            this.Lbl_Period_10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Lbl_Period_10.Text = "";
+            this.Lbl_Period_10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // panel4
             // 
@@ -384,7 +384,7 @@ namespace SyreRel
             // 
             this.UpDnDayPiriod.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.UpDnDayPiriod.ForeColor = System.Drawing.Color.Navy;
-            this.UpDnDayPiriod.Location = new System.Drawing.Point(184, 92);
+            this.UpDnDayPiriod.Location = new System.Drawing.Point(138, 92);
             this.UpDnDayPiriod.Maximum = 31;
             this.UpDnDayPiriod.Name = "UpDnDayPiriod";
             this.UpDnDayPiriod.Size = new System.Drawing.Size(42, 21);
@@ -611,7 +611,8 @@ namespace SyreRel
             this.Cbo_Status_Account.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Cbo_Status_Account.Items.AddRange(new Janus.Windows.EditControls.UIComboBoxItem[] {
             new Janus.Windows.EditControls.UIComboBoxItem("---------------", 0),
-            new Janus.Windows.EditControls.UIComboBoxItem("חשבון שעות", 1)});
+            new Janus.Windows.EditControls.UIComboBoxItem("יום עבודה", 1),
+            new Janus.Windows.EditControls.UIComboBoxItem("יום נספר", 2)});
             this.Cbo_Status_Account.Location = new System.Drawing.Point(124, 100);
             this.Cbo_Status_Account.Name = "Cbo_Status_Account";
             this.Cbo_Status_Account.Size = new System.Drawing.Size(120, 21);
