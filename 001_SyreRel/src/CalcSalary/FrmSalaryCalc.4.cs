@@ -326,11 +326,11 @@ namespace SyreRel.CalcSalary
                 // Only the day number is kept, and 28 to 31 fits in a byte.
                 byte varDate = Convert.ToByte(Today.Day);
 
-                // Start and finish are built as day/month/year strings from the same month and
-                // year. They differ only in the day: 1 for the start, and the computed last day
-                // for the finish.
-                this.CmbDateStart.Value = Convert.ToDateTime("1/" + (objCmb.SelectedIndex + 1) + "/" + objCmb2.Text);
-                this.CmbDateFinish.Value = Convert.ToDateTime(varDate + "/" + (objCmb.SelectedIndex + 1) + "/" + objCmb2.Text);
+                // Start and finish are built from the same month and year, whatever the culture's
+                // date order. They differ only in the day: 1 for the start, and the computed last
+                // day for the finish.
+                this.CmbDateStart.Value = new DateTime(Convert.ToInt32(objCmb2.Text.Trim()), objCmb.SelectedIndex + 1, 1);
+                this.CmbDateFinish.Value = new DateTime(Convert.ToInt32(objCmb2.Text.Trim()), objCmb.SelectedIndex + 1, varDate);
             }
             catch (Exception ex)
             {
