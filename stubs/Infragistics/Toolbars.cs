@@ -164,34 +164,42 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public string OptionSetKey { get; set; }
 
-        /// <summary>Shared by all instances; checking a tool of an option set unchecks the others of that set.</summary>
+        /// <summary>Shared by all instances; checking a tool of an option set unchecks the others of that set.
+        /// A change made in code raises the manager's ToolClick for this tool (not for the others unchecked).</summary>
         public bool Checked
         {
             get => ((StateButtonTool)Root).isChecked;
             set
             {
-                var root = (StateButtonTool)Root;
-                if (root.isChecked == value) return;
-                root.isChecked = value;
-                var manager = Manager;
-                if (value && manager != null && !string.IsNullOrEmpty(root.OptionSetKey))
-                {
-                    foreach (var other in manager.Tools.OfType<StateButtonTool>())
-                        if (other != root && other.OptionSetKey == root.OptionSetKey && other.isChecked)
-                        {
-                            other.isChecked = false;
-                            other.SharedProps.Apply();
-                        }
-                }
-                root.SharedProps.Apply();
+                if (SetChecked(value)) Manager?.RaiseToolClick(Root);
             }
         }
 
+        bool SetChecked(bool value)
+        {
+            var root = (StateButtonTool)Root;
+            if (root.isChecked == value) return false;
+            root.isChecked = value;
+            var manager = Manager;
+            if (value && manager != null && !string.IsNullOrEmpty(root.OptionSetKey))
+            {
+                foreach (var other in manager.Tools.OfType<StateButtonTool>())
+                    if (other != root && other.OptionSetKey == root.OptionSetKey && other.isChecked)
+                    {
+                        other.isChecked = false;
+                        other.SharedProps.Apply();
+                    }
+            }
+            root.SharedProps.Apply();
+            return true;
+        }
+
+        /// <summary>A click on an item: changes the state without raising ToolClick (the click raises it).</summary>
         internal void Toggle()
         {
             var set = Manager?.OptionSets.Find(((StateButtonTool)Root).OptionSetKey);
             if (Checked && set != null && !set.AllowAllUp) return;
-            Checked = !Checked;
+            SetChecked(!Checked);
         }
     }
 
@@ -469,6 +477,7 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         readonly List<ToolStrip> strips = new List<ToolStrip>();
         readonly HashSet<SharedProps> bound = new HashSet<SharedProps>();
+        readonly HashSet<string> clicking = new HashSet<string>();
         internal readonly List<UltraToolbarsDockArea> DockAreas = new List<UltraToolbarsDockArea>();
         ContainerControl dockWithinContainer;
         bool initializing, visible = true;
@@ -533,6 +542,14 @@ namespace Infragistics.Win.UltraWinToolbars
                 dockWithinContainer?.BeginInvoke((MethodInvoker)menu.Dispose);
             };
             menu.Show(location);
+        }
+
+        /// <summary>Raises ToolClick; a handler that sets Checked of the tool it runs for raises nothing again.</summary>
+        internal void RaiseToolClick(ToolBase tool)
+        {
+            if (!clicking.Add(tool.Key)) return;
+            try { ToolClick?.Invoke(this, new ToolClickEventArgs(tool)); }
+            finally { clicking.Remove(tool.Key); }
         }
 
         internal void RemoveInstances(string key)
@@ -612,7 +629,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     item.Click += (s, e) =>
                     {
                         state.Toggle();
-                        ToolClick?.Invoke(this, new ToolClickEventArgs(instance));
+                        RaiseToolClick(instance);
                     };
                     break;
                 case ComboBoxTool combo:
@@ -644,7 +661,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     break;
                 default:
                     item = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
-                    item.Click += (s, e) => ToolClick?.Invoke(this, new ToolClickEventArgs(instance));
+                    item.Click += (s, e) => RaiseToolClick(instance);
                     break;
             }
 
