@@ -189,6 +189,25 @@ namespace Janus.Windows.UI.Dock
             if (!collapsed && this is UIPanelGroup group) group.Relayout();
         }
 
+        private Size minimumSize, maximumSize;
+
+        // A panel docked at the top or bottom follows only the height of these sizes, one docked left or right only the width.
+        public override Size MinimumSize
+        {
+            get => minimumSize;
+            set { minimumSize = value; base.MinimumSize = AlongDock(value); }
+        }
+
+        public override Size MaximumSize
+        {
+            get => maximumSize;
+            set { maximumSize = value; base.MaximumSize = AlongDock(value); }
+        }
+
+        private Size AlongDock(Size size)
+            => Dock == DockStyle.Top || Dock == DockStyle.Bottom ? new Size(0, size.Height)
+             : Dock == DockStyle.Left || Dock == DockStyle.Right ? new Size(size.Width, 0) : size;
+
         // Shows this panel: it opens and becomes the selected panel of its group, and that group is activated in turn.
         public void Activate()
         {
