@@ -149,9 +149,9 @@ namespace FarPoint.Win.Spread
             vScroll.SetBounds(Rtl ? 0 : ClientSize.Width - vScroll.Width, 0, vScroll.Width, ClientSize.Height - sbh);
             hScroll.SetBounds(Rtl ? sbw : 0, ClientSize.Height - hScroll.Height, ClientSize.Width - sbw, hScroll.Height);
             if (s == null) return;
+            leftColumn = Math.Max(0, Math.Min(leftColumn, columns - 1));
             int pageRows = VisibleRows(s), pageColumns = VisibleColumns(s, leftColumn);
             topRow = Math.Max(0, Math.Min(topRow, rows - pageRows));
-            leftColumn = Math.Max(0, Math.Min(leftColumn, columns - 1));
             vScroll.Maximum = Math.Max(0, rows - 1);
             vScroll.LargeChange = pageRows;
             vScroll.Value = Math.Min(topRow, vScroll.Maximum);
@@ -160,15 +160,15 @@ namespace FarPoint.Win.Spread
             hScroll.Value = Math.Min(leftColumn, hScroll.Maximum);
         }
 
-        /// <summary>Scrolls so that the cell is in view.</summary>
+        /// <summary>Scrolls so that the cell is in view; a row or column of -1 (none active) scrolls nothing.</summary>
         internal void ShowCell(int row, int column)
         {
             var s = ActiveSheet;
             if (s == null) return;
             int pageRows = VisibleRows(s);
-            if (row < topRow) topRow = row;
+            if (row >= 0 && row < topRow) topRow = row;
             else if (row >= topRow + pageRows) topRow = row - pageRows + 1;
-            if (column < leftColumn) leftColumn = column;
+            if (column >= 0 && column < leftColumn) leftColumn = column;
             else while (leftColumn < column && column >= leftColumn + VisibleColumns(s, leftColumn)) leftColumn++;
             Invalidate();
         }
