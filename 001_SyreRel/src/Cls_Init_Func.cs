@@ -45,10 +45,10 @@ namespace SyreRel
         private static DataSet ds_Sql;
 
         /// <summary>
-        /// Column 0 holds the year, 1-12 hold the month values, and 13 holds 0. There is one row
-        /// per MonthLock year, up to 26 rows.
+        /// Column 0 holds the year, 1-12 hold the month values, and 13 holds 0. Row n holds the
+        /// MonthLock year whose last two digits are n, as ControlTraffic reads it.
         /// </summary>
-        public static Object[,] LockMonthYaer = new Object[26, 14]; // LockMonth in System  
+        public static Object[,] LockMonthYaer = new Object[100, 14]; // LockMonth in System  
 
         /// <summary>
         /// These are indexes read by the tree and grid code: 2-7 hold sort orders and 16 holds the
@@ -99,8 +99,6 @@ namespace SyreRel
 
         public static void Get_Lock_Month()
         {
-            // index is a byte, and LockMonthYaer has 26 rows. More than 26 MonthLock rows go past
-            // the array and throw.
             byte index=0;
             string sqlstr = "";
 
@@ -114,8 +112,8 @@ namespace SyreRel
             dr = dc.ExecuteReader();
             while (dr.Read())
             {
-                // Rows are in ActiveYear order, so row 0 is the earliest year. Column 0 is the
-                // year, 1-12 are the months and 13 is always set to 0.
+                // Column 0 is the year, 1-12 are the months and 13 is always set to 0.
+                index = (byte)(Convert.ToInt32(dr["ActiveYear"]) % 100);
                 LockMonthYaer[index, 0] = dr["ActiveYear"];
                 LockMonthYaer[index, 1] = dr["Month_1"];
                 LockMonthYaer[index, 2] = dr["Month_2"];
@@ -130,7 +128,6 @@ namespace SyreRel
                 LockMonthYaer[index, 11] = dr["Month_11"];
                 LockMonthYaer[index, 12] = dr["Month_12"];
                 LockMonthYaer[index, 13] = 0;
-                index++;
             }
             dr.Close();
         }
