@@ -3,10 +3,9 @@
 # next to SyreRel.exe when none is there, and runs the program under Mono on $DISPLAY (or Xvfb).
 set -euo pipefail
 cd "$(dirname "$0")"
-export LANG=C.UTF-8 MONO_IOMAP=all
-out=001_SyreRel/bin/Debug/net48
+export LANG=he_IL.UTF-8 MONO_IOMAP=all
+out=$PWD/001_SyreRel/bin/Debug/net48
 data=${SYREREL_DATA:-$PWD/.data}
-port=${SYREREL_PORT:-14330}
 user=sa
 password=SyreRel-local
 
@@ -17,16 +16,52 @@ if [ ! -f "$out/SyreRel.exe" ]; then
     exit 1
 fi
 
+# The stand-in listens on the port micro.ini names, or on a free one that the new micro.ini then names.
+port=$(sed -n 's/.*Data Source=127\.0\.0\.1,\([0-9]*\).*/\1/p' "$out/micro.ini" 2>/dev/null | head -1)
 mkdir -p "$data"
-dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port "$port" --db "$data/TA_Data.db" \
+dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port "${port:-0}" --db "$data/TA_Data.db" \
     --user "$user" --password "$password" --schema 001_SyreRel/db/TA_Data.sql > "$data/sqlserver.log" 2>&1 &
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
-for _ in $(seq 50); do grep -q "listening" "$data/sqlserver.log" && break; sleep 0.2; done
+for _ in $(seq 100); do grep -q "listening" "$data/sqlserver.log" && break; sleep 0.2; done
+port=$(sed -n 's/^listening on //p' "$data/sqlserver.log")
 
 if [ ! -f "$out/micro.ini" ]; then
-    printf '[Active Connection String]\r\nActive=1\r\n[Connection String]\r\nPath=Data Source=127.0.0.1,%s;User ID=%s;Password=%s;Enlist=false\r\n' \
-        "$port" "$user" "$password" > "$out/micro.ini"
+    # The program's own first-start settings (SplashForm), with the connection pointed at the stand-in.
+    conn="Melriren_Connection"
+    mkdir -p "$out/$conn/ClockFile" "$out/$conn/Clock_Backup" "$out/$conn/ExternalFile"
+    cat > "$out/micro.ini" <<INI
+[Clock Files]
+Sorce Path=$out/$conn/ClockFile/
+Backup Path=$out/$conn/Clock_Backup/
+Terminal Path=$out/$conn/
+ExternalFile=$out/$conn/ExternalFile
+Create Backup=0
+Create Backup Not Use DataBase=0
+Split Time=0
+File Name=0
+Tag Filter=0
+Clear Att=1
+Filter Att=0
+Program Name=Melriren Connection
+Type Read Terminal=Melriren Type-1
+Type Read Cellular=None
+[Data Files]
+UpdateInDataBase=1
+Salary Files=$out/Salary_Files
+Path=$out/Mc_Data
+Backup=$out/Mc_Backup/
+UpdateVer=3.8.2
+Server Name=SQLEXPRESS
+[Terminals]
+Terminal_TypeRead=0
+Terminal_TimerInterval=15000
+Terminal_Lunch=9999999
+[Connection String]
+Path=Data Source=127.0.0.1,$port;User ID=$user;Password=$password;Enlist=false
+[Active Connection String]
+Active=1
+INI
 fi
 
 cd "$out"

@@ -3,7 +3,7 @@
 # the line "N passed, N failed, N skipped".
 set -euo pipefail
 cd "$(dirname "$0")"
-export LANG=C.UTF-8 MONO_IOMAP=all
+export LANG=he_IL.UTF-8 MONO_IOMAP=all
 
 dotnet build SyreRel.sln -nologo -v q
 for dir in 001_SyreRel/bin/Debug/net48 tests/SyreRel.Tests/bin/Debug/net48; do
