@@ -1,5 +1,7 @@
 // Stand-in for the Janus CalendarCombo, built on the Windows Forms DateTimePicker.
+using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -12,7 +14,7 @@ namespace Janus.Windows.CalendarCombo
         // Dates show short, as the Janus combo does until a DateFormat is set.
         public CalendarCombo() => Format = DateTimePickerFormat.Short;
 
-        // Times show as 24-hour HH:mm (or HH:mm:ss); Custom formats use CustomFormat.
+        // Times show as 24-hour HH:mm (or HH:mm:ss); a CustomFormat set before (as the designer does) is kept.
         public DateFormat DateFormat
         {
             get => dateFormat;
@@ -20,8 +22,33 @@ namespace Janus.Windows.CalendarCombo
             {
                 dateFormat = value;
                 Format = DateTimePickerFormat.Custom;
+                if (!string.IsNullOrEmpty(CustomFormat)) return;
                 if (value == DateFormat.ShortTime || value == DateFormat.HourMinute) CustomFormat = "HH:mm";
                 else if (value == DateFormat.Time) CustomFormat = "HH:mm:ss";
+            }
+        }
+
+        private string EffectiveFormat => Format == DateTimePickerFormat.Custom && !string.IsNullOrEmpty(CustomFormat) ? CustomFormat
+            : Format == DateTimePickerFormat.Long ? CultureInfo.CurrentCulture.DateTimeFormat.LongDatePattern
+            : Format == DateTimePickerFormat.Time ? CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern
+            : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+
+        // The text is Value in the shown format, with or without a handle. Set, it takes "08:00",
+        // "8:00 AM" or a date; a time-only combo keeps its date and takes the time of day.
+        public override string Text
+        {
+            get => Value.ToString(EffectiveFormat);
+            set
+            {
+                string format = EffectiveFormat;
+                bool timeOnly = format.IndexOfAny(new[] { 'd', 'M', 'y' }) < 0;
+                if (timeOnly && TimeSpan.TryParse(value, CultureInfo.InvariantCulture, out TimeSpan time) && time >= TimeSpan.Zero && time.Days == 0)
+                    Value = Value.Date + time;
+                else if (DateTime.TryParseExact(value, format, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date)
+                    || DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.None, out date)
+                    || DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                    Value = timeOnly ? Value.Date + date.TimeOfDay : date;
+                else throw new FormatException("'" + value + "' is not a date or time.");
             }
         }
 
