@@ -397,11 +397,10 @@ namespace SyreRel.Reports.InOut_Traffic
                         StaratMonth2Calc = 0;
                         Tmp_Start = Tmp_Start.AddYears(1);
                     }
-                    // The dates are built as day/month/year text, so parsing relies on the current
-                    // culture reading the day first. ToShortDateString below writes them back in
-                    // that same culture.
-                    Tmp_Start = Convert.ToDateTime("1/" + (StaratMonth2Calc + 1) + "/" + Tmp_Start.Year);
-                    Tmp_Finishe = Convert.ToDateTime(EndDay + "/" + (StaratMonth2Calc + 1) + "/" + Tmp_Start.Year);
+                    // The first and the last day of the month. ToShortDateString below writes them
+                    // in the current culture.
+                    Tmp_Start = new DateTime(Tmp_Start.Year, StaratMonth2Calc + 1, 1);
+                    Tmp_Finishe = new DateTime(Tmp_Start.Year, StaratMonth2Calc + 1, EndDay);
 
                     ClsTraffic.StartDate = Tmp_Start.ToShortDateString();
                     ClsTraffic.FinishDate = Tmp_Finishe.ToShortDateString();
