@@ -1,9 +1,7 @@
 // Plain stand-in for the ActiveReports 3 engine: the viewer control. It shows the pages of a run
-// report's Document one under the other, scrolls and zooms through them, prints and exports them.
+// report's Document one under the other and scrolls through them.
 using System.Drawing;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using DataDynamics.ActiveReports.ToolBar;
 
 namespace DataDynamics.ActiveReports.Viewer
 {
@@ -11,55 +9,22 @@ namespace DataDynamics.ActiveReports.Viewer
     {
         private readonly PagesView pagesView = new PagesView { Dock = DockStyle.Fill };
 
-        public ViewerToolBar ToolBar { get; }
-
         public Viewer()
         {
-            ToolBar = new ViewerToolBar(this);
             Controls.Add(pagesView);
-            Controls.Add(ToolBar);
         }
 
         public Document.Document Document
         {
             get => pagesView.Document;
-            set
-            {
-                pagesView.Document = value;
-                ToolBar.ShowPageCount();
-            }
+            set => pagesView.Document = value;
         }
 
-        /// <summary>1 shows the pages at their printed size.</summary>
-        public float Zoom
-        {
-            get => pagesView.Zoom;
-            set => pagesView.Zoom = value;
-        }
-
-        public void Print()
-        {
-            if (Document == null || Document.Pages.Count == 0) return;
-            int next = 0;
-            using (var printDocument = new PrintDocument())
-            using (var dialog = new PrintDialog { Document = printDocument, UseEXDialog = true })
-            {
-                printDocument.PrintPage += (s, e) =>
-                {
-                    e.Graphics.PageUnit = GraphicsUnit.Pixel;
-                    Document.Pages[next++].Draw(e.Graphics, PointF.Empty, e.Graphics.DpiX);
-                    e.HasMorePages = next < Document.Pages.Count;
-                };
-                if (dialog.ShowDialog(this) == DialogResult.OK) printDocument.Print();
-            }
-        }
-
-        /// <summary>The scrolling area the pages are drawn in, 96 pixels to the inch at zoom 1.</summary>
+        /// <summary>The scrolling area the pages are drawn in, 96 pixels to the inch.</summary>
         private sealed class PagesView : ScrollableControl
         {
             private const int Gap = 10;
             private Document.Document document;
-            private float zoom = 1F;
 
             public PagesView()
             {
@@ -75,13 +40,7 @@ namespace DataDynamics.ActiveReports.Viewer
                 set { document = value; Relayout(); }
             }
 
-            public float Zoom
-            {
-                get => zoom;
-                set { zoom = value; Relayout(); }
-            }
-
-            private float PixelsPerInch => 96F * zoom;
+            private const float PixelsPerInch = 96F;
 
             private void Relayout()
             {
