@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,6 +12,39 @@ namespace Janus.Windows.GridEX.EditControls
 {
     public class EditBox : TextBox, ISupportInitialize
     {
+        private readonly Button button = new Button { Width = 20, Visible = false, TabStop = false, Cursor = Cursors.Default };
+        private EditButtonStyle buttonStyle;
+
+        public EditBox()
+        {
+            button.Click += (s, e) => ButtonClick?.Invoke(this, EventArgs.Empty);
+            // Three dots drawn by hand: a button this low has no room for its text under Mono.
+            button.Paint += (s, e) =>
+            {
+                for (int i = -1; i <= 1; i++)
+                    e.Graphics.FillRectangle(SystemBrushes.ControlText, button.Width / 2 - 1 + 4 * i, button.Height / 2, 2, 2);
+            };
+            Controls.Add(button);
+            PlaceButton();
+        }
+
+        // The button inside the box (at its far end from the text's start), shown unless the style is NoButton.
+        public EditButtonStyle ButtonStyle
+        {
+            get => buttonStyle;
+            set { buttonStyle = value; button.Visible = value != EditButtonStyle.NoButton; }
+        }
+
+        public event EventHandler ButtonClick;
+
+        protected override void OnRightToLeftChanged(EventArgs e)
+        {
+            base.OnRightToLeftChanged(e);
+            PlaceButton();
+        }
+
+        private void PlaceButton() => button.Dock = RightToLeft == RightToLeft.Yes ? DockStyle.Left : DockStyle.Right;
+
         public UIControlStyle ControlStyle { get; } = new UIControlStyle();
         public VisualStyle VisualStyle { get; set; }
 
@@ -142,4 +176,6 @@ namespace Janus.Windows.GridEX.EditControls
             }
         }
     }
+
+    public enum EditButtonStyle { NoButton, Ellipsis }
 }

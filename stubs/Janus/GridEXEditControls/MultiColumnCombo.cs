@@ -1,4 +1,4 @@
-// Stand-in for the Janus MultiColumnCombo, built on the Windows Forms ComboBox bound to the rows of its data member.
+// Stand-in for the Janus MultiColumnCombo, built on the Windows Forms ComboBox holding the rows of its data member.
 using System;
 using System.Collections;
 using System.ComponentModel;
@@ -11,13 +11,14 @@ namespace Janus.Windows.GridEX.EditControls
     {
         private object source;
         private string member;
+        private IList rows;
+        private bool filling;
+        private object shown;
 
         public MultiColumnCombo()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
             DropDownList = new MultiColumnComboDropDown(this);
-            // The combo keeps its own currency, so its rows are there before it sits on a form.
-            BindingContext = new BindingContext();
         }
 
         public MultiColumnComboDropDown DropDownList { get; }
@@ -34,11 +35,34 @@ namespace Janus.Windows.GridEX.EditControls
             set { member = value; Bind(); }
         }
 
+        // The combo holds the rows itself (no currency manager, which would choose row 0): it starts with no row chosen
+        // after binding and after its table is cleared or refilled.
         private void Bind()
         {
             if (source is System.Data.DataSet ds && !ds.Tables.Contains(member ?? "")) return;
-            base.DataSource = source == null ? null : ((CurrencyManager)new BindingContext()[source, member ?? ""]).List;
-            if (Items.Count > 0) SelectedIndex = -1;
+            if (rows is IBindingList old) old.ListChanged -= RowsChanged;
+            rows = source == null ? null : ((CurrencyManager)new BindingContext()[source, member ?? ""]).List;
+            if (rows is IBindingList list) list.ListChanged += RowsChanged;
+            Refill();
+        }
+
+        private void Refill()
+        {
+            filling = true;
+            BeginUpdate();
+            SelectedIndex = -1;
+            Items.Clear();
+            if (rows != null) foreach (var row in rows) Items.Add(row);
+            EndUpdate();
+            shown = null;
+            filling = false;
+        }
+
+        private void RowsChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded && e.NewIndex == Items.Count) Items.Add(rows[e.NewIndex]);
+            else if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex < Items.Count) Items[e.NewIndex] = rows[e.NewIndex];
+            else if (e.ListChangedType != ListChangedType.PropertyDescriptorAdded && e.ListChangedType != ListChangedType.PropertyDescriptorChanged) Refill();
         }
 
         // The value of the chosen row (its ValueMember field), or null when no row is chosen.
@@ -60,12 +84,23 @@ namespace Janus.Windows.GridEX.EditControls
         internal static bool Same(object a, object b)
             => Equals(a, b) || string.Equals(Convert.ToString(a, CultureInfo.InvariantCulture).Trim(), Convert.ToString(b, CultureInfo.InvariantCulture).Trim());
 
+        // Raised when the chosen row's value changes, by the user or by code setting Value or SelectedIndex.
         public event EventHandler ValueChanged;
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            if (filling) return;
+            object value = Value;
+            if (Equals(value, shown)) return;
+            shown = value;
             ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && rows is IBindingList list) list.ListChanged -= RowsChanged;
+            base.Dispose(disposing);
         }
 
         public event EventHandler CloseUp;
