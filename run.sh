@@ -17,7 +17,8 @@ if [ ! -f "$out/SyreRel.exe" ]; then
 fi
 
 # The stand-in listens on the port micro.ini names, or on a free one that the new micro.ini then names.
-port=$(sed -n 's/.*Data Source=127\.0\.0\.1,\([0-9]*\).*/\1/p' "$out/micro.ini" 2>/dev/null | head -1)
+port=
+[ -f "$out/micro.ini" ] && port=$(sed -n 's/.*Data Source=127\.0\.0\.1,\([0-9]*\).*/\1/p' "$out/micro.ini" | head -1)
 mkdir -p "$data"
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port "${port:-0}" --db "$data/TA_Data.db" \
     --user "$user" --password "$password" --schema 001_SyreRel/db/TA_Data.sql > "$data/sqlserver.log" 2>&1 &
