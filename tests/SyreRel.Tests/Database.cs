@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using Xunit;
@@ -7,8 +8,9 @@ namespace SyreRel.Tests
 {
     /// <summary>
     /// Starts the SqlServer stand-in on a free loopback port over a new database file made from
-    /// 001_SyreRel/db/TA_Data.sql, and points the program's connection settings at it the way
-    /// micro.ini's Active=1 connection string does.
+    /// 001_SyreRel/db/TA_Data.sql, and points the program at it: micro.ini beside the running
+    /// executable (the test host) carries the Active=1 connection string, and the connection
+    /// settings are loaded from it as the splash screen loads them.
     /// </summary>
     public class Database : IDisposable
     {
@@ -16,6 +18,7 @@ namespace SyreRel.Tests
         public readonly string ConnectionString;
         private readonly Process server;
         private readonly string folder;
+        private readonly string ini = Path.Combine(global::SyreRel.GetConn.GetDBDirectory(), "micro.ini");
 
         public Database()
         {
@@ -33,10 +36,34 @@ namespace SyreRel.Tests
             string port = line.Substring(line.LastIndexOf(' ') + 1);
             ConnectionString = "Data Source=127.0.0.1," + port + ";User ID=sa;Password=test;Enlist=false";
 
+            File.WriteAllText(ini, "[Connection String]\r\nPath=" + ConnectionString + "\r\n[Active Connection String]\r\nActive=1\r\n" +
+                "[Clock Files]\r\nSorce Path=" + folder + "/ClockFile/\r\nBackup Path=" + folder + "/Clock_Backup/\r\nTerminal Path=" + folder + "/\r\n" +
+                "[Data Files]\r\nUpdateVer=3.8.2\r\n");
+            Directory.CreateDirectory(Path.Combine(folder, "ClockFile"));
+            Directory.CreateDirectory(Path.Combine(folder, "Clock_Backup"));
             global::SyreRel.GetConn.ConnectionString = ConnectionString;
             global::SyreRel.GetConn.ActiveConnectionString = 1;
             Preference.GetConn.ConnectionString = ConnectionString;
             Preference.GetConn.ActiveConnectionString = 1;
+        }
+
+        /// <summary>Runs SQL that sets up a test's rows.</summary>
+        public void Exec(string sql)
+        {
+            using (SqlConnection conn = new SqlConnection(ConnectionString))
+            {
+                conn.Open();
+                new SqlCommand(sql, conn).ExecuteNonQuery();
+            }
+        }
+
+        public object Scalar(string sql)
+        {
+            using (SqlConnection conn = new SqlConnection(ConnectionString))
+            {
+                conn.Open();
+                return new SqlCommand(sql, conn).ExecuteScalar();
+            }
         }
 
         private static string FindRoot()
@@ -52,6 +79,7 @@ namespace SyreRel.Tests
             if (!server.HasExited)
                 server.Kill();
             server.WaitForExit();
+            File.Delete(ini);
             Directory.Delete(folder, true);
         }
     }
