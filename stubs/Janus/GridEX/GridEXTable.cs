@@ -80,8 +80,9 @@ namespace Janus.Windows.GridEX
             Grid.Columns.Clear();
         }
 
+        // The column shown at a place in display order, the order Position sets.
         public GridEXColumn GetColumnInPosition(int position)
-            => this.FirstOrDefault(c => c.DgvColumn != null && c.DgvColumn.Index == position);
+            => this.FirstOrDefault(c => c.DgvColumn != null && c.DgvColumn.DisplayIndex == position);
     }
 
     public class GridEXColumn
