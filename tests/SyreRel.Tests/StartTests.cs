@@ -30,6 +30,8 @@ namespace SyreRel.Tests
         public static FrmMain Start(Action<Form> login)
         {
             FrmMain main = null;
+            // A new process starts with no grid fields read; FrmMain adds them to this list.
+            Cls_Init_Func.ArLst_FieldProp.Clear();
             Ui.Run(() => main = new FrmMain(), f => { if (f is FrmAdmin) login(f); });
             return main;
         }
