@@ -12,7 +12,7 @@ done
 
 log=$(mktemp)
 rc=0
-xvfb-run -a dotnet test SyreRel.sln --no-build 2>&1 | tee "$log" || rc=$?
+timeout 45m xvfb-run -a dotnet test SyreRel.sln --no-build 2>&1 | tee "$log" || rc=$?
 sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+), Skipped: +([0-9]+).*/\2 \1 \3/p' "$log" |
     awk '{p+=$1; f+=$2; s+=$3} END {printf "%d passed, %d failed, %d skipped\n", p, f, s}'
 rm -f "$log"
