@@ -119,10 +119,10 @@ namespace SyreRel.Agree_Forms
         public DateTime[] Time_Finish = new DateTime[6];
         public DateTime[] Time_2_Pay = new DateTime[6];
         /// <summary>
-        /// The first dimension is 3 and the second is 6, so the limit index is the second
-        /// subscript: Cbo_Pay_Group[k, i] for limit i.
+        /// The limit index is the first subscript, as ReadAllAgree and the calculation use it:
+        /// Cbo_Pay_Group[i, k] for limit i and part k of its pay group.
         /// </summary>
-        public int[,] Cbo_Pay_Group = new int[3, 6];
+        public int[,] Cbo_Pay_Group = new int[6, 3];
         public bool[] Chk_Total_Need_Work = new bool[6];
         public DateTime[] Time_Total_Need_Work = new DateTime[6];
         public bool[] Chk_Active_In_Round_Hour_Limit_To_Time = new bool[6];
