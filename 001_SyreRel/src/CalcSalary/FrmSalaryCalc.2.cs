@@ -526,7 +526,7 @@ namespace SyreRel.CalcSalary
                             }
 
                             if (EndLine != "")
-                                EndLine += sw.NewLine;
+                                EndLine += "\r\n";
                             Tmp_Reader.Close();
                         }
 

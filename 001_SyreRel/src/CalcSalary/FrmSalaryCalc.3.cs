@@ -411,7 +411,7 @@ namespace SyreRel.CalcSalary
                         // Each kept line ends with NewLine. A dropped first employee leaves the
                         // text empty and adds no blank line.
                         if (CurentEmpy != "")
-                            CurentEmpy = CurentEmpy + System.Environment.NewLine;
+                            CurentEmpy = CurentEmpy + "\r\n";
 
                         _reader.Close();
                     }
