@@ -32,6 +32,7 @@ namespace SyreRel.Tests
                 "DELETE FROM Salary_General WHERE Salary_Id BETWEEN 1400 AND 1499; DELETE FROM Salary_General_Comp_Format WHERE Salary_Id BETWEEN 1400 AND 1499;" +
                 "DELETE FROM Salary_Components WHERE Salary_Table_Id BETWEEN 1400 AND 1499;" +
                 "DELETE FROM ReportGeneratorName WHERE Report_Id BETWEEN 1400 AND 1499; DELETE FROM ReportGenerator WHERE Report_Id BETWEEN 1400 AND 1499;" +
+                "DELETE FROM ReportGeneratorPersonal WHERE Report_Id BETWEEN 1400 AND 1499; DELETE FROM ReportGeneratorSumCalc WHERE Report_Id BETWEEN 1400 AND 1499; DELETE FROM ReportDesign WHERE Report_Id BETWEEN 1400 AND 1499;" +
                 "INSERT INTO Permissions (Permission_Id, Permission_Name, Permission_Password, Permission_Level, Permission_Admin) VALUES (1, 'Dana', 'secret', 0, 1);" +
                 "INSERT INTO Factory (Factory_Id, Name, Description) VALUES (1400, N'שכר', '');" +
                 "INSERT INTO Department (Factory_Id, Department_Id, Name, Description) VALUES (1400, 1, N'ייצור', '');" +
@@ -229,6 +230,11 @@ namespace SyreRel.Tests
                 sheet.Cells[row, 9].Text = line[2];
             }
             Ui.Run(() => Tool(form, "ToolbarsSalary", "ToolbarsSalary_ToolClick", "Save_Format"));
+            // The general settings tab: the folder the export file goes to and the company code.
+            form.Tab_Salary.SelectedIndex = 2;
+            Ui.Get<EditBox>(form, "Txt_File_Path").Text = folder;
+            Ui.Get<EditBox>(form, "Txt_Company_Code").Text = "7";
+            Ui.Run(() => Tool(form, "ToolbarsSalary", "ToolbarsSalary_ToolClick", "Save_Format"));
             form.Close();
             Assert.Empty(Ui.Messages);
             Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT Table_Position FROM SalaryFormatGroup WHERE SalaryFormat_Id_Group = 1402")));
@@ -240,6 +246,7 @@ namespace SyreRel.Tests
             sheet = Ui.Get<FpSpread>(again, "Spr_Format_Salary").ActiveSheet;
             Assert.Equal(2, sheet.RowCount);
             Assert.Equal(new object[] { "PAY_1", "5", "1" }, new object[] { sheet.Cells[1, 0].Tag, sheet.Cells[1, 4].Text, sheet.Cells[1, 6].Tag });
+            Assert.Equal(folder + " 7", Ui.Get<EditBox>(again, "Txt_File_Path").Text + " " + Ui.Get<EditBox>(again, "Txt_Company_Code").Text);
             again.Close();
             main.Dispose();
         }
@@ -265,6 +272,9 @@ namespace SyreRel.Tests
 
             Assert.Empty(Ui.Messages);
             Assert.Equal("1 1 Total", db.Scalar("SELECT CAST(Num_Rec AS nvarchar(5)) + ' ' + TypeField + ' ' + Const FROM ReportGenerator WHERE Report_Id = 1403"));
+            // The personal, summary and design parts of the definition get their row too.
+            foreach (string table in new[] { "ReportGeneratorPersonal", "ReportGeneratorSumCalc", "ReportDesign" })
+                Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE Report_Id = 1403")));
             Assert.True(Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain").Tools.Exists("ReportGenerator-1-1403"));
             main.Dispose();
         }
