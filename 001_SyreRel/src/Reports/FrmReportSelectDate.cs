@@ -30,6 +30,9 @@ namespace SyreRel.Reports
            int  SelMonth = System.DateTime.Now.Month;
 
             // The year is set before the month index so that the month handler can read it.
+            // The designer's year list ends at 2025: a later year joins the list.
+            Cbo_Select_Year.Text = SelYear.ToString();
+            if (Cbo_Select_Year.SelectedIndex < 0) Cbo_Select_Year.Items.Add(SelYear.ToString(), SelYear);
             Cbo_Select_Year.Text = SelYear.ToString();
             Cbo_Select_Month.SelectedIndex = SelMonth - 1;
         }

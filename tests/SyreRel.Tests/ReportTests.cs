@@ -1,0 +1,185 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DataDynamics.ActiveReports.Document;
+using DataDynamics.ActiveReports.Viewer;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
+using Janus.Windows.CalendarCombo;
+using Janus.Windows.EditControls;
+using Janus.Windows.GridEX;
+using SyreRel.Reports;
+using Xunit;
+
+namespace SyreRel.Tests
+{
+    /// <summary>The reports (issue 13): each family from its menu key through FrmMainReport.</summary>
+    [Collection("Database")]
+    public class ReportTests
+    {
+        private readonly Database db;
+        private static readonly DateTime Sunday = new DateTime(2024, 3, 3);
+
+        public ReportTests(Database db)
+        {
+            this.db = db;
+            db.Exec("DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1300 AND 1399; DELETE FROM Employee WHERE Emp_Id BETWEEN 1300 AND 1399;" +
+                "DELETE FROM Sub_Department WHERE Factory_Id = 1300; DELETE FROM Department WHERE Factory_Id = 1300; DELETE FROM Factory WHERE Factory_Id = 1300;" +
+                "DELETE FROM Permissions WHERE Permission_Id = 1300; DELETE FROM PayGroup WHERE GroupPay_Id BETWEEN 1300 AND 1399;" +
+                // The reports show the pay groups' overtime in their columns (six, ten in the generated ones).
+                "INSERT INTO PayGroup (GroupPay_Id, Name, Multiply) VALUES (1301, 'OT125', 1.25), (1302, 'OT150', 1.5), (1303, 'OT175', 1.75), (1304, 'OT200', 2), (1305, 'OT5', 1), (1306, 'OT6', 1)," +
+                " (1307, 'OT7', 1), (1308, 'OT8', 1), (1309, 'OT9', 1), (1310, 'OT10', 1);" +
+                "INSERT INTO Permissions (Permission_Id, Permission_Name, Permission_Password, Permission_Level, Permission_Admin) VALUES (1300, 'Rina', 'r13', 0, 1);" +
+                "INSERT INTO Factory (Factory_Id, Name, Description) VALUES (1300, N'מפעל דוחות', '');" +
+                "INSERT INTO Department (Factory_Id, Department_Id, Name, Description) VALUES (1300, 1300, N'הרכבה', '');" +
+                "INSERT INTO Sub_Department (Factory_Id, Department_Id, SubDepartment_Id, Name, Description) VALUES (1300, 1300, 0, '-', '-');" +
+                "INSERT INTO Employee (Emp_Id, Factory_Id, Department_Id, Sub_Dep_Id, First_Name, Last_Name, Identity_card, Badge, Active_Emp, Agree_id, Calendar_id, HourRate, HourRateProject, Status, MultiPlayProject, SalaryOrganization, Start_Work) VALUES " +
+                "(1300, 1300, 1300, 0, N'דנה', N'לוי', '1300', 1300, 1, 1300, 1, 50, 0, 1, 1, '1300', '01/01/2020')");
+        }
+
+        private void Punch(int emp, DateTime day, params string[] times)
+        {
+            for (int i = 0; i < times.Length; i++)
+                db.Exec("INSERT INTO ClockTraffic (BadgeNum, IdEmp, DateRecord, TimeRecord, TypeInOut, ClockNum, ManualRec, ProjectId, EventId, Event_Time, Note, Desc_In_Out) VALUES (" +
+                    emp + ", " + emp + ", '" + day.ToString("MM/dd/yyyy") + "', '" + times[i] + "', " + (i % 2) + ", 1, 0, 0, 0, '', '', '')");
+        }
+
+        /// <summary>
+        /// Clicks a report key in the main window with the department's employees checked, answers
+        /// the date dialog with start..finish and returns the texts on each page of the report window
+        /// (the texts of a page in the order the report printed them, empty and "-" left out, joined by " ~ ").
+        /// </summary>
+        private List<string> RunReport(string key, DateTime start, DateTime finish, bool check = true)
+        {
+            FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
+            var pages = new List<string>();
+            try
+            {
+                Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey(key == "Report_Sum_Dep" ? "D1300-F1" : "D1300-F1300").Selected = true);
+                GridEX grid = Ui.Get<GridEX>(main, "Gridx_List");
+                if (check) grid.CheckAllRecords();
+                if (key == "Report_Sum_Dep")
+                {
+                    // The department report takes the checked departments of the first factory.
+                    UltraTree tree = Ui.Get<UltraTree>(main, "TreeEmpList");
+                    for (int i = 0; i < tree.Nodes[0].Nodes.Count; i++)
+                        tree.Nodes[0].Nodes[i].CheckedState = tree.Nodes[0].Nodes[i].Key == "D1300-F1" ? CheckState.Checked : CheckState.Unchecked;
+                }
+                Ui.Call(main, "Gridx_List_Click", grid, EventArgs.Empty);
+                UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain");
+                Ui.Run(() => Ui.Call(main, "ToolbarsMain_ToolClick", bar, new ToolClickEventArgs(bar.Tools[key])), f =>
+                {
+                    if (f is FrmReportSelectDate dates)
+                    {
+                        Ui.Get<CalendarCombo>(dates, "CmbDateStart").Value = start;
+                        Ui.Get<CalendarCombo>(dates, "CmbDateFinish").Value = finish;
+                        Ui.Get<UIButton>(dates, "Btn_StopRun").PerformClick();
+                    }
+                    else if (f is FrmMainReport rpt)
+                    {
+                        // The report runs while the window becomes visible (its progress bar lets
+                        // this answer in): its pages are read once they stand in the viewer.
+                        var viewer = Ui.Get<Viewer>(rpt, "ViewerReport");
+                        var wait = new Timer { Interval = 50 };
+                        wait.Tick += (o, e) =>
+                        {
+                            if (viewer.Document == null && rpt.Visible) return;
+                            wait.Dispose();
+                            if (viewer.Document != null)
+                                pages.AddRange(viewer.Document.Pages.Select(p => string.Join(" ~ ", p.Items.OfType<TextItem>().Select(t => t.Text.Trim()).Where(t => t != "" && t != "-"))));
+                            rpt.Close();
+                        };
+                        wait.Start();
+                    }
+                });
+            }
+            finally
+            {
+                main.Dispose();
+            }
+            return pages;
+        }
+
+        [Fact]
+        public void PeriodReportShowsEachDaysHoursAndTheirTotal()
+        {
+            Punch(1300, Sunday, "08:00", "16:30");
+            Punch(1300, Sunday.AddDays(1), "07:45", "17:00");
+            string page = RunReport("Rpt_Period_3", Sunday, Sunday.AddDays(6)).Single();
+            Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 16:30 ~ 08:30", page);
+            Assert.Contains("04/03/2024 ~ שני ~ 07:45 ~ 17:00 ~ 09:15", page);
+            Assert.Contains("סה\"כ שעות ~ 17:45 ~ ימי נוכחות ~ 2", page);
+        }
+
+        [Fact]
+        public void SummaryReportShowsThePeriodsTotal()
+        {
+            Punch(1300, Sunday, "08:00", "16:30");
+            Punch(1300, Sunday.AddDays(1), "07:45", "17:00");
+            string page = RunReport("Rpt_Sum_Period_1", Sunday, Sunday.AddDays(6)).Single();
+            Assert.Contains("1300 ~ דנה ~ לוי", page);
+            // Hours, paid hours, days present, days of the week's standard.
+            Assert.Contains("17:45 ~ 17:45 ~ 2 ~ 7", page);
+        }
+
+        [Fact]
+        public void DailyReportShowsTheDaysHours()
+        {
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = RunReport("Rpt_Daily_1", Sunday, Sunday).Single();
+            Assert.Contains("דוח : תנועות יומי", page);
+            Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 16:30 ~ 08:30", page);
+        }
+
+        [Fact]
+        public void ExceptionReportShowsOnlyTheDayWithoutAnExit()
+        {
+            Punch(1300, Sunday, "08:00", "16:30");
+            Punch(1300, Sunday.AddDays(1), "09:00");
+            string page = RunReport("Rpt_Exception_1", Sunday, Sunday.AddDays(6)).Single();
+            Assert.Contains("04/03/2024 ~ שני ~ 09:00 ~ חריג", page);
+            Assert.DoesNotContain("ראשון", page);
+        }
+
+        [Fact]
+        public void EmployeeListReportShowsTheCheckedEmployeesWithoutAskingForDates()
+        {
+            string page = RunReport("Rpt_Emp_Lst_1", Sunday, Sunday).Single();
+            Assert.Contains("לוי ~ דנה ~ 1300 ~ 1300 ~ מפעל דוחות  /  הרכבה", page);
+        }
+
+        [Fact]
+        public void DepartmentReportShowsTheCheckedDepartmentsTotal()
+        {
+            db.Exec("DELETE FROM Factory WHERE Factory_Id = 1; INSERT INTO Factory (Factory_Id, Name, Description) VALUES (1, N'מפעל', '');" +
+                "DELETE FROM Department WHERE Factory_Id = 1 AND Department_Id = 1300; INSERT INTO Department (Factory_Id, Department_Id, Name, Description) VALUES (1, 1300, N'אריזה', '');" +
+                "UPDATE Employee SET Factory_Id = 1 WHERE Emp_Id = 1300");
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = RunReport("Report_Sum_Dep", Sunday, Sunday.AddDays(6)).Single();
+            Assert.Contains("08:30 ~ 08:30 ~ 1 ~ 7", page);
+            Assert.Contains("אריזה  /  מפעל", page);
+            db.Exec("DELETE FROM Department WHERE Factory_Id = 1 AND Department_Id = 1300");
+        }
+
+        [Fact]
+        public void GeneratedReportRunsFromItsMenuKey()
+        {
+            db.Exec("DELETE FROM ReportGeneratorName WHERE Report_Id = 1300; INSERT INTO ReportGeneratorName (Report_Id, Name, TypeReport, Description) VALUES (1300, N'דוח שלי', 3, '')");
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = RunReport("ReportGenerator-3-1300", Sunday, Sunday.AddDays(6)).Single();
+            Assert.Contains("03/03/2024 ~ 09/03/2024 ~ --> ~ - תקופת חישוב", page);
+        }
+
+        [Fact]
+        public void NoCheckedEmployeeOrAFinishBeforeTheStartOpensNoReport()
+        {
+            Punch(1300, Sunday, "08:00", "16:30");
+            Assert.Empty(RunReport("Rpt_Period_3", Sunday, Sunday.AddDays(6), false));
+            Assert.Equal(new[] { "לא נבחרו עובדים" }, Ui.Messages);
+            // The day count comes out negative: the calculation's error box, no report.
+            Assert.Empty(RunReport("Rpt_Period_3", Sunday.AddDays(6), Sunday));
+            Assert.Single(Ui.Messages);
+        }
+    }
+}
