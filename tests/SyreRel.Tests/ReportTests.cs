@@ -4,11 +4,14 @@ using System.Linq;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Document;
 using DataDynamics.ActiveReports.Viewer;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Janus.Windows.CalendarCombo;
 using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
+using Janus.Windows.GridEX.EditControls;
 using SyreRel.Reports;
 using Xunit;
 
@@ -24,6 +27,9 @@ namespace SyreRel.Tests
         public ReportTests(Database db)
         {
             this.db = db;
+            // Agreement 1300 stands only in the rules test; the others count hours without one.
+            foreach (string t in new[] { "Agreements", "AgreeDefinition", "AgreeCondition", "AgreePeriod", "AgreeBreak", "AgreeBreakFixDefinition", "Agree_Definition_In_Out", "AgreeBreakInCard_1", "AgreeBreakInCard_2", "Agree_Limit", "Agree_Limit_List" })
+                db.Exec("DELETE FROM " + t + " WHERE Agree_Id = 1300");
             db.Exec("DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1300 AND 1399; DELETE FROM Employee WHERE Emp_Id BETWEEN 1300 AND 1399;" +
                 "DELETE FROM Sub_Department WHERE Factory_Id = 1300; DELETE FROM Department WHERE Factory_Id = 1300; DELETE FROM Factory WHERE Factory_Id = 1300;" +
                 "DELETE FROM Permissions WHERE Permission_Id = 1300; DELETE FROM PayGroup WHERE GroupPay_Id BETWEEN 1300 AND 1399;" +
@@ -159,7 +165,6 @@ namespace SyreRel.Tests
             string page = RunReport("Report_Sum_Dep", Sunday, Sunday.AddDays(6)).Single();
             Assert.Contains("08:30 ~ 08:30 ~ 1 ~ 7", page);
             Assert.Contains("אריזה  /  מפעל", page);
-            db.Exec("DELETE FROM Department WHERE Factory_Id = 1 AND Department_Id = 1300");
         }
 
         [Fact]
@@ -180,6 +185,37 @@ namespace SyreRel.Tests
             // The day count comes out negative: the calculation's error box, no report.
             Assert.Empty(RunReport("Rpt_Period_3", Sunday.AddDays(6), Sunday));
             Assert.Single(Ui.Messages);
+        }
+
+        [Fact]
+        public void PeriodTotalsFollowTheAgreementsBreakRoundingAndAbsenceRules()
+        {
+            // Agreement 1300 as the agreement window saves a new one (08:00 Sunday to Thursday, 05:00 Friday),
+            // then a 30-minute unpaid fixed break on Sunday and entries rounded up to 15 minutes on Monday.
+            StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13")).Dispose();
+            Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f => f.BeginInvoke(new Action(() =>
+            {
+                Ui.Get<UltraTextEditor>(f, "Txt_Num").Text = "1300";
+                Ui.Get<UltraTextEditor>(f, "Txt_Name").Text = "Rules";
+                Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
+                Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
+            })));
+            db.Exec("UPDATE Agree_Definition_In_Out SET Sunday_Chk_Active_In_Total_Round = 0, Monday_Chk_Active_In_Total_Round = 1, Monday_UpDn_In_Total_Round = 15 WHERE Agree_Id = 1300;" +
+                "UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 0, Sunday_Time_Fix_Break = '1900-01-01 00:30:00', Monday_Chk_ActiveBreakFix = 0 WHERE Agree_Id = 1300");
+            Punch(1300, Sunday, "08:00", "16:30");
+            Punch(1300, Sunday.AddDays(1), "08:07", "16:00");
+            Punch(1300, Sunday.AddDays(3), "06:00", "18:00");
+            string page = RunReport("Rpt_Period_3", Sunday, Sunday.AddDays(6)).Single();
+            // Sunday: 08:30 present, the break unpaid, 08:00 paid.
+            Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 16:30 ~ 08:30", page);
+            Assert.Contains("00:30 ~ 08:00 ~ 04/03/2024", page);
+            // Monday: 08:07 counts from 08:15, so 07:45 paid against 08:00, 00:15 missing.
+            Assert.Contains("04/03/2024 ~ שני ~ 08:07 ~ 16:00 ~ 07:53 ~ 07:53 ~ 00:15 ~ 08:00 ~ 07:45 ~ 05/03/2024", page);
+            // Tuesday without traffic: its 08:00 of contract is missing.
+            Assert.Contains("05/03/2024 ~ שלישי ~ 08:00 ~ 08:00 ~ 06/03/2024", page);
+            // Paid 08:00 + 07:45 + 12:00; missing 00:15 + 08:00 (Tuesday) + 08:00 (Thursday) + 05:00 (Friday).
+            Assert.Contains("שעות בתשלום ~ 27:45", page);
+            Assert.Contains("חוסר ~ 21:15", page);
         }
     }
 }
