@@ -23,14 +23,14 @@ namespace SyreRel.Tests
     {
         private readonly Database db;
         private static readonly DateTime Sunday = new DateTime(2024, 3, 3);
+        private static readonly string ClearAgreement = string.Concat(new[] { "Agreements", "AgreeDefinition", "AgreeCondition", "AgreePeriod", "AgreeBreak", "AgreeBreakFixDefinition",
+            "Agree_Definition_In_Out", "AgreeBreakInCard_1", "AgreeBreakInCard_2", "Agree_Limit", "Agree_Limit_List" }.Select(t => "DELETE FROM " + t + " WHERE Agree_Id = 1300;"));
 
         public ReportTests(Database db)
         {
             this.db = db;
             // Agreement 1300 stands only in the rules test; the others count hours without one.
-            foreach (string t in new[] { "Agreements", "AgreeDefinition", "AgreeCondition", "AgreePeriod", "AgreeBreak", "AgreeBreakFixDefinition", "Agree_Definition_In_Out", "AgreeBreakInCard_1", "AgreeBreakInCard_2", "Agree_Limit", "Agree_Limit_List" })
-                db.Exec("DELETE FROM " + t + " WHERE Agree_Id = 1300");
-            db.Exec("DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1300 AND 1399; DELETE FROM Employee WHERE Emp_Id BETWEEN 1300 AND 1399;" +
+            db.Exec(ClearAgreement + "DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1300 AND 1399; DELETE FROM Employee WHERE Emp_Id BETWEEN 1300 AND 1399;" +
                 "DELETE FROM Sub_Department WHERE Factory_Id = 1300; DELETE FROM Department WHERE Factory_Id = 1300; DELETE FROM Factory WHERE Factory_Id = 1300;" +
                 "DELETE FROM Permissions WHERE Permission_Id = 1300; DELETE FROM PayGroup WHERE GroupPay_Id BETWEEN 1300 AND 1399;" +
                 // The reports show the pay groups' overtime in their columns (six, ten in the generated ones).
@@ -216,6 +216,7 @@ namespace SyreRel.Tests
             // Paid 08:00 + 07:45 + 12:00; missing 00:15 + 08:00 (Tuesday) + 08:00 (Thursday) + 05:00 (Friday).
             Assert.Contains("שעות בתשלום ~ 27:45", page);
             Assert.Contains("חוסר ~ 21:15", page);
+            db.Exec(ClearAgreement);
         }
     }
 }
