@@ -835,6 +835,12 @@ namespace Preference
 				}
 				case "Edit_Menu_Name" :
 				{
+					// FrmNewReport reads and writes through Salary.GetConn, which takes this
+					// panel's connection settings.
+					Salary.GetConn.Mc_Data_Path = GetConn.Mc_Data_Path;
+					Salary.GetConn.ConnectionString = GetConn.ConnectionString;
+					Salary.GetConn.ActiveConnectionString = GetConn.ActiveConnectionString;
+					Salary.GetConn.ServerName = GetConn.ServerName;
 					FrmNewReport FrNew = new FrmNewReport();
 					FrNew.MyName = "עריכת דוח  " ;
 					FrNew.EditMode = 1;

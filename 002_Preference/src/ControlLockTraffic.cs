@@ -1097,7 +1097,17 @@ namespace Preference
             new Janus.Windows.GridEX.GridEXValueListItem("2022", "2022"),
             new Janus.Windows.GridEX.GridEXValueListItem("2023", "2023"),
             new Janus.Windows.GridEX.GridEXValueListItem("2024", "2024"),
-            new Janus.Windows.GridEX.GridEXValueListItem("2025", "2025")});
+            new Janus.Windows.GridEX.GridEXValueListItem("2025", "2025"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2026", "2026"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2027", "2027"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2028", "2028"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2029", "2029"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2030", "2030"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2031", "2031"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2032", "2032"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2033", "2033"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2034", "2034"),
+            new Janus.Windows.GridEX.GridEXValueListItem("2035", "2035")});
             this.Cbo_UpDownYear.VisualStyle = Janus.Windows.GridEX.VisualStyle.Office2003;
             this.Cbo_UpDownYear.ValueChanged += new System.EventHandler(this.Cbo_UpDownYear_ValueChanged);
             this.Cbo_UpDownYear.Click += new System.EventHandler(this.Cbo_UpDownYear_Click);
