@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds SyreRel.sln and the kernel32 stand-in, runs the tests under Xvfb and ends with
-# the line "N passed, N failed, N skipped".
+# the line "N passed, N failed, N skipped". Each test class runs in a test host of its own,
+# since the program keeps its state in static fields, as a process of its own would.
 set -euo pipefail
 cd "$(dirname "$0")"
 export LANG=he_IL.UTF-8 MONO_IOMAP=all
@@ -12,7 +13,10 @@ done
 
 log=$(mktemp)
 rc=0
-timeout 45m xvfb-run -a dotnet test SyreRel.sln --no-build 2>&1 | tee "$log" || rc=$?
+for class in $(sed -n 's/^ *public class \([A-Za-z]*Tests\)\b.*/\1/p' tests/SyreRel.Tests/*.cs | sort); do
+    timeout 15m xvfb-run -a dotnet test tests/SyreRel.Tests/SyreRel.Tests.csproj --no-build \
+        --filter "FullyQualifiedName~SyreRel.Tests.$class." 2>&1 | tee -a "$log" || rc=1
+done
 sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+), Skipped: +([0-9]+).*/\2 \1 \3/p' "$log" |
     awk '{p+=$1; f+=$2; s+=$3} END {printf "%d passed, %d failed, %d skipped\n", p, f, s}'
 rm -f "$log"
