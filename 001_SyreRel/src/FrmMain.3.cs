@@ -512,6 +512,10 @@ namespace SyreRel
        #region Import Report
        private void Import_Report()
        {
+           Preference.FrmPreferences Frm = new Preference.FrmPreferences();
+           Frm.TypeSelectGroup = 7;
+           Frm.ShowDialog();
+           Init_ToolBarReportGenerator();
        }
         #endregion
         

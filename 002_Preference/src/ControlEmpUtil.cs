@@ -205,9 +205,9 @@ namespace Preference
 
         private void Cmd_Access_Admin_Click(object sender, EventArgs e)
         {
-            // Input is trimmed and lower-cased before the comparison, so case and surrounding
-            // spaces are ignored, and only a lower-case literal can ever match.
-            if (Txt_System_Serial.Text.Trim().ToLower() == "<SYSTEM_PASSWORD>")
+            // Input is trimmed and upper-cased before the comparison, so case and surrounding
+            // spaces are ignored.
+            if (Txt_System_Serial.Text.Trim().ToUpper() == "<SYSTEM_PASSWORD>")
             {
                 // The designer creates this button disabled, and nothing here disables it again,
                 // so it stays enabled for the life of the control.

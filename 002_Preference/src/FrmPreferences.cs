@@ -13,7 +13,7 @@ namespace Preference
         /// <summary>
         /// Set before the form loads; it names the item the window opens on: 0 calendars, 1 pay
         /// groups, 2 pay categories, 3 statutory days, 4 projects, 5 tools (month lock), 6
-        /// display. Any other value leaves no item selected.
+        /// display, 7 report templates (import). Any other value leaves no item selected.
         /// </summary>
         public byte TypeSelectGroup = 0;
         /// <summary>
@@ -85,6 +85,9 @@ namespace Preference
                     break;
                 case 6:
                     Select_Item("Display", "Display");
+                    break;
+                case 7:
+                    Select_Item("Tools", "ImportData");
                     break;
                 default:
                     break;
