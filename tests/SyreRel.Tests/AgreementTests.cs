@@ -143,6 +143,17 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void NewAgreeSavesTheAgreementInTheGroupTheDialogOpensWith()
+        {
+            FrmMain main = Main();
+            Ui.Run(() => Tool(main, "NewAgree"), Fill(1213, "Evening", 0));
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT AgreeGroup_Id FROM Agreements WHERE Agree_Id = 1213")));
+            Assert.True(Ui.Get<UltraExplorerBar>(main, "ExplorerBarAgree").Groups["1"].Items["1213"].Active);
+            main.Dispose();
+        }
+
+        [Fact]
         public void NewGroupAgreeAddsAGroupAndEditAgreeRenamesIt()
         {
             FrmMain main = Main();
@@ -161,7 +172,7 @@ namespace SyreRel.Tests
             Create(1203);
             FrmMain main = Main();
             Show(main, 1203);
-            Ui.Run(() => Tool(main, "EditAgree"), Fill(0, "Renamed"));
+            Ui.Run(() => Tool(main, "EditAgree"), Fill(0, "Renamed", 0));
             Assert.Empty(Ui.Messages);
             Assert.Equal("Renamed", db.Scalar("SELECT Name FROM Agreements WHERE Agree_Id = 1203"));
             Assert.Equal(1200, Convert.ToInt32(db.Scalar("SELECT AgreeGroup_Id FROM Agreements WHERE Agree_Id = 1203")));
@@ -201,7 +212,8 @@ namespace SyreRel.Tests
             db.Exec("UPDATE AgreeDefinition SET Monday_Time_Start_1 = '2000-01-01 06:15:00' WHERE Agree_Id = 1205");
             FrmMain main = Main();
             Show(main, 1205);
-            Ui.Run(() => Tool(main, "SaveAsAgree"), Fill(1206, "Copy"));
+            Ui.Run(() => Tool(main, "SaveAsAgree"), Fill(1206, "Copy", 0));
+            Assert.Equal(1200, Convert.ToInt32(db.Scalar("SELECT AgreeGroup_Id FROM Agreements WHERE Agree_Id = 1206")));
             foreach (string t in Tables)
                 Assert.True(Count(t, 1205) > 0 && Count(t, 1206) == Count(t, 1205), t);
             Assert.Equal("06:15", Convert.ToDateTime(db.Scalar("SELECT Monday_Time_Start_1 FROM AgreeDefinition WHERE Agree_Id = 1206")).ToString("HH:mm"));

@@ -14,6 +14,7 @@ namespace Janus.Windows.GridEX.EditControls
         private IList rows;
         private bool filling;
         private object shown;
+        private object pending;
 
         public MultiColumnCombo()
         {
@@ -56,6 +57,7 @@ namespace Janus.Windows.GridEX.EditControls
             EndUpdate();
             shown = null;
             filling = false;
+            if (pending != null) Value = pending;
         }
 
         private void RowsChanged(object sender, ListChangedEventArgs e)
@@ -65,7 +67,8 @@ namespace Janus.Windows.GridEX.EditControls
             else if (e.ListChangedType != ListChangedType.PropertyDescriptorAdded && e.ListChangedType != ListChangedType.PropertyDescriptorChanged) Refill();
         }
 
-        // The value of the chosen row (its ValueMember field), or null when no row is chosen.
+        // The value of the chosen row (its ValueMember field), or null when no row is chosen. A value no row holds yet
+        // is kept and chooses its row once the rows and value member come; a later choice replaces it.
         public object Value
         {
             get => SelectedIndex < 0 ? null : ItemValue(Items[SelectedIndex]);
@@ -76,7 +79,14 @@ namespace Janus.Windows.GridEX.EditControls
                     for (int i = 0; i < Items.Count && found < 0; i++)
                         if (Same(ItemValue(Items[i]), value)) found = i;
                 SelectedIndex = found;
+                pending = found < 0 && !(value is DBNull) ? value : null;
             }
+        }
+
+        protected override void OnValueMemberChanged(EventArgs e)
+        {
+            base.OnValueMemberChanged(e);
+            if (pending != null) Value = pending;
         }
 
         private object ItemValue(object item) => string.IsNullOrEmpty(ValueMember) ? item : FilterItemOnProperty(item, ValueMember);
@@ -91,6 +101,7 @@ namespace Janus.Windows.GridEX.EditControls
         {
             base.OnSelectedIndexChanged(e);
             if (filling) return;
+            if (SelectedIndex >= 0) pending = null;
             object value = Value;
             if (Equals(value, shown)) return;
             shown = value;
