@@ -292,7 +292,13 @@ namespace SyreRel.Tests
                 "INSERT INTO Projects (Project_Id, Group_Id, Active, Name, Description, Budget, Quntity_Hour, Hour_Rate, Cost, Total_Value_Budjet, Over_Head, Indirect_Cost, Date_Start, Date_Finish, Color_Id, Note) " +
                 "VALUES (1003, 1000, 1, N'כביש', '', 0, 0, 0, 0, 0, 0, 0, '2024-01-01', '2050-01-01', 'White', '')");
             FrmMain main = StartProjects("F1000");
-            Assert.Equal(1, Ui.Get<GridEX>(main, "Gridx_List").RowCount);
+            GridEX grid = Ui.Get<GridEX>(main, "Gridx_List");
+            // On screen the grid has its window, and going from a project back to its group rebinds it.
+            Assert.NotEqual(IntPtr.Zero, grid.Handle);
+            Select(main, "TreeProjects", "P1003");
+            Select(main, "TreeProjects", "F1000");
+            Assert.Equal(1, grid.RowCount);
+            Assert.Equal("כביש", grid.GetRow(0).Cells["Name"]?.Value?.ToString().Trim());
             Select(main, "TreeProjects", "P1003");
             Tool(main, "EditProjectGeoup", f =>
             {
