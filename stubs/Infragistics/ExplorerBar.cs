@@ -1,5 +1,5 @@
 // Stand-in for the Infragistics library: UltraExplorerBar, a panel that lists its groups as headers
-// with their items below; clicking an item raises ItemClick and makes it the active item.
+// with their items below; clicking an item raises ItemClick and makes it the active item (a disabled item is greyed and takes no click).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -96,7 +96,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
             set { isChecked = value; Group?.Bar?.UpdateLook(); }
         }
 
-        /// <summary>Setting it makes the item the bar's active item, which raises ActiveItemChanged.</summary>
+        /// <summary>Setting it makes the item the bar's active item, which raises ActiveItemChanged; a disabled item cannot be made active.</summary>
         public bool Active
         {
             get => Group?.Bar != null && Group.Bar.ActiveItem == this;
@@ -104,8 +104,8 @@ namespace Infragistics.Win.UltraWinExplorerBar
             {
                 var bar = Group?.Bar;
                 if (bar == null) return;
-                if (value) bar.SetActiveItem(this);
-                else if (bar.ActiveItem == this) bar.SetActiveItem(null);
+                if (value && Settings.Enabled != DefaultableBoolean.False) bar.SetActiveItem(this);
+                else if (!value && bar.ActiveItem == this) bar.SetActiveItem(null);
             }
         }
 
@@ -337,6 +337,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
                     if (!group.Expanded) continue;
                     var label = NewLabel(item.Text);
                     label.Padding = new Padding(12, 0, 12, 0);
+                    label.Enabled = item.Settings.Enabled != DefaultableBoolean.False;
                     label.Click += (s, e) =>
                     {
                         ItemClick?.Invoke(this, new ItemEventArgs(item));
