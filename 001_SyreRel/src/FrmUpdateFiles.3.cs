@@ -192,7 +192,7 @@ namespace SyreRel
                             // left empty.
                             if (TypeTerminal == "OA-200" || TypeTerminal == "OTHER" || 
                                 TypeTerminal == "TA-3100" || TypeTerminal == "TS-2000" || 
-                                TypeTerminal == "Microtime Type-1")
+                                TypeTerminal == "Microtime Type-1" || TypeTerminal == "Melriren Type-1")
                             {
                                 
                                 //set the date on terminal type

@@ -111,10 +111,10 @@ namespace SyreRel
 
                                     // These are separate ifs, not else-ifs, but each TypeTerminal
                                     // value matches at most one of them, so each file is read
-                                    // once. Only "Microtime Type-1" is read here; the backup tab
-                                    // accepts any "Microtime Type-" value.
+                                    // once. Only "Microtime Type-1" and "Melriren Type-1" are read
+                                    // here; the backup tab accepts any "Microtime Type-" value.
                                     if (TypeTerminal == "TA-3100" || TypeTerminal == "TS-2000" ||
-                                        TypeTerminal == "Microtime Type-1")
+                                        TypeTerminal == "Microtime Type-1" || TypeTerminal == "Melriren Type-1")
                                         Read_File_From_Ascii_File_T_3000(Grid_Traffic_Files.ActiveSheet.Cells[r, 1].Text.Trim());
 
                                     if (TypeTerminal == "michpal" || TypeTerminal == "micro")

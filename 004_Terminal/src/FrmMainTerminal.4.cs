@@ -261,8 +261,9 @@ namespace Terminal
                                     // The record time is cut to its date part and compared with
                                     // the chosen range, with both ends included. For example, with
                                     // a range of 01/03 to 05/03, a punch at 05/03 23:59 is kept
-                                    // and one at 06/03 00:00 is skipped.
-                                    if (Convert.ToDateTime(Convert.ToDateTime(iTimeRead).ToShortDateString()) >= GetConn.StartDateRead && Convert.ToDateTime(Convert.ToDateTime(iTimeRead).ToShortDateString()) <= GetConn.FinishDateRead)
+                                    // and one at 06/03 00:00 is skipped. Unless all badges are read,
+                                    // only the records of the chosen badge are kept.
+                                    if (Convert.ToDateTime(Convert.ToDateTime(iTimeRead).ToShortDateString()) >= GetConn.StartDateRead && Convert.ToDateTime(Convert.ToDateTime(iTimeRead).ToShortDateString()) <= GetConn.FinishDateRead && (GetConn.ReadAllBadge || idwEnrollNumber == GetConn.BadgeNum2Read))
                                     { } // go on loop not read
                                     else // go out loop
                                     {
@@ -374,7 +375,7 @@ namespace Terminal
                                             StrRecUpdate = idwEnrollNumber.ToString() + "-" + idwVerifyMode + "-" + idwInOutMode + "-" + iTimeRead;
 
                                             //record to print in flie
-                                            AllRec = AllRec + "\r\n" + StrRecUpdate;
+                                            AllRec = AllRec + StrRecUpdate + "\r\n";
                                             AllRec_1_Terminal4Back = AllRec_1_Terminal4Back + StrRecUpdate + "\r\n";
                                             j += 1;
                                             i += 1;

@@ -197,8 +197,8 @@ namespace Terminal
         /// Reads the attendance log of every ticked terminal into AllRec (and AllRec_Lunch for the
         /// lunch terminal), writes the clock file through Write_Records_To_Clock_File and moves each
         /// terminal's last-read pointer (LogReadFile) to its newest record. With Read_New_Att "1"
-        /// only records after the pointer are taken; with Filter_Att "1" only the chosen date range,
-        /// and the pointer stays.
+        /// only records after the pointer are taken; with Filter_Att "1" only the chosen date range
+        /// (and badge, unless all badges are read), and the pointer stays.
         /// </summary>
         private void Read_New_Records()
         {
@@ -271,7 +271,7 @@ namespace Terminal
                         while (CZKEM1.GetGeneralLogDataStr(1, ref idwEnrollNumber, ref idwVerifyMode, ref idwInOutMode, ref iTimeRead))
                         {
                             DateTime RecTime = Convert.ToDateTime(iTimeRead);
-                            if (Filter && (RecTime.Date < GetConn.StartDateRead || RecTime.Date > GetConn.FinishDateRead))
+                            if (Filter && (RecTime.Date < GetConn.StartDateRead || RecTime.Date > GetConn.FinishDateRead || !GetConn.ReadAllBadge && idwEnrollNumber != GetConn.BadgeNum2Read))
                                 continue;
                             if (RecTime <= Pointer)
                                 continue;

@@ -336,6 +336,8 @@ namespace Terminal
 
 				GetConn.StartDateRead  = Frm.StartDateRead;
 				GetConn.FinishDateRead = Frm.FinishDateRead;
+				GetConn.ReadAllBadge = Frm.ReadAllBadge;
+				GetConn.BadgeNum2Read = Frm.ReadBadge_Num;
 
 				Application.DoEvents();
 			}

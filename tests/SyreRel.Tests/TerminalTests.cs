@@ -109,6 +109,28 @@ namespace SyreRel.Tests
         }
 
         /// <summary>
+        /// The terminal menu's date-range read over one day: terminal 0 is "all terminals", n the
+        /// n-th row; badge 0 keeps "all badges" ticked. The report dialog is closed.
+        /// </summary>
+        private static void ReadRange(FrmMainTerminal frm, DateTime day, int terminal, int badge = 0)
+        {
+            Menu(frm, "ToolBar_Terminals_DropDownItemClicked", "Menu_Terminal", "Read_Filter_Rec_Att", f =>
+            {
+                if (f is FrmAttDate2Read range)
+                {
+                    Ui.Get<DateTimePicker>(range, "Date_Start").Value = day;
+                    Ui.Get<DateTimePicker>(range, "Date_Finish").Value = day;
+                    Ui.Get<ComboBox>(range, "Cbo_Terminal_List").SelectedIndex = terminal;
+                    Ui.Get<CheckBox>(range, "Chk_All_Badge").Checked = badge == 0;
+                    Ui.Get<TextBox>(range, "Txt_Badge").Text = badge.ToString();
+                    Ui.Get<Button>(range, "Btn_Ok").PerformClick();
+                }
+                else
+                    f.Close();
+            });
+        }
+
+        /// <summary>
         /// Runs a dialog's steps from its own message loop, after Ui's answer returns, so that the
         /// message boxes and dialogs they open are answered in turn.
         /// </summary>
@@ -138,18 +160,7 @@ namespace SyreRel.Tests
         {
             Clock("127.0.0.1", "attlog.txt", "1602\t1\t0\t2026-11-29 08:00:00", "1602\t1\t0\t2026-11-30 08:05:00", "1602\t1\t1\t2026-11-30 16:30:00", "1602\t1\t0\t2026-12-01 08:00:00");
             FrmMainTerminal frm = Open();
-            Menu(frm, "ToolBar_Terminals_DropDownItemClicked", "Menu_Terminal", "Read_Filter_Rec_Att", f =>
-            {
-                if (f is FrmAttDate2Read range)
-                {
-                    Ui.Get<DateTimePicker>(range, "Date_Start").Value = new DateTime(2026, 11, 30);
-                    Ui.Get<DateTimePicker>(range, "Date_Finish").Value = new DateTime(2026, 11, 30);
-                    Ui.Get<ComboBox>(range, "Cbo_Terminal_List").SelectedIndex = 1;
-                    Ui.Get<Button>(range, "Btn_Ok").PerformClick();
-                }
-                else
-                    f.Close();
-            });
+            ReadRange(frm, new DateTime(2026, 11, 30), 1);
             frm.Close();
 
             Assert.Empty(Ui.Messages);
@@ -242,6 +253,60 @@ namespace SyreRel.Tests
 
             Assert.Equal(new[] { "נקראו 1 רשומות", "אין תקשורת" }, new[] { grid.ActiveSheet.Cells[0, 6].Text, grid.ActiveSheet.Cells[1, 6].Text });
             Assert.Equal(new[] { "1601" }, Fields("SELECT Terminal_ID FROM LogReadFile WHERE Terminal_ID LIKE '16__'"));
+        }
+
+        [Fact]
+        public void ClockFilesReadFromTwoClocksGoIntoClockTrafficThroughTheImportWindowWithTheFirstStartTerminalType()
+        {
+            Set("Data Files", "UpdateInDataBase", "0");
+            Set("Clock Files", "Type Read Terminal", "Melriren Type-1");
+            Set("Clock Files", "ExternalFile", Path.Combine(Root, "ExternalFile"));
+            Directory.CreateDirectory(Path.Combine(Root, "127.0.0.2_4370"));
+            db.Exec("INSERT INTO Set_Terminal (Terminal_ID, Serial_Id, Active, Name, Description, Port, Ip_Address, Model, Type_Connect) VALUES (1602, '1602', 1, 'Yard', '', '4370', '127.0.0.2', 'TA-Black', 'TCP-IP')");
+            Clock("127.0.0.1", "attlog.txt", "1601\t1\t0\t2026-12-01 08:00:00");
+            Clock("127.0.0.2", "attlog.txt", "1602\t1\t1\t2026-12-01 17:00:00");
+            FrmMainTerminal frm = Open();
+            ReadAll(frm);
+            frm.Close();
+
+            // The import window as FrmMain's Terminal_Records key opens it (FrmMain.4.cs:211): the clock-files tab, its read key.
+            Ui.Run(() => new global::SyreRel.FrmUpdateFiles().ShowDialog(), f => Later(f, () =>
+            {
+                Ui.Get<Janus.Windows.UI.Tab.UITab>(f, "Tab_Terminals_Files").SelectedIndex = 0;
+                ToolStripItem read = Ui.Get<ToolStrip>(f, "ToolBar_Terminals").Items["Btn_Read_Records"];
+                Ui.Call(f, "ToolBar_Terminals_ItemClicked", read, new ToolStripItemClickedEventArgs(read));
+                f.Close();
+            }));
+
+            Assert.Equal("2026-12-01 08:00 0 1601 2026-12-01 17:00 1 1602", string.Join(" ", Fields("SELECT DateRecord, TimeRecord, TypeInOut, IdEmp FROM ClockTraffic WHERE BadgeNum BETWEEN 1600 AND 1699 ORDER BY BadgeNum")));
+            Assert.Empty(Directory.GetFiles(Files));
+        }
+
+        [Fact]
+        public void ADateRangeReadOfOneTerminalThenAnAllTerminalReadLeaveEachRecordOnALineOfItsOwn()
+        {
+            Set("Data Files", "UpdateInDataBase", "0");
+            db.Exec("INSERT INTO LogReadFile (Terminal_ID, RecordLastRead, DateRead, TimeRead) VALUES ('1601', '1601', '2026-11-30', '2026-11-30 12:00:00')");
+            Clock("127.0.0.1", "attlog.txt", "1601\t1\t0\t2026-11-30 08:00:00", "1601\t1\t0\t2026-12-01 08:00:00");
+            FrmMainTerminal frm = Open();
+            ReadRange(frm, new DateTime(2026, 11, 30), 1);
+            ReadAll(frm);
+            frm.Close();
+
+            Assert.Equal("1601-1-0-2026-11-30 08:00:00\r\n1601-1-0-2026-12-01 08:00:00\r\n", File.ReadAllText(Files + DateTime.Now.ToString("dd-MM-yyyy") + ".txt"));
+        }
+
+        [Fact]
+        public void ADateRangeReadForOneBadgeTakesOnlyThatBadgesRecords()
+        {
+            Clock("127.0.0.1", "attlog.txt", "1601\t1\t0\t2026-11-29 08:00:00", "1602\t1\t0\t2026-11-29 08:10:00", "1601\t1\t0\t2026-11-30 08:00:00", "1602\t1\t0\t2026-11-30 08:10:00");
+            FrmMainTerminal frm = Open();
+            ReadRange(frm, new DateTime(2026, 11, 30), 1, 1601);
+            ReadRange(frm, new DateTime(2026, 11, 29), 0, 1602);
+            frm.Close();
+
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("2026-11-29 08:10 1602 2026-11-30 08:00 1601", string.Join(" ", Fields("SELECT DateRecord, TimeRecord, BadgeNum FROM ClockTraffic WHERE BadgeNum BETWEEN 1600 AND 1699 ORDER BY DateRecord")));
         }
     }
 }
