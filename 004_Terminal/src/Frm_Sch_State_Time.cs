@@ -604,10 +604,10 @@ namespace Terminal
                              {
                                  Get_Hour = Convert.ToInt32(Get_Val) / 256;
                                  Get_Min = Convert.ToInt32(Get_Val) % 256;
-                                 // The text is built without zero padding, for example 7:5 for
+                                 // The text is built with zero padding, for example 07:05 for
                                  // 1797. Setting Checked afterwards runs the CheckedChanged
                                  // handler, which re-enables the picker but does not clear it.
-                                 Time_State_in_1.Text = Get_Hour.ToString() + ":" + Get_Min.ToString();
+                                 Time_State_in_1.Text = Get_Hour.ToString("00") + ":" + Get_Min.ToString("00");
                                  Chk_State_in_1.Enabled = true;
                                  Chk_State_in_1.Checked = true;
                                  Time_State_in_1.Enabled = true;
@@ -621,7 +621,7 @@ namespace Terminal
                              {
                                  Get_Hour = Convert.ToInt32(Get_Val) / 256;
                                  Get_Min = Convert.ToInt32(Get_Val) % 256;
-                                 Time_State_in_2.Text = Get_Hour.ToString() + ":" + Get_Min.ToString();
+                                 Time_State_in_2.Text = Get_Hour.ToString("00") + ":" + Get_Min.ToString("00");
                                  Chk_State_in_2.Enabled = true;
                                  Chk_State_in_2.Checked = true;
                                  Time_State_in_2.Enabled = true;
@@ -635,7 +635,7 @@ namespace Terminal
                              {
                                  Get_Hour = Convert.ToInt32(Get_Val) / 256;
                                  Get_Min = Convert.ToInt32(Get_Val) % 256;
-                                 Time_State_in_3.Text = Get_Hour.ToString() + ":" + Get_Min.ToString();
+                                 Time_State_in_3.Text = Get_Hour.ToString("00") + ":" + Get_Min.ToString("00");
                                  Chk_State_in_3.Enabled = true;
                                  Chk_State_in_3.Checked = true;
                                  Time_State_in_3.Enabled = true;
@@ -648,7 +648,7 @@ namespace Terminal
                              {
                                  Get_Hour = Convert.ToInt32(Get_Val) / 256;
                                  Get_Min = Convert.ToInt32(Get_Val) % 256;
-                                 Time_State_in_4.Text = Get_Hour.ToString() + ":" + Get_Min.ToString();
+                                 Time_State_in_4.Text = Get_Hour.ToString("00") + ":" + Get_Min.ToString("00");
                                  Chk_State_in_4.Enabled = true;
                                  Chk_State_in_4.Checked = true;
                                  Time_State_in_4.Enabled = true;
@@ -663,7 +663,7 @@ namespace Terminal
                              {
                                  Get_Hour = Convert.ToInt32(Get_Val) / 256;
                                  Get_Min = Convert.ToInt32(Get_Val) % 256;
-                                 Time_State_Out_1.Text = Get_Hour.ToString() + ":" + Get_Min.ToString();
+                                 Time_State_Out_1.Text = Get_Hour.ToString("00") + ":" + Get_Min.ToString("00");
                                  Chk_State_Out_1.Enabled = true;
                                  Chk_State_Out_1.Checked = true;
                                  Time_State_Out_1.Enabled = true;
@@ -676,7 +676,7 @@ namespace Terminal
                              {
                                  Get_Hour = Convert.ToInt32(Get_Val) / 256;
                                  Get_Min = Convert.ToInt32(Get_Val) % 256;
-                                 Time_State_Out_2.Text = Get_Hour.ToString() + ":" + Get_Min.ToString();
+                                 Time_State_Out_2.Text = Get_Hour.ToString("00") + ":" + Get_Min.ToString("00");
                                  Chk_State_Out_2.Enabled = true;
                                  Chk_State_Out_2.Checked = true;
                                  Time_State_Out_2.Enabled = true;
@@ -689,7 +689,7 @@ namespace Terminal
                              {
                                  Get_Hour = Convert.ToInt32(Get_Val) / 256;
                                  Get_Min = Convert.ToInt32(Get_Val) % 256;
-                                 Time_State_Out_3.Text = Get_Hour.ToString() + ":" + Get_Min.ToString();
+                                 Time_State_Out_3.Text = Get_Hour.ToString("00") + ":" + Get_Min.ToString("00");
                                  Chk_State_Out_3.Enabled = true;
                                  Chk_State_Out_3.Checked = true;
                                  Time_State_Out_3.Enabled = true;
@@ -702,7 +702,7 @@ namespace Terminal
                              {
                                  Get_Hour = Convert.ToInt32(Get_Val) / 256;
                                  Get_Min = Convert.ToInt32(Get_Val) % 256;
-                                 Time_State_Out_4.Text = Get_Hour.ToString() + ":" + Get_Min.ToString();
+                                 Time_State_Out_4.Text = Get_Hour.ToString("00") + ":" + Get_Min.ToString("00");
                                  Chk_State_Out_4.Enabled = true;
                                  Chk_State_Out_4.Checked = true;
                                  Time_State_Out_4.Enabled = true;
