@@ -25,7 +25,7 @@ namespace Terminal
             for (int i = 0; i < Terminal_List.GetLength(0); i++)
             {
                 Cbo_Terminal.Items.Add(Convert.ToString(Terminal_List[i, 3]) + "  (" + Convert.ToString(Terminal_List[i, 0]) + ")");
-                if (selected == 0 && Convert.ToBoolean(Terminal_List[i, 1])) selected = i;
+                if (!Convert.ToBoolean(Terminal_List[selected, 1]) && Convert.ToBoolean(Terminal_List[i, 1])) selected = i;
             }
             if (Cbo_Terminal.Items.Count > 0) Cbo_Terminal.SelectedIndex = selected;
         }
