@@ -405,6 +405,10 @@ namespace SyreRel
                     GetConn.TypeRead = ini.IniReadValue("Terminals", "Terminal_TypeRead");
                     GetConn.Update_Ver = ini.IniReadValue("Data Files", "UpdateVer");
                 }
+                Preference.GetConn.Mc_Data_Path = GetConn.Mc_Data_Path;
+                Preference.GetConn.ConnectionString = GetConn.ConnectionString;
+                Preference.GetConn.ActiveConnectionString = GetConn.ActiveConnectionString;
+                Preference.GetConn.ServerName = GetConn.ServerName;
 
 
                 if (Cls_Init_Func.ConfigSystem[8] == 2545025)

@@ -9,8 +9,8 @@ namespace SyreRel.Tests
     /// <summary>
     /// Starts the SqlServer stand-in on a free loopback port over a new database file made from
     /// 001_SyreRel/db/TA_Data.sql, and points the program at it: micro.ini beside the running
-    /// executable (the test host) carries the Active=1 connection string, and the connection
-    /// settings are loaded from it as the splash screen loads them.
+    /// executable (the test host) carries the Active=1 connection string, and the splash screen
+    /// is shown as Program.Main shows it, which loads the connection settings from it.
     /// </summary>
     public class Database : IDisposable
     {
@@ -41,10 +41,8 @@ namespace SyreRel.Tests
                 "[Data Files]\r\nUpdateVer=3.8.2\r\n");
             Directory.CreateDirectory(Path.Combine(folder, "ClockFile"));
             Directory.CreateDirectory(Path.Combine(folder, "Clock_Backup"));
-            global::SyreRel.GetConn.ConnectionString = ConnectionString;
-            global::SyreRel.GetConn.ActiveConnectionString = 1;
-            Preference.GetConn.ConnectionString = ConnectionString;
-            Preference.GetConn.ActiveConnectionString = 1;
+            // The program's start: the splash screen reads micro.ini as it loads.
+            Cls_Init_Func.SplFrm.Show();
         }
 
         /// <summary>Runs SQL that sets up a test's rows.</summary>

@@ -1,9 +1,15 @@
 using System;
 using System.Windows.Forms;
+using System.Linq;
+using DataDynamics.ActiveReports.Document;
+using DataDynamics.ActiveReports.Viewer;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
+using Janus.Windows.EditControls;
 using Janus.Windows.GridEX;
+using SyreRel.Reports;
 using Xunit;
 
 namespace SyreRel.Tests
@@ -89,6 +95,40 @@ namespace SyreRel.Tests
             Ui.Run(() => Cls_Config.Save_Column_Gridx(grid));
             Assert.Equal(171, Convert.ToInt32(db.Scalar("SELECT Field_Width FROM EmpFieldSelected WHERE Field_Name = 'Last_Name'")));
             main.Dispose();
+        }
+
+        [Fact]
+        public void DepartmentReportReadsThePayGroupsOverTheConnectionTheStartRead()
+        {
+            // Report 206 reads its overtime columns through Preference.GetConn, which only the start fills.
+            db.Exec("DELETE FROM PayGroup; INSERT INTO PayGroup (GroupPay_Id, Name, Multiply) VALUES (1, 'OT125', 1.25);" +
+                "INSERT INTO Sub_Department (Factory_Id, Department_Id, SubDepartment_Id, Name, Description) VALUES (1, 1, 1, N'בוקר', '');" +
+                "UPDATE Employee SET Agree_id = 0, Calendar_id = 1, Status = 1, MultiPlayProject = 1, HourRate = 0, HourRateProject = 0 WHERE Factory_Id = 1");
+            FrmMain main = Start(admin => Login(admin, "Dana", "secret"));
+            Ui.Get<UltraTree>(main, "TreeEmpList").Nodes[0].Nodes[0].CheckedState = CheckState.Checked;
+            UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain");
+            string page = null;
+            Ui.Run(() => Ui.Call(main, "ToolbarsMain_ToolClick", bar, new ToolClickEventArgs(bar.Tools["Report_Sum_Dep_SubDep"])), f =>
+            {
+                if (f is FrmReportSelectDate)
+                    Ui.Get<UIButton>(f, "Btn_StopRun").PerformClick();
+                else if (f is FrmMainReport)
+                {
+                    // The report runs while its window becomes visible: its page is read once it stands in the viewer.
+                    Viewer viewer = Ui.Get<Viewer>(f, "ViewerReport");
+                    var wait = new Timer { Interval = 50 };
+                    wait.Tick += (o, e) =>
+                    {
+                        if (viewer.Document == null && f.Visible) return;
+                        wait.Dispose();
+                        page = viewer.Document?.Pages.Count > 0 ? string.Join(" ~ ", viewer.Document.Pages[0].Items.OfType<TextItem>().Select(t => t.Text.Trim())) : null;
+                        f.Close();
+                    };
+                    wait.Start();
+                }
+            });
+            main.Dispose();
+            Assert.Contains("OT125", page);
         }
     }
 }
