@@ -603,26 +603,26 @@ namespace SyreRel
             {
                 UpdateTbl_2016();
                 MessageBox.Show("העדכון הושלם","עדכון גרסה",MessageBoxButtons.OK,MessageBoxIcon.Information);
-                Application.Exit();
+                Environment.Exit(0);
             }
             if (Txt_Password.Text.Trim().ToLower() == "update2015")
             {
                 UpdateTbl_2015();
                 MessageBox.Show("העדכון הושלם", "עדכון גרסה", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Application.Exit();
+                Environment.Exit(0);
             }
 
             if (Txt_UserName.Text.Trim().ToLower() == "updatecolor")
             {
                 Changee_Terminal_Tbl_Color();
                 MessageBox.Show("העדכון הושלם", "עדכון גרסה", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Application.Exit();
+                Environment.Exit(0);
             }
             if (Txt_UserName.Text.Trim().ToLower() == "createlogfile")
             {
                 Create_Terminal_Tbls();
                 MessageBox.Show("העדכון הושלם", "עדכון גרסה", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Application.Exit();
+                Environment.Exit(0);
             }
             if (Txt_UserName.Text.Trim().ToLower() == "updateyear" && Txt_Password.Text.Trim().ToLower() == "8559855")
             {
@@ -634,7 +634,7 @@ namespace SyreRel
                 SqlCom.ExecuteNonQuery();
                 
                 MessageBox.Show("העדכון הושלם", "עדכון גרסה", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Application.Exit();
+                Environment.Exit(0);
             }
             // עדכון גרסה
             if (Txt_UserName.Text.Trim().ToLower() == "updatecell" && Txt_Password.Text.Trim().ToLower() == "731534")
@@ -642,14 +642,14 @@ namespace SyreRel
                 Update_Tbl_Cellular();
                 MessageBox.Show("העדכון הושלם", "עדכון סלולר", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                Application.Exit();
+                Environment.Exit(0);
             }
             if (Txt_UserName.Text.Trim().ToLower() == "updatebetter" && Txt_Password.Text.Trim().ToLower() == "731534")
             {
                 Update_Tbl_Confirm_Att();
                 MessageBox.Show("העדכון הושלם", "עדכון דיווח", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                Application.Exit();
+                Environment.Exit(0);
             }
             if (Txt_UserName.Text.Trim().ToLower() == "updateyear" && Txt_Password.Text.Trim().ToLower() == "9559731")
             {
@@ -661,7 +661,7 @@ namespace SyreRel
                 SqlCom.ExecuteNonQuery();
 
                 MessageBox.Show("העדכון הושלם", "עדכון גרסה", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Application.Exit();
+                Environment.Exit(0);
             }
             if (Txt_UserName.Text.Trim().ToLower() == "updateyear" && Txt_Password.Text.Trim().ToLower() == "9898989")
             {
@@ -673,7 +673,7 @@ namespace SyreRel
                 SqlCom.ExecuteNonQuery();
 
                 MessageBox.Show("העדכון הושלם", "עדכון גרסה", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Application.Exit();
+                Environment.Exit(0);
             }
             // עדכו טבלת סינון נוכחות	
             if (Txt_UserName.Text.Trim().ToLower() == "updatemicro")
@@ -779,7 +779,7 @@ namespace SyreRel
             SqlCom.ExecuteNonQuery();
 
             MessageBox.Show(" הורדת ערכים ריקים הושלמה ! , יש להיכנס מחדש למערכת  ", "הגדת שדות", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            Application.Exit();
+            Environment.Exit(0);
         }
         #region <Clear Permission>
         private void ClearPermission()
@@ -821,7 +821,7 @@ namespace SyreRel
                 SqlCom.ExecuteNonQuery();
 
                 MessageBox.Show(" איפוס הרשאות הושלם בהצלחה ! , יש להיכנס מחדש למערכת  ", "איפוס הרשאות", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                Application.Exit();
+                Environment.Exit(0);
             }
         }
         #endregion
