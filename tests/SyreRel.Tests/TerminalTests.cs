@@ -308,5 +308,25 @@ namespace SyreRel.Tests
             Assert.Empty(Ui.Messages);
             Assert.Equal("2026-11-29 08:10 1602 2026-11-30 08:00 1601", string.Join(" ", Fields("SELECT DateRecord, TimeRecord, BadgeNum FROM ClockTraffic WHERE BadgeNum BETWEEN 1600 AND 1699 ORDER BY DateRecord")));
         }
+
+        [Fact]
+        public void ClickingTheImportWindowsExternalDeviceTabRunsItsOwnSetup()
+        {
+            // A "micro" terminal opens the window on its clock-files tab (FrmUpdateFiles.9.cs:109); the external-device
+            // tab is page 5 of 9 (pages 2 and 7 are hidden): its setup shows the external path and the last-read key.
+            Set("Clock Files", "Type Read Terminal", "micro");
+            Set("Clock Files", "ExternalFile", Path.Combine(Root, "ExternalFile"));
+            string shown = null;
+            Ui.Run(() => new global::SyreRel.FrmUpdateFiles().ShowDialog(), f => Later(f, () =>
+            {
+                TabControl tab = Ui.Get<TabControl>(f, "Tab_Terminals_Files");
+                System.Drawing.Rectangle r = tab.GetTabRect(tab.TabPages.IndexOf(Ui.Get<TabPage>(f, "uiTabPage6")));
+                Ui.Call(tab, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+                shown = string.Join(" ", tab.SelectedTab.Name, Ui.Get<Label>(f, "Lbl_ClkPath").Text, Ui.Get<Button>(f, "Btn_Get_LastRead_Traff").Visible);
+                f.Close();
+            }));
+
+            Assert.Equal("uiTabPage6 " + Path.Combine(Root, "ExternalFile") + " True", shown);
+        }
     }
 }

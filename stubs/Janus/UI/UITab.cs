@@ -1,5 +1,6 @@
 // Stand-in for the Janus UITab and UITabPage, built on the Windows Forms TabControl and TabPage.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -23,6 +24,13 @@ namespace Janus.Windows.UI.Tab
         }
 
         public new UITabPageCollection TabPages { get; }
+
+        // Janus counts every page, hidden ones too: only the shown pages are Windows Forms pages.
+        public new int SelectedIndex
+        {
+            get => SelectedTab is UITabPage page ? page.Index : -1;
+            set => SelectedTab = TabPages[value];
+        }
 
         public event TabEventHandler SelectedTabChanged;
 
@@ -52,13 +60,15 @@ namespace Janus.Windows.UI.Tab
         internal UITabPageCollection(UITab owner) => this.owner = owner;
 
         private TabControl.TabPageCollection Inner => ((TabControl)owner).TabPages;
+        internal readonly List<UITabPage> All = new List<UITabPage>();
 
-        public UITabPage this[int index] => (UITabPage)Inner[index];
+        public UITabPage this[int index] => All[index];
 
         public void AddRange(UITabPage[] pages)
         {
             foreach (var page in pages)
             {
+                All.Add(page);
                 page.Owner = owner;
                 if (page.TabVisible) Inner.Add(page);
             }
@@ -71,7 +81,7 @@ namespace Janus.Windows.UI.Tab
 
         internal UITab Owner { get; set; }
 
-        public int Index => Owner == null ? -1 : ((TabControl)Owner).TabPages.IndexOf(this);
+        public int Index => Owner == null ? -1 : Owner.TabPages.All.IndexOf(this);
 
         public bool Selected
         {
@@ -79,7 +89,7 @@ namespace Janus.Windows.UI.Tab
             set { if (value && Owner != null) Owner.SelectedTab = this; }
         }
 
-        // A hidden page leaves the tab strip and comes back at the end of it.
+        // A hidden page leaves the tab strip and comes back at its own place; it keeps its Index.
         public bool TabVisible
         {
             get => tabVisible;
@@ -89,7 +99,7 @@ namespace Janus.Windows.UI.Tab
                 if (Owner == null) return;
                 var pages = ((TabControl)Owner).TabPages;
                 if (!value) pages.Remove(this);
-                else if (!pages.Contains(this)) pages.Add(this);
+                else if (!pages.Contains(this)) pages.Insert(Owner.TabPages.All.GetRange(0, Index).FindAll(pages.Contains).Count, this);
             }
         }
 
