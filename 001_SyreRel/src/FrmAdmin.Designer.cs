@@ -267,7 +267,7 @@ namespace SyreRel
 
         private void BtnExit_Click_1(object sender, EventArgs e)
         {
-            Application.Exit();
+            Environment.Exit(0);
         }
 
 
@@ -854,7 +854,7 @@ namespace SyreRel
 
         private void FrmAdmin_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (!AccessOk) Application.Exit();
+            if (!AccessOk) Environment.Exit(0);
 
         }
 
