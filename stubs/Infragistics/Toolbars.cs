@@ -215,7 +215,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public int SelectedIndex
         {
             get => ((ComboBoxTool)Root).selectedIndex;
-            set { var root = (ComboBoxTool)Root; root.selectedIndex = value; root.text = null; root.SharedProps.Apply(); }
+            set => SetValue(value, null);
         }
 
         public string Text
@@ -227,13 +227,19 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (items != null && root.selectedIndex >= 0 && root.selectedIndex < items.Count) return items[root.selectedIndex].ToString();
                 return root.text ?? "";
             }
-            set
-            {
-                var root = (ComboBoxTool)Root;
-                root.selectedIndex = root.ValueList?.ValueListItems.FindIndex(i => i.ToString() == value) ?? -1;
-                root.text = value;
-                root.SharedProps.Apply();
-            }
+            set => SetValue(((ComboBoxTool)Root).ValueList?.ValueListItems.FindIndex(i => i.ToString() == value) ?? -1, value);
+        }
+
+        /// <summary>Keeps the value (Text keeps a value the list does not hold); a change raises the
+        /// manager's ToolValueChanged for this tool, whether made in code or by the user.</summary>
+        internal void SetValue(int index, string text)
+        {
+            var root = (ComboBoxTool)Root;
+            string oldText = Text;
+            root.selectedIndex = index;
+            root.text = text;
+            root.SharedProps.Apply();
+            if (Text != oldText) Manager?.RaiseToolValueChanged(this);
         }
     }
 
@@ -552,6 +558,8 @@ namespace Infragistics.Win.UltraWinToolbars
             finally { clicking.Remove(tool.Key); }
         }
 
+        internal void RaiseToolValueChanged(ToolBase tool) => ToolValueChanged?.Invoke(this, new ToolEventArgs(tool));
+
         internal void RemoveInstances(string key)
         {
             foreach (var toolbar in Toolbars) toolbar.Tools.RemoveKey(key);
@@ -639,8 +647,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     box.SelectedIndexChanged += (s, e) =>
                     {
                         if (SharedProps.Applying || combo.SelectedIndex == box.SelectedIndex) return;
-                        combo.SelectedIndex = box.SelectedIndex;
-                        ToolValueChanged?.Invoke(this, new ToolEventArgs(instance));
+                        ((ComboBoxTool)instance).SetValue(box.SelectedIndex, null);
                     };
                     item = box;
                     break;

@@ -74,6 +74,23 @@ namespace SyreRel.Tests
             return card;
         }
 
+        /// <summary>
+        /// ShowTraffic with department 1100 chosen, in the order of the shown main window: the card's
+        /// Load (run there when ShowTraffic first puts the card on screen), then the view.
+        /// </summary>
+        private static ControlTraffic ShowTraffic(FrmMain main)
+        {
+            ControlTraffic card = Ui.Get<ControlTraffic>(main, "CtlTraafic");
+            UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain");
+            Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey("D1100-F1100").Selected = true);
+            Ui.Run(() =>
+            {
+                Ui.Call(card, "ControlTraffic_Load", card, EventArgs.Empty);
+                ((StateButtonTool)bar.Tools["ShowTraffic"]).Checked = true;
+            });
+            return card;
+        }
+
         private static SheetView Sheet(ControlTraffic card) => Ui.Get<FpSpread>(card, "SprTraff").ActiveSheet;
 
         private static void Tool(ControlTraffic card, string key, Action<Form> onDialog = null, DialogResult reply = DialogResult.OK)
@@ -162,14 +179,37 @@ namespace SyreRel.Tests
             FrmMain main = Start();
             ControlTraffic card = OpenCard(main, Sunday, Sunday.AddDays(6));
             UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(card, "ToolbarTraffic");
-            ((ComboBoxTool)bar.Tools["SelectYear"]).Text = "2024";
-            ((ComboBoxTool)bar.Tools["SelectMonth"]).SelectedIndex = 2;
+            Ui.Run(() =>
+            {
+                ((ComboBoxTool)bar.Tools["SelectMonth"]).SelectedIndex = 2;
+                ((ComboBoxTool)bar.Tools["SelectYear"]).Text = "2024";
+            });
             Tool(card, "Move_Forward_Month");
-            Tool(card, "Refresh_Month_Year");
             SheetView s = Sheet(card);
             Assert.Equal(new DateTime(2024, 4, 1), Ui.Get<CalendarCombo>(card, "CmbDateStart").Value.Date);
             Assert.Equal(30, s.RowCount);
             Assert.Equal("07:30", s.Cells[1, 0].Text);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void TheCardOpensOnTheCurrentMonthAndAMonthChosenInSelectMonthLoadsAtOnce()
+        {
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DateTime chosen = new DateTime(month.Year, month.Month == 3 ? 4 : 3, 1);
+            Punch(1100, month.AddDays(1), "07:45", "15:00");
+            Punch(1100, chosen.AddDays(1), "06:30", "14:00");
+            FrmMain main = Start();
+            ControlTraffic card = ShowTraffic(main);
+            Ui.Run(() => Ui.Get<UltraTree>(main, "TreeAllEmployee").GetNodeByKey("E1100").Selected = true);
+            SheetView s = Sheet(card);
+            Assert.Equal(month, Ui.Get<CalendarCombo>(card, "CmbDateStart").Value.Date);
+            Assert.Equal("07:45", s.Cells[1, 0].Text);
+            UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(card, "ToolbarTraffic");
+            Ui.Run(() => ((ComboBoxTool)bar.Tools["SelectMonth"]).SelectedIndex = chosen.Month - 1);
+            Assert.Equal(chosen, Ui.Get<CalendarCombo>(card, "CmbDateStart").Value.Date);
+            Assert.Equal(DateTime.DaysInMonth(chosen.Year, chosen.Month), s.RowCount);
+            Assert.Equal("06:30", s.Cells[1, 0].Text);
             main.Dispose();
         }
 
