@@ -1402,10 +1402,9 @@ namespace SyreRel
 
                             PanChildCompanyDep.Closed = true;
                             PanChildAllEmployee.Closed = false;
-                            // When ActiveNode is null, the second part of this condition
-                            // dereferences it and throws. The early exit only happens when it is
-                            // not null.
-                            if (TreeAllEmployee.ActiveNode == null && TreeAllEmployee.ActiveNode.Key.ToString().Substring(0, 1) != "F")
+                            // The rebuilt tree may have no active node. An active node other
+                            // than a factory is kept; otherwise the current employee is chosen.
+                            if (TreeAllEmployee.ActiveNode != null && TreeAllEmployee.ActiveNode.Key.ToString().Substring(0, 1) != "F")
                             {
                                 PanMainNavigator.Activate();
                                 PanCompany.Activate();
@@ -1424,8 +1423,8 @@ namespace SyreRel
                             // and no employee is selected.
                             if (CurrentEmpId != 0)
                             {
-                                PanGrid.Text = TreeAllEmployee.ActiveNode.Text.Trim();
                                 EmpNode = TreeAllEmployee.GetNodeByKey('E' + CurrentEmpId.ToString());
+                                PanGrid.Text = EmpNode.Text.Trim();
                                 EmpNode.Selected = true;
                                 EmpNode.BringIntoView();
                                 PanMainNavigator.Activate();
@@ -1634,10 +1633,9 @@ namespace SyreRel
 
                             if (CurrentProjectId != 0)
                             {
-                                // When the tree has no active node, this line throws before F1 is
-                                // selected.
-                                PanGrid.Text = TreeProjects.ActiveNode.Text.Trim();
+                                // The rebuilt tree may have no active node: F1 titles the panel.
                                 EmpNode = TreeProjects.GetNodeByKey('F' + CurrentProjectId.ToString());
+                                PanGrid.Text = EmpNode.Text.Trim();
                                 EmpNode.Selected = true;
                                 EmpNode.BringIntoView();
 

@@ -65,10 +65,10 @@ namespace SyreRel.Tests
         {
             UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain");
             Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey("D1100-F1100").Selected = true);
-            Ui.Run(() => ((StateButtonTool)bar.Tools["ShowTraffic"]).Checked = true);
             ControlTraffic card = Ui.Get<ControlTraffic>(main, "CtlTraafic");
             Ui.Get<CalendarCombo>(card, "CmbDateStart").Value = start;
             Ui.Get<CalendarCombo>(card, "CmbDateFinish").Value = finish;
+            Ui.Run(() => ((StateButtonTool)bar.Tools["ShowTraffic"]).Checked = true);
             Ui.Run(() => Ui.Get<UltraTree>(main, "TreeAllEmployee").GetNodeByKey("E1100").Selected = true);
             foreach (string m in Ui.Messages) log.WriteLine("MSG " + m);
             return card;
@@ -210,6 +210,26 @@ namespace SyreRel.Tests
             Assert.Equal(chosen, Ui.Get<CalendarCombo>(card, "CmbDateStart").Value.Date);
             Assert.Equal(DateTime.DaysInMonth(chosen.Year, chosen.Month), s.RowCount);
             Assert.Equal("06:30", s.Cells[1, 0].Text);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void ShowTrafficChoosesTheCurrentEmployeeAndTimesTypedAfterMovingMonthsAreSaved()
+        {
+            DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10);
+            FrmMain main = Start();
+            ControlTraffic card = ShowTraffic(main);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(1100L, card.EmpId);
+            Tool(card, "Move_Forward_Month", null, DialogResult.No);
+            Tool(card, "Move_Back_Month");
+            Tool(card, "Refresh_Month_Year");
+            SheetView s = Sheet(card);
+            s.Cells[9, 0].Text = "08:10";
+            s.Cells[9, 1].Text = "14:00";
+            Tool(card, "Save");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("10:0=08:10 10:1=14:00", Times(1100, day, day));
             main.Dispose();
         }
 
