@@ -847,7 +847,7 @@ namespace SyreRel {
             if (Progress_Records.Maximum == 0) return;
             System.Windows.Forms.Application.DoEvents();
 
-            FileStream FileClk = new FileStream(FullPath, FileMode.Open);
+            FileStream FileClk = new FileStream(FullPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             StreamReader SR_File = new StreamReader(FileClk);
 
             ConnTraff = new SqlConnection(GetConn.GetStringConnSqlServer());

@@ -373,7 +373,7 @@ namespace SyreRel
 
                 if (LastReadTraff.Trim() != "")
                 {
-                    TimeDate_Start.Text = LastReadTraff;
+                    TimeDate_Start.Value = Convert.ToDateTime(LastReadTraff);
                 }
 
             }

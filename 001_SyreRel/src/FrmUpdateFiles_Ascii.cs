@@ -35,7 +35,7 @@ namespace SyreRel
             if (Progress_Records.Maximum == 0)
                 return;
             Application.DoEvents();
-            FileStream StreamAsciiFile = new FileStream(GetFullFile, FileMode.Open);
+            FileStream StreamAsciiFile = new FileStream(GetFullFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
             StreamReader StrADoc = new StreamReader(StreamAsciiFile);
             try
             {

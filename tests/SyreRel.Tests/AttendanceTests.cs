@@ -386,6 +386,51 @@ namespace SyreRel.Tests
             foreach (string m in Ui.Messages) log.WriteLine("MSG " + m);
         }
 
+        [Fact]
+        public void TheBackupListReadsAMonthFileTheWindowHoldsOpenAndLastReadShowsTheLatestRecordDate()
+        {
+            Punch(1100, new DateTime(2024, 3, 5), "08:00", "16:15");
+            PutFile("Backup Path", "Back_03.rec", "1100-01-0-2024-03-06 07:50\r\n1100-01-1-2024-03-06 15:40\r\n");
+            Ini.IniWriteValue("Clock Files", "ExternalFile", Ini.IniReadValue("Clock Files", "Sorce Path") + "External/");
+            FrmMain main = Start();
+            UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain");
+            DateTime lastRead = DateTime.MinValue;
+            SheetView shown = null;
+            Exception error = null;
+            try
+            {
+                // The window's load opens its monthly writers on Back_01..12.rec, then shows "Last read".
+                Ui.Run(() => Ui.Call(main, "ToolbarsMain_ToolClick", bar, new ToolClickEventArgs(bar.Tools["Terminal_Records"])), f => f.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        lastRead = Ui.Get<DateTimePicker>(f, "TimeDate_Start").Value.Date;
+                        Janus.Windows.UI.Tab.UITab tabs = Ui.Get<Janus.Windows.UI.Tab.UITab>(f, "Tab_Terminals_Files");
+                        tabs.SelectedIndex = 1;
+                        SheetView files = Ui.Get<FpSpread>(f, "Grid_Backup_Files").ActiveSheet;
+                        files.Cells[Enumerable.Range(0, files.RowCount).First(r => files.Cells[r, 1].Text == "Back_03.rec"), 0].Value = true;
+                        tabs.SelectedIndex = 3;
+                        Ui.Call(f, "Btn_SowTraff_Backup_Click", null, EventArgs.Empty);
+                        shown = Ui.Get<FpSpread>(f, "Grid_Read_Records").ActiveSheet;
+                    }
+                    catch (Exception e)
+                    {
+                        error = e;
+                    }
+                    f.Close();
+                })), DialogResult.Yes);
+            }
+            finally
+            {
+                Ini.IniWriteValue("Clock Files", "ExternalFile", "");
+                main.Dispose();
+            }
+            Assert.Null(error);
+            Assert.Equal(new DateTime(2024, 3, 5), lastRead);
+            Assert.Equal(new[] { "1100 06/03/2024 07:50", "1100 06/03/2024 15:40" },
+                Enumerable.Range(0, shown.RowCount).Select(r => shown.Cells[r, 1].Text + " " + shown.Cells[r, 3].Text + " " + shown.Cells[r, 4].Text));
+        }
+
         [Theory]
         [InlineData("TA-3100", "clock.txt", "1100-01-0-2024-03-05 08:00\r\nno known format here\r\n1100-01-1-2024-03-05 16:15")]
         [InlineData("michpal", "michpal.txt", "1 1100 05/03/2024 08:00 IN\r\n1 1100 05/03/2024 16:15 OT")]
