@@ -65,12 +65,29 @@ namespace SyreRel.Tests
         {
             UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain");
             Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey("D1100-F1100").Selected = true);
-            Ui.Run(() => ((StateButtonTool)bar.Tools["ShowTraffic"]).Checked = true);
             ControlTraffic card = Ui.Get<ControlTraffic>(main, "CtlTraafic");
             Ui.Get<CalendarCombo>(card, "CmbDateStart").Value = start;
             Ui.Get<CalendarCombo>(card, "CmbDateFinish").Value = finish;
+            Ui.Run(() => ((StateButtonTool)bar.Tools["ShowTraffic"]).Checked = true);
             Ui.Run(() => Ui.Get<UltraTree>(main, "TreeAllEmployee").GetNodeByKey("E1100").Selected = true);
             foreach (string m in Ui.Messages) log.WriteLine("MSG " + m);
+            return card;
+        }
+
+        /// <summary>
+        /// ShowTraffic with department 1100 chosen, in the order of the shown main window: the card's
+        /// Load (run there when ShowTraffic first puts the card on screen), then the view.
+        /// </summary>
+        private static ControlTraffic ShowTraffic(FrmMain main)
+        {
+            ControlTraffic card = Ui.Get<ControlTraffic>(main, "CtlTraafic");
+            UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain");
+            Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey("D1100-F1100").Selected = true);
+            Ui.Run(() =>
+            {
+                Ui.Call(card, "ControlTraffic_Load", card, EventArgs.Empty);
+                ((StateButtonTool)bar.Tools["ShowTraffic"]).Checked = true;
+            });
             return card;
         }
 
@@ -162,14 +179,57 @@ namespace SyreRel.Tests
             FrmMain main = Start();
             ControlTraffic card = OpenCard(main, Sunday, Sunday.AddDays(6));
             UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(card, "ToolbarTraffic");
-            ((ComboBoxTool)bar.Tools["SelectYear"]).Text = "2024";
-            ((ComboBoxTool)bar.Tools["SelectMonth"]).SelectedIndex = 2;
+            Ui.Run(() =>
+            {
+                ((ComboBoxTool)bar.Tools["SelectMonth"]).SelectedIndex = 2;
+                ((ComboBoxTool)bar.Tools["SelectYear"]).Text = "2024";
+            });
             Tool(card, "Move_Forward_Month");
-            Tool(card, "Refresh_Month_Year");
             SheetView s = Sheet(card);
             Assert.Equal(new DateTime(2024, 4, 1), Ui.Get<CalendarCombo>(card, "CmbDateStart").Value.Date);
             Assert.Equal(30, s.RowCount);
             Assert.Equal("07:30", s.Cells[1, 0].Text);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void TheCardOpensOnTheCurrentMonthAndAMonthChosenInSelectMonthLoadsAtOnce()
+        {
+            DateTime month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            DateTime chosen = new DateTime(month.Year, month.Month == 3 ? 4 : 3, 1);
+            Punch(1100, month.AddDays(1), "07:45", "15:00");
+            Punch(1100, chosen.AddDays(1), "06:30", "14:00");
+            FrmMain main = Start();
+            ControlTraffic card = ShowTraffic(main);
+            Ui.Run(() => Ui.Get<UltraTree>(main, "TreeAllEmployee").GetNodeByKey("E1100").Selected = true);
+            SheetView s = Sheet(card);
+            Assert.Equal(month, Ui.Get<CalendarCombo>(card, "CmbDateStart").Value.Date);
+            Assert.Equal("07:45", s.Cells[1, 0].Text);
+            UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(card, "ToolbarTraffic");
+            Ui.Run(() => ((ComboBoxTool)bar.Tools["SelectMonth"]).SelectedIndex = chosen.Month - 1);
+            Assert.Equal(chosen, Ui.Get<CalendarCombo>(card, "CmbDateStart").Value.Date);
+            Assert.Equal(DateTime.DaysInMonth(chosen.Year, chosen.Month), s.RowCount);
+            Assert.Equal("06:30", s.Cells[1, 0].Text);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void ShowTrafficChoosesTheCurrentEmployeeAndTimesTypedAfterMovingMonthsAreSaved()
+        {
+            DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10);
+            FrmMain main = Start();
+            ControlTraffic card = ShowTraffic(main);
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(1100L, card.EmpId);
+            Tool(card, "Move_Forward_Month", null, DialogResult.No);
+            Tool(card, "Move_Back_Month");
+            Tool(card, "Refresh_Month_Year");
+            SheetView s = Sheet(card);
+            s.Cells[9, 0].Text = "08:10";
+            s.Cells[9, 1].Text = "14:00";
+            Tool(card, "Save");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("10:0=08:10 10:1=14:00", Times(1100, day, day));
             main.Dispose();
         }
 
@@ -324,6 +384,51 @@ namespace SyreRel.Tests
                 main.Dispose();
             }
             foreach (string m in Ui.Messages) log.WriteLine("MSG " + m);
+        }
+
+        [Fact]
+        public void TheBackupListReadsAMonthFileTheWindowHoldsOpenAndLastReadShowsTheLatestRecordDate()
+        {
+            Punch(1100, new DateTime(2024, 3, 5), "08:00", "16:15");
+            PutFile("Backup Path", "Back_03.rec", "1100-01-0-2024-03-06 07:50\r\n1100-01-1-2024-03-06 15:40\r\n");
+            Ini.IniWriteValue("Clock Files", "ExternalFile", Ini.IniReadValue("Clock Files", "Sorce Path") + "External/");
+            FrmMain main = Start();
+            UltraToolbarsManager bar = Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain");
+            DateTime lastRead = DateTime.MinValue;
+            SheetView shown = null;
+            Exception error = null;
+            try
+            {
+                // The window's load opens its monthly writers on Back_01..12.rec, then shows "Last read".
+                Ui.Run(() => Ui.Call(main, "ToolbarsMain_ToolClick", bar, new ToolClickEventArgs(bar.Tools["Terminal_Records"])), f => f.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        lastRead = Ui.Get<DateTimePicker>(f, "TimeDate_Start").Value.Date;
+                        Janus.Windows.UI.Tab.UITab tabs = Ui.Get<Janus.Windows.UI.Tab.UITab>(f, "Tab_Terminals_Files");
+                        tabs.SelectedIndex = 1;
+                        SheetView files = Ui.Get<FpSpread>(f, "Grid_Backup_Files").ActiveSheet;
+                        files.Cells[Enumerable.Range(0, files.RowCount).First(r => files.Cells[r, 1].Text == "Back_03.rec"), 0].Value = true;
+                        tabs.SelectedIndex = 3;
+                        Ui.Call(f, "Btn_SowTraff_Backup_Click", null, EventArgs.Empty);
+                        shown = Ui.Get<FpSpread>(f, "Grid_Read_Records").ActiveSheet;
+                    }
+                    catch (Exception e)
+                    {
+                        error = e;
+                    }
+                    f.Close();
+                })), DialogResult.Yes);
+            }
+            finally
+            {
+                Ini.IniWriteValue("Clock Files", "ExternalFile", "");
+                main.Dispose();
+            }
+            Assert.Null(error);
+            Assert.Equal(new DateTime(2024, 3, 5), lastRead);
+            Assert.Equal(new[] { "1100 06/03/2024 07:50", "1100 06/03/2024 15:40" },
+                Enumerable.Range(0, shown.RowCount).Select(r => shown.Cells[r, 1].Text + " " + shown.Cells[r, 3].Text + " " + shown.Cells[r, 4].Text));
         }
 
         [Theory]
