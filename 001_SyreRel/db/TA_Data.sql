@@ -1704,7 +1704,7 @@ CREATE TABLE dbo.Projects (
     Hour_Rate decimal(18,2),
     Cost decimal(18,2),
     Total_Value_Budjet decimal(18,2),
-    Over_Head decimal(18,2),
+    Over_Head decimal(18,2) DEFAULT 0,
     Indirect_Cost decimal(18,2),
     Date_Start datetime,
     Date_Finish datetime,
@@ -1725,7 +1725,7 @@ CREATE TABLE dbo.Projects_Action (
     Hour_Rate decimal(18,2),
     Cost decimal(18,2),
     Total_Value_Budjet decimal(18,2),
-    Over_Head decimal(18,2),
+    Over_Head decimal(18,2) DEFAULT 0,
     Indirect_Cost decimal(18,2),
     Date_Start datetime,
     Date_Finish datetime,
@@ -1750,6 +1750,68 @@ INSERT INTO dbo.Sub_Department (Factory_Id, Department_Id, SubDepartment_Id, Nam
 GO
 -- FrmMain reads ExplorerBarAgree.Groups[0] after loading AgreeGroup.
 INSERT INTO dbo.AgreeGroup (AgreeGroup_Id, Name, Description) VALUES (1, N'הסכמים', N'')
+GO
+-- Pay groups 1-10 as ControlPayGroup's save writes its ten rows (an unnamed row "----------", multiplier 0); the reports read ten groups.
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (1, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (2, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (3, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (4, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (5, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (6, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (7, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (8, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (9, N'----------', 0)
+GO
+INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (10, N'----------', 0)
+GO
+-- Pay categories 1-20 as the maintenance update UpdateTbl_2015 (FrmAdmin.Designer.cs) writes them.
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (1, N'--------', 1, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (2, N'--------', 2, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (3, N'--------', 3, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (4, N'--------', 4, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (5, N'--------', 5, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (6, N'--------', 6, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (7, N'--------', 7, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (8, N'--------', 8, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (9, N'--------', 9, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (10, N'--------', 10, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (11, N'--------', 11, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (12, N'--------', 12, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (13, N'--------', 13, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (14, N'--------', 14, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (15, N'--------', 15, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (16, N'--------', 16, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (17, N'--------', 17, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (18, N'--------', 18, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (19, N'--------', 19, 0, N'Control', 0, 1)
+GO
+INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (20, N'--------', 20, 0, N'Control', 0, 1)
 GO
 -- Employee grid fields, read in this order (TreeEmpAfterSelect builds its SELECT from the active rows; the *_Name rows follow their *_Id rows).
 INSERT INTO dbo.EmpFieldSelected (Field_Name, Field_Desc, Field_Position, Field_Align, Field_Active, Field_Visible, Field_Width) VALUES (N'Emp_Id', N'מספר עובד', 2, 1, 1, 1, 80)

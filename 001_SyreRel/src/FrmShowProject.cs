@@ -1305,6 +1305,7 @@ namespace SyreRel {
 						NewRow["Budget"] = System.Convert.ToDecimal(Txt_Budjet.Text);
 						NewRow["Quntity_Hour"] = System.Convert.ToDecimal(Txt_Quntity_Hour.Text);
 						NewRow["Hour_Rate"] = System.Convert.ToDecimal(Txt_Hour_Rate.Text);
+						NewRow["Over_Head"] = System.Convert.ToDecimal(Txt_Over_Head.Text);
 						NewRow["Total_Value_Budjet"] = System.Convert.ToDecimal(Txt_Total_Value_Budjet.Text);
 						NewRow["Indirect_Cost"] = System.Convert.ToDecimal(Txt_Indirect_Cost.Text);
 						NewRow["Note"] = Txt_Note.Text;
@@ -1344,6 +1345,7 @@ namespace SyreRel {
 						NewRow["Budget"] = System.Convert.ToDecimal(Txt_Budjet.Text);
 						NewRow["Quntity_Hour"] = System.Convert.ToDecimal(Txt_Quntity_Hour.Text);
 						NewRow["Hour_Rate"] = System.Convert.ToDecimal(Txt_Hour_Rate.Text);
+						NewRow["Over_Head"] = System.Convert.ToDecimal(Txt_Over_Head.Text);
 
 						if (Btn_Proj_Color.BackColor.IsNamedColor)
 							NewRow["Color_Id"] = Btn_Proj_Color.BackColor.Name.ToString();

@@ -266,7 +266,7 @@ namespace SyreRel.Tests
         }
 
         [Fact]
-        public void ProjectIsSavedInItsGroupAndArchived()
+        public void ProjectIsSavedInItsGroupEditedAndArchived()
         {
             db.Exec("DELETE FROM ProjectGroup WHERE Group_Id = 9999; INSERT INTO ProjectGroup (Group_Id, Name, Description) VALUES (1000, N'לקוחות', ''), (9999, N'ארכיון', '')");
             FrmMain main = StartProjects("F1000");
@@ -278,6 +278,12 @@ namespace SyreRel.Tests
             });
             Assert.Equal(1000, Convert.ToInt32(db.Scalar("SELECT Group_Id FROM Projects WHERE Project_Id = 1002")));
             Select(main, "TreeProjects", "P1002");
+            Tool(main, "EditProjectGeoup", f =>
+            {
+                Ui.Get<EditBox>(f, "Txt_Name").Text = "גשר צפון";
+                Tool(f, "Toolbars_Projects", "Toolbars_Projects_ToolClick", "Save");
+            });
+            Assert.Equal("גשר צפון", db.Scalar("SELECT Name FROM Projects WHERE Project_Id = 1002").ToString().Trim());
             Tool(main, "DeleteProjectGroup");
             Assert.Single(Ui.Messages);
             Assert.Equal(9999, Convert.ToInt32(db.Scalar("SELECT Group_Id FROM Projects WHERE Project_Id = 1002")));

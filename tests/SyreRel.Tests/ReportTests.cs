@@ -32,10 +32,7 @@ namespace SyreRel.Tests
             // Agreement 1300 stands only in the rules test; the others count hours without one.
             db.Exec(ClearAgreement + "DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1300 AND 1399; DELETE FROM Employee WHERE Emp_Id BETWEEN 1300 AND 1399;" +
                 "DELETE FROM Sub_Department WHERE Factory_Id = 1300; DELETE FROM Department WHERE Factory_Id = 1300; DELETE FROM Factory WHERE Factory_Id = 1300;" +
-                "DELETE FROM Permissions WHERE Permission_Id = 1300; DELETE FROM PayGroup WHERE GroupPay_Id BETWEEN 1300 AND 1399;" +
-                // The reports show the pay groups' overtime in their columns (six, ten in the generated ones).
-                "INSERT INTO PayGroup (GroupPay_Id, Name, Multiply) VALUES (1301, 'OT125', 1.25), (1302, 'OT150', 1.5), (1303, 'OT175', 1.75), (1304, 'OT200', 2), (1305, 'OT5', 1), (1306, 'OT6', 1)," +
-                " (1307, 'OT7', 1), (1308, 'OT8', 1), (1309, 'OT9', 1), (1310, 'OT10', 1);" +
+                "DELETE FROM Permissions WHERE Permission_Id = 1300;" +
                 "INSERT INTO Permissions (Permission_Id, Permission_Name, Permission_Password, Permission_Level, Permission_Admin) VALUES (1300, 'Rina', 'r13', 0, 1);" +
                 "INSERT INTO Factory (Factory_Id, Name, Description) VALUES (1300, N'מפעל דוחות', '');" +
                 "INSERT INTO Department (Factory_Id, Department_Id, Name, Description) VALUES (1300, 1300, N'הרכבה', '');" +
@@ -174,6 +171,23 @@ namespace SyreRel.Tests
             Punch(1300, Sunday, "08:00", "16:30");
             string page = RunReport("ReportGenerator-3-1300", Sunday, Sunday.AddDays(6)).Single();
             Assert.Contains("03/03/2024 ~ 09/03/2024 ~ --> ~ - תקופת חישוב", page);
+        }
+
+        [Theory]
+        [InlineData("Rpt_Period_25")]
+        [InlineData("Rpt_Period_26")]
+        [InlineData("Rpt_Sum_Period_4")]
+        public void PayGroupReportsRunForTwoEmployees(string key)
+        {
+            db.Exec("INSERT INTO Employee (Emp_Id, Factory_Id, Department_Id, Sub_Dep_Id, First_Name, Last_Name, Identity_card, Badge, Active_Emp, Agree_id, Calendar_id, HourRate, HourRateProject, Status, MultiPlayProject, SalaryOrganization, Start_Work) VALUES " +
+                "(1301, 1300, 1300, 0, N'יוסי', N'כהן', '1301', 1301, 1, 1300, 1, 40, 0, 1, 1, '1301', '01/01/2020')");
+            Punch(1300, Sunday, "08:00", "16:30");
+            Punch(1301, Sunday, "07:00", "17:00");
+            // Codes 250, 251 and 207 fill the pay groups' ten columns.
+            string text = string.Join(" ~ ", RunReport(key, Sunday, Sunday.AddDays(6)));
+            Assert.Contains("דנה", text);
+            Assert.Contains("יוסי", text);
+            Assert.Contains("10:00", text);
         }
 
         [Fact]
