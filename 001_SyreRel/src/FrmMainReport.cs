@@ -105,7 +105,18 @@ namespace SyreRel
             if (!Visible) return;
             Rpt = CreateReport(TypeReport);
             if (Rpt == null) return;
-            Rpt.Run();
+            try
+            {
+                Rpt.Run();
+            }
+            catch (Exception ex)
+            {
+                // A report that fails shows its error and closes the window once its modal loop runs,
+                // so that the next report can open it.
+                MessageBox.Show(ex.Message, "שגיאה בהפקת דוח", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                BeginInvoke(new MethodInvoker(Close));
+                return;
+            }
             ViewerReport.Document = Rpt.Document;
         }
 

@@ -53,9 +53,9 @@ namespace SyreRel.Tests
         /// the date dialog with start..finish and returns the texts on each page of the report window
         /// (the texts of a page in the order the report printed them, empty and "-" left out, joined by " ~ ").
         /// </summary>
-        private List<string> RunReport(string key, DateTime start, DateTime finish, bool check = true)
+        private List<string> RunReport(string key, DateTime start, DateTime finish, bool check = true, FrmMain open = null)
         {
-            FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
+            FrmMain main = open ?? StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
             var pages = new List<string>();
             try
             {
@@ -91,7 +91,7 @@ namespace SyreRel.Tests
                             wait.Dispose();
                             if (viewer.Document != null)
                                 pages.AddRange(viewer.Document.Pages.Select(p => string.Join(" ~ ", p.Items.OfType<TextItem>().Select(t => t.Text.Trim()).Where(t => t != "" && t != "-"))));
-                            rpt.Close();
+                            if (rpt.Visible) rpt.Close();
                         };
                         wait.Start();
                     }
@@ -99,7 +99,7 @@ namespace SyreRel.Tests
             }
             finally
             {
-                main.Dispose();
+                if (open == null) main.Dispose();
             }
             return pages;
         }
@@ -171,6 +171,51 @@ namespace SyreRel.Tests
             Punch(1300, Sunday, "08:00", "16:30");
             string page = RunReport("ReportGenerator-3-1300", Sunday, Sunday.AddDays(6)).Single();
             Assert.Contains("03/03/2024 ~ 09/03/2024 ~ --> ~ - תקופת חישוב", page);
+        }
+
+        [Fact]
+        public void GeneratedReportOfTypeOneRunsFromItsMenuKey()
+        {
+            // Report 1 as the report generator saves it: the date and the day's total, first name in the header.
+            db.Exec("DELETE FROM ReportGeneratorName WHERE Report_Id = 1; DELETE FROM ReportGenerator WHERE Report_Id = 1; DELETE FROM ReportGeneratorPersonal WHERE Report_Id = 1;" +
+                "DELETE FROM ReportGeneratorSumCalc WHERE Report_Id = 1; DELETE FROM ReportDesign WHERE Report_Id = 1");
+            FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
+            Salary.FrmReportGenerator form = new Salary.FrmReportGenerator();
+            Ui.Run(() => form.Show());
+            UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(form, "ToolbarsReports");
+            Ui.Run(() => Ui.Call(form, "ToolbarsSalary_ToolClick", null, new ToolClickEventArgs(tools.Tools["New_Report"])), f =>
+            {
+                Ui.Get<EditBox>(f, "Txt_Num").Text = "1";
+                Ui.Get<EditBox>(f, "Txt_Name").Text = "Days";
+                Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
+            });
+            UltraTree fields = Ui.Get<UltraTree>(form, "TreeFields");
+            foreach (string key in new[] { "Comp_1", "Comp_16" })
+            {
+                fields.GetNodeByKey(key).Selected = true;
+                Ui.Call(form, "TreeFields_DoubleClick", fields, EventArgs.Empty);
+            }
+            Ui.Get<UIComboBox>(form, "Cbo_Personal_1").SelectedValue = "1";
+            Ui.Run(() => Ui.Call(form, "ToolbarsSalary_ToolClick", null, new ToolClickEventArgs(tools.Tools["Save_Format"])));
+            form.Close();
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = RunReport("Report_1_Generator_Type_1", Sunday, Sunday.AddDays(6), open: main).Single();
+            Assert.Contains("דנה", page);
+            Assert.Contains("03/03/2024 ~ 08:30", page);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void AReportThatFailsShowsItsErrorAndTheNextReportOpens()
+        {
+            // Code 55 runs generated report 1, here without its summary row.
+            db.Exec("DELETE FROM ReportGeneratorSumCalc WHERE Report_Id = 1");
+            Punch(1300, Sunday, "08:00", "16:30");
+            FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
+            Assert.Empty(RunReport("Report_1_Generator_Type_1", Sunday, Sunday, open: main));
+            Assert.Contains("Object reference", Assert.Single(Ui.Messages));
+            Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 16:30 ~ 08:30", RunReport("Rpt_Daily_1", Sunday, Sunday, open: main).Single());
+            main.Dispose();
         }
 
         [Theory]
