@@ -32,10 +32,7 @@ namespace SyreRel.Tests
             // Agreement 1300 stands only in the rules test; the others count hours without one.
             db.Exec(ClearAgreement + "DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1300 AND 1399; DELETE FROM Employee WHERE Emp_Id BETWEEN 1300 AND 1399;" +
                 "DELETE FROM Sub_Department WHERE Factory_Id = 1300; DELETE FROM Department WHERE Factory_Id = 1300; DELETE FROM Factory WHERE Factory_Id = 1300;" +
-                "DELETE FROM Permissions WHERE Permission_Id = 1300; DELETE FROM PayGroup WHERE GroupPay_Id BETWEEN 1300 AND 1399;" +
-                // The reports show the pay groups' overtime in their columns (six, ten in the generated ones).
-                "INSERT INTO PayGroup (GroupPay_Id, Name, Multiply) VALUES (1301, 'OT125', 1.25), (1302, 'OT150', 1.5), (1303, 'OT175', 1.75), (1304, 'OT200', 2), (1305, 'OT5', 1), (1306, 'OT6', 1)," +
-                " (1307, 'OT7', 1), (1308, 'OT8', 1), (1309, 'OT9', 1), (1310, 'OT10', 1);" +
+                "DELETE FROM Permissions WHERE Permission_Id = 1300;" +
                 "INSERT INTO Permissions (Permission_Id, Permission_Name, Permission_Password, Permission_Level, Permission_Admin) VALUES (1300, 'Rina', 'r13', 0, 1);" +
                 "INSERT INTO Factory (Factory_Id, Name, Description) VALUES (1300, N'מפעל דוחות', '');" +
                 "INSERT INTO Department (Factory_Id, Department_Id, Name, Description) VALUES (1300, 1300, N'הרכבה', '');" +
@@ -56,9 +53,9 @@ namespace SyreRel.Tests
         /// the date dialog with start..finish and returns the texts on each page of the report window
         /// (the texts of a page in the order the report printed them, empty and "-" left out, joined by " ~ ").
         /// </summary>
-        private List<string> RunReport(string key, DateTime start, DateTime finish, bool check = true)
+        private List<string> RunReport(string key, DateTime start, DateTime finish, bool check = true, FrmMain open = null)
         {
-            FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
+            FrmMain main = open ?? StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
             var pages = new List<string>();
             try
             {
@@ -94,7 +91,7 @@ namespace SyreRel.Tests
                             wait.Dispose();
                             if (viewer.Document != null)
                                 pages.AddRange(viewer.Document.Pages.Select(p => string.Join(" ~ ", p.Items.OfType<TextItem>().Select(t => t.Text.Trim()).Where(t => t != "" && t != "-"))));
-                            rpt.Close();
+                            if (rpt.Visible) rpt.Close();
                         };
                         wait.Start();
                     }
@@ -102,7 +99,7 @@ namespace SyreRel.Tests
             }
             finally
             {
-                main.Dispose();
+                if (open == null) main.Dispose();
             }
             return pages;
         }
@@ -174,6 +171,68 @@ namespace SyreRel.Tests
             Punch(1300, Sunday, "08:00", "16:30");
             string page = RunReport("ReportGenerator-3-1300", Sunday, Sunday.AddDays(6)).Single();
             Assert.Contains("03/03/2024 ~ 09/03/2024 ~ --> ~ - תקופת חישוב", page);
+        }
+
+        [Fact]
+        public void GeneratedReportOfTypeOneRunsFromItsMenuKey()
+        {
+            // Report 1 as the report generator saves it: the date and the day's total, first name in the header.
+            db.Exec("DELETE FROM ReportGeneratorName WHERE Report_Id = 1; DELETE FROM ReportGenerator WHERE Report_Id = 1; DELETE FROM ReportGeneratorPersonal WHERE Report_Id = 1;" +
+                "DELETE FROM ReportGeneratorSumCalc WHERE Report_Id = 1; DELETE FROM ReportDesign WHERE Report_Id = 1");
+            FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
+            Salary.FrmReportGenerator form = new Salary.FrmReportGenerator();
+            Ui.Run(() => form.Show());
+            UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(form, "ToolbarsReports");
+            Ui.Run(() => Ui.Call(form, "ToolbarsSalary_ToolClick", null, new ToolClickEventArgs(tools.Tools["New_Report"])), f =>
+            {
+                Ui.Get<EditBox>(f, "Txt_Num").Text = "1";
+                Ui.Get<EditBox>(f, "Txt_Name").Text = "Days";
+                Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
+            });
+            UltraTree fields = Ui.Get<UltraTree>(form, "TreeFields");
+            foreach (string key in new[] { "Comp_1", "Comp_16" })
+            {
+                fields.GetNodeByKey(key).Selected = true;
+                Ui.Call(form, "TreeFields_DoubleClick", fields, EventArgs.Empty);
+            }
+            Ui.Get<UIComboBox>(form, "Cbo_Personal_1").SelectedValue = "1";
+            Ui.Run(() => Ui.Call(form, "ToolbarsSalary_ToolClick", null, new ToolClickEventArgs(tools.Tools["Save_Format"])));
+            form.Close();
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = RunReport("Report_1_Generator_Type_1", Sunday, Sunday.AddDays(6), open: main).Single();
+            Assert.Contains("דנה", page);
+            Assert.Contains("03/03/2024 ~ 08:30", page);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void AReportThatFailsShowsItsErrorAndTheNextReportOpens()
+        {
+            // Code 55 runs generated report 1, here without its summary row.
+            db.Exec("DELETE FROM ReportGeneratorSumCalc WHERE Report_Id = 1");
+            Punch(1300, Sunday, "08:00", "16:30");
+            FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
+            Assert.Empty(RunReport("Report_1_Generator_Type_1", Sunday, Sunday, open: main));
+            Assert.Contains("Object reference", Assert.Single(Ui.Messages));
+            Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 16:30 ~ 08:30", RunReport("Rpt_Daily_1", Sunday, Sunday, open: main).Single());
+            main.Dispose();
+        }
+
+        [Theory]
+        [InlineData("Rpt_Period_25")]
+        [InlineData("Rpt_Period_26")]
+        [InlineData("Rpt_Sum_Period_4")]
+        public void PayGroupReportsRunForTwoEmployees(string key)
+        {
+            db.Exec("INSERT INTO Employee (Emp_Id, Factory_Id, Department_Id, Sub_Dep_Id, First_Name, Last_Name, Identity_card, Badge, Active_Emp, Agree_id, Calendar_id, HourRate, HourRateProject, Status, MultiPlayProject, SalaryOrganization, Start_Work) VALUES " +
+                "(1301, 1300, 1300, 0, N'יוסי', N'כהן', '1301', 1301, 1, 1300, 1, 40, 0, 1, 1, '1301', '01/01/2020')");
+            Punch(1300, Sunday, "08:00", "16:30");
+            Punch(1301, Sunday, "07:00", "17:00");
+            // Codes 250, 251 and 207 fill the pay groups' ten columns.
+            string text = string.Join(" ~ ", RunReport(key, Sunday, Sunday.AddDays(6)));
+            Assert.Contains("דנה", text);
+            Assert.Contains("יוסי", text);
+            Assert.Contains("10:00", text);
         }
 
         [Fact]
