@@ -377,7 +377,7 @@ namespace Infragistics.Win.UltraWinExplorerBar
             };
             label.MouseUp += (s, e) =>
             {
-                var point = PointToClient(label.PointToScreen(e.Location));
+                var point = new Point(label.Left + e.X, label.Top + e.Y);
                 OnMouseUp(new MouseEventArgs(e.Button, e.Clicks, point.X, point.Y, e.Delta));
             };
             return label;

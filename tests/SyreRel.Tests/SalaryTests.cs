@@ -1,8 +1,11 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinExplorerBar;
 using Infragistics.Win.UltraWinToolbars;
 using Janus.Windows.GridEX;
 using Janus.Windows.GridEX.EditControls;
@@ -276,6 +279,39 @@ namespace SyreRel.Tests
             foreach (string table in new[] { "ReportGeneratorPersonal", "ReportGeneratorSumCalc", "ReportDesign" })
                 Assert.Equal(1, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM " + table + " WHERE Report_Id = 1403")));
             Assert.True(Ui.Get<UltraToolbarsManager>(main, "ToolbarsMain").Tools.Exists("ReportGenerator-1-1403"));
+            main.Dispose();
+        }
+
+        /// <summary>Notes the context menu the program opens, as the messages of its window go by.</summary>
+        private class MenuWatch : IMessageFilter
+        {
+            public ContextMenuStrip Menu;
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                Menu = Menu ?? Control.FromHandle(m.HWnd) as ContextMenuStrip;
+                return false;
+            }
+        }
+
+        [Fact]
+        public void RightClickOnAReportGroupHeaderOpensTheFileMenu()
+        {
+            FrmMain main = Start();
+            Salary.FrmReportGenerator form = new Salary.FrmReportGenerator();
+            Ui.Run(() => form.Show());
+            // The right button pressed and let go over the first group's header, as the window under the pointer gets them.
+            Control header = Ui.Get<UltraExplorerBar>(form, "ExplorerBarReports").GetChildAtPoint(new Point(20, 5));
+            MenuWatch watch = new MenuWatch();
+            Application.AddMessageFilter(watch);
+            foreach (int message in new[] { 0x204, 0x205 })
+                Ui.Call(header, "WndProc", Message.Create(header.Handle, message, IntPtr.Zero, (IntPtr)0x50014));
+            Application.DoEvents();
+            Application.RemoveMessageFilter(watch);
+
+            Assert.Equal(new[] { "חדש", "שמור", "עריכה", "שמירה בשם", "יצוא דוח", "מחק", "יציאה" }, watch.Menu.Items.OfType<ToolStripMenuItem>().Select(i => i.Text));
+            watch.Menu.Close();
+            form.Close();
             main.Dispose();
         }
     }
