@@ -89,7 +89,7 @@ namespace Janus.Windows.UI.Tab
             set { if (value && Owner != null) Owner.SelectedTab = this; }
         }
 
-        // A hidden page leaves the tab strip and comes back at its own place; it keeps its Index.
+        // A hidden page leaves the tab strip and comes back at the end of it; it keeps its Index.
         public bool TabVisible
         {
             get => tabVisible;
@@ -99,7 +99,7 @@ namespace Janus.Windows.UI.Tab
                 if (Owner == null) return;
                 var pages = ((TabControl)Owner).TabPages;
                 if (!value) pages.Remove(this);
-                else if (!pages.Contains(this)) pages.Insert(Owner.TabPages.All.GetRange(0, Index).FindAll(pages.Contains).Count, this);
+                else if (!pages.Contains(this)) pages.Add(this);
             }
         }
 
