@@ -28,6 +28,7 @@ namespace SyreRel
                 ReduceFromTraff4dayafterdey = 1;
             else
                 ReduceFromTraff4dayafterdey = 0;
+            byte ixOrig = ix;
             //********************************************************************************
             //*_In_Before_Time********************************************************************
 			if(!AgStatutory)
@@ -315,9 +316,8 @@ namespace SyreRel
                     if (AgreeDayAfterDay && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].TypeAction_Type == Action_Type.StartDayAfterDay)
                     {
                         // When the shift crosses midnight and this is not a single-punch day, the
-                        // exit lies in the next day's first punch. Resetting ix here also changes
-                        // ix for every later section of this method, which then read punch 0 of
-                        // day i.
+                        // exit lies in the next day's first punch. Resetting ix here only lasts
+                        // until the next section, which restores the original punch index.
                         if (ReduceFromTraff4dayafterdey == 0)
                             ix = 0;
 
@@ -350,6 +350,7 @@ namespace SyreRel
                 }
 			}
 		//*****_Out_Late_Time**********************
+			ix = ixOrig;
 			if(!AgStatutory)
 				ChkActive=Cls_Ag.InOut.Chk_Active_Out_Hour_Late_Time[DayWeek];
 			else
@@ -413,6 +414,7 @@ namespace SyreRel
                 }
 			}
 		//*****_Out_Before_Time_in_Pay**********
+			ix = ixOrig;
 			if(!AgStatutory)
 				ChkActive=Cls_Ag.InOut.Chk_Active_Out_Hour_Before_Time_In_Pay[DayWeek];
 			else
@@ -530,15 +532,15 @@ namespace SyreRel
                             (TmpCalc_1 + (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime- ts.TotalMinutes));
 					}
 
-					else if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime<ts.TotalMinutes)
+					else if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ixOrig].InTime<ts.TotalMinutes)
 					{
 						Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay,0]=
 							InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
                         TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]);
-						// This branch always reads day i + 1 at punch 0, whatever OneTraff is set
-						// to.
+						// This branch reads the same record as the threshold check above,
+						// following OneTraff.
 						Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay,1]=
-							(TmpCalc_1 + (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i+1].AllTraffDays_In_Out[0].Total -(ts.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime)));
+							(TmpCalc_1 + (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].Total -(ts.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ixOrig].InTime)));
 								
 					}
 				}
