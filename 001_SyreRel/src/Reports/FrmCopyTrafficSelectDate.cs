@@ -221,8 +221,8 @@ namespace SyreRel.Reports
             // One progress step per employee, advanced after that employee's range has been
             // cleared.
             Progress_Records.Maximum = EmpId.Length;
-            // DoEvents lets the progress bar repaint during the long loop. The form can also
-            // process other input while the loop runs.
+            // DoEvents lets the progress bar repaint during the long loop. The caller disables
+            // the form while the loop runs, so no other input is processed.
             Application.DoEvents();
 
             for (int EmpCount = 0; EmpCount < EmpId.Length; EmpCount++)
@@ -321,16 +321,15 @@ namespace SyreRel.Reports
 
                             Cls_Ag_Stat = new ClsAgree_Stat(Convert.ToInt32(Rw_Empl["Agree_id"]), Rw_Event["Event_Id"].ToString().Trim() + "-" + Convert.ToInt32(Rw_Empl["Agree_id"].ToString().Trim()));
                             Read_Time_Statutory_Contract();
-                            // DayOfWeek runs Sunday = 0 to Saturday = 6 and picks the column of
-                            // ContracrDay.
-                            Indx = (byte)Convert.ToDateTime(StartDate).DayOfWeek;
+                            // Statutory values are held in column 0 of ContracrDay only.
+                            Indx = 0;
                         }
                         else
                         {
 
                             //Get Agreements contract timework for employee 
                             Cls_Ag = new ClsAgree(Convert.ToInt32(Rw_Empl["Agree_id"]));
-                            // Same weekday index as the statutory branch. It is set before
+                            // DayOfWeek runs Sunday = 0 to Saturday = 6. It is set before
                             // Read_Time_Contract, but the read does not use it.
                             Indx = (byte)Convert.ToDateTime(StartDate).DayOfWeek;
                             Read_Time_Contract();
@@ -897,7 +896,15 @@ namespace SyreRel.Reports
                             {
                                 Application.DoEvents();
 
-                                Save_Copy_Traffic();
+                                this.Enabled = false;
+                                try
+                                {
+                                    Save_Copy_Traffic();
+                                }
+                                finally
+                                {
+                                    this.Enabled = true;
+                                }
                                 Application.DoEvents();
                                 MessageBox.Show("העתקת דיווחי נוכחות הושלמה", "העתקת נתוני נוכחות", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 // The form closes only after a completed copy. A declined
