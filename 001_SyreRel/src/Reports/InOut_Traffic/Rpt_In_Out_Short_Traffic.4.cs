@@ -109,7 +109,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             if (Fields["Sum_Total_Event_Sick_Vacation"].Value.ToString() == "00:00") Fields["Sum_Total_Event_Sick_Vacation"].Value = "";
 
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             ArrTime = ts.TotalHours.ToString().Split(PointDel, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = (Convert.ToInt32(ArrTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = (Convert.ToInt32(ArrTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
