@@ -68,9 +68,8 @@ namespace SyreRel.Reports.InOut_Traffic
       // replaced by an empty string only when it is exactly zero.
       Fields["Sum_Total_Contract_InDays"].Value = ClsCalc.Sum_All_Clac.TotalAllContractInDays;
       if (ClsCalc.Sum_All_Clac.TotalAllContractInDays == 0) { Fields["Sum_Total_Contract_InDays"].Value = ""; }
-      // This reads the same total as the Present_Not_In_Pay block further down, so both field
-      // pairs show the same value.
-      ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+      // The contract break total, the sum of the days' contract break column.
+      ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
       tmpSplit = ts.TotalHours.ToString().Split(TmpPoint, 2);
       Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(tmpSplit[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
       Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(tmpSplit[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
@@ -90,7 +89,7 @@ namespace SyreRel.Reports.InOut_Traffic
       Fields["Sum_Total_Time_Break_Not_Present_In_Pay"].Value = Convert.ToInt32(tmpSplit[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
       Fields["Sum_Mid_Time_Break_Not_Present_In_Pay"].Value = Convert.ToInt32(tmpSplit[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
       if (Fields["Sum_Total_Time_Break_Not_Present_In_Pay"].Value.ToString() == "00:00") { Fields["Sum_Total_Time_Break_Not_Present_In_Pay"].Value = ""; Fields["Sum_Mid_Time_Break_Not_Present_In_Pay"].Value = "";}
-      // Same source as the Contract_Break pair above.
+      // Present-not-in-pay break total.
       ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
       tmpSplit = ts.TotalHours.ToString().Split(TmpPoint, 2);
       Fields["Sum_Total_Time_Break_Present_Not_In_Pay"].Value = Convert.ToInt32(tmpSplit[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
