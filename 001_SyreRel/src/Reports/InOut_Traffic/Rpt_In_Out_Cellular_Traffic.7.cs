@@ -116,9 +116,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			}
 
 			
-			// This field reads the same source as the "Break_Present_Not_In_Pay" pair further
-			// down, so both pairs always print the same text.
-			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay) ;
+			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak) ;
 			tmpInoutTottal = ts.TotalHours.ToString().Split (delimiters,2);
 			Fields["Sum_Total_All_Time_Contract_Break"].Value = 
 				Convert.ToInt32(tmpInoutTottal[0]).ToString("00") + ":" 

@@ -93,9 +93,7 @@ public partial class Rpt_In_Out_Daily_Exception : DataDynamics.ActiveReports.Act
 
     }
 
-    // This reads the same source total as the Sum_Total_Time_Break_Present_Not_In_Pay block
-    // further down, so both field pairs show the same text.
-    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
     Time2Split = ts.TotalHours.ToString().Split(ch2split, 2);
     Fields["Sum_Total_All_Time_Contract_Break"].Value = (Convert.ToInt32(Time2Split[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
     Fields["Sum_Mid_All_Time_Contract_Break"].Value = (Convert.ToInt32(Time2Split[0])).ToString("00") + ":" + ts.Minutes.ToString("00");

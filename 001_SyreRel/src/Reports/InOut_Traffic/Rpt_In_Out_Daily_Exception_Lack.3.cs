@@ -88,7 +88,7 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 this.Fields["Sum_Total_Contract_InDays"].Value = "";
             }
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             split = ts.TotalHours.ToString().Split(splitter, 2);
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = System.Convert.ToInt32(split[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = System.Convert.ToInt32(split[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
@@ -124,9 +124,6 @@ namespace SyreRel.Reports.InOut_Traffic
                 this.Fields["Sum_Total_Time_Break_Not_Present_In_Pay"].Value = "";
                 this.Fields["Sum_Mid_Time_Break_Not_Present_In_Pay"].Value = "";
             }
-            // Reads the same total as the contract-break block above
-            // (TotalAllDays_Time_Break_Present_Not_In_Pay), so both pairs of fields show the same
-            // figure.
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
             split = ts.TotalHours.ToString().Split(splitter, 2);
             this.Fields["Sum_Total_Time_Break_Present_Not_In_Pay"].Value = System.Convert.ToInt32(split[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -128,7 +128,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
 
 
-            ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay));
+            ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllContractBreak));
             Arr = ts.TotalHours.ToString().Split(Separators, 2);
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(Arr[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(Arr[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

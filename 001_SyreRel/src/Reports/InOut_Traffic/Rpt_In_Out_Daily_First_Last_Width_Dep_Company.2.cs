@@ -154,7 +154,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
@@ -235,8 +235,6 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region
 
-            // This reads the same source as the block filling Sum_Total_All_Time_Contract_Break,
-            // so both field pairs always show the same value.
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
 
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);

@@ -69,7 +69,7 @@ namespace SyreRel.Reports.InOut_Traffic
             this.Fields["Sum_Total_Contract_InDays"].Value = ClsCalc.Sum_All_Clac.TotalAllContractInDays;
             if (ClsCalc.Sum_All_Clac.TotalAllContractInDays == 0) { this.Fields["Sum_Total_Contract_InDays"].Value = ""; }
 
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             strInHourSplit = ts.TotalHours.ToString().Split(Char1, 2);
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(strInHourSplit[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(strInHourSplit[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -86,10 +86,7 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 Fields["Sum_Total_Contract_InDays"].Value = "";
             }
-            // This block and the one that sets Sum_Total_Time_Break_Present_Not_In_Pay below both
-            // read TotalAllDays_Time_Break_Present_Not_In_Pay. Both pairs of fields therefore
-            // always show the same text.
-            ts = TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay));
+            ts = TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllContractBreak));
             str = ts.TotalHours.ToString().Split(split, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = (Convert.ToInt32(str[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = (Convert.ToInt32(str[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));

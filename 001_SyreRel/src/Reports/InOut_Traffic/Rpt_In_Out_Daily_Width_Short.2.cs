@@ -83,7 +83,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			{
 				Fields["Sum_Total_Contract_InDays"].Value                     = "";
 			}
-			ts = System.TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = System.TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			ss = ts.TotalHours.ToString().Split(ds, 2);
 			Fields["Sum_Total_All_Time_Contract_Break"].Value               = System.Convert.ToInt32(ss[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			Fields["Sum_Mid_All_Time_Contract_Break"].Value                 = System.Convert.ToInt32(ss[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
@@ -119,8 +119,6 @@ namespace SyreRel.Reports.InOut_Traffic
 				Fields["Sum_Total_Time_Break_Not_Present_In_Pay"].Value  = "";
 				Fields["Sum_Mid_Time_Break_Not_Present_In_Pay"].Value    = "";
 			}
-			// This block reads the same total as the Sum_Total_All_Time_Contract_Break block
-			// above, so both pairs of fields always print the same value.
 			ts = System.TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
 			ss = ts.TotalHours.ToString().Split(ds, 2);
 			Fields["Sum_Total_Time_Break_Present_Not_In_Pay"].Value      = System.Convert.ToInt32(ss[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

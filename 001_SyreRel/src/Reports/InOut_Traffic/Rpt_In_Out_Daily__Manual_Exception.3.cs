@@ -105,7 +105,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			}
 		
 			/********************Total All Days  Time Break ***********/
-			ts				 = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts				 = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			P_Num			 = ts.TotalHours.ToString().Split(sp, 2);
 			Fields["Sum_Total_All_Time_Contract_Break"].Value	=  Convert.ToInt32(P_Num[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			Fields["Sum_Mid_All_Time_Contract_Break"].Value		=  Convert.ToInt32(P_Num[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

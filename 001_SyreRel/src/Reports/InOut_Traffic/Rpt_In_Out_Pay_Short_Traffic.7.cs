@@ -98,9 +98,7 @@ namespace SyreRel.Reports.InOut_Traffic {
                     }
 
                     //Total Time Contract Break
-                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
-                    // This reads the same total, TotalAllDays_Time_Break_Present_Not_In_Pay, as
-                    // the "Present" block further down.
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
                     split = ts.TotalHours.ToString().Split(sdel, 2);
                     this.Fields["Sum_Total_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
                     this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = String.Format("{0:00}", Convert.ToInt32(split[0])) + ":" + String.Format("{0:00}", ts.Minutes);

@@ -134,7 +134,7 @@ namespace SyreRel.Reports.InOut_Traffic
             #endregion Sum_Total_Contract_InDays
 
             #region Total_All_Time_Contract_Break
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             my_number = ts.TotalHours.ToString().Split(point, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(my_number[0]).ToString("00") + ":" +
                                                     ts.Minutes.ToString("00");

@@ -206,7 +206,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Sum_Total_Contract_InDays"].Value = "";
             }
 
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             StrSplit = ts.TotalHours.ToString().Split(DivideSum, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = (Convert.ToInt32(StrSplit[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = (Convert.ToInt32(StrSplit[0])).ToString("00") + ":" + ts.Minutes.ToString("00");

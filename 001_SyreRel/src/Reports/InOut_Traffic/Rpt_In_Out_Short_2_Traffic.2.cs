@@ -102,10 +102,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Sum_Total_Contract_InDays"].Value = "";
             }
 
-            // This reads TotalAllDays_Time_Break_Present_Not_In_Pay, the same total used for
-            // Sum_Total_Time_Break_Present_Not_In_Pay below, so both pairs always show the same
-            // text.
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             temp = ts.TotalHours.ToString().Split(dot, 2);
 
             Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(temp[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -91,7 +91,7 @@ namespace SyreRel.Reports.InOut_Traffic
             }
             // The break fields below each take their own minute total from Sum_All_Clac and use
             // the same hours:minutes format and blank-on-zero rule.
-            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             TimeArr = ts.TotalHours.ToString().Split(spliter, 2);
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = (Convert.ToInt32(TimeArr[0])).ToString("00") + ":" + (ts.Minutes).ToString("00");
             this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = (Convert.ToInt32(TimeArr[0])).ToString("00") + ":" + (ts.Minutes).ToString("00");

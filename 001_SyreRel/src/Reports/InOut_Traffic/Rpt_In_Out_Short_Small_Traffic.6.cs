@@ -122,7 +122,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region Break
 
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             time = ts.TotalHours.ToString().Split(splitter, 2);
 
             Fields["Sum_Total_All_Time_Contract_Break"].Value = (Convert.ToInt32(time[0]).ToString("00") + ":" + ts.Minutes.ToString("00")); //TotalAllBreak - present days
@@ -177,8 +177,6 @@ namespace SyreRel.Reports.InOut_Traffic
             //----------------
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
-            // This is the same amount already shown in Sum_Total_All_Time_Contract_Break, so these
-            // two field pairs always match.
             time = ts.TotalHours.ToString().Split(splitter, 2);
 
             //TotalAllBreakPresent

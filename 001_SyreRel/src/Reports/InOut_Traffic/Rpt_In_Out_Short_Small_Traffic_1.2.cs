@@ -114,10 +114,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
 
             //*** TotalAllDays_Time_Break_Present_Not_In_Pay
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
-            // This uses the same source total as the "Present_Not_In_Pay" block further down, so
-            // the contract-break fields and the present-not-in-pay fields always show the same
-            // value.
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             sa = ts.TotalHours.ToString().Split(del, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(sa[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(sa[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

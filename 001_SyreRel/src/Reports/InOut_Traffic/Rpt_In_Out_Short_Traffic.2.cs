@@ -150,7 +150,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
 
 
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             time = ts.TotalHours.ToString().Split(point, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(time[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

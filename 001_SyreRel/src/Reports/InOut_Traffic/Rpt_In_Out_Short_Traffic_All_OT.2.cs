@@ -101,9 +101,7 @@ namespace SyreRel.Reports.InOut_Traffic
             }
 
 
-            // This pair reads the same source as Sum_Total_Time_Break_Present_Not_In_Pay further
-            // down, so both field pairs show the same minutes.
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             TimeChChange = ts.TotalHours.ToString().Split(delimiter, 2);
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
             this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(TimeChChange[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -79,9 +79,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			{
 				base.Fields["Sum_Total_Contract_InDays"].Value = "";
 			}
-			// This total also feeds Sum_Total_Time_Break_Present_Not_In_Pay further down, so both
-			// field pairs always show the same value.
-			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			array = ts.TotalHours.ToString().Split(separator, 2);
 			base.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(array[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			base.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(array[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -114,7 +114,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			if (ClsCalc.Sum_All_Clac.TotalAllContractInDays == 0)
 				this.Fields["Sum_Total_Contract_InDays"].Value="";
 			
-			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			SplitTime = ts.TotalHours.ToString().Split(SplitArray, 2);
 			this.Fields["Sum_Total_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
 			this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(SplitTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -149,7 +149,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			#region "Upd Break's Parametrs"
 
 			//Sum Total All Time Contract Break
-			ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay); 
+			ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllContractBreak); 
 			ArrStr = ts.TotalHours.ToString().Split(Dot,2);
 
 			Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(ArrStr[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

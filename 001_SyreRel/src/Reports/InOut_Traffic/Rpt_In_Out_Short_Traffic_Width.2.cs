@@ -93,7 +93,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			}
 			//סיכום זמני יציאה בהפסקה, פעילות ובתשלום
 			//// Present
-			ts =TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts =TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			h_m= ts.TotalHours.ToString().Split(Char2Split,2);
 			this.Fields["Sum_Total_All_Time_Contract_Break"].Value=ts.TotalHours.ToString("0.##");
 			this.Fields["Sum_Mid_All_Time_Contract_Break"].Value=System.Convert.ToInt32(h_m[0]).ToString("00")+":"+ts.Minutes.ToString("00");

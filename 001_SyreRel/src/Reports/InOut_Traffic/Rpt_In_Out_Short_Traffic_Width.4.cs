@@ -89,7 +89,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Sum_Total_Contract_InDays"].Value = "";
 			}
 			//בנוכחות לא בתשלום
-			ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			// This reads the same source value as the break pair further down, so both pairs
 			// always show the same time.
 			sArr = ts.TotalHours.ToString().Split(charArr1, 2);

@@ -97,7 +97,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				Fields["Sum_Total_Contract_InDays"].Value = "";
 			}
 	
-			ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			strTime = ts.TotalHours.ToString().Split(charTime, 2);
 			Fields["Sum_Total_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
 			Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(strTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

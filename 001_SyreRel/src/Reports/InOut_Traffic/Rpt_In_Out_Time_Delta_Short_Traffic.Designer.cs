@@ -115,7 +115,7 @@ namespace SyreRel.Reports.InOut_Traffic {
 				Fields["Sum_Total_Contract_InDays"].Value = "";
 			}
 			//----------------------
-			ts = TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			split = ts.TotalHours.ToString().Split(DelimStr, 2);
 			
 			Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(split[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

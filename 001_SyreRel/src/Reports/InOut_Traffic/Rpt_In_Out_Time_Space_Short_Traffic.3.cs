@@ -151,7 +151,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 this.Fields["Sum_Total_Contract_InDays"].Value = "";
 
 
-            ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay)));
+            ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllContractBreak)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
 
@@ -254,8 +254,6 @@ namespace SyreRel.Reports.InOut_Traffic
 
 
 
-            // Same source value as Sum_Total_All_Time_Contract_Break, so both field groups always
-            // print the same text.
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
             this.Fields["Sum_Total_Time_Break_Present_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");

@@ -95,10 +95,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Sum_Total_Contract_InDays"].Value = "";
             }
             //-------
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
-            // This block reads TotalAllDays_Time_Break_Present_Not_In_Pay, the same total read by
-            // the Break_Present_Not_In_Pay block further down. Both pairs of fields therefore show
-            // the same amount.
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             z = ts.TotalHours.ToString().Split(Dot, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(z[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -89,7 +89,7 @@ namespace SyreRel.Reports.InOut_Traffic
             }
             // Every block from here on repeats the same pattern: minutes to span, whole hours plus
             // minutes as text, then both fields blanked when the result is "00:00".
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             words = ts.TotalHours.ToString().Split(delimiterChars, 2);
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(words[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(words[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

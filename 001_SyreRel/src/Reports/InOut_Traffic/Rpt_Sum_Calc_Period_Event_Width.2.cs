@@ -153,7 +153,7 @@ namespace SyreRel.Reports.InOut_Traffic
             TmpCalcSum[6] += ClsCalc.Sum_All_Clac.TotalAllContractInDays;
             if (CountEmp4Calc == InitArrayInOut.Emp_Days_All.Length) { Txt_Total_All_Contract_InDays.Text = TmpCalcSum[6].ToString(); }
             //---เวลาออกนอก ระหว่างพักเบรค
-            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             TextClock = ts.TotalHours.ToString().Split(CharSplit, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
@@ -164,9 +164,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Sum_Mid_All_Time_Contract_Break"].Value = "";
             }
 
-            // Index 7 is the grand total shown in Txt_All_Total_All_Time_Contract_Break. It adds
-            // TotalAllContractBreak, which is a different member from the one displayed per
-            // employee just above.
+            // Index 7 is the grand total shown in Txt_All_Total_All_Time_Contract_Break.
             TmpCalcSum[7] += ClsCalc.Sum_All_Clac.TotalAllContractBreak;
             if (CountEmp4Calc == InitArrayInOut.Emp_Days_All.Length) { ts = System.TimeSpan.FromMinutes(TmpCalcSum[7]); TextClock = ts.TotalHours.ToString().Split(CharSplit, 2); Txt_All_Total_All_Time_Contract_Break.Text = ts.TotalHours.ToString("0.##"); }
             //---เวลาออกนอก ไม่คิดพักเบรค

@@ -165,7 +165,7 @@ namespace SyreRel.Reports.InOut_Traffic
             }
 
             // Total Break Contract
-            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             Traffic_Sum1 = ts.TotalHours.ToString().Split(splitter, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(Traffic_Sum1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(Traffic_Sum1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -130,7 +130,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			{
 				Txt_Total_All_Contract_InDays.Text = TmpCalcSum[6].ToString();
 			}
-			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			array = ts.TotalHours.ToString().Split(separator, 2);
 			base.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(array[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			base.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(array[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
@@ -139,9 +139,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				base.Fields["Sum_Total_All_Time_Contract_Break"].Value = "";
 				base.Fields["Sum_Mid_All_Time_Contract_Break"].Value = "";
 			}
-			// Slot 7 adds TotalAllContractBreak, a different member from
-			// TotalAllDays_Time_Break_Present_Not_In_Pay formatted just above. The footer total is
-			// built from this member.
+			// Slot 7 adds TotalAllContractBreak; the footer total is built from it.
 			TmpCalcSum[7] += ClsCalc.Sum_All_Clac.TotalAllContractBreak;
 			if (CountEmp4Calc == InitArrayInOut.Emp_Days_All.Length)
 			{

@@ -214,7 +214,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             //Sum_Total_All_Time_Contract_Break
             //Sum_Mid_All_Time_Contract_Break
-            ts              = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts              = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             // These two fields take their value from TotalAllDays_Time_Break_Present_Not_In_Pay.
             SplitHour       = Convert.ToString(ts.TotalHours).Split(splitter, 2);
             intTime         = Convert.ToInt32(SplitHour[0]);

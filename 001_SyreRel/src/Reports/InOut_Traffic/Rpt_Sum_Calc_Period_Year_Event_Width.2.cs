@@ -160,7 +160,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				Txt_Total_All_Contract_InDays.Text = TmpCalcSum[6].ToString();
 			}
 
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             str = ts.TotalHours.ToString().Split(delimiter, 2);
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");
             this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = ts.TotalHours.ToString("0.##");

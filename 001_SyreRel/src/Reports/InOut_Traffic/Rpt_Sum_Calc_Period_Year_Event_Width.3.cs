@@ -162,15 +162,14 @@ namespace SyreRel.Reports.InOut_Traffic
 				}
 			}
 			
-			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			strHour = ts.TotalHours.ToString().Split(splitter,2);
 			Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(strHour[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(strHour[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
 			if(Fields["Sum_Total_All_Time_Contract_Break"].Value.ToString() == "00:00") {Fields["Sum_Total_All_Time_Contract_Break"].Value ="";Fields["Sum_Mid_All_Time_Contract_Break"].Value ="";}
 				
-			// The year slot 7 accumulates TotalAllContractBreak, which is a different source from
-			// the period break value shown just above.
+			// The year slot 7 accumulates TotalAllContractBreak.
 			TmpCalcSum[7] += ClsCalc.Sum_All_Clac.TotalAllContractBreak;
 			if(Count_12_Month == 0)
 			{
