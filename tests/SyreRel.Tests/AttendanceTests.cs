@@ -28,7 +28,7 @@ namespace SyreRel.Tests
             db.Exec("DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1100 AND 1199; DELETE FROM Employee_Note WHERE Emp_Id BETWEEN 1100 AND 1199;" +
                 "DELETE FROM Employee WHERE Emp_Id BETWEEN 1100 AND 1199; DELETE FROM MonthLock WHERE ActiveYear = 2024;" +
                 "DELETE FROM Sub_Department WHERE Factory_Id = 1100; DELETE FROM Department WHERE Factory_Id = 1100; DELETE FROM Factory WHERE Factory_Id = 1100;" +
-                "DELETE FROM Permissions WHERE Permission_Id = 1100;" +
+                "DELETE FROM Permissions WHERE Permission_Id = 1100; DELETE FROM CalendarInfo WHERE Event_Id = 1100; DELETE FROM Statutory WHERE Statutory_Id = 1100;" +
                 "INSERT INTO Permissions (Permission_Id, Permission_Name, Permission_Password, Permission_Level, Permission_Admin) VALUES (1100, 'Tali', 't11', 0, 1);" +
                 "INSERT INTO Factory (Factory_Id, Name, Description) VALUES (1100, N'מפעל נוכחות', '');" +
                 "INSERT INTO Department (Factory_Id, Department_Id, Name, Description) VALUES (1100, 1100, N'משמרת', '');" +
@@ -233,11 +233,9 @@ namespace SyreRel.Tests
             main.Dispose();
         }
 
-        [Fact]
-        public void CopyFillsTheCheckedEmployeesPeriodFromTheAgreement()
+        /// <summary>Copies the agreement's times over start..finish for every employee of the department, through the main window's CopyTraffic tool.</summary>
+        private void CopyFromTheAgreement(FrmMain main, DateTime start, DateTime finish)
         {
-            Punch(1101, Sunday, "10:00", "11:00");
-            FrmMain main = Start();
             Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey("D1100-F1100").Selected = true);
             Janus.Windows.GridEX.GridEX grid = Ui.Get<Janus.Windows.GridEX.GridEX>(main, "Gridx_List");
             grid.CheckAllRecords();
@@ -247,11 +245,41 @@ namespace SyreRel.Tests
             {
                 if (!(f is SyreRel.Reports.FrmCopyTrafficSelectDate))
                     return;
-                Ui.Get<CalendarCombo>(f, "CmbDateStart").Value = Sunday;
-                Ui.Get<CalendarCombo>(f, "CmbDateFinish").Value = Sunday.AddDays(6);
+                Ui.Get<CalendarCombo>(f, "CmbDateStart").Value = start;
+                Ui.Get<CalendarCombo>(f, "CmbDateFinish").Value = finish;
                 Ui.Get<Janus.Windows.EditControls.UICheckBox>(f, "Chk_Active_In_Out_From_Contract").Checked = true;
                 f.BeginInvoke(new Action(() => { Ui.Get<Janus.Windows.EditControls.UIButton>(f, "Btn_Copy_Svae_Traffic").PerformClick(); f.Close(); }));
             }, DialogResult.Yes);
+        }
+
+        [Fact]
+        public void CopyFillsAStatutoryWeekdayFromItsStatutoryTimes()
+        {
+            // Agreement 1102, made after holiday 1100 exists, holds the holiday's times (09:00-13:00).
+            DateTime wednesday = Sunday.AddDays(3);
+            db.Exec("INSERT INTO Statutory (Statutory_Id, Name, Description, Color_Id) VALUES (1100, N'חג', '', 'Red');" +
+                "INSERT INTO CalendarInfo (Calendar_Id, Event_Id, Event_Date) VALUES (0, 1100, '" + wednesday.ToString("dd-MM-yyyy") + "-0');" +
+                "UPDATE Employee SET Agree_id = 1102 WHERE Emp_Id = 1100");
+            FrmMain main = Start();
+            Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f =>
+            {
+                Ui.Get<UltraTextEditor>(f, "Txt_Num").Text = "1102";
+                Ui.Get<UltraTextEditor>(f, "Txt_Name").Text = "Holiday";
+                Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
+                f.BeginInvoke(new Action(() => Ui.Get<Infragistics.Win.Misc.UltraButton>(f, "CmdSave").PerformClick()));
+            });
+            db.Exec("UPDATE Agree_Statutory_Agree_Definition SET Time_Start_1 = '1900-01-01 09:00:00', Time_Finish_1 = '1900-01-01 13:00:00', Contract_1 = '1900-01-01 04:00:00' WHERE Statutory_Id = '1100-1102'");
+            CopyFromTheAgreement(main, wednesday, wednesday);
+            Assert.Equal("06:0=09:00 06:1=13:00", Times(1100, wednesday, wednesday));
+            main.Dispose();
+        }
+
+        [Fact]
+        public void CopyFillsTheCheckedEmployeesPeriodFromTheAgreement()
+        {
+            Punch(1101, Sunday, "10:00", "11:00");
+            FrmMain main = Start();
+            CopyFromTheAgreement(main, Sunday, Sunday.AddDays(6));
             foreach (string m in Ui.Messages) log.WriteLine("MSG " + m);
             string week = "03:0=08:00 03:1=16:00 04:0=08:00 04:1=16:00 05:0=08:00 05:1=16:00 06:0=08:00 06:1=16:00 07:0=08:00 07:1=16:00 08:0=08:00 08:1=13:00";
             Assert.Equal(week, Times(1100, Sunday, Sunday.AddDays(6)));

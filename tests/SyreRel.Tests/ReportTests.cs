@@ -251,14 +251,7 @@ namespace SyreRel.Tests
         {
             // Agreement 1300 as the agreement window saves a new one (08:00 Sunday to Thursday, 05:00 Friday),
             // then a 30-minute unpaid fixed break on Sunday and entries rounded up to 15 minutes on Monday.
-            StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13")).Dispose();
-            Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f => f.BeginInvoke(new Action(() =>
-            {
-                Ui.Get<UltraTextEditor>(f, "Txt_Num").Text = "1300";
-                Ui.Get<UltraTextEditor>(f, "Txt_Name").Text = "Rules";
-                Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
-                Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
-            })));
+            CreateAgreement();
             db.Exec("UPDATE Agree_Definition_In_Out SET Sunday_Chk_Active_In_Total_Round = 0, Monday_Chk_Active_In_Total_Round = 1, Monday_UpDn_In_Total_Round = 15 WHERE Agree_Id = 1300;" +
                 "UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 0, Sunday_Time_Fix_Break = '1900-01-01 00:30:00', Monday_Chk_ActiveBreakFix = 0 WHERE Agree_Id = 1300");
             Punch(1300, Sunday, "08:00", "16:30");
@@ -276,6 +269,31 @@ namespace SyreRel.Tests
             Assert.Contains("שעות בתשלום ~ 27:45", page);
             Assert.Contains("חוסר ~ 21:15", page);
             db.Exec(ClearAgreement);
+        }
+
+        [Fact]
+        public void PeriodReportTotalsTheContractBreakUnderItsColumn()
+        {
+            // A 15-minute paid fixed break on Sunday: no present time goes unpaid, so the two totals differ.
+            CreateAgreement();
+            db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 1, Sunday_Time_Fix_Break = '1900-01-01 00:15:00' WHERE Agree_Id = 1300");
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = RunReport("Rpt_Period_3", Sunday, Sunday).Single();
+            Assert.Contains("הפסקות ~ 00:15 ~ הפסקות לא בתשלום", page);
+            db.Exec(ClearAgreement);
+        }
+
+        /// <summary>Agreement 1300 as the agreement window saves a new one (08:00 Sunday to Thursday, 05:00 Friday).</summary>
+        private static void CreateAgreement()
+        {
+            StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13")).Dispose();
+            Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f => f.BeginInvoke(new Action(() =>
+            {
+                Ui.Get<UltraTextEditor>(f, "Txt_Num").Text = "1300";
+                Ui.Get<UltraTextEditor>(f, "Txt_Name").Text = "Rules";
+                Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
+                Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
+            })));
         }
     }
 }
