@@ -110,7 +110,7 @@ CREATE TABLE dbo.Sub_Department (
     PRIMARY KEY (Factory_Id, Department_Id, SubDepartment_Id)
 )
 GO
--- Emp_Id must be the first column: FrmEmployee.2.cs tests Convert.ToBoolean(dr[0]) of SELECT *. Keys are MAX(Emp_Id)+1 (no identity).
+-- Emp_Id must be the first column: FrmEmployee.LoadAndInit.cs tests Convert.ToBoolean(dr[0]) of SELECT *. Keys are MAX(Emp_Id)+1 (no identity).
 CREATE TABLE dbo.Employee (
     Emp_Id int NOT NULL PRIMARY KEY,
     Factory_Id int,
@@ -1647,7 +1647,7 @@ CREATE TABLE dbo.Salary_Components (
     Type_Value int
 )
 GO
--- Company_Id and File_Path are read from SELECT * FROM Salary_General (FrmSalaryFormat.4.cs) though only the comp-format table writes them.
+-- Company_Id and File_Path are read from SELECT * FROM Salary_General (FrmSalaryFormat.SaveFormat.cs) though only the comp-format table writes them.
 CREATE TABLE dbo.Salary_General (
     Salary_Id int,
     Company_Id nvarchar(20),
@@ -1736,7 +1736,7 @@ CREATE TABLE dbo.Projects_Action (
 GO
 
 -- Rows a new installation needs to start. No Permissions row: the login dialog's maintenance password admits the first user.
--- Config: the program's own defaults (FrmMain.2.cs when no row, ControlConfig "return to default"); VersionYear 0 fails FrmMain_Load.
+-- Config: the program's own defaults (FrmMain.Startup.cs when no row, ControlConfig "return to default"); VersionYear 0 fails FrmMain_Load.
 INSERT INTO dbo.Config (Config_Id, Cbo_Show_Event_Project, Cbo_Show_Connection_Soft, Cbo_SortFactoryTree, Cbo_SortFactoryDepartmentTree, Cbo_EmployeeTree, Cbo_SortProjectTree, Cbo_SortSubProjectTree, Cbo_GridEmployee, UpdateVersion, VersionYear, TraficTypeWidthFld_1, TraficTypeWidthFld_2, PanMainNavigatorWidth, Chk_Treeview_Check_Box, UpDownMax_Traffic_Per_Day, Chk_Pay_Event_From_Base_Contract, Chk_Pay_Event_From_Half_Day, ReportVersion, TypeCellular)
 VALUES (1, 1, 1, 1, 1, 1, 1, 1, 1, 0, 0, 60, 60, 178, 0, 12, 0, 1, 0, 0)
 GO

@@ -87,7 +87,7 @@ namespace SyreRel.Tests
             return fields;
         }
 
-        /// <summary>FrmMainTerminal as FrmMain's Terminals key opens it (FrmMain.4.cs:287), loaded.</summary>
+        /// <summary>FrmMainTerminal as FrmMain's Terminals key opens it (FrmMain.ToolbarClick.cs:287), loaded.</summary>
         private static FrmMainTerminal Open()
         {
             FrmMainTerminal frm = new FrmMainTerminal();
@@ -269,7 +269,7 @@ namespace SyreRel.Tests
             ReadAll(frm);
             frm.Close();
 
-            // The import window as FrmMain's Terminal_Records key opens it (FrmMain.4.cs:211): the clock-files tab, its read key.
+            // The import window as FrmMain's Terminal_Records key opens it (FrmMain.ToolbarClick.cs:211): the clock-files tab, its read key.
             Ui.Run(() => new global::SyreRel.FrmUpdateFiles().ShowDialog(), f => Later(f, () =>
             {
                 Ui.Get<Janus.Windows.UI.Tab.UITab>(f, "Tab_Terminals_Files").SelectedIndex = 0;
@@ -312,7 +312,7 @@ namespace SyreRel.Tests
         [Fact]
         public void ClickingTheImportWindowsExternalDeviceTabRunsItsOwnSetup()
         {
-            // A "micro" terminal opens the window on its clock-files tab (FrmUpdateFiles.9.cs:109); the external-device
+            // A "micro" terminal opens the window on its clock-files tab (FrmUpdateFiles.EventHandlers.cs:109); the external-device
             // tab is page 5 of 9 (pages 2 and 7 are hidden): its setup shows the external path and the last-read key.
             Set("Clock Files", "Type Read Terminal", "micro");
             Set("Clock Files", "ExternalFile", Path.Combine(Root, "ExternalFile"));

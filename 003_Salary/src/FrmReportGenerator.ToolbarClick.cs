@@ -8,7 +8,7 @@ namespace Salary
 {
     /// <summary>
     /// The load, toolbar, explorer, field tree and field grid handlers the designer pieces wire,
-    /// which call the form's read, save and export methods (FrmReportGenerator.6 to .9, Behavior).
+    /// which call the form's read, save and export methods (FrmReportGenerator.InitTreeFields, ReadDesignAndFields, SaveSumCalc, SaveDesignAndPersonal, Behavior).
     /// </summary>
     public partial class FrmReportGenerator : System.Windows.Forms.Form
     {

@@ -11,7 +11,7 @@ namespace SyreRel.CalcSalary
 {
     /// <summary>
     /// The handlers FrmExcellCalc.Designer.cs wires, written from FrmSalaryCalc's (whose designer
-    /// it copies), and the Excel file its calculation (FrmExcellCalc.4.cs) collects the cells for.
+    /// it copies), and the Excel file its calculation (FrmExcellCalc.StartCalcSalaryPosition0.cs) collects the cells for.
     /// </summary>
     public partial class FrmExcellCalc : System.Windows.Forms.Form
     {
