@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export LANG=he_IL.UTF-8 MONO_IOMAP=all
-out=$PWD/001_SyreRel/bin/Debug/net48
+out=$PWD/SyreRel/bin/Debug/net48
 data=${SYREREL_DATA:-$PWD/.data}
 user=sa
 password=SyreRel-local
@@ -21,7 +21,7 @@ port=
 [ -f "$out/micro.ini" ] && port=$(sed -n 's/.*Data Source=127\.0\.0\.1,\([0-9]*\).*/\1/p' "$out/micro.ini" | head -1)
 mkdir -p "$data"
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port "${port:-0}" --db "$data/TA_Data.db" \
-    --user "$user" --password "$password" --schema 001_SyreRel/db/TA_Data.sql > "$data/sqlserver.log" 2>&1 &
+    --user "$user" --password "$password" --schema SyreRel/db/TA_Data.sql > "$data/sqlserver.log" 2>&1 &
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
 for _ in $(seq 100); do grep -q "listening" "$data/sqlserver.log" && break; sleep 0.2; done

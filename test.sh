@@ -10,7 +10,7 @@ export LANG=he_IL.UTF-8 MONO_IOMAP=all
 [ -n "${SYREREL_XVFB:-}" ] || SYREREL_XVFB=1 exec xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" "$0" "$@"
 
 dotnet build SyreRel.sln -nologo -v q
-for dir in 001_SyreRel/bin/Debug/net48 tests/SyreRel.Tests/bin/Debug/net48; do
+for dir in SyreRel/bin/Debug/net48 tests/SyreRel.Tests/bin/Debug/net48; do
     gcc -shared -fPIC -O2 -o "$dir/libkernel32.so" stubs/kernel32/kernel32.c
 done
 

@@ -1,5 +1,5 @@
 // Stand-in for Microsoft SQL Server: listens on 127.0.0.1, speaks TDS 7.4 and keeps the data in a SQLite file.
-// dotnet SqlServer.dll --port 14330 --db /tmp/ta.db --user sa --password X --schema 001_SyreRel/db/TA_Data.sql
+// dotnet SqlServer.dll --port 14330 --db /tmp/ta.db --user sa --password X --schema SyreRel/db/TA_Data.sql
 using System;
 using System.IO;
 using System.Net;

@@ -8,7 +8,7 @@ namespace SyreRel.Tests
 {
     /// <summary>
     /// Starts the SqlServer stand-in on a free loopback port over a new database file made from
-    /// 001_SyreRel/db/TA_Data.sql, and points the program at it: micro.ini beside the running
+    /// SyreRel/db/TA_Data.sql, and points the program at it: micro.ini beside the running
     /// executable (the test host) carries the Active=1 connection string, and the splash screen
     /// is shown as Program.Main shows it, which loads the connection settings from it.
     /// </summary>
@@ -27,7 +27,7 @@ namespace SyreRel.Tests
             ProcessStartInfo info = new ProcessStartInfo("dotnet",
                 "\"" + Path.Combine(Root, "stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll") + "\" --port 0 --db \"" +
                 Path.Combine(folder, "TA_Data.db") + "\" --user sa --password test --schema \"" +
-                Path.Combine(Root, "001_SyreRel/db/TA_Data.sql") + "\"")
+                Path.Combine(Root, "SyreRel/db/TA_Data.sql") + "\"")
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
             server = Process.Start(info);
             server.ErrorDataReceived += (s, e) => { };
