@@ -13,7 +13,7 @@ using Xunit;
 
 namespace SyreRel.Tests
 {
-    /// <summary>Work agreements and their rules (issue 12): agreements, groups and employees 1200-1299.</summary>
+    /// <summary>Work agreements and their rules: agreements, groups and employees 1200-1299.</summary>
     [Collection("Database")]
     public class AgreementTests
     {

@@ -13,7 +13,7 @@ using Xunit.Abstractions;
 
 namespace SyreRel.Tests
 {
-    /// <summary>The attendance card, its calculation and the clock-file import (issue 11).</summary>
+    /// <summary>The attendance card, its calculation and the clock-file import.</summary>
     [Collection("Database")]
     public class AttendanceTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SyreRel.Tests
 {
-    /// <summary>Employees, organisation and projects (issue 10), through FrmMain's tool handler.</summary>
+    /// <summary>Employees, organisation and projects, through FrmMain's tool handler.</summary>
     [Collection("Database")]
     public class EmployeeTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SyreRel.Tests
 {
-    /// <summary>The main window's report import and the settings window's employee delete (issue 24).</summary>
+    /// <summary>The main window's report import and the settings window's employee delete.</summary>
     [Collection("Database")]
     public class ImportReportTests
     {

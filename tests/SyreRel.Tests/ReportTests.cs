@@ -17,7 +17,7 @@ using Xunit;
 
 namespace SyreRel.Tests
 {
-    /// <summary>The reports (issue 13): each family from its menu key through FrmMainReport.</summary>
+    /// <summary>The reports: each family from its menu key through FrmMainReport.</summary>
     [Collection("Database")]
     public class ReportTests
     {

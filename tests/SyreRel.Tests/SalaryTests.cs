@@ -15,7 +15,7 @@ namespace SyreRel.Tests
 {
     /// <summary>
     /// Salary export (payroll file, Excel-type file, pre-export), salary formats and the report
-    /// generator (issue 14). Employee 1401 works 08:00-10:30 on 4 March 2024 (150 minutes);
+    /// generator. Employee 1401 works 08:00-10:30 on 4 March 2024 (150 minutes);
     /// employee 1402 has an entry without an exit that day, an attendance exception (PAY_50).
     /// </summary>
     [Collection("Database")]

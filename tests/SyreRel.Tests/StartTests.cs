@@ -14,7 +14,7 @@ using Xunit;
 
 namespace SyreRel.Tests
 {
-    /// <summary>The start and the main window (issue 9), behind the yearly version check.</summary>
+    /// <summary>The start and the main window, behind the yearly version check.</summary>
     [Collection("Database")]
     public class StartTests
     {

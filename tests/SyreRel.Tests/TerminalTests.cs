@@ -10,7 +10,7 @@ using Xunit;
 namespace SyreRel.Tests
 {
     /// <summary>
-    /// The time clocks (issue 16): FrmMainTerminal, as FrmMain's Terminals key opens it, against the
+    /// The time clocks: FrmMainTerminal, as FrmMain's Terminals key opens it, against the
     /// simulated clock of stubs/zkemkeeper (a folder per clock under ZKEM_SIM_DIR).
     /// </summary>
     [Collection("Database")]
