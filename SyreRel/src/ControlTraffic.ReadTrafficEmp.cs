@@ -111,7 +111,7 @@ namespace SyreRel
 
                 // Inclusive day count: 1 to 31 March gives 30 + 1 = 31. Days is truncated, so
                 // time-of-day on the pickers can make it one lower.
-                int DV = ((TimeSpan)(D_T_END - D_T_Open)).Days + 1;
+                int DV = (D_T_END - D_T_Open).Days + 1;
 
 
                 // Only ranges of exactly 31 or 32 days pump pending window messages here.

@@ -288,7 +288,7 @@ namespace SyreRel.CalcSalary
                 // The day count includes both ends. From 1 Jan to 31 Jan gives 30 + 1 = 31. A
                 // finish date before the start gives zero or less. TimeSpan.Days drops partial
                 // days, so time-of-day parts can cut one day off.
-                int PrmDayCount = ((TimeSpan)(PrmFinishDate - PrmStartDate)).Days + 1;
+                int PrmDayCount = (PrmFinishDate - PrmStartDate).Days + 1;
 
                 InitArrayInOut.CountEmp = 0;
                 // The loop below reads table[ind, 2] and Emp_Days_All[ind] for every index, so

@@ -73,7 +73,7 @@ namespace SyreRel.CalcSalary
                 InitArrayInOut.AgreeId = new int[EmpId.Length];
                 InitArrayInOut.Put_InitArray_To_Emp_Days_All(PrmStartDate, PrmFinishDate, EmpId, 0);
                 ClsTraffic.GetEmpId = EmpId;
-                ClsTraffic.GetNumRec = ((TimeSpan)(PrmFinishDate - PrmStartDate)).Days + 1;
+                ClsTraffic.GetNumRec = (PrmFinishDate - PrmStartDate).Days + 1;
                 ClsTraffic.StartDate = PrmStartDate.ToShortDateString();
                 ClsTraffic.FinishDate = PrmFinishDate.ToShortDateString();
                 ClsCalc.Table_Sum_Calc_4_Salary = new DataTable[EmpId.Length];

@@ -33,7 +33,7 @@ namespace SyreRel.Reports.InOut_Traffic
             Lbl_Ver.Text = Cls_Init_Func.VersionTypeReport;
             
             //  Init Progress bar
-            FrmProgBar.ProgressBar_Report.Maximum = (Int32)(InitArrayInOut.Emp_Days_All.Length);
+            FrmProgBar.ProgressBar_Report.Maximum = InitArrayInOut.Emp_Days_All.Length;
             // Maximum, set just above, is one step per element of Emp_Days_All, and the value
             // starts at 0. When the array is empty, Maximum is 0 and the bar cannot advance.
             FrmProgBar.ProgressBar_Report.Value = 0;

@@ -433,7 +433,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 TotalMinuties = TotalMinuties + ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0];
                 // Builds up minutes weighted by their factor. For example, 90 minutes at 1.25 plus
                 // 60 minutes at 1.5 gives 112.5 + 90 = 202.5.
-                TotalRat = TotalRat + ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0] * (decimal)this.CtegoryPayHourRate[i];
+                TotalRat = TotalRat + ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0] * this.CtegoryPayHourRate[i];
                 
                 if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Ov1.ToString())
                 {

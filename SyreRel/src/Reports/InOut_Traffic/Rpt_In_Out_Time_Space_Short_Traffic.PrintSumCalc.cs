@@ -66,12 +66,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // not wrapped. For example, 1530 minutes gives TotalHours 25.5, which splits to "25",
             // and Minutes gives 30, so the text is "25:30". Under ten hours is padded to two
             // digits ("07:05"), and 100 hours or more prints three digits.
-            this.Fields["Sum_Total_InOut"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_InOut"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
             #region
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllWorkTimeNetoAfterClearRound)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Mid_Total_InOut"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Mid_Total_InOut"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #endregion
 
 
@@ -94,9 +94,9 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllWorkTime_In_Pay)));
                 tstring = ts.TotalHours.ToString().Split(W, 2);
-                this.Fields["Sum_Total_WorkTime_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+                this.Fields["Sum_Total_WorkTime_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
                 #region
-                this.Fields["Sum_Mid_Total_WorkTime_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+                this.Fields["Sum_Mid_Total_WorkTime_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
                 #endregion
                 if (this.Fields["Sum_Total_WorkTime_In_Pay"].Value.ToString() == "00:00")
                 {
@@ -110,7 +110,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAll_Mid_LackTime)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Mid_Total_Lack"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Mid_Total_Lack"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
             if (this.Fields["Sum_Mid_Total_Lack"].Value.ToString() == "00:00")
             {
@@ -120,7 +120,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllLackTime)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Total_Lack"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_Lack"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             if (this.Fields["Sum_Total_Lack"].Value.ToString() == "00:00")
             {
                 this.Fields["Sum_Total_Lack"].Value = "";
@@ -130,10 +130,10 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllContract)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Total_Contract"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_Contract"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
             #region
-            this.Fields["Sum_Mid_Total_Contract"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Mid_Total_Contract"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #endregion
 
             if (this.Fields["Sum_Total_Contract"].Value.ToString() == "00:00")
@@ -153,10 +153,10 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllContractBreak)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
             #region
-            this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #endregion
 
             if (this.Fields["Sum_Total_All_Time_Contract_Break"].Value.ToString() == "00:00")
@@ -170,10 +170,10 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Total_All_Time_Contract_Break_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_All_Time_Contract_Break_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
             #region
-            this.Fields["Sum_Mid_All_Time_Contract_Break_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Mid_All_Time_Contract_Break_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #endregion
 
             if (this.Fields["Sum_Total_All_Time_Contract_Break_Not_In_Pay"].Value.ToString() == "00:00")
@@ -190,10 +190,10 @@ namespace SyreRel.Reports.InOut_Traffic
             // בתשלום
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Total_All_Time_Contract_Break_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_All_Time_Contract_Break_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
             #region
-            this.Fields["Sum_Mid_All_Time_Contract_Break_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Mid_All_Time_Contract_Break_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #endregion
 
             if (this.Fields["Sum_Total_All_Time_Contract_Break_In_Pay"].Value.ToString() == "00:00")
@@ -217,7 +217,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay = 0;
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Total_Not_Present_InPay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_Not_Present_InPay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
             if (this.Fields["Sum_Total_Not_Present_InPay"].Value.ToString() == "00:00")
             {
@@ -230,7 +230,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // Reuses ts and tstring from the not-present-in-pay total computed just above, so this
             // field always shows that same value. It has to stay ahead of the reassignment of ts
             // further down, or it would pick up the present-not-in-pay total instead.
-            this.Fields["Sum_Total_Break_In_Pay_Creatria"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_Break_In_Pay_Creatria"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             if (this.Fields["Sum_Total_Break_In_Pay_Creatria"].Value.ToString() == "00:00")
             {
                 this.Fields["Sum_Total_Break_In_Pay_Creatria"].Value = "";
@@ -240,9 +240,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // Also reuses the not-present-in-pay ts and tstring, so this pair shows the same value
             // as the two fields above it.
-            this.Fields["Sum_Total_Time_Break_Not_Present_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_Time_Break_Not_Present_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #region
-            this.Fields["Sum_Mid_Time_Break_Not_Present_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Mid_Time_Break_Not_Present_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #endregion
             if (this.Fields["Sum_Total_Time_Break_Not_Present_In_Pay"].Value.ToString() == "00:00")
             {
@@ -256,9 +256,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay)));
             tstring = ts.TotalHours.ToString().Split(W, 2);
-            this.Fields["Sum_Total_Time_Break_Present_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Total_Time_Break_Present_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #region
-            this.Fields["Sum_Mid_Time_Break_Present_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+            this.Fields["Sum_Mid_Time_Break_Present_Not_In_Pay"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             #endregion
             if (this.Fields["Sum_Total_Time_Break_Present_Not_In_Pay"].Value.ToString() == "00:00")
             {
@@ -362,9 +362,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
                     this.Fields["Desc_Total_Event_1"].Value = Row2EventFind["Name"].ToString().Trim();
 
-                    ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllEvents[0, 1])));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[0, 1]);
                     tstring = ts.TotalHours.ToString().Split(W, 2);
-                    this.Fields["Sum_Total_Event_1"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+                    this.Fields["Sum_Total_Event_1"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
                     this.Fields["Sum_Total_Event_1"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[0, 2].ToString("0.##");
                 }
@@ -379,9 +379,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
                     this.Fields["Desc_Total_Event_2"].Value = Row2EventFind["Name"].ToString().Trim();
 
-                    ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllEvents[1, 1])));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[1, 1]);
                     tstring = ts.TotalHours.ToString().Split(W, 2);
-                    this.Fields["Sum_Total_Event_2"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+                    this.Fields["Sum_Total_Event_2"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
                     this.Fields["Sum_Total_Event_2"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[1, 2].ToString("0.##");
                 }
@@ -397,9 +397,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
                     this.Fields["Desc_Total_Event_3"].Value = Row2EventFind["Name"].ToString().Trim();
 
-                    ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllEvents[2, 1])));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[2, 1]);
                     tstring = ts.TotalHours.ToString().Split(W, 2);
-                    this.Fields["Sum_Total_Event_3"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+                    this.Fields["Sum_Total_Event_3"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
                     this.Fields["Sum_Total_Event_3"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[2, 2].ToString("0.##");
                 }
@@ -415,9 +415,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
                     this.Fields["Desc_Total_Event_4"].Value = Row2EventFind["Name"].ToString().Trim();
 
-                    ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllEvents[3, 1])));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[3, 1]);
                     tstring = ts.TotalHours.ToString().Split(W, 2);
-                    this.Fields["Sum_Total_Event_4"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+                    this.Fields["Sum_Total_Event_4"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
                     this.Fields["Sum_Total_Event_4"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[3, 2].ToString("0.##");
                 }
@@ -433,9 +433,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
                     this.Fields["Desc_Total_Event_5"].Value = Row2EventFind["Name"].ToString().Trim();
 
-                    ts = TimeSpan.FromMinutes(((double)(ClsCalc.Sum_All_Clac.TotalAllEvents[4, 1])));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[4, 1]);
                     tstring = ts.TotalHours.ToString().Split(W, 2);
-                    this.Fields["Sum_Total_Event_5"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ((TimeSpan)(ts)).Minutes.ToString("00");
+                    this.Fields["Sum_Total_Event_5"].Value = Convert.ToInt32(tstring[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
                     this.Fields["Sum_Total_Event_5"].Value += " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[4, 2].ToString("0.##");
                 }

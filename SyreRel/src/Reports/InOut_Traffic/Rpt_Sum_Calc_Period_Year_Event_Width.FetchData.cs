@@ -352,7 +352,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         TmpEmp_Id[0] = Convert.ToInt32(InitArrayInOut.Row2EmpFind["Emp_Id"].ToString().Trim());
                         NumRec = (int)(Convert.ToDateTime(ClsTraffic.FinishDate) - Convert.ToDateTime(ClsTraffic.StartDate)).TotalDays + 1;
                         InitArrayInOut.Put_InitArray_To_Emp_Days_All(Convert.ToDateTime(ClsTraffic.StartDate), Convert.ToDateTime(ClsTraffic.FinishDate), TmpEmp_Id, 0);
-                        ClsTraffic.GetNumRec = (int)NumRec;
+                        ClsTraffic.GetNumRec = NumRec;
                     }
 
                     // Drops the previous month's results so that the recalculation starts from
@@ -415,7 +415,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         // The inclusive day count, e.g. 1–30 April gives 30 − 1 + 1 = 30 records.
                         NumRec = (int)(Tmp_Finishe - Tmp_Start).TotalDays + 1;
                         InitArrayInOut.Put_InitArray_To_Emp_Days_All(Tmp_Start, Tmp_Finishe, TmpEmp_Id, 0);
-                        ClsTraffic.GetNumRec = (int)NumRec;
+                        ClsTraffic.GetNumRec = NumRec;
                     }
                     StaratMonth2Calc++;
                 }
