@@ -109,9 +109,7 @@ namespace Preference
 		{
 			// יצירת מחרוזת התחברות
 			string DBPath = Preference.GetConn.GetDBDirectory()+"\\BaseInfo.MDB";	
-			string connStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+DBPath+";";
-
-			return connStr;
+			return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+DBPath+";";
 		}
 
 		public static string GetStringConnSqlServer()

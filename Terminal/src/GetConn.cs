@@ -90,8 +90,7 @@ namespace Terminal
                 connect.Open();
                 IDbCommand cmd = connect.CreateCommand();
                 cmd.CommandText = Ssql;
-                IDataReader Reader = cmd.ExecuteReader();
-                return Reader;
+                return cmd.ExecuteReader();
             }
             catch (OleDbException ex) { MessageBox.Show(ex.Message.ToString()); }
             return null;
@@ -100,8 +99,7 @@ namespace Terminal
         public static string GetConnection()
         {
             string Conn = GetDBDirectory() + "\\Terminals.MDB";
-            string strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Conn + ";";
-            return strConn;
+            return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Conn + ";";
         }
 
         public static string GetStringConnSqlServer() 
