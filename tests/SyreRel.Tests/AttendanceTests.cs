@@ -42,15 +42,21 @@ namespace SyreRel.Tests
         {
             FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Tali", "t11"));
             if (db.Scalar("SELECT COUNT(*) FROM Agreements WHERE Agree_Id = 1100").ToString() == "0")
-                Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f =>
-                {
-                    Ui.Get<UltraTextEditor>(f, "Txt_Num").Text = "1100";
-                    Ui.Get<UltraTextEditor>(f, "Txt_Name").Text = "Day shift";
-                    Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
-                    f.BeginInvoke(new Action(() => Ui.Get<Infragistics.Win.Misc.UltraButton>(f, "CmdSave").PerformClick()));
-                });
+                NewAgreement(1100, "Day shift");
             foreach (string m in Ui.Messages) log.WriteLine("MSG " + m);
             return main;
+        }
+
+        /// <summary>Creates an agreement in group 1 as the NewAgree dialog saves it.</summary>
+        private static void NewAgreement(int num, string name)
+        {
+            Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f =>
+            {
+                Ui.Get<UltraTextEditor>(f, "Txt_Num").Text = num.ToString();
+                Ui.Get<UltraTextEditor>(f, "Txt_Name").Text = name;
+                Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
+                f.BeginInvoke(new Action(() => Ui.Get<Infragistics.Win.Misc.UltraButton>(f, "CmdSave").PerformClick()));
+            });
         }
 
         private void Punch(int emp, DateTime day, params string[] times)
@@ -261,13 +267,7 @@ namespace SyreRel.Tests
                 "INSERT INTO CalendarInfo (Calendar_Id, Event_Id, Event_Date) VALUES (0, 1100, '" + wednesday.ToString("dd-MM-yyyy") + "-0');" +
                 "UPDATE Employee SET Agree_id = 1102 WHERE Emp_Id = 1100");
             FrmMain main = Start();
-            Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f =>
-            {
-                Ui.Get<UltraTextEditor>(f, "Txt_Num").Text = "1102";
-                Ui.Get<UltraTextEditor>(f, "Txt_Name").Text = "Holiday";
-                Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
-                f.BeginInvoke(new Action(() => Ui.Get<Infragistics.Win.Misc.UltraButton>(f, "CmdSave").PerformClick()));
-            });
+            NewAgreement(1102, "Holiday");
             db.Exec("UPDATE Agree_Statutory_Agree_Definition SET Time_Start_1 = '1900-01-01 09:00:00', Time_Finish_1 = '1900-01-01 13:00:00', Contract_1 = '1900-01-01 04:00:00' WHERE Statutory_Id = '1100-1102'");
             CopyFromTheAgreement(main, wednesday, wednesday);
             Assert.Equal("06:0=09:00 06:1=13:00", Times(1100, wednesday, wednesday));
