@@ -70,6 +70,8 @@ namespace SyreRel.Agree_Forms
 
             // The definition is meant to have one row per agreement and statutory id. If there are
             // several rows, each one overwrites the fields, so the last row read wins.
+            try
+            {
             while (reader.Read())
             {
 
@@ -177,7 +179,11 @@ namespace SyreRel.Agree_Forms
                     FreeDay_Stat.Cbo_Hour_Desc_Pay_Auto_No_WorkDay[1] = 0;
 
               }
-            reader.Close();
+            }
+            finally
+            {
+                reader.Close();
+            }
 
             
             // Read Limit  
@@ -449,7 +455,7 @@ namespace SyreRel.Agree_Forms
                     // breaks below have no such guard. Going below DateTime.MinValue there throws
                     // ArgumentOutOfRangeException.
                     if (BaseAgree_Stat.Contract_1 >= BaseBreak_Stat.Time_Fix_Break)
-                        BaseAgree_Stat.Contract_1 = BaseAgree_Stat.Contract_1.Add(-TimeSpan.Parse(BaseBreak_Stat.Time_Fix_Break.ToShortTimeString()));
+                        BaseAgree_Stat.Contract_1 = BaseAgree_Stat.Contract_1.Add(-new TimeSpan(BaseBreak_Stat.Time_Fix_Break.Hour, BaseBreak_Stat.Time_Fix_Break.Minute, 0));
 
                 }
 
@@ -503,7 +509,7 @@ namespace SyreRel.Agree_Forms
                     {
                         
                         BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + (BaseBreak_Stat.Time_Finish_Break_In_Card_1 - BaseBreak_Stat.Time_Start_Break_In_Card_1);
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(BaseBreak_Stat.Time_Finish_Break_In_Card_1 - BaseBreak_Stat.Time_Start_Break_In_Card_1);
                     }
                     else
                         if (BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == true )
