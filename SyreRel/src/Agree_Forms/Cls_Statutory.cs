@@ -102,6 +102,7 @@ namespace SyreRel.Agree_Forms
             // this Update is outside the try, so a database error here escapes to the caller and
             // stops any remaining helpers.
             da.Update(ds, "Agree_Statutory_Agree_Definition");
+            SqlCon.Close();
 
         }
         /// <summary>
@@ -157,6 +158,7 @@ namespace SyreRel.Agree_Forms
             // Outside the try, as in Add_New_Agree, so a save error propagates to the caller
             // instead of being shown.
             da.Update(ds, "Agree_Statutory_Break");
+            SqlCon.Close();
 
         }
 
@@ -209,6 +211,7 @@ namespace SyreRel.Agree_Forms
             }
             catch (Exception ex)
             { MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            SqlCon.Close();
         }
         /// <summary>
         /// Mirrors Add_New_Agree_BreakInCard_1 column for column for break 2. A column added to one
@@ -255,6 +258,7 @@ namespace SyreRel.Agree_Forms
             }
             catch (Exception ex)
             { MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            SqlCon.Close();
         }
         /// <summary>
         /// Adds the default completion-condition row, with completion turned off and zero
@@ -295,6 +299,7 @@ namespace SyreRel.Agree_Forms
             }
             catch (Exception ex)
             { MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            SqlCon.Close();
 
         }
 
@@ -341,6 +346,7 @@ namespace SyreRel.Agree_Forms
             }
             catch (Exception ex)
             { MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            SqlCon.Close();
         }
         /// <summary>
         /// Adds the default clock-in and clock-out rules. The In and Out groups hold the same set
@@ -413,6 +419,7 @@ namespace SyreRel.Agree_Forms
             }
             catch (Exception ex)
             { MessageBox.Show(ex.Message.ToString(), "שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error); }
+            SqlCon.Close();
         }
 
         /// <summary>
