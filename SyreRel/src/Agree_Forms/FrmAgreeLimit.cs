@@ -1351,9 +1351,12 @@ namespace SyreRel.Agree_Forms
 		//-------------------------------------------------------------------
 		private void Save_Limit()
 		{
-			// Save_Limit has the same body as Save_Limit_Days. The toolbar "Save" uses only
-			// Save_Limit.
+			// Save_Limit does the same work as Save_Limit_Days, inside one transaction. The
+			// toolbar "Save" uses only Save_Limit.
 			string SQLString="";			
+			SqlTransaction MyTrans = GetConn.connect.BeginTransaction();
+			try
+			{
 			if (!ReadStatutory)
 			{
 				SQLString="";
@@ -1364,6 +1367,7 @@ namespace SyreRel.Agree_Forms
 
 				SqlCommand MyQueryDel = new SqlCommand(); 
 				MyQueryDel.Connection = GetConn.connect;
+				MyQueryDel.Transaction = MyTrans;
 				MyQueryDel.CommandText = SQLString;
 				MyQueryDel.ExecuteNonQuery();
 
@@ -1383,6 +1387,7 @@ namespace SyreRel.Agree_Forms
 				MyQueryDel.Connection = GetConn.connect;
 				MyQueryDel.CommandText = SQLString;
 				MyQueryDel.Parameters.AddWithValue("@Statutory_Id", Statutory_Id ?? "");
+				MyQueryDel.Transaction = MyTrans;
 				MyQueryDel.ExecuteNonQuery();
 
 				SQLString="";
@@ -1394,6 +1399,9 @@ namespace SyreRel.Agree_Forms
 			SqlDataAdapter myCommand = new SqlDataAdapter(SQLString, GetConn.connect);
 			SqlCommandBuilder MyCB = new SqlCommandBuilder(myCommand);
 			myCommand.MissingSchemaAction = MissingSchemaAction.AddWithKey;
+			myCommand.SelectCommand.Transaction = MyTrans;
+			myCommand.InsertCommand = MyCB.GetInsertCommand();
+			myCommand.InsertCommand.Transaction = MyTrans;
 
 			DataRow MyRow;
 			if (!ReadStatutory)
@@ -1443,6 +1451,13 @@ namespace SyreRel.Agree_Forms
 				MyRow["Time_Out_Round_Hour_Limit_To_Time"] = System.Convert.ToDateTime(Time_Out_Round_Hour_Limit_To_Time.Value);
 				MyDataSet.Tables["Agree_Statutory_Limit"].Rows.Add(MyRow);
 				myCommand.Update(MyDataSet,"Agree_Statutory_Limit");
+			}
+			MyTrans.Commit();
+			}
+			catch
+			{
+				MyTrans.Rollback();
+				throw;
 			}
 		}
 		//-------------------------------------------------------------------
