@@ -1118,8 +1118,8 @@ namespace SyreRel.Agree_Forms
 			Strsql+="  FROM      Agree_Statutory_Definition_In_Out  ";
 
 			SqlConnection SQLCon= new SqlConnection(GetConn.GetStringConnSqlServer());
-			// Fill leaves an already-open connection open, so the connection stays open after this
-			// method returns.
+			// Fill leaves an already-open connection open, so it is closed after Fill. Update opens
+			// and closes the connection again by itself.
 			if (SQLCon.State!=ConnectionState.Open) SQLCon.Open();
 			DataSet DSet= new DataSet();
 			SqlDataAdapter DAdapter = new SqlDataAdapter(Strsql, SQLCon);
@@ -1127,6 +1127,7 @@ namespace SyreRel.Agree_Forms
 			DAdapter.MissingSchemaAction=MissingSchemaAction.AddWithKey;		
 			
 			DAdapter.Fill(DSet,"Agree_Statutory_Definition_In_Out");		
+			SQLCon.Close();
 					
 			try
 			{
@@ -1425,6 +1426,7 @@ namespace SyreRel.Agree_Forms
 				if (Chk_Active_Out_Total_Round.Checked)
 				{
 					UpDn_Out_Total_Round.Enabled = true;
+					Chk_Active_Out_Round_From.Enabled = true;
 					Chk_Active_Out_Round_From.Checked = true;
 				}
 				else
