@@ -116,17 +116,17 @@ namespace SyreRel.CalcSalary
             while (MyRead.Read())
             {
                 // Values are passed as trimmed strings and converted to each column's type; an
-                // empty Badge or numeric field from a NULL in the database fails that conversion.
+                // empty Badge or numeric field is passed as DBNull instead.
                 table_Emp.Rows.Add(new object[] {MyRead["Emp_Id"].ToString().Trim(),
                                                 MyRead["First_Name"].ToString().Trim(),
                                                 MyRead["Last_Name"].ToString().Trim(),
-                                                MyRead["Badge"].ToString().Trim(),
+                                                NumOrNull(MyRead["Badge"]),
                                                 MyRead["Identity_card"].ToString().Trim(),
-                                                MyRead["Agree_id"].ToString().Trim(),
+                                                NumOrNull(MyRead["Agree_id"]),
                                                 MyRead["SalaryOrganization"].ToString().Trim(),
-                                                MyRead["Factory_Id"].ToString().Trim(),
-                                                MyRead["Department_Id"].ToString().Trim(),
-                                                MyRead["Sub_Dep_Id"].ToString().Trim()
+                                                NumOrNull(MyRead["Factory_Id"]),
+                                                NumOrNull(MyRead["Department_Id"]),
+                                                NumOrNull(MyRead["Sub_Dep_Id"])
                                             });
             }
             // The reader is closed only after a full read; an exception while adding a row skips
@@ -134,6 +134,12 @@ namespace SyreRel.CalcSalary
             MyRead.Close();
         }
 
+
+        private static object NumOrNull(object value)
+        {
+            string s = value.ToString().Trim();
+            return s.Length == 0 ? (object)DBNull.Value : s;
+        }
 
         private void Btn_Delete_Click(object sender, EventArgs e)
         {
