@@ -386,7 +386,7 @@ namespace SyreRel.CalcSalary
                                 }
                                 if (Read_Line_Tbl["Field_Name"].ToString().Trim() == "Cat")
                                 {
-                                    if (NegativFormat > 0)
+                                    if (NegativFormat > 0 && Table_Emp_Salary_Table[Count_Works_Tbl] != null)
                                     {
                                         // The negative symbol is applied to the already padded
                                         // cell, and only when NegativFormat is positive.
