@@ -233,6 +233,7 @@ namespace SyreRel.CalcSalary
 				// The day count is inclusive: the same start and finish date gives 1.
 				int DateDif = (int) DateFinish.Subtract(DateStart).TotalDays+1;
 
+				Array.Resize(ref EmpId, EmpCount);
 				InitArrayInOut.CountEmp = 0;
 				InitArrayInOut.table = new DataTable[EmpCount,8];
 
