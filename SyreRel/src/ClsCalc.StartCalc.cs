@@ -42,6 +42,7 @@ namespace SyreRel
                     break;
                 }
                 DayOfWeek DayWeekClcDay = System.Convert.ToDateTime(InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[CountEmpDays].Day_Date).DayOfWeek;
+                InitArrayInOut.Row2EventFind = null;
                 //***** Read From Db ***** Statutory
                 InitArrayInOut.Row2StatutoryFind = InitArrayInOut.table[CountEmp, 1].Rows.Find(System.Convert.ToDateTime(GetDateStart).ToString("dd/MM/yyyy").Replace('/', '-') + "-" + InitArrayInOut.CalendarId[CountEmp].ToString());
                 if (InitArrayInOut.Row2StatutoryFind != null)
@@ -1016,6 +1017,7 @@ namespace SyreRel
                             {
                                 if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[CountEmpDays].AllTraffDays_In_Out[Traff].TypeAction_Type == Action_Type.FinishDayAfterDay && CountEmptyDay > 0)//מה שנגמר ברגע שעבר יום
                                 {
+                                    CountEmptyDayMashmaret = 1;
                                     if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day != 2)
                                     {
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay - CountEmptyDayMashmaret, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[CountEmpDays - CountEmptyDayMashmaret].Day_Date;
