@@ -129,15 +129,15 @@ namespace SyreRel
          
             // ---------------- pay_10 ----------------
             System.Data.DataRowCollection dataRowCollection31 = Table_Sum_Calc_4_Salary[CountEmp].Rows;
-            dataRowCollection31.Add(new object[] { "PAY_10", ClsCalc.Sum_All_Break.TotalAllDays_Time_Break.ToString().Trim() });
+            dataRowCollection31.Add(new object[] { "PAY_10", ClsCalc.Sum_All_Clac.TotalAllContractBreak.ToString().Trim() });
             
             // ---------------- pay_11 ----------------
             System.Data.DataRowCollection dataRowCollection32 = Table_Sum_Calc_4_Salary[CountEmp].Rows;
-            dataRowCollection32.Add(new object[] { "PAY_11", ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_In_Pay.ToString().Trim() });
+            dataRowCollection32.Add(new object[] { "PAY_11", ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay.ToString().Trim() });
             
             // ---------------- pay_12 ----------------
             System.Data.DataRowCollection dataRowCollection33 = Table_Sum_Calc_4_Salary[CountEmp].Rows;
-            dataRowCollection33.Add(new object[] { "PAY_12", ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay.ToString().Trim() });
+            dataRowCollection33.Add(new object[] { "PAY_12", ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay.ToString().Trim() });
 
             // ---------------- pay_13 ----------------
             System.Data.DataRowCollection dataRowCollection37 = Table_Sum_Calc_4_Salary[CountEmp].Rows;
