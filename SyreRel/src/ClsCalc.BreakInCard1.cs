@@ -166,7 +166,7 @@ namespace SyreRel
                         // window start and finish are still used for the overlap checks below.
                         if (Cls_Ag.BreakInCard_1.Chk_Active_BreakInCard_Time_Break[DayWeek] == true)
                         {
-                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_BreakInCard_Time_Break[DayWeek].ToShortTimeString()).TotalMinutes);
+                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_BreakInCard_Time_Break[DayWeek].ToString("HH:mm")).TotalMinutes);
                         }
                         // Unpaid break with a single punch pair. There is no gap to absorb the
                         // break, so the whole length is taken from paid time. This happens only
@@ -194,8 +194,8 @@ namespace SyreRel
                             //cansol break by times when work befor this time 
                             for (b = 0; b < ix - 1; b++)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_1[DayWeek].ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_1[DayWeek].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_1[DayWeek].ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_1[DayWeek].ToString("HH:mm"));
                                 // The four cases are: the window lies fully inside the gap; the
                                 // window starts before the gap and ends inside it; the gap lies
                                 // fully inside the window; or the window starts inside the gap and
@@ -229,7 +229,7 @@ namespace SyreRel
                         TmpCalc_1 = Convert.ToInt32(ts_1.TotalMinutes) - Convert.ToInt32(ts.TotalMinutes);
                         if (Cls_Ag.BreakInCard_1.Chk_Active_BreakInCard_Time_Break[DayWeek] == true)
                         {
-                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_BreakInCard_Time_Break[DayWeek].ToShortTimeString()).TotalMinutes);
+                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_BreakInCard_Time_Break[DayWeek].ToString("HH:mm")).TotalMinutes);
                         }
                         // With a single punch pair, the break was never punched out, so paid time
                         // already includes it. Nothing is changed and the pay-group rows stay
@@ -250,15 +250,15 @@ namespace SyreRel
                                 // TmpCalc_4 holds the overlap for this gap only, so the "before
                                 // time in pay" limit can be checked against each gap separately.
                                 TmpCalc_4 = 0;
-                                ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_1[DayWeek].ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_1[DayWeek].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_1[DayWeek].ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_1[DayWeek].ToString("HH:mm"));
                                 if (ts.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && ts_1.TotalMinutes <= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime)
                                 {
                                     TmpCalc_4 = Convert.ToInt32(ts_1.TotalMinutes) - Convert.ToInt32(ts.TotalMinutes);
                                     //cansol break if bigger than time Before Time In Pay
                                     if (Cls_Ag.BreakInCard_1.Chk_Active_BreakIncard_Before_Time_In_Pay[DayWeek] == true)
                                     {
-                                        ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToShortTimeString());
+                                        ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToString("HH:mm"));
                                         // A gap overlap at or below the "before time in pay" limit
                                         // is skipped with continue. It adds nothing to the credit.
                                         if (TmpCalc_4 <= ts_3.TotalMinutes && TmpCalc_4 >= 0)
@@ -275,7 +275,7 @@ namespace SyreRel
                                     //cansol break if bigger than time Before Time In Pay
                                     if (Cls_Ag.BreakInCard_1.Chk_Active_BreakIncard_Before_Time_In_Pay[DayWeek] == true)
                                     {
-                                        ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToShortTimeString());
+                                        ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToString("HH:mm"));
                                         if (TmpCalc_4 <= ts_3.TotalMinutes && TmpCalc_4 >= 0)
                                         {
                                             //cansol break
@@ -290,7 +290,7 @@ namespace SyreRel
                                     //cansol break if bigger than time Before Time In Pay
                                     if (Cls_Ag.BreakInCard_1.Chk_Active_BreakIncard_Before_Time_In_Pay[DayWeek] == true)
                                     {
-                                        ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToShortTimeString());
+                                        ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToString("HH:mm"));
                                         if (TmpCalc_4 <= ts_3.TotalMinutes && TmpCalc_4 >= 0)
                                         {
                                             //cansol break
@@ -305,7 +305,7 @@ namespace SyreRel
                                     //cansol break if bigger than time Before Time In Pay
                                     if (Cls_Ag.BreakInCard_1.Chk_Active_BreakIncard_Before_Time_In_Pay[DayWeek] == true)
                                     {
-                                        ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToShortTimeString());
+                                        ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToString("HH:mm"));
                                         if (TmpCalc_4 <= ts_3.TotalMinutes && TmpCalc_4 >= 0)
                                         {
                                             //cansol break
@@ -380,7 +380,7 @@ namespace SyreRel
                         TmpCalc_1 = Convert.ToInt32(ts_1.TotalMinutes) - Convert.ToInt32(ts.TotalMinutes);
                         if (Cls_Ag.BreakInCard_1.Chk_Active_BreakInCard_Time_Break[DayWeek] == true)
                         {
-                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_BreakInCard_Time_Break[DayWeek].ToShortTimeString()).TotalMinutes);
+                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_BreakInCard_Time_Break[DayWeek].ToString("HH:mm")).TotalMinutes);
                         }
                         if (ix == 1 && TimeHasToWorkForBreak == false && TimeHasToWorkUntilBreakStart == false)
                         {
@@ -398,8 +398,8 @@ namespace SyreRel
                                 // own overlap. After the loop, only the last gap's overlap
                                 // remains.
                                 TmpCalc_2 = 0;
-                                ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_1[DayWeek].ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_1[DayWeek].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_1[DayWeek].ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_1[DayWeek].ToString("HH:mm"));
                                 if (ts.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && ts_1.TotalMinutes <= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime)
                                     TmpCalc_2 += (Convert.ToInt32(ts_1.TotalMinutes) - Convert.ToInt32(ts.TotalMinutes));
                                 else if (ts.TotalMinutes < InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && ts_1.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime >= ts_1.TotalMinutes)
@@ -409,7 +409,7 @@ namespace SyreRel
                                 else if (ts.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && ts_1.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime <= ts_1.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime > ts.TotalMinutes)
                                     TmpCalc_2 += (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime - Convert.ToInt32(ts.TotalMinutes));
                                 //cansol break if bigger than time Before Time In Pay
-                                ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToShortTimeString());
+                                ts_3 = TimeSpan.Parse(Cls_Ag.BreakInCard_1.Time_Before_Time_In_Pay[DayWeek].ToString("HH:mm"));
                                 // An overlap within the limit is credited to paid work and added
                                 // to the running "not present, in pay" total for the day. A larger
                                 // overlap is recorded as present, not paid, break time instead.
@@ -432,7 +432,7 @@ namespace SyreRel
                                     // when the overlap does not exceed it.
                                     if (TmpCalc_2 > Convert.ToInt32(Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[CountEmptyDay, 1]))
                                     {
-                                        Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = TmpCalc_2 - Convert.ToInt32(Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1]);
+                                        Sum_All_Break.TotalAllDays_Time_Break_Present_Not_In_Pay[CountEmptyDay, 1] = TmpCalc_2 - Convert.ToInt32(Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[CountEmptyDay, 1]);
                                     }
                                     else
                                     {
@@ -594,7 +594,7 @@ namespace SyreRel
                         TmpCalc_1 = Convert.ToInt32(ts_1.TotalMinutes) - Convert.ToInt32(ts.TotalMinutes);
                         if (Cls_Ag_Stat.BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == true)
                         {
-                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()).TotalMinutes);
+                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToString("HH:mm")).TotalMinutes);
                         }
                         // With a single punch pair, the whole break is deducted, but only when
                         // paid time is larger than the break.
@@ -616,8 +616,8 @@ namespace SyreRel
                             //cansol break by times when work befor this time 
                             for (b = 0; b < ix - 1; b++)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Start_Break_In_Card_1.ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Finish_Break_In_Card_1.ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Start_Break_In_Card_1.ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Finish_Break_In_Card_1.ToString("HH:mm"));
                                 if (ts.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && ts_1.TotalMinutes <= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime)
                                     TmpCalc_2 += (Convert.ToInt32(ts_1.TotalMinutes) - Convert.ToInt32(ts.TotalMinutes));
                                 else if (ts.TotalMinutes < InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && ts_1.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime >= ts_1.TotalMinutes)
@@ -646,7 +646,7 @@ namespace SyreRel
                         TmpCalc_1 = Convert.ToInt32(ts_1.TotalMinutes) - Convert.ToInt32(ts.TotalMinutes);
                         if (Cls_Ag_Stat.BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == true)
                         {
-                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()).TotalMinutes);
+                            TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToString("HH:mm")).TotalMinutes);
                         }
                         // With a single punch pair, paid time already includes the break, so
                         // nothing is changed.
@@ -663,8 +663,8 @@ namespace SyreRel
                             //cansol break by times when work befor this time 
                             for (b = 0; b < ix - 1; b++)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Start_Break_In_Card_1.ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Finish_Break_In_Card_1.ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Start_Break_In_Card_1.ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Finish_Break_In_Card_1.ToString("HH:mm"));
                                 if (ts.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && ts_1.TotalMinutes <= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime)
                                     TmpCalc_2 += (Convert.ToInt32(ts_1.TotalMinutes) - Convert.ToInt32(ts.TotalMinutes));
                                 else if (ts.TotalMinutes < InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && ts_1.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime >= ts_1.TotalMinutes)
@@ -706,10 +706,12 @@ namespace SyreRel
                             //set Lack Hour
                             TmpCalc = Convert.ToInt32(SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1]);
                             // Lack time goes down by the credited minutes only when it is at least
-                            // that large. Otherwise it is left unchanged, so it never goes
+                            // that large. Otherwise it becomes zero, so it never goes
                             // negative.
                             if (TmpCalc >= TmpCalc_2)
                                 SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = TmpCalc - TmpCalc_2;
+                            else
+                                SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = 0;
                         }
 
                     }
