@@ -215,6 +215,7 @@ namespace SyreRel
                     {
                         // Adds up all gaps between segments, which is break time already left out
                         // of the work total.
+                        TmpCalc_1 = 0;
                         if (Cls_Ag.AgreePeriod.Script_Id != 2)
                         {
                             TmpCalc_1 = 0;
