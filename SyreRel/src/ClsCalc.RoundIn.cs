@@ -230,18 +230,18 @@ namespace SyreRel
                 // For an entry at or before the start hour, the rounding is taken back when the
                 // early minutes not counted in pay already cover it, so those minutes are not
                 // counted twice.
-                if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+                if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse((AgStatutory ? Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1 : Cls_Ag.BaseAgree.Time_Start_1[DayWeek]).ToShortTimeString()).TotalMinutes)
                 {
                     // The subtraction is clamped at zero so the stored total never goes negative.
-                    if (Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) >= Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc)
+                    if (Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) >= (AgStatutory ? Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round : Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek]) - TmpCalc)
                     {
                         TmpCalc_1 = Convert.ToInt32(ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
-                        ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc);
+                        ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - ((AgStatutory ? Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round : Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek]) - TmpCalc);
                         if (Convert.ToInt32(ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]) < 0)
                             ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                     }
                 }
-                else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+                else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= (AgStatutory ? Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round : Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek]) - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse((AgStatutory ? Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1 : Cls_Ag.BaseAgree.Time_Start_1[DayWeek]).ToShortTimeString()).TotalMinutes)
                 {
                     ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                 }
