@@ -877,7 +877,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_1[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_1[i, 2] =
 
@@ -904,7 +904,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_2[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_2[i, 2] =
 
@@ -931,7 +931,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_3[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_3[i, 2] =
 
@@ -957,7 +957,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_4[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_4[i, 2] =
 
@@ -984,7 +984,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_5[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_5[i, 2] =
 
@@ -1011,7 +1011,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_6[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_6[i, 2] =
 
@@ -1037,7 +1037,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_7[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_7[i, 2] =
 
@@ -1063,7 +1063,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_8[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_8[i, 2] =
 
@@ -1089,7 +1089,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_9[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_9[i, 2] =
 
@@ -1115,7 +1115,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_10[i, 4] =
 
-                                      BreakPayGroup[0, 1] + TmpCalc;
+                                      (BreakPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_10[i, 2] =
 
@@ -1700,7 +1700,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_1[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_1[i, 2] =
 
@@ -1727,7 +1727,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_2[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_2[i, 2] =
 
@@ -1754,7 +1754,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_3[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_3[i, 2] =
 
@@ -1780,7 +1780,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_4[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_4[i, 2] =
 
@@ -1807,7 +1807,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_5[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_5[i, 2] =
 
@@ -1834,7 +1834,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_6[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_6[i, 2] =
 
@@ -1860,7 +1860,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_7[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_7[i, 2] =
 
@@ -1886,7 +1886,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_8[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_8[i, 2] =
 
@@ -1912,7 +1912,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_9[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_9[i, 2] =
 
@@ -1938,7 +1938,7 @@ namespace SyreRel
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_10[i, 4] =
 
-                                      LimitPayGroup[0, 1] + TmpCalc;
+                                      (LimitPayGroup[0, 1] + TmpCalc) / ts.TotalMinutes;
 
                     Sum_All_Over_Time.TotalAllDays_Hour_Range_10[i, 2] =
 
