@@ -55,20 +55,20 @@ namespace SyreRel
                     // do not, so they are indexed by window only.
                     if (!AgStatutory)
                     {
-                        // Round-tripping through ToShortTimeString and TimeSpan.Parse drops the
+                        // Building a TimeSpan from the hour and minute drops the
                         // date part and keeps only the time of day. Every comparison below
                         // therefore works in minutes after midnight (0..1439).
-                        ts = TimeSpan.Parse(Cls_Ag.LimitAgree.Time_Start[DayWeek, h].ToShortTimeString());
-                        ts_1 = TimeSpan.Parse(Cls_Ag.LimitAgree.Time_Finish[DayWeek, h].ToShortTimeString());
-                        ts_2 = TimeSpan.Parse(Cls_Ag.LimitAgree.Time_2_Pay[DayWeek, h].ToShortTimeString());
-                        ts_3 = TimeSpan.Parse(Cls_Ag.LimitAgree.Time_Total_Need_Work[DayWeek, h].ToShortTimeString());
+                        ts = new TimeSpan(Cls_Ag.LimitAgree.Time_Start[DayWeek, h].Hour, Cls_Ag.LimitAgree.Time_Start[DayWeek, h].Minute, 0);
+                        ts_1 = new TimeSpan(Cls_Ag.LimitAgree.Time_Finish[DayWeek, h].Hour, Cls_Ag.LimitAgree.Time_Finish[DayWeek, h].Minute, 0);
+                        ts_2 = new TimeSpan(Cls_Ag.LimitAgree.Time_2_Pay[DayWeek, h].Hour, Cls_Ag.LimitAgree.Time_2_Pay[DayWeek, h].Minute, 0);
+                        ts_3 = new TimeSpan(Cls_Ag.LimitAgree.Time_Total_Need_Work[DayWeek, h].Hour, Cls_Ag.LimitAgree.Time_Total_Need_Work[DayWeek, h].Minute, 0);
                     }
                     else
                     {
-                        ts = TimeSpan.Parse(Cls_Ag_Stat.LimitAgree_Stat.Time_Start[h].ToShortTimeString());
-                        ts_1 = TimeSpan.Parse(Cls_Ag_Stat.LimitAgree_Stat.Time_Finish[h].ToShortTimeString());
-                        ts_2 = TimeSpan.Parse(Cls_Ag_Stat.LimitAgree_Stat.Time_2_Pay[h].ToShortTimeString());
-                        ts_3 = TimeSpan.Parse(Cls_Ag_Stat.LimitAgree_Stat.Time_Total_Need_Work[h].ToShortTimeString());
+                        ts = new TimeSpan(Cls_Ag_Stat.LimitAgree_Stat.Time_Start[h].Hour, Cls_Ag_Stat.LimitAgree_Stat.Time_Start[h].Minute, 0);
+                        ts_1 = new TimeSpan(Cls_Ag_Stat.LimitAgree_Stat.Time_Finish[h].Hour, Cls_Ag_Stat.LimitAgree_Stat.Time_Finish[h].Minute, 0);
+                        ts_2 = new TimeSpan(Cls_Ag_Stat.LimitAgree_Stat.Time_2_Pay[h].Hour, Cls_Ag_Stat.LimitAgree_Stat.Time_2_Pay[h].Minute, 0);
+                        ts_3 = new TimeSpan(Cls_Ag_Stat.LimitAgree_Stat.Time_Total_Need_Work[h].Hour, Cls_Ag_Stat.LimitAgree_Stat.Time_Total_Need_Work[h].Minute, 0);
                     }
 
 
@@ -192,12 +192,12 @@ namespace SyreRel
                             else // начало лимита с вечера
                             {
                                 // When the window does not cross midnight, only the part from In
-                                // up to the window end is counted.
+                                // (or the window start, if later) up to the window end is counted.
                                 if (
                                       (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime <= ts_1.TotalMinutes)
                                     )
                                 {
-                                    TmpCalc_1 += System.Convert.ToInt32(ts_1.TotalMinutes) - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime;
+                                    TmpCalc_1 += System.Convert.ToInt32(ts_1.TotalMinutes) - Math.Max(System.Convert.ToInt32(InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime), System.Convert.ToInt32(ts.TotalMinutes));
                                 }
                             }
                         }
@@ -249,23 +249,23 @@ namespace SyreRel
                         else if (
                            (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime >= ts.TotalMinutes)
                            && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime <= ts_1.TotalMinutes + Add1440
-                           && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[MaxTraffDay].Count_Traff_Day - 1 - e].OutTime + 1440 <= ts_1.TotalMinutes + Add1440
+                           && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[Math.Max(0, InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].Count_Traff_Day - 1 - e)].OutTime + 1440 <= ts_1.TotalMinutes + Add1440
                            )
                         {
-                            TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[MaxTraffDay].Count_Traff_Day - 1 - e].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime;
+                            TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[Math.Max(0, InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].Count_Traff_Day - 1 - e)].OutTime + 1440 - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime;
                         }
                         else if (
                            (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime < ts.TotalMinutes)
                            && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime <= ts_1.TotalMinutes + Add1440
-                           && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[MaxTraffDay].Count_Traff_Day - 1 - e].OutTime + 1440 <= ts_1.TotalMinutes + Add1440
+                           && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[Math.Max(0, InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].Count_Traff_Day - 1 - e)].OutTime + 1440 <= ts_1.TotalMinutes + Add1440
                            )
                         {
-                            TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[MaxTraffDay].Count_Traff_Day - 1 - e].OutTime + 1440 - System.Convert.ToInt32(ts.TotalMinutes);
+                            TmpCalc_1 += InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[Math.Max(0, InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].Count_Traff_Day - 1 - e)].OutTime + 1440 - System.Convert.ToInt32(ts.TotalMinutes);
                         }
                         else if (// отработал части сут
                            (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime < ts.TotalMinutes)
                            && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime <= ts_1.TotalMinutes + Add1440
-                           && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[MaxTraffDay].Count_Traff_Day - 1 - e].OutTime + 1440 > ts_1.TotalMinutes + Add1440
+                           && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[Math.Max(0, InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].Count_Traff_Day - 1 - e)].OutTime + 1440 > ts_1.TotalMinutes + Add1440
                             )
                         {
                             // The shift covers the whole window, so the full window length is
@@ -274,7 +274,7 @@ namespace SyreRel
                         }
                         else if (// отработал части сут
                            (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime >= ts.TotalMinutes)
-                           && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[MaxTraffDay].Count_Traff_Day - 1 - e].OutTime + 1440 >= ts_1.TotalMinutes + Add1440
+                           && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[Math.Max(0, InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].Count_Traff_Day - 1 - e)].OutTime + 1440 >= ts_1.TotalMinutes + Add1440
                             )
                         {
                             TmpCalc_1 += System.Convert.ToInt32(ts_1.TotalMinutes + Add1440) - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[j].InTime;
