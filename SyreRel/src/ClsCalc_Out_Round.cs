@@ -12,9 +12,9 @@ namespace SyreRel
         /// </summary>
         private static void Get_Round_Out(int CountEmp, int i, byte ix, byte DayWeek,bool AgStatutory,bool OneTraff)
         {
-            // TmpIx is cleared so the penalty section restores ix to 0 unless the round-back
-            // overnight branch has stored the current ix.
-            TmpIx = 0;
+            // TmpIx starts as ix so the penalty section restores the original record, which is
+            // also what the round-back overnight branch stores.
+            TmpIx = ix;
             // With OneTraff the value is 1, so index i + 1 - 1 reads the same day i and keeps ix.
             // With 0 the overnight branches read day i + 1 and reset ix to 0, the first record of
             // the following day, so the caller must have a day i + 1 in AllDayToClc.
@@ -46,7 +46,7 @@ namespace SyreRel
                     // The agreement is treated as overnight when the finish time falls before the
                     // start time. For example, a start of 22:00 (1320) and a finish of 06:00 (360)
                     // set AgreeDayAfterDay.
-                    if (System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[(int)DayWeek].ToShortTimeString()).TotalMinutes < System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[(int)DayWeek].ToShortTimeString()).TotalMinutes)
+                    if (System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[(int)DayWeek].ToString("HH:mm")).TotalMinutes < System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[(int)DayWeek].ToString("HH:mm")).TotalMinutes)
                     { AgreeDayAfterDay = true; } else AgreeDayAfterDay = false;
                 }
                 else
@@ -61,7 +61,7 @@ namespace SyreRel
                     {
                         if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].LastOutTime)
                         {
-                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime >= ts.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime < ts.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime >= ts_1.TotalMinutes)
+                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime >= ts.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime < ts.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime >= ts_1.TotalMinutes)
                             {
                                 // The cell is an object and may be empty. An existing value is
                                 // read back so that several records on the same day add up instead
@@ -111,13 +111,13 @@ namespace SyreRel
                     // adding to it.
                     if (AgreeDayAfterDay && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].TypeAction_Type == Action_Type.StartDayAfterDay)
                     {
-                        if (ReduceFromTraff4dayafterdey == 0) ix = 0;
+                        byte IxNext = ReduceFromTraff4dayafterdey == 0 ? (byte)0 : ix;
                         // The next-day clock-out must fall after the shift end and no later than
                         // the round-back limit ts.
-                        if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime <= ts.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime > ts_1.TotalMinutes)
+                        if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime <= ts.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime > ts_1.TotalMinutes)
                         {
                             Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                            Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1] = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime - ts_1.TotalMinutes);
+                            Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1] = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime - ts_1.TotalMinutes);
                         }
                     }
                 }
@@ -199,7 +199,7 @@ namespace SyreRel
             if (ChkActive)
             {
                 // This restores the ix saved by the round-back section. If that branch did not
-                // run, TmpIx is still 0 from the start of the method.
+                // run, TmpIx still holds the ix set at the start of the method.
                 ix = TmpIx;
                 if (!AgStatutory)
                 {
@@ -310,7 +310,7 @@ namespace SyreRel
                        if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) >= (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc))
                        {
                           TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
-                          Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc);
+                          if (TmpCalc > 0) Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc);
                        }
                        else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime > System.TimeSpan.Parse(Cls_Ag.InOut.Time_Out_Hour_Before_Time_In_Pay[(int)DayWeek].ToShortTimeString()).TotalMinutes)
                        {
@@ -377,11 +377,11 @@ namespace SyreRel
                         if (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] > 0)
                         {
                            // Overnight records take the clock-out from the first record of the
-                           // next day, whatever ix is.
-                           if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].LastOutTime)
-                              TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].OutTime - Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1])) % Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek];
+                           // next day, unless OneTraff keeps the same day and index.
+                           if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ReduceFromTraff4dayafterdey == 0 ? 0 : ix].LastOutTime)
+                              TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ReduceFromTraff4dayafterdey == 0 ? 0 : ix].OutTime - Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1])) % Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek];
                            else
-                              TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].OutTime) % Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek];
+                              TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ReduceFromTraff4dayafterdey == 0 ? 0 : ix].OutTime) % Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek];
                         }
                         if (TmpCalc > 0)
                         {
@@ -407,7 +407,7 @@ namespace SyreRel
                                     Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                                  }
                               }
-                              else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= TmpCalc)
+                              else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) > 0 && Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= TmpCalc)
                               {
                                  TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                                  Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc);
@@ -419,9 +419,9 @@ namespace SyreRel
                     {
                         if (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round > 0)
                         {
-                            // The LastOutTime test reads the next day at index ix, while the
-                            // clock-out itself is read at index 0.
-                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[ix].LastOutTime)
+                            // The LastOutTime test reads the next day at index 0, the same record
+                            // the clock-out itself is read from.
+                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].LastOutTime)
                                 TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].OutTime - Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1])) % Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round;
                             else
                                 TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].OutTime) % Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round;
