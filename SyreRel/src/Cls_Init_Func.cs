@@ -265,12 +265,14 @@ namespace SyreRel
                 sPicPath = Dset_ListEmp.Tables["Projects_Action"].Rows[i]["Name"].ToString().Trim() + "   " + Dset_ListEmp.Tables["Projects_Action"].Rows[i]["Action_Id"].ToString().Trim();
                 sKey = "A" + Dset_ListEmp.Tables["Projects_Action"].Rows[i]["Action_Id"].ToString();
                 sBadge = Dset_ListEmp.Tables["Projects_Action"].Rows[i]["Action_Id"].ToString();
-                // An action with Project_Id 0 is skipped. Otherwise GetNodeByKey must find an
-                // active project loaded above; the Projects query returns only Active = 1.
+                // An action with Project_Id 0 is skipped. Otherwise it is added only when
+                // GetNodeByKey finds its project loaded above; the Projects query returns only Active = 1.
                 if (Dset_ListEmp.Tables["Projects_Action"].Rows[i]["Project_Id"].ToString().Trim() != "0")
                 {
                     sParentKey = "P" + Dset_ListEmp.Tables["Projects_Action"].Rows[i]["Project_Id"].ToString().Trim();
                     oTreeNodeEmp = GetTreeView.GetNodeByKey(sParentKey);
+                    if (oTreeNodeEmp == null)
+                        continue;
                     oTreeNodeDepartment = oTreeNodeEmp.Nodes.Add(sKey, sPicPath);
                     oTreeNodeDepartment.Override.NodeAppearance.Image = 48;
                     oTreeNodeDepartment.Tag = sBadge;
@@ -686,7 +688,7 @@ namespace SyreRel
                                     // factory. The key is built from the department row's ids, so
                                     // a listed key such as "S2-D3-F1" matches only while this
                                     // department row is D3 in factory 1.
-                                    if (Cls_Init_Func.ArLst_PermitionDepAccess.Contains("S" + Dset_ListEmp.Tables["Sub_Department"].Rows[z]["SubDepartment_Id"].ToString().Trim() + "-D" + Dset_ListEmp.Tables["Department"].Rows[j]["Department_Id"].ToString().Trim() + "-F" + Dset_ListEmp.Tables["Department"].Rows[j]["Factory_Id"].ToString()))
+                                    if (Dset_ListEmp.Tables["Department"].Rows[j]["Factory_Id"].ToString().Trim() == Dset_ListEmp.Tables["Sub_Department"].Rows[z]["Factory_Id"].ToString().Trim() && Dset_ListEmp.Tables["Department"].Rows[j]["Department_Id"].ToString().Trim() == Dset_ListEmp.Tables["Sub_Department"].Rows[z]["Department_Id"].ToString().Trim() && Cls_Init_Func.ArLst_PermitionDepAccess.Contains("S" + Dset_ListEmp.Tables["Sub_Department"].Rows[z]["SubDepartment_Id"].ToString().Trim() + "-D" + Dset_ListEmp.Tables["Department"].Rows[j]["Department_Id"].ToString().Trim() + "-F" + Dset_ListEmp.Tables["Department"].Rows[j]["Factory_Id"].ToString()))
                                     {
                                         //Department_Branch
                                         iChildNodeDepart += 1;
@@ -909,11 +911,12 @@ namespace SyreRel
             }
             SqlstrJoin = "";
             // All joins are INNER. An employee whose Factory_Id, Department_Id or Sub_Dep_Id has
-            // no matching row (matched per factory) is left out of the grid.
+            // no matching row (matched per factory) is left out of the grid. A sub-department
+            // other than 0 must also be of the employee's department; 0 is the factory's own row.
             SqlstrJoin = " FROM Employee INNER JOIN ";
             SqlstrJoin += " Factory ON Employee.Factory_Id = Factory.Factory_Id  ";
             SqlstrJoin += " INNER JOIN Department ON Employee.Department_Id = Department.Department_Id  AND Factory.Factory_Id = Department.Factory_Id ";
-            SqlstrJoin += " INNER JOIN Sub_Department ON Employee.Sub_Dep_Id = Sub_Department.SubDepartment_Id AND Factory.Factory_Id = Sub_Department.Factory_Id  ";
+            SqlstrJoin += " INNER JOIN Sub_Department ON Employee.Sub_Dep_Id = Sub_Department.SubDepartment_Id AND Factory.Factory_Id = Sub_Department.Factory_Id AND (Employee.Department_Id = Sub_Department.Department_Id OR Sub_Department.SubDepartment_Id = 0)  ";
             
 
             SqlstrSelect += SqlstrJoin;
@@ -1077,7 +1080,7 @@ namespace SyreRel
             UltraTreeNode oTreeNodeEmp = new UltraTreeNode();
             sqlstr[1] = "";
             #region Employee
-            sqlstr[1] += "  SELECT    First_Name ,Last_Name,Badge,Emp_Id ,Factory_Id,Sub_Department_Id ,Department_Id ";
+            sqlstr[1] += "  SELECT    First_Name ,Last_Name,Badge,Emp_Id ,Factory_Id,Sub_Dep_Id ,Department_Id ";
             sqlstr[1] += "  FROM      Employee  ";
             sqlstr[1] += "  ORDER BY  Emp_Id ";
             #endregion
