@@ -103,8 +103,9 @@ namespace SyreRel
                         // An entry later than the exit, both non-zero, means the shift crosses
                         // midnight. For example, 22:00 in and 06:00 out gives 1320 > 360 minutes.
                         // The active row keeps the entry and the day-change text, and the next row
-                        // gets the exit. An exit of 00:00 fails the > 0 test and stays on one row.
-                        if ((ts_in.TotalMinutes > ts_out.TotalMinutes) && (ts_in.TotalMinutes > 0 && ts_out.TotalMinutes > 0))
+                        // gets the exit. An exit of 00:00 fails the > 0 test and stays on one row,
+                        // as does a shift on the last row, which has no row below it.
+                        if ((ts_in.TotalMinutes > ts_out.TotalMinutes) && (ts_in.TotalMinutes > 0 && ts_out.TotalMinutes > 0) && (SprTraff.ActiveSheet.RowCount - SprTraff.ActiveSheet.ActiveRowIndex) > 1)
                         {
                             SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex , 3].Text = frmP.EventDetails[1].ToString().Trim();
                             SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex , 3].ForeColor = Color.Blue;
