@@ -92,17 +92,17 @@ namespace SyreRel
                             SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 0].ForeColor = Color.Red;
                             SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 1].ForeColor = Color.Red;
                             SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 2].Text = OfWin.EventDetails[4].ToString().Trim();
-                            if (SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 2].Text.Trim() != "" || SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex, 2].Text.Trim() != "00:00")
+                            if (SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 2].Text.Trim() != "" || SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 2].Text.Trim() != "00:00")
                                 SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 2].ForeColor = Color.Blue;
                             SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 3].Tag = OfWin.EventDetails[0].ToString().Trim();
 
-                            if ((SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 0].Text.Trim() == "" || SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex, 0].Text.Trim() == "00:00") && (SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex, 1].Text.Trim() == "" || SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex, 1].Text.Trim() == "00:00"))
+                            if ((SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 0].Text.Trim() == "" || SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 0].Text.Trim() == "00:00") && (SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 1].Text.Trim() == "" || SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 1].Text.Trim() == "00:00"))
                             {
                                 SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 4].Locked = true;
                                 SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 5].Locked = true;
                                 // Column 10 Tag keeps the hours text for a row without punches,
                                 // next to the lock on columns 4 and 5.
-                                SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 10].Tag = SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex, 2].Text;
+                                SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 10].Tag = SprTraff.Sheets[0].Cells[SprTraff.ActiveSheet.ActiveRowIndex + 1, 2].Text;
                             }
 
                             // Each contract branch enables Save itself and returns early, so it
