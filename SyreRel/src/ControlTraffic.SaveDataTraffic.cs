@@ -106,7 +106,7 @@ public partial class ControlTraffic : UserControl {
 			#endregion
 
 			#region save
-			for (byte row = 0; row < SprTraff.ActiveSheet.RowCount; row++) {
+			for (int row = 0; row < SprTraff.ActiveSheet.RowCount; row++) {
 				DataRow Dr;
 				
 				#region 00:00 = 00:00
@@ -336,8 +336,13 @@ public partial class ControlTraffic : UserControl {
 			StrDeleteSpace += "  WHERE      DateRecord BETWEEN   @DateStart AND @DateFinish";
 			StrDeleteSpace += "  AND        IdEmp = @IdEmp";
 
+			SqlTransaction Tran = conn.BeginTransaction();
+			MyComSelect.Transaction = Tran;
+			Traff_Adapter.InsertCommand = Traff_CB.GetInsertCommand();
+			Traff_Adapter.InsertCommand.Transaction = Tran;
 			SqlCommand MyCom = new SqlCommand();
 			MyCom.Connection = conn;
+			MyCom.Transaction = Tran;
 			MyCom.CommandText = StrDeleteSpace;
 			// Dates are sent as MM/dd/yyyy strings, so SQL Server has to parse them. The result
 			// depends on that format being read as month/day.
@@ -355,9 +360,11 @@ public partial class ControlTraffic : UserControl {
 
 			SqlCommand MyCom1 = new SqlCommand();
 			MyCom1.Connection = conn;
+			MyCom1.Transaction = Tran;
 			MyCom1.CommandText = StrDeleteInOutDouble;
 			MyCom1.Parameters.AddWithValue("@IdEmp", EmpId);
 			MyCom1.ExecuteNonQuery();
+			Tran.Commit();
             
 
 		
