@@ -58,13 +58,13 @@ namespace SyreRel
                 else
                     PresOnColHeader = false;
 
-                // Row 0 and column 2 keep their coral highlight. The cell reset is in the active
+                // Row 0 and column 2 keep their coral highlight. The cell reset is in the clicked
                 // row at the clicked column.
-                if (SprTraff.ActiveSheet.ActiveRowIndex > 0)
+                if (e.Row > 0)
                 {
-                    if (e.Column != 2 && SprTraff.ActiveSheet.Cells[SprTraff.ActiveSheet.ActiveRowIndex, e.Column].BackColor == Color.Coral)
+                    if (e.Column != 2 && SprTraff.ActiveSheet.Cells[e.Row, e.Column].BackColor == Color.Coral)
                     {
-                        SprTraff.ActiveSheet.Cells[SprTraff.ActiveSheet.ActiveRowIndex, e.Column].BackColor = Color.White;
+                        SprTraff.ActiveSheet.Cells[e.Row, e.Column].BackColor = Color.White;
                     }
                 }
             }
