@@ -95,7 +95,6 @@ namespace SyreRel
                         SprTraff.ActiveSheet.Cells[e.Row, 2].Text =
                             Convert.ToDateTime(ts_TotalHours.Hours + ":" +
                                         ts_TotalHours.Minutes).ToShortTimeString();
-                        SprTraff.ActiveSheet.Cells[e.Row, 2].Tag = "0";
                         if (SprTraff.ActiveSheet.Cells[e.Row, 2].Text.Trim() != "" || SprTraff.ActiveSheet.Cells[e.Row, 2].Text.Trim() != "00:00")
                         {
                             if (SprTraff.ActiveSheet.Cells[e.Row, 2].Tag.ToString() == "finishTwoday")
@@ -128,6 +127,7 @@ namespace SyreRel
                             else
                                 SprTraff.ActiveSheet.Cells[e.Row, 2].Text = "";
                         }
+                        SprTraff.ActiveSheet.Cells[e.Row, 2].Tag = "0";
                     }
 
                     if ((e.Column == 4 || e.Column == 5) && !(SprTraff.ActiveSheet.Cells[e.Row, 4].Text == "" || SprTraff.ActiveSheet.Cells[e.Row, 4].Text == "00:00" || SprTraff.ActiveSheet.Cells[e.Row, 5].Text == "" || SprTraff.ActiveSheet.Cells[e.Row, 5].Text == "00:00"))
@@ -495,12 +495,12 @@ namespace SyreRel
                                 SprTraff.Sheets[0].Cells[e.Row, 2].ForeColor = Color.Red;
                                 SprTraff.Sheets[0].Cells[e.Row, 2].BackColor = Color.LightGoldenrodYellow;
                                 SprTraff.Sheets[0].Cells[e.Row, 2].Tag = "Exception";
-                                acell = SprTraff.ActiveSheet.Cells[e.Row + 1, 2];
+                                acell = SprTraff.ActiveSheet.Cells[e.Row - 1, 6];
                                 acell.Font = new Font("Arial", Convert.ToSingle(8), FontStyle.Bold);
                                 acell.Text = "חריג";
-                                SprTraff.Sheets[0].Cells[e.Row + 1, 2].ForeColor = Color.Red;
-                                SprTraff.Sheets[0].Cells[e.Row + 1, 2].BackColor = Color.LightGoldenrodYellow;
-                                SprTraff.Sheets[0].Cells[e.Row + 1, 2].Tag = "Exception";
+                                SprTraff.Sheets[0].Cells[e.Row - 1, 6].ForeColor = Color.Red;
+                                SprTraff.Sheets[0].Cells[e.Row - 1, 6].BackColor = Color.LightGoldenrodYellow;
+                                SprTraff.Sheets[0].Cells[e.Row - 1, 6].Tag = "Exception";
                             }
                         }
 
