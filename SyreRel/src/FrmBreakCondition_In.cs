@@ -1245,7 +1245,7 @@ namespace SyreRel
 			SQLStr += "  SELECT    * ";
 			SQLStr += "  FROM      Agree_Statutory_Definition_In_Out  ";
 
-			// The connection is opened here and is not closed in this method.
+			// The connection is opened here and is closed in the finally block below once the save has run.
 			SqlConnection SN = new SqlConnection(GetConn.GetStringConnSqlServer());
 			if(SN.State != ConnectionState.Open)
 				SN.Open();
@@ -1298,6 +1298,12 @@ namespace SyreRel
 			catch (Exception x)
 			{
 				MessageBox.Show(x.Message.ToString(),"שגיאה בשמירת הסכם", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			finally
+			{
+				sqlcmdb_Q.Dispose();
+				da.Dispose();
+				SN.Close();
 			}
 		}
 		/// <summary>
