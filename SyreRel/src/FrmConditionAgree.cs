@@ -219,11 +219,14 @@ namespace SyreRel
                 // Find matches on the primary key loaded above, so Statutory_Id must be that key's
                 // value.
                 DataRow Dr = Ds.Tables["Agree_Statutory_Agree_Condition"].Rows.Find(Statutory_Id);
+                bool IsNewRow = Dr == null;
+                if (IsNewRow) Dr = Ds.Tables["Agree_Statutory_Agree_Condition"].NewRow();
                 Dr["Agree_Id"] = Agree_Id;
                 Dr["Statutory_Id"] = Statutory_Id;
                 Dr["Chk_CompleteTime"] = Convert.ToBoolean(Chk_CompleteTime.Checked);
                 Dr["Time_Complete_Min_Work"] = Convert.ToDateTime(Time_Complete_Min_Work.Value);
                 Dr["Time_Complete_Time_Pay"] = Convert.ToDateTime(Time_Complete_Time_Pay.Value);
+                if (IsNewRow) Ds.Tables["Agree_Statutory_Agree_Condition"].Rows.Add(Dr);
                 // Only the changed row is written back. Every row of the table was loaded to
                 // locate it.
                 Da.Update(Ds, "Agree_Statutory_Agree_Condition");  //--מעדכן
