@@ -235,6 +235,8 @@ namespace SyreRel
                 cmd.Parameters.Add( EmpIdParam );
 
                 dr = cmd.ExecuteReader();
+                try
+                {
 
                 while ( dr.Read() )
                 {
@@ -374,7 +376,11 @@ namespace SyreRel
                     }
                 }
 
-                dr.Close();
+                }
+                finally
+                {
+                    dr.Close();
+                }
 
             }
 
