@@ -18,8 +18,8 @@ namespace SyreRel
     {
         /// <summary>
         /// Copies every field on the form into a new employee object and saves it. Any conversion
-        /// or save error is shown in a message box and nothing is rethrown, so callers carry on as
-        /// if it succeeded.
+        /// or save error is passed on to the caller, so the caller does not carry on as if it
+        /// succeeded.
         /// </summary>
         private void SaveEmployee()
         {
@@ -163,9 +163,9 @@ namespace SyreRel
                 ToolbarEmployee.Tools["SaveAndNew"].SharedProps.Enabled = true;
                 Save2Data = true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                MessageBox.Show(e.Message.ToString(), "שגיאת בהקמת עובד", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                throw;
             }
         } // End SaveEmployee
 
