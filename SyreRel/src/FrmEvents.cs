@@ -876,6 +876,7 @@ namespace SyreRel
 		private void SetDaysEvents()
 		{
 			EventDetailsMore1Day=new object[NumRecEvent,7];
+			DateTime StartDate=GetDate;
 			for (byte i=0;i<NumRecEvent;i++)
 			{	
 				// Every day in the range takes the pay category of the current grid row. Only the
@@ -969,12 +970,12 @@ namespace SyreRel
 					EventDetailsMore1Day[i,3]=Time_Finish_1.Text;
 					EventDetailsMore1Day[i,4]=Convert.ToDateTime(Time_Finish_1.Value).Subtract(Convert.ToDateTime(Time_Start_1.Value)); 
 				}
-				// GetDate moves forward one day per record, so after this loop it points one day
-				// past the range end. Code that reads GetDate later sees the shifted date, not the
-				// date the form opened with.
+				// GetDate moves forward one day per record, so each record uses its own weekday.
+				// After the loop it is set back to the date the form opened with.
 				GetDate=GetDate.AddDays(1);		
 
 			}
+			GetDate=StartDate;
 		}
 
 		private bool ChkActiveDate()
@@ -985,9 +986,9 @@ namespace SyreRel
 			// 3 records. A start after the end gives a count below 1, which the second check
 			// rejects.
 			NumRecEvent=(int)(EndDate-BeginDate).TotalDays+1;
-			// Only a later month number is caught here. A December start with a January end has a
-			// smaller month number and falls through to the count checks below.
-			if(EndDate.Month>BeginDate.Month)
+			// A later month, counted together with the year, is caught here. A December start
+			// with a January end is also caught.
+			if(EndDate.Year*12+EndDate.Month>BeginDate.Year*12+BeginDate.Month)
 			{
 				MessageBox.Show("לא ניתן להזין אירוע בטווח, החוצה את החודש הנוכחי","טווח התאריכים ",MessageBoxButtons.OK,MessageBoxIcon.Warning);
 				return false;
