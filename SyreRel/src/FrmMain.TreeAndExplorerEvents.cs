@@ -315,13 +315,15 @@ namespace SyreRel
 
         private void Read_Group_And_Agree_To_Explorer()
         {
+            IDataReader ReadAgree = null;
+            IDataReader Readgrp = null;
+            SqlConnection ConnGrp = null;
             try
             {
                 string StrSql = "";
-                IDataReader ReadAgree = null;
-                IDataReader Readgrp = null;
 
                 GetConn.connect = new SqlConnection(GetConn.GetStringConnSqlServer());
+                ConnGrp = GetConn.connect;
                 if (GetConn.connect.State != ConnectionState.Open) GetConn.connect.Open();
 
                 //--  Read Group Of Agree
@@ -375,6 +377,12 @@ namespace SyreRel
             catch (Exception Err)
             {
                 MessageBox.Show(Err.Message.ToString(), "שגיאה בטעינת רשימת הסכמים - כניסה מסך ראשי", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (ReadAgree != null) ReadAgree.Close();
+                if (Readgrp != null) Readgrp.Close();
+                if (ConnGrp != null && ConnGrp != GetConn.connect) ConnGrp.Close();
             }
         }
 
