@@ -748,10 +748,10 @@ namespace SyreRel
 							EmpNum = Gridx_List.GetValue("Emp_Id");
 
 					// The flat employee tree is cleared first so the rebuild does not duplicate
-					// nodes. It is rebuilt with false even for users without admin access, unlike
+					// nodes. It is rebuilt restricted for users without admin access, as in
 					// the login step.
 					TreeAllEmployee.Nodes.Clear();
-					Cls_Init_Func.Init_Emp_Tree_AllEmp(TreeAllEmployee,false);
+					Cls_Init_Func.Init_Emp_Tree_AllEmp(TreeAllEmployee,!Cls_Init_Func.AdminAccess);
 
 					// The grid is filled for the active department node before the selection is
 					// replayed. The employee id taken earlier is then used to move back to the
