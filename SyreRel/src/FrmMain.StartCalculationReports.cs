@@ -576,7 +576,7 @@ namespace SyreRel
                         e.Cancel = true;
                     }
                 }
-                if (e.NewSelections.Count > 0)
+                if (!e.Cancel && e.NewSelections.Count > 0)
                 {
                     // Keys that start with D, S or F empty the traffic sheet for the new
                     // selection. The first character of the key is compared.
