@@ -671,7 +671,7 @@ namespace SyreRel
 				Save2Data = false;
 				if (EditMode)
 				{
-					First2LoadForm = true;
+					First2LoadForm = false;
 					Read_Fact_Dep();
 					Txt_Num.Enabled = false;
 					this.Text = " עריכת מפעל / מחלקה";
@@ -1443,13 +1443,13 @@ namespace SyreRel
 					} //UPDATE sub_department end
 				} //UPDATE end
 
-				// This is reached only if no statement threw; an exception is caught below and
-				// shown instead.
+				// This is reached only if no statement threw; an exception is passed on to the
+				// caller, which shows it.
 				Save2Data = true;
 			}
-			catch (System.Exception er)
+			catch (System.Exception)
 			{
-				System.Windows.Forms.MessageBox.Show(er.Message.ToString(), "שגיאת בהגדרת ארגון / מחלקה", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+				throw;
 			}
 		}
 
