@@ -1179,10 +1179,10 @@ namespace SyreRel
 				}
 				else if (RadioBtnTimeEvent_3.Checked)
 				{
-					// When the start is at or after the finish, the shift is taken to cross
+					// When the start is after the finish, the shift is taken to cross
 					// midnight. For example, 22:00 to 06:00 gives 360 + 1440 - 1320 = 480 minutes,
 					// which is 08:00.
-					if (ts_in.TotalMinutes >= ts_out.TotalMinutes && (ts_in.TotalMinutes >0)&& (ts_out.TotalMinutes >0))
+					if (ts_in.TotalMinutes > ts_out.TotalMinutes && (ts_in.TotalMinutes >0)&& (ts_out.TotalMinutes >0))
 					{
 						EventDetails[4] = TimeSpan.FromMinutes(ts_out.TotalMinutes + 1440 - ts_in.TotalMinutes);
 					}
@@ -1368,7 +1368,7 @@ namespace SyreRel
 
 		/// <summary>
 		/// Records the clicked tree row. For an action, index 6 keeps its parent project id. For a
-		/// project, index 6 keeps whatever value it had before.
+		/// project, index 6 is cleared.
 		/// </summary>
 		private void Grid_ProjAction_Click(object sender, System.EventArgs e)
 		{
@@ -1396,6 +1396,8 @@ namespace SyreRel
 						EventDetails[3] = Time_Finish_1.Text.Trim();
 						if (Grid_ProjAction.GetValue("Proj_Act_Id").ToString().Trim() != "")
 							EventDetails[6] = Convert.ToInt32(Grid_ProjAction.GetValue("Proj_Act_Id").ToString().Trim());
+						else
+							EventDetails[6] = "";
 					}
 				}
 			}
