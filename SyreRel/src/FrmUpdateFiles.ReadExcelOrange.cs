@@ -32,10 +32,12 @@ namespace SyreRel
         /// </summary>
         private void Read_Excell_Orange_Obmerio()
         {
+            Microsoft.Office.Interop.Excel.Application xlApp = null;
             try
             {
                 Microsoft.Office.Interop.Excel.Application oXL;
                 oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
+                xlApp = oXL;
                 string xlPath = "";
                 string xlSheetName = "";
                 int NumRows = 0;
@@ -245,6 +247,14 @@ namespace SyreRel
             catch (Exception Error)
             {
                 MessageBox.Show(Error.Message.ToString(), "שגיאת בעדכון קובץ תנועות סלולרי", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                if (xlApp != null)
+                {
+                    xlApp.Workbooks.Close();
+                    xlApp.Quit();
+                }
             }
         }
 
