@@ -253,10 +253,13 @@ namespace SyreRel
                             splitDateTime = split[3].Split(DelimStr_1);
                             WorkDate = splitDateTime[1];
                             WorkRecords[2] = Convert.ToDateTime(WorkDate).ToShortTimeString();
-                            // Here only the time moves from 00:00 to 23:59, and the date is kept
-                            // as read.
+                            // A punch at exactly 00:00 moves to 23:59 of the day before, so it
+                            // stays with the previous day's records.
                             if (WorkRecords[2].ToString() == "00:00")
+                            {
                                 WorkRecords[2] = "23:59";
+                                WorkRecords[1] = Convert.ToDateTime(tempstr).AddDays(-1).ToShortDateString();
+                            }
                             // The ')' is replaced by a space, not removed. Convert.ToInt32 accepts
                             // the trailing space, but the key built below keeps it.
                             WorkRecords[3] = split[4].Replace(')', ' ');
