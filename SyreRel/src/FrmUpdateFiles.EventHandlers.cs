@@ -174,9 +174,10 @@ namespace SyreRel
 
         private void Btn_Read_Emp_Excell_Click(object sender, EventArgs e)
         {
+            Excel.Application app = null;
             try
             {
-                Excel.Application app = new Excel.Application();
+                app = new Excel.Application();
 
                 int TotalSheets = 0;
                 string[,] RecordSortArray = null;
@@ -298,12 +299,19 @@ namespace SyreRel
                 Progress_Records.Value = 0;
                 Progress_Records.Visible = false;
                 MessageBox.Show("קובץ תנועות עובדים עודכן בהצלחה", "עדכון עובדים", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-
-                app = null;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString(), @"שגיאת בעדכון קובץ עובדים", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                if (app != null)
+                {
+                    app.Workbooks.Close();
+                    app.Quit();
+                    app = null;
+                }
             }
         }
 
