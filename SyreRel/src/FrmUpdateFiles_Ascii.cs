@@ -114,9 +114,10 @@ namespace SyreRel
             {
                 ExistError = true;
                 // Any parse error lands here and stops at the failing line. ExistError tells the
-                // caller the run did not finish. The reader is not closed on this path.
+                // caller the run did not finish. The reader is closed on this path too.
                 MessageBox.Show(" ארעה שגיאה בנסיון להצגת רושמות גיבוי מסופים \n\n" + e1.Message, "Error Show Attendance",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
+                StrADoc.Close();
             }
         }
         /// <summary>
@@ -143,8 +144,6 @@ namespace SyreRel
             if (Progress_Records.Maximum == 0)
                 return;
             Application.DoEvents();
-            FileStream StreamAsciiFile = new FileStream(GetFullFile, FileMode.Open);
-            StreamReader StrADoc = new StreamReader(StreamAsciiFile);
             ArlstRec = new ArrayList();
             ConnTraff = new SqlConnection(GetConn.GetStringConnSqlServer());
             if (ConnTraff.State != ConnectionState.Open)
@@ -161,6 +160,8 @@ namespace SyreRel
             // builder generates the insert command. The rows already stored are not used for
             // duplicate checks.
             Traff_Adapter.Fill(Dset_Traffic, "ClockTraffic");
+            FileStream StreamAsciiFile = new FileStream(GetFullFile, FileMode.Open);
+            StreamReader StrADoc = new StreamReader(StreamAsciiFile);
             try
             {
                 while (!StrADoc.EndOfStream)
@@ -302,6 +303,7 @@ namespace SyreRel
                 ExistError = true;
                 MessageBox.Show(" Error  reading attendance \n\n" + e1.Message, "Error Update Attendance",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
+                StreamAsciiFile.Close();
             }
         }
         /// <summary>
@@ -376,9 +378,9 @@ namespace SyreRel
 
                     strRead = StrADoc.ReadLine();
                     Progress_Records.Value += 1;
-                    // Lines shorter than 26 characters are skipped. Substring(22, 35) below also
-                    // needs at least 57 characters, so a line of 26 to 56 characters throws and
-                    // stops the import.
+                    // Lines shorter than 26 characters are skipped. The description below takes up
+                    // to 35 characters from column 22, so a shorter line gives a shorter
+                    // description.
                     if (strRead != "" && strRead.Length >= 26)
                     {
                         split = null;
@@ -395,7 +397,7 @@ namespace SyreRel
                         ReadRecords[1] = strRead.Substring(8, 8);
                         ReadRecords[2] = strRead.Substring(16, 5);
                         ReadRecords[3] = strRead.Substring(21, 1);
-                        ReadRecords[4] = strRead.Substring(22, 35);
+                        ReadRecords[4] = strRead.Substring(22, Math.Min(35, strRead.Length - 22));
                         ReadRecords[5] = "";
 
 
@@ -452,6 +454,11 @@ namespace SyreRel
             {
                 ExistError = true;
                 MessageBox.Show(" ארעה שגיאה בשמירת הנתונים \n\n" + e1.Message, "עדכון נתונים", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                StreamAsciiFile.Close();
+                ConnTraff.Close();
             }
 
         }
@@ -742,6 +749,10 @@ namespace SyreRel
                 ExistError = true;
                 MessageBox.Show(" Error  reading attendance \n\n" + e1.Message, "Error Update Attendance",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                StreamAsciiFile.Close();
             }
         }
     }
