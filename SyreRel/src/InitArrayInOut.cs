@@ -98,8 +98,11 @@ namespace SyreRel
                         this.conn.Close();
                     }
                     // When the connection fails, the constructor returns after a pause. Nothing is
-                    // loaded and All_Sum_InOut is not rebuilt for this employee.
+                    // loaded and All_Sum_InOut is rebuilt empty for this employee.
                     this.conn = null;
+                    int EmptyDays = (this.DateFinish == this.DateStart) ? 3 : (this.DateFinish - this.DateStart).Days + 3;
+                    InitArrayInOut.All_Sum_InOut = new InOutPeriod[EmptyDays];
+                    for (int d = 0; d < EmptyDays; d++) InitArrayInOut.All_Sum_InOut[d] = new InOutPeriod();
                     System.Threading.Thread.Sleep(2500);
                     return;
                 }
@@ -1081,12 +1084,14 @@ namespace SyreRel
                             do
                             {
                                 this.CurRec++;
-                                this.CurDayData = System.Convert.ToDateTime(ds.Tables["ClockTraffic"].Rows[CurRec]["DateRecord"]).ToShortDateString();
-                            } while (this.CurDayData == System.Convert.ToDateTime(ds.Tables["ClockTraffic"].Rows[CurRec]["DateRecord"]).ToShortDateString());
+                            } while (this.CurRec < NumOfRecs && this.CurDayData == System.Convert.ToDateTime(ds.Tables["ClockTraffic"].Rows[CurRec]["DateRecord"]).ToShortDateString());
+                            if (this.CurRec >= NumOfRecs) return;
+                            this.CurDayData = System.Convert.ToDateTime(ds.Tables["ClockTraffic"].Rows[CurRec]["DateRecord"]).ToShortDateString();
                             this.Start_Number = InputAllTraffic.ErrorIn;
                             this.Finish_Number = OutputAllTraffic.ErrorOut;
                             this.LineArray = 0;
                             this.NewLine = 1;
+                            this.NextLine = 1;
                         }
                     }
                     else
