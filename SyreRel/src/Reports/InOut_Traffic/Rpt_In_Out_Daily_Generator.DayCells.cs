@@ -16,7 +16,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			// Holds the whole-hour part of the running total, split off the text of TotalHours.
 			string[] STime = null;
-			char[] Spit_Chr = ".".ToCharArray();
+			char[] Spit_Chr = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// The Tags of fields 40 to 49, in order. StrOverTime[i] belongs to field 40 + i and to
 			// the total in TmpSumCalc[40 + i].
 			string[] StrOverTime = {
@@ -48,7 +48,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					// The field text is rebuilt from the whole running total after every matching
 					// row, so the last match sets what is shown.
 					ts_1 = TimeSpan.FromMinutes(TmpSumCalc[40]);
-					// Splits the TotalHours text at the first "." to keep the whole hours. For
+					// Splits the TotalHours text at the first decimal separator to keep the whole hours. For
 					// example, 150 minutes gives 2.5 hours, so STime[0] is "2". A total under one
 					// hour gives "0".
 					STime = (ts_1.TotalHours.ToString()).Split(Spit_Chr, 2);
