@@ -15,15 +15,15 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			// This array is reused for every total, and only element 0, the whole hours, is read.
 			string []tmpInoutTottal;
-			// The split uses '.' to separate whole hours from the fraction in the text of
-			// TotalHours.
-			char[] delimiters = ".".ToCharArray();
+			// The split uses the current culture's decimal separator to separate whole hours from
+			// the fraction in the text of TotalHours.
+			char[] delimiters = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			// Every total below is built the same way. The hours come from TotalHours and the
 			// minutes from ts.Minutes. A value under one minute, such as 0.5, therefore prints
 			// "00:00" and is blanked like a true zero.
 			ts = TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllWorkTime) ;
-			// Whole hours are taken from the text of TotalHours before the first '.', not from
+			// Whole hours are taken from the text of TotalHours before the decimal separator, not from
 			// ts.Hours, so totals past a day are not wrapped. For example, 1500 minutes gives
 			// TotalHours 25, so the text is "25:00"; 125 minutes gives "2.0833…", so the text is
 			// "02:05".
