@@ -18,11 +18,11 @@ public partial class Rpt_In_Out_Daily_Exception : DataDynamics.ActiveReports.Act
     string[] Time2Split = null;
     // Split with a count of 2 returns at most two pieces, the whole part and the rest. Only the
     // first piece is used.
-    char[] ch2split = ".".ToCharArray();
+    char[] ch2split = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
     // TotalHours is used instead of Hours because a sum can run past 24 hours. The text before the
-    // first "." is the whole-hour part. For 1530 minutes, TotalHours is 25.5, so the hours read
+    // first decimal separator is the whole-hour part. For 1530 minutes, TotalHours is 25.5, so the hours read
     // "25"; Minutes is 30, so the field reads "25:30".
     Time2Split = ts.TotalHours.ToString().Split(ch2split, 2);
     // ToString("00") pads to at least two digits but never truncates, so 125 hours prints as
