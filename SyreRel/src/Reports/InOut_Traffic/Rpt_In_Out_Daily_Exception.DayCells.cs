@@ -78,7 +78,7 @@ namespace SyreRel.Reports.InOut_Traffic
         void Get_Total_OverTime()
         {
             string[] TotalTime_Array = null;
-            char[] DotCh = ".".ToCharArray();
+            char[] DotCh = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string sID_OverTimeGP1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
             string sID_OverTimeGP2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
@@ -98,9 +98,9 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[(int)i_GP_Over, 3]);
                     // TotalHours keeps whole days, so 1530 minutes gives 25.5, which is split at
-                    // the dot into "25" and shown with ts.Minutes as "25:30". The split assumes
-                    // the current culture writes the decimal separator as "."; Convert.ToInt32
-                    // parses whatever comes before the first dot.
+                    // the decimal separator into "25" and shown with ts.Minutes as "25:30". The
+                    // split uses the current culture's decimal separator; Convert.ToInt32
+                    // parses whatever comes before the first separator.
                     TotalTime_Array = ts.TotalHours.ToString().Split(DotCh, 2);
 
                     this.Fields["Sum_Mid_Total_Ov_1"].Value = Convert.ToInt32(TotalTime_Array[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
