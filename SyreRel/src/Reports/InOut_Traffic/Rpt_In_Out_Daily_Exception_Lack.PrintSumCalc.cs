@@ -14,9 +14,9 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] split = null;
-            // Only a period separates whole hours from the fraction. Split with a limit of 2
-            // returns at most two parts, and only the first is read.
-            char[] splitter = { '.' };
+            // The current culture's decimal separator splits whole hours from the fraction. Split
+            // with a limit of 2 returns at most two parts, and only the first is read.
+            char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 
             // ts and split are not declared in this method and are reused by every block. Each
@@ -25,8 +25,8 @@ namespace SyreRel.Reports.InOut_Traffic
             // Keeps only the whole-hour part of TotalHours, so hours run past 24 instead of
             // wrapping the way ts.Hours would. For 1530 minutes TotalHours is 25.5, split[0] is
             // "25", and the field reads "25:30". A whole number such as 8 has no separator, so
-            // Split returns one element and the result is "08:00". Dropping the fraction this way
-            // works only when the current culture writes decimals with a period. Every later block
+            // Split returns one element and the result is "08:00". The fraction is dropped at the
+            // current culture's decimal separator. Every later block
             // uses this same pattern.
             split = ts.TotalHours.ToString().Split(splitter, 2);
             this.Fields["Sum_Total_InOut"].Value = System.Convert.ToInt32(split[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
