@@ -61,9 +61,9 @@ public partial class Rpt_In_Out_Daily_Exception_Lack : DataDynamics.ActiveReport
         {
             // a is reused for every split, and only a[0], the whole-hours part, is read.
             string[] a = null;
-            // The split uses "." to separate whole hours from the fraction in the text of
-            // TotalHours.
-            char[] separator_ = ".".ToCharArray();
+            // The split uses the current culture's decimal separator to separate whole hours from
+            // the fraction in the text of TotalHours.
+            char[] separator_ = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 
             // The tags are set by GetOverTimeDesc, which must run first. Each of the six tags must
