@@ -178,6 +178,8 @@ namespace SyreRel.Reports.InOut_Traffic
                                         this.Fields["Total_WorkTime_In_Pay"].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                     else
                                         this.Fields["Total_WorkTime_In_Pay"].Value = "-";
+                                    this.Fields["Total_All_Time_Contract_Break"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
+                                    this.Fields["Ov_1"].Value = "-"; this.Fields["Ov_2"].Value = "-"; this.Fields["Ov_3"].Value = "-"; this.Fields["Ov_4"].Value = "-"; this.Fields["Ov_5"].Value = "-"; this.Fields["Ov_6"].Value = "-";
                                     CountTraff++;
                                     break;
 
@@ -210,6 +212,8 @@ namespace SyreRel.Reports.InOut_Traffic
                                         this.Fields["Total_WorkTime_In_Pay"].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                     else
                                         this.Fields["Total_WorkTime_In_Pay"].Value = "-";
+                                    this.Fields["Total_All_Time_Contract_Break"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
+                                    this.Fields["Ov_1"].Value = "-"; this.Fields["Ov_2"].Value = "-"; this.Fields["Ov_3"].Value = "-"; this.Fields["Ov_4"].Value = "-"; this.Fields["Ov_5"].Value = "-"; this.Fields["Ov_6"].Value = "-";
                                     CountTraff++;
                                     break;
                                 // Three or more pairs: the day spans several report rows, two
