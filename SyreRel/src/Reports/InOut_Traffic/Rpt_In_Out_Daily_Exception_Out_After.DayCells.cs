@@ -83,13 +83,13 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] delimiterChars = {'.' };
 
             // These tags hold the pay group ids that GetOverTimeDesc sets, so that method has to
-            // run first. A tag that was never set is null, and calling ToString on it throws here.
-            string Get_Id_Ov_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Get_Id_Ov_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Get_Id_Ov_3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Get_Id_Ov_4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Get_Id_Ov_5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Get_Id_Ov_6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            // run first. A tag that was never set is null and reads as an empty string here.
+            string Get_Id_Ov_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string Get_Id_Ov_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string Get_Id_Ov_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string Get_Id_Ov_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string Get_Id_Ov_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string Get_Id_Ov_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // In each row i of TotalAllOverTime, column 1 holds a pay group id. Column 0 holds the
             // minutes for the Sum_Total field and column 3 the minutes for the Sum_Mid_Total
@@ -383,13 +383,13 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)
         {
             // These tags come from GetOverTimeDesc, which must have run before this method. A
-            // column whose tag was never set makes ToString throw.
-            string Get_Id_Ov_1 = this.Fields["Ov_1"].Tag.ToString();
-            string Get_Id_Ov_2 = this.Fields["Ov_2"].Tag.ToString();
-            string Get_Id_Ov_3 = this.Fields["Ov_3"].Tag.ToString();
-            string Get_Id_Ov_4 = this.Fields["Ov_4"].Tag.ToString();
-            string Get_Id_Ov_5 = this.Fields["Ov_5"].Tag.ToString();
-            string Get_Id_Ov_6 = this.Fields["Ov_6"].Tag.ToString();
+            // column whose tag was never set reads as an empty string.
+            string Get_Id_Ov_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string Get_Id_Ov_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Get_Id_Ov_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string Get_Id_Ov_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string Get_Id_Ov_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string Get_Id_Ov_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // Every column is reset to "-" first. Otherwise a pay group with no row for this
             // record would keep the value printed for the previous record.
