@@ -158,6 +158,15 @@ namespace SyreRel.Reports.InOut_Traffic {
 									ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0, CountTraff]));
 									if (ts.TotalMinutes > 0) Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString(); else Fields["Total_WorkTime_In_Pay"].Value = "-";
 	
+									Fields["Ov_1"].Value = "-";
+									Fields["Ov_2"].Value = "-";
+									Fields["Ov_3"].Value = "-";
+									Fields["Ov_4"].Value = "-";
+									Fields["Ov_5"].Value = "-";
+									Fields["Ov_6"].Value = "-";
+									Fields["Total_All_Time_Contract_Break"].Value = "-";
+									Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
+									Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
 									CountTraff++;
 									break;
 								// Two pairs (3 rows × 5). They fill In_1 and In_2 on one report
@@ -185,6 +194,15 @@ namespace SyreRel.Reports.InOut_Traffic {
 									ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0, CountTraff]));
 									if (ts.TotalMinutes > 0) Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString(); else Fields["Total_WorkTime_In_Pay"].Value = "-";
 	
+									Fields["Ov_1"].Value = "-";
+									Fields["Ov_2"].Value = "-";
+									Fields["Ov_3"].Value = "-";
+									Fields["Ov_4"].Value = "-";
+									Fields["Ov_5"].Value = "-";
+									Fields["Ov_6"].Value = "-";
+									Fields["Total_All_Time_Contract_Break"].Value = "-";
+									Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
+									Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
 									CountTraff++;
 									break;
 								// Three or more pairs are spread over several report rows, two
