@@ -97,9 +97,9 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] str = null;
-            // The '.' splits the TotalHours text into whole hours and a fraction. Only the whole
-            // hours are kept.
-            char[] del = ".".ToCharArray();
+            // The current culture's decimal separator splits the TotalHours text into whole hours
+            // and a fraction. Only the whole hours are kept.
+            char[] del = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // These Tags hold the pay group ids that GetOverTimeDesc assigned to each column, in
             // ascending id order.
             string Tag_Sum_All_Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
