@@ -257,6 +257,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
               Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
+              Fields["Total_All_Not_Present"].Value = "-";
               //******************Real Presence
               if (Fields["Total_Day_In_Out"].Value.ToString().Trim() != "חריג" && Fields["Out_1"].Value.ToString().Trim() != "-" && Fields["In_1"].Value.ToString().Trim() != "-")
               {
