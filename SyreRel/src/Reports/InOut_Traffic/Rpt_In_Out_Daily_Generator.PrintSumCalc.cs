@@ -21,7 +21,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] TmpSumCalc1 = null;
             // Separator used to cut the whole hours off TotalHours. For example, 1530 minutes
             // gives TotalHours 25.5, which becomes "25", so the hours can go past 24.
-            char[] TmpSumCalc2 = ".".ToCharArray();
+            char[] TmpSumCalc2 = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Each block below follows the same steps: add to the running sum, turn minutes into a
             // TimeSpan, take the whole hours from TotalHours, then append ts.Minutes.
             TmpSumCalc[0] += ClsCalc.Sum_All_Clac.TotalAllWorkTime;
