@@ -165,8 +165,8 @@ namespace SyreRel.Reports.InOut_Traffic
                     // in column 0 and the category key in column 1.
                     for (byte v = 0; v < 20; v++)
                     {
-                        // Only tags 0 to 14 are compared in this chain, so fields 65 to 69 keep
-                        // the "-" set above. As with the pay groups, the first tag that matches
+                        // Tags 0 to 14 are compared in this chain and tags 15 to 19 after it.
+                        // As with the pay groups, the first tag that matches
                         // wins and a later slot with the same key overwrites an earlier one.
                         if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[0].ToString())
                         {
@@ -289,6 +289,19 @@ namespace SyreRel.Reports.InOut_Traffic
                       Fields[DetailsFld[64, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
                       Fields[DetailsFld[64, 0]].Value = "-";  
+                        }
+                        else
+                        {
+                            for (int t = 15; t < 20; t++)
+                                if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[t].ToString())
+                                {
+                                    ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
+                                    if (ts.TotalMinutes > 0)
+                                        Fields[DetailsFld[t + 50, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                                    else
+                                        Fields[DetailsFld[t + 50, 0]].Value = "-";
+                                    break;
+                                }
                         }
 
                     }               
