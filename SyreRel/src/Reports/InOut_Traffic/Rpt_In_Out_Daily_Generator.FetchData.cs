@@ -284,7 +284,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					// Filter 8 lists an employee only if today is marked as an exception and the
 					// first traffic cell is not empty. Otherwise it skips straight to the next
 					// employee.
-					if ((ClsTraffic.AllTraffCalc[CountTraff][0,3]).ToString().Trim() == "חריג" && ClsTraffic.AllTraffCalc[CountTraff][1,0].Trim() != "")
+					if ((ClsTraffic.AllTraffCalc[CountTraff][0,3]).ToString().Trim() == "חריג" && ClsTraffic.AllTraffCalc[CountTraff].Length > 5 && ClsTraffic.AllTraffCalc[CountTraff][1,0].Trim() != "")
 					{
 						CntPresentEmp++;
 						break;
