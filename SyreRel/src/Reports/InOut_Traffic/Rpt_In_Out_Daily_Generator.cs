@@ -91,10 +91,11 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc_Decimal()
         {
             string[] SL;
-            // Only the whole-hour part of TotalHours is wanted. Splitting on the dot, at most into
-            // two pieces, cuts off the fraction without rounding. A whole number of hours has no
-            // dot, so SL then has one element and SL[0] still holds the hours.
-            char[] delimiterChars = ".".ToCharArray();
+            // Only the whole-hour part of TotalHours is wanted. Splitting on the current culture's
+            // decimal separator, at most into two pieces, cuts off the fraction without rounding. A
+            // whole number of hours has no separator, so SL then has one element and SL[0] still
+            // holds the hours.
+            char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // Hours come from TotalHours rather than ts.Hours so that totals of a day or more keep
             // counting upward instead of wrapping at 24. For example, 1500 minutes gives
