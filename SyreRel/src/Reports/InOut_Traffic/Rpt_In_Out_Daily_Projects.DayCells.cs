@@ -60,7 +60,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             String[] TotalTime = null;
-            char[] charSeparators = new char[] { '.' };
+            char[] charSeparators = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // Each Tag holds the GroupPay_Id of the pay group in that heading slot. Slot order
             // follows the ORDER BY in GetOverTimeDesc.
