@@ -184,7 +184,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             #region
             string[] var_Times = null;
-            var var_Splits = ".".ToCharArray();
+            var var_Splits = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // Tag.ToString() needs all six Sum_Total_Ov tags to be set, so GetOverTimeDesc has to
             // run before this method.
