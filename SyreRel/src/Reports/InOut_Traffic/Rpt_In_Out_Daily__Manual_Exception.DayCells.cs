@@ -95,7 +95,7 @@ namespace SyreRel.Reports.InOut_Traffic {
         /// Tags that GetOverTimeDesc sets, so that method runs first.
         /// </summary>
         private void Get_Total_OverTime() {
-            char[] SignDot = ".".ToCharArray();
+            char[] SignDot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             string[] SplitValues = null;
             // Tags hold the trimmed GroupPay_Id strings, in GroupPay_Id order, for the columns
             // that got a pay group.
@@ -115,7 +115,7 @@ namespace SyreRel.Reports.InOut_Traffic {
                 if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == TempOv_1.ToString()) {
                     #region قبل از جای گذاری
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
-                    // Splitting on the dot with a count of 2 keeps only the whole hours. When
+                    // Splitting on the decimal separator with a count of 2 keeps only the whole hours. When
                     // TotalHours has no fraction, the first part is the whole number.
                     SplitValues = ts.TotalHours.ToString().Split(SignDot, 2);
                     // Hours come from TotalHours, not Hours, so a total of more than a day keeps
