@@ -208,6 +208,8 @@ namespace SyreRel.Reports.InOut_Traffic
                                 if (ts.TotalMinutes > 0) this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString(); else this.Fields["Contract"].Value = "-";
                                 ts = TimeSpan.FromMinutes(Convert.ToInt32((ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0, CountTraff])));
                                 if (ts.TotalMinutes > 0) this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString(); else this.Fields["Total_WorkTime_In_Pay"].Value = "-";
+                                this.Fields["Total_All_Time_Contract_Break"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
+                                this.Fields["Ov_1"].Value = "-"; this.Fields["Ov_2"].Value = "-"; this.Fields["Ov_3"].Value = "-"; this.Fields["Ov_4"].Value = "-"; this.Fields["Ov_5"].Value = "-"; this.Fields["Ov_6"].Value = "-";
                             }
                             else { CountTraff++; eArgs.EOF = false; continue; }
 
@@ -235,6 +237,8 @@ namespace SyreRel.Reports.InOut_Traffic
                                 if (ts.TotalMinutes > 0) this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString(); else this.Fields["Contract"].Value = "-";
                                 ts = TimeSpan.FromMinutes(Convert.ToInt32((ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0, CountTraff])));
                                 if (ts.TotalMinutes > 0) this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString(); else this.Fields["Total_WorkTime_In_Pay"].Value = "-";
+                                this.Fields["Total_All_Time_Contract_Break"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
+                                this.Fields["Ov_1"].Value = "-"; this.Fields["Ov_2"].Value = "-"; this.Fields["Ov_3"].Value = "-"; this.Fields["Ov_4"].Value = "-"; this.Fields["Ov_5"].Value = "-"; this.Fields["Ov_6"].Value = "-";
                             }
                             else { CountTraff++; eArgs.EOF = false; continue; }
 
@@ -291,7 +295,7 @@ namespace SyreRel.Reports.InOut_Traffic
                                     this.Fields["Time_Break_Not_Present_In_Pay"].Value = "-";
                                     this.Fields["Time_Break_Present_Not_In_Pay"].Value = "-";
                                 }
-                                else { CountTraff++; eArgs.EOF = false; continue; }
+                                else { CountTraff++; CountOneTraff = 0; eArgs.EOF = false; continue; }
 
                                 CountOneTraff++;
                                 // When the first slot took the day's last pair, the second slot is
@@ -343,7 +347,13 @@ namespace SyreRel.Reports.InOut_Traffic
                                         this.Fields["Time_Break_Not_Present_In_Pay"].Value = "-";
                                         this.Fields["Time_Break_Present_Not_In_Pay"].Value = "-";
                                     }
-                                    else { CountTraff++; eArgs.EOF = false; continue; }
+                                    else
+                                    {
+                                        this.Fields["In_2"].Value = "-";
+                                        this.Fields["Out_2"].Value = "-";
+                                        this.Fields["Total_In_Out_2"].Value = "-";
+                                        this.Fields["Type_Traff_2"].Value = "-";
+                                    }
                                 }
 
                                 CountOneTraff++;
@@ -395,7 +405,7 @@ namespace SyreRel.Reports.InOut_Traffic
                                     this.Fields["Time_Break_Not_Present_In_Pay"].Value = "-";
                                     this.Fields["Time_Break_Present_Not_In_Pay"].Value = "-";
                                 }
-                                else { CountTraff++; eArgs.EOF = false; continue; }
+                                else { CountTraff++; CountOneTraff = 0; eArgs.EOF = false; continue; }
 
                                 CountOneTraff++;
                             }
