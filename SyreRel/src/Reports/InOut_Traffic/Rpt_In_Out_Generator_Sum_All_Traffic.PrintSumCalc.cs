@@ -104,7 +104,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			Fields[DetailsFld[21,2]].Value=ClsCalc.Sum_All_Clac.TotalException.ToString();
 			Fields[DetailsFld[21,4]].Value=TmpSumCalc[5];
 
-			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			sStr=ts.TotalHours.ToString().Split(ch,2);
 			Fields[DetailsFld[70,2]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
 			TmpSumCalc[7]=TmpSumCalc[7]+ClsCalc.Sum_All_Clac.TotalAllContractBreak;
