@@ -183,7 +183,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             // This has the same column-to-type mapping as the decimal version. The difference is
             // that the value is shown as hours:minutes and the total is accumulated in minutes.
-            string[] display_time = null; char[] _char_div = new char[] { '.' };
+            string[] display_time = null; char[] _char_div = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             String[] _OverTime_Setting = { Fields[DetailsFld[40, 2]].Tag.ToString(), Fields[DetailsFld[41, 2]].Tag.ToString()
                                          , Fields[DetailsFld[42, 2]].Tag.ToString(), Fields[DetailsFld[43, 2]].Tag.ToString() 
@@ -205,7 +205,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // strings. This keeps the minutes exact and carries them into hours. For
                     // example, 45 + 30 minutes gives 75, which shows as "01:15".
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[40]);
-                    // The hour part is the text of TotalHours before the first '.'. This gives
+                    // The hour part is the text of TotalHours before the decimal separator. This gives
                     // whole hours without rounding up: 150 minutes is 2.5 hours, so "2" is taken.
                     // Because TotalHours is used rather than Hours, totals past one day keep
                     // counting; 1500 minutes shows as "25:00", not "01:00".
