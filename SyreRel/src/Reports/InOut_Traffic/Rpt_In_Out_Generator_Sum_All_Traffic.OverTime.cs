@@ -60,15 +60,16 @@ namespace SyreRel.Reports.InOut_Traffic
                 if (ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[0].ToString())
                 {
 
-                    // Only the Hours and Minutes parts of the span go into the string, and that
-                    // string is parsed back as a clock time. For example, 135 minutes gives
-                    // "2:15", which prints as the current culture's short time, such as 02:15.
-                    // Both the parse and the printed format depend on the thread culture.
+                    // Under a day, the Hours and Minutes parts of the span go into a string that
+                    // is parsed back as a clock time. For example, 135 minutes gives "2:15",
+                    // which prints as the current culture's short time, such as 02:15. Both the
+                    // parse and the printed format depend on the thread culture. A day or more
+                    // prints as total hours and minutes.
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     // Zero or negative minutes show the dash rather than a time of 00:00.
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[40, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[40, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[40, 0]].Value = "-";
 
@@ -81,7 +82,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // that is not a whole number throws here and stops the whole record.
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[41, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[41, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[41, 0]].Value = "-";
 
@@ -91,7 +92,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[42, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[42, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[42, 0]].Value = "-";
 
@@ -102,7 +103,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[43, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[43, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[43, 0]].Value = "-";
 
@@ -113,7 +114,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[44, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[44, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[44, 0]].Value = "-";
 
@@ -124,7 +125,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[45, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[45, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[45, 0]].Value = "-";
 
@@ -135,7 +136,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[46, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[46, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[46, 0]].Value = "-";
 
@@ -146,7 +147,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[47, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[47, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[47, 0]].Value = "-";
 
@@ -157,7 +158,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[48, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[48, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[48, 0]].Value = "-";
 
@@ -168,7 +169,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[49, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[49, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[49, 0]].Value = "-";
 
@@ -243,10 +244,10 @@ namespace SyreRel.Reports.InOut_Traffic
                     // the dash, while non-numeric text throws.
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
-                    // Only the hour and minute components are formatted, using the current
-                    // culture's short time pattern.
+                    // Under a day, the hour and minute components are formatted using the current
+                    // culture's short time pattern; a day or more prints as total hours.
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[50, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[50, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[50, 0]].Value = "-";
 
@@ -258,7 +259,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[51, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[51, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[51, 0]].Value = "-";
 
@@ -269,7 +270,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[52, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[52, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[52, 0]].Value = "-";
 
@@ -280,7 +281,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[53, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[53, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[53, 0]].Value = "-";
 
@@ -291,7 +292,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[54, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[54, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[54, 0]].Value = "-";
 
@@ -302,7 +303,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[55, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[55, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[55, 0]].Value = "-";
 
@@ -313,7 +314,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[56, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[56, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[56, 0]].Value = "-";
 
@@ -324,7 +325,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[57, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[57, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[57, 0]].Value = "-";
 
@@ -335,7 +336,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[58, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[58, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[58, 0]].Value = "-";
 
@@ -346,7 +347,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[59, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[59, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[59, 0]].Value = "-";
 
@@ -357,7 +358,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[60, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[60, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[60, 0]].Value = "-";
 
@@ -368,7 +369,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[61, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[61, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[61, 0]].Value = "-";
 
@@ -379,7 +380,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[62, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[62, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[62, 0]].Value = "-";
 
@@ -390,7 +391,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[63, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[63, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[63, 0]].Value = "-";
 
@@ -401,7 +402,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[64, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[64, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[64, 0]].Value = "-";
 
@@ -412,7 +413,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[65, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[65, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[65, 0]].Value = "-";
 
@@ -423,7 +424,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[66, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[66, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[66, 0]].Value = "-";
 
@@ -434,7 +435,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[67, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[67, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[67, 0]].Value = "-";
 
@@ -446,7 +447,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[68, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[68, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[68, 0]].Value = "-";
 
@@ -457,13 +458,24 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[x, CountTraff, 0]));
 
                     if (ts.TotalMinutes > 0)
-                        this.Fields[DetailsFld[69, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields[DetailsFld[69, 0]].Value = FormatOverTime(ts);
                     else
                         this.Fields[DetailsFld[69, 0]].Value = "-";
 
                 }
             }
 
+        }
+
+        /// <summary>
+        /// Formats an overtime span. Under a day it uses the culture's short time; a day or more
+        /// prints as total hours and two-digit minutes.
+        /// </summary>
+        private string FormatOverTime(System.TimeSpan span)
+        {
+            if (span.TotalHours < 24)
+                return Convert.ToDateTime(span.Hours + ":" + span.Minutes).ToShortTimeString();
+            return ((int)span.TotalHours).ToString() + ":" + span.Minutes.ToString("00");
         }
 
         /// <summary>
