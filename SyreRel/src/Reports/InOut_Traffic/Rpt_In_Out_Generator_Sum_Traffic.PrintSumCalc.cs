@@ -128,7 +128,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			#endregion
 
 			#region Work Time - contract Break - For All Days - not in pay
-			ts=TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts=TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			SplitHours = ts.TotalHours.ToString().Split(SpiltChar,2);
 			Fields[DetailsFld[70,(int)FieldDL.Rdl]].Value =  Convert.ToInt32(SplitHours[0]).ToString("00") +":"+ts.Minutes.ToString("00");
 			TmpSumCalc[7]= TmpSumCalc[7] + ClsCalc.Sum_All_Clac.TotalAllContractBreak;
