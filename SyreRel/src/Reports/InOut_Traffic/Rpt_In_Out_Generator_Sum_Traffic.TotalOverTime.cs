@@ -172,7 +172,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// </summary>
 		private void Get_Total_OverTime() 
 		{
-			char SepChar = '.';
+			char[] SepChar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			string[] sNumber = null;
 
 			// Tags are read once per call. A field whose Tag is null would throw here, before any
@@ -206,8 +206,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[40]);
 					// TotalHours is used instead of Hours so totals past a day keep counting. For
 					// example, 1500 minutes gives 25.0, shown as "25:00", not "01:00". The text is
-					// split on '.' to take the whole-hour part, so this relies on the current
-					// culture writing '.' as its decimal separator.
+					// split on the current culture's decimal separator to take the whole-hour part.
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
 					// Minutes is the 0–59 remainder, so 135 minutes gives "02:15". Any fractional
 					// minute is dropped, not rounded. The "00" format pads to two digits but does
