@@ -51,9 +51,9 @@ namespace SyreRel.Reports.InOut_Traffic
                 // code, the later row overwrites the earlier one, so the last match wins.
                 if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[0].ToString())
                 {
-                    // Minutes become a TimeSpan, and only its Hours and Minutes parts are printed.
-                    // For example, 135 minutes gives "2:15". At 1500 minutes, Hours is 1 because
-                    // the whole day is held in Days and is not shown. Convert.ToInt32 rounds a
+                    // Minutes become a TimeSpan, which FormatOverTime prints as hours and minutes.
+                    // For example, 135 minutes gives "2:15". At 1500 minutes, the whole day is
+                    // counted into the hours, giving "25:00". Convert.ToInt32 rounds a
                     // fractional value to the nearest whole number, with halves going to the even
                     // number, and it throws on text that is not numeric.
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
@@ -61,7 +61,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // look the same.
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[40, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[40, 0]].Value = "-";
                 }
@@ -70,7 +70,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[41, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[41, 0]].Value = "-";
                 }
@@ -79,7 +79,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[42, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[42, 0]].Value = "-";
                 }
@@ -88,7 +88,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[43, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[43, 0]].Value = "-";
                 }
@@ -97,7 +97,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[44, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[44, 0]].Value = "-";
                 }
@@ -106,7 +106,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[45, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[45, 0]].Value = "-";
                 }
@@ -115,7 +115,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[46, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[46, 0]].Value = "-";
                 }
@@ -124,7 +124,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[47, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[47, 0]].Value = "-";
                 }
@@ -133,7 +133,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[48, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[48, 0]].Value = "-";
                 }
@@ -142,7 +142,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[49, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[49, 0]].Value = "-";
                 }
@@ -205,12 +205,12 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     // Same conversion as the pay group columns. For example, 90 minutes prints as
                     // 1:30 in the current culture's short time form, and any whole days are
-                    // dropped from the output.
+                    // counted into the hours.
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     // A non-positive total shows a dash instead of a zero time.
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[50, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[50, 0]].Value = "-";
                 }
@@ -219,7 +219,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[51, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[51, 0]].Value = "-";
                 }
@@ -228,7 +228,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[52, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[52, 0]].Value = "-";
                 }
@@ -237,7 +237,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[53, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[53, 0]].Value = "-";
                 }
@@ -246,7 +246,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[54, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[54, 0]].Value = "-";
                 }
@@ -255,7 +255,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[55, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[55, 0]].Value = "-";
                 }
@@ -264,7 +264,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[56, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[56, 0]].Value = "-";
                 }
@@ -273,7 +273,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[57, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[57, 0]].Value = "-";
                 }
@@ -282,7 +282,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[58, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[58, 0]].Value = "-";
                 }
@@ -291,7 +291,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[59, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[59, 0]].Value = "-";
                 }
@@ -300,7 +300,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[60, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[60, 0]].Value = "-";
                 }
@@ -309,7 +309,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[61, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[61, 0]].Value = "-";
                 }
@@ -318,7 +318,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[62, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[62, 0]].Value = "-";
                 }
@@ -327,7 +327,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[63, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[63, 0]].Value = "-";
                 }
@@ -336,7 +336,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[64, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[64, 0]].Value = "-";
                 }
@@ -345,7 +345,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[65, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[65, 0]].Value = "-";
                 }
@@ -354,7 +354,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[66, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[66, 0]].Value = "-";
                 }
@@ -363,7 +363,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[67, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[67, 0]].Value = "-";
                 }
@@ -372,7 +372,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[68, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[68, 0]].Value = "-";
                 }
@@ -381,7 +381,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
                         Fields[DetailsFld[69, 0]].Value =
-                            Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                            FormatOverTime(ts);
                     else
                         Fields[DetailsFld[69, 0]].Value = "-";
                 }
@@ -403,6 +403,13 @@ namespace SyreRel.Reports.InOut_Traffic
               // keeps cleared fields consistent with the overtime columns.
               Fields[DetailsFld[i, 2]].Value = "-";
             }
+        }
+
+        private static string FormatOverTime(TimeSpan ts)
+        {
+            if (ts.Days == 0)
+                return Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+            return ((int)ts.TotalHours).ToString() + ":" + ts.Minutes.ToString("00");
         }
     }
 }
