@@ -56,7 +56,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					// "2:15" is parsed as today's date at that time and printed in the current
 					// culture's short time format. Zero or negative minutes fall through to the
 					// dash.
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[40, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[40, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[40, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[1].ToString())
@@ -191,7 +191,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
 					// Converted as in the pay group section: 135 minutes is shown as the short
 					// time form of 2:15. A total that is not positive shows a dash.
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[50, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[50, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[50, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[1].ToString())
