@@ -23,7 +23,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void Get_Total_OverTime()
 		{
 			string[] TimeTotal_Over_Time_So_Far=null;
-			char[] splitter = { '.' };
+			char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			string[] Structure_OverTime = new string[10];
 			// The tags of the ten overtime detail fields are read once before the loop. Each tag
 			// is the key compared against column 1 of each TotalAllOverTime row.
@@ -54,7 +54,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 					// Whole hours come from TotalHours rather than ts.Hours, so totals of a day or
 					// more do not wrap. For example, 1500 minutes gives TotalHours 25, which shows
-					// as "25:00", whereas ts.Hours would give 1. The text before the first '.' is
+					// as "25:00", whereas ts.Hours would give 1. The text before the first decimal separator is
 					// the integer part. For example, 150 minutes gives "2.5", which becomes "2".
 					TimeTotal_Over_Time_So_Far = ts.TotalHours.ToString().Split(splitter, 2);
 					// The "00" format pads to at least two digits and does not cut longer values.
