@@ -15,7 +15,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] T;
-            char[] CC = ".".ToCharArray();
+            char[] CC = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             string Ov1 = Fields["Sum_Total_Ov_1"].Tag.ToString(); 
             string Ov2 = Fields["Sum_Total_Ov_2"].Tag.ToString(); 
             string Ov3 = Fields["Sum_Total_Ov_3"].Tag.ToString(); 
