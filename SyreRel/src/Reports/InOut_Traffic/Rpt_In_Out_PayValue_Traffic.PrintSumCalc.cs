@@ -16,7 +16,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] hour = null;
-            char[] mydilimiter = ".".ToCharArray();
+            char[] mydilimiter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region All_Total_Work_Time
 
