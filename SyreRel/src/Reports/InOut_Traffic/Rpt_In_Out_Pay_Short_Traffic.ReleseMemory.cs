@@ -232,7 +232,7 @@ namespace SyreRel.Reports.InOut_Traffic {
         /// </summary>
         private void Get_Total_OverTime_Decimal() {
             string[] StackTime = null;
-            char[] Dot = ".".ToCharArray();
+            char[] Dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Each Sum_Total_Ov field's Tag holds the key of the range it shows. The tags must be
             // set, because ToString on a null Tag throws.
             string TOV1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
