@@ -19,7 +19,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] MyHours = null;
-            char[] MyChars = ".".ToCharArray();
+            char[] MyChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // Each Tag holds a GroupPay_Id as text. Rows are matched to columns by comparing this
             // text with column 1 of the totals array.
@@ -39,10 +39,10 @@ namespace SyreRel.Reports.InOut_Traffic
                     // Column 3 of the row feeds the Sum_Mid_Total field and column 0 feeds the
                     // Sum_Total field of the same group.
                     ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
-                    // Hours come from the text of TotalHours before the first '.', not from
-                    // ts.Hours, so a total over a day is not wrapped. For example, 1530 minutes
-                    // gives TotalHours 25.5, so "25" and the result is "25:30". For 120 minutes
-                    // there is no '.', so "2" gives "02:00".
+                    // Hours come from the text of TotalHours before the current culture's decimal
+                    // separator, not from ts.Hours, so a total over a day is not wrapped. For example,
+                    // 1530 minutes gives TotalHours 25.5, so "25" and the result is "25:30". For 120
+                    // minutes there is no separator, so "2" gives "02:00".
                     MyHours = ts.TotalHours.ToString().Split(MyChars, 2);
                     Fields["Sum_Mid_Total_Ov_1"].Value = Convert.ToInt32(MyHours[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 
