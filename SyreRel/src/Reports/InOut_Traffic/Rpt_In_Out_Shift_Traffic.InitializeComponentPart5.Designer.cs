@@ -364,7 +364,7 @@ namespace SyreRel.Reports.InOut_Traffic
             this.Lbl_Desc_Total_Lack.Text = "חוסר";
             this.Lbl_Desc_Total_Lack.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Middle;
             this.Lbl_Total_Lack.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
-            this.Lbl_Total_Lack.DataField = "Sum_Total_Event_Sick";
+            this.Lbl_Total_Lack.DataField = "Sum_Total_Lack";
             this.Lbl_Total_Lack.Font = new System.Drawing.Font("Arial", 8.25F);
             this.Lbl_Total_Lack.HyperLink = null;
             this.Lbl_Total_Lack.Location = ((System.Drawing.PointF)(resources.GetObject("Lbl_Total_Lack.Location")));
