@@ -238,7 +238,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] arString = null;
-            char[] charSeparator = new char[] { '.' };
+            char[] charSeparator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Every one of the six fields needs a Tag before this runs; a null Tag throws
             // NullReferenceException at ToString.
             string chOverTime_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
@@ -267,9 +267,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
                     // Hours come from the whole part of TotalHours, so totals of a day or more are
                     // not wrapped. For example, 1530 minutes gives TotalHours 25.5, which splits
-                    // on '.' into "25" and shows as "25:30". The split assumes the current culture
-                    // writes '.' as the decimal separator. With ',' the text stays "25,5" and
-                    // Convert.ToInt32 throws FormatException.
+                    // on the current culture's decimal separator into "25" and shows as "25:30".
                     arString = ts.TotalHours.ToString().Split(charSeparator, 2);
                     Fields["Sum_Mid_Total_Ov_1"].Value = (Convert.ToInt32(arString[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
                     // A zero total shows as an empty field rather than "00:00". The same applies
