@@ -298,14 +298,14 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // These Tags hold the pay group ids that GetOverTimeDesc stores, so it must run before
             // this method. A Tag that was never set is null here, and ToString() then throws. With
-            // fewer than seven pay groups, that happens unless the Tag is set somewhere else.
+            // fewer than six pay groups, that happens unless the Tag is set somewhere else.
             string First_Ov = this.Fields["Ov_1"].Tag.ToString();
             string Second_Ov = this.Fields["Ov_2"].Tag.ToString();
             string Third_Ov = this.Fields["Ov_3"].Tag.ToString();
             string Foth_Ov = this.Fields["Ov_4"].Tag.ToString();
             string Fifth_Ov = this.Fields["Ov_5"].Tag.ToString();
             string Six_Ov = this.Fields["Ov_6"].Tag.ToString();
-            string Seventh_Ov = this.Fields["Ov_7"].Tag.ToString();
+            string Seventh_Ov = Convert.ToString(this.Fields["Ov_7"].Tag);
 
             // Every column is reset to a dash on each call, so a value from the previous
             // attendance row never carries over. A column whose pay group appears in none of the
