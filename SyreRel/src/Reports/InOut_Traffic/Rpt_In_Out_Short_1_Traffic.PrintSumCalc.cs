@@ -19,13 +19,13 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] Labels = null;
-            char[] separator = ".".ToCharArray();
+            char[] separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
-            // The whole hours come from the text of TotalHours cut at the first '.', and the
+            // The whole hours come from the text of TotalHours cut at the first decimal separator, and the
             // minutes come from ts.Minutes. For example, 1530 minutes gives TotalHours 25.5, so
             // "25" plus ":30" shows "25:30". Hours are not capped at 24 because TotalHours is used
-            // rather than Hours. The split expects the current culture to write decimals with '.'.
+            // rather than Hours. The split uses the current culture's decimal separator.
             Labels = ts.TotalHours.ToString().Split(separator, 2);
 
             // "00" pads only below ten hours, so 5 hours shows as "05" while 125 hours shows as
