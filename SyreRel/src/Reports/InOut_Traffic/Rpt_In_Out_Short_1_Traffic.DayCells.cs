@@ -64,7 +64,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] SplitTotalOverTime = null;
-            char[] spilttime = ".".ToCharArray();
+            char[] spilttime = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region  Set Total OverTimes
 
@@ -92,9 +92,8 @@ namespace SyreRel.Reports.InOut_Traffic
                     
                     // TotalHours can exceed 24, so the hour part is taken from its text rather
                     // than ts.Hours; e.g. 1530 minutes gives TotalHours 25.5, split on "." gives
-                    // "25", and Minutes gives 30, so the field shows "25:30". This depends on the
-                    // current culture writing "." as the decimal separator; with ",", the whole
-                    // number stays in one piece and Convert.ToInt32 throws.
+                    // "25", and Minutes gives 30, so the field shows "25:30". The split uses the
+                    // current culture's decimal separator.
                     SplitTotalOverTime = ts.TotalHours.ToString().Split(spilttime, 2);
                     Fields["Sum_Mid_Total_Ov_1"].Value =
                         (Convert.ToInt32(SplitTotalOverTime[0]).ToString("00") + ":" +
