@@ -515,7 +515,7 @@ namespace SyreRel.Agree_Forms
                         if (BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == true )
                     {                                                
                         BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString());
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
                     }
                 }
 
@@ -525,20 +525,19 @@ namespace SyreRel.Agree_Forms
                         if (BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break == false )
                         {
                             BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + (BaseBreak_Stat.Time_Finish_Break_In_Card_2 - BaseBreak_Stat.Time_Start_Break_In_Card_2);
-                            BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()));
+                            BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(BaseBreak_Stat.Time_Finish_Break_In_Card_2 - BaseBreak_Stat.Time_Start_Break_In_Card_2);
                         }
                         else
                             if (BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break == true )
                         {                            
                             BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString());
-                            BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()));
+                            BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
                         }
                     }
 
-                    // Paid breaks build All_Time_Contract_Break_In_Pay the same way, and likewise
-                    // add the whole running paid total to All_Time_Contract_Break after each step.
-                    // All_Time_Contract_Break therefore collects from both the unpaid and the paid
-                    // steps.
+                    // Paid breaks build All_Time_Contract_Break_In_Pay the same way, and each one is
+                    // also added to All_Time_Contract_Break, which therefore collects both the unpaid
+                    // and the paid breaks.
                     if (BaseBreak_Stat.Chk_ActiveBreakFix == true && BaseBreak_Stat.Chk_ActiveBreakFix_In_Pay == true)
                     {
 
@@ -557,13 +556,13 @@ namespace SyreRel.Agree_Forms
                     if (BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == false )
                     {                        
                         BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + (BaseBreak_Stat.Time_Finish_Break_In_Card_1 - BaseBreak_Stat.Time_Start_Break_In_Card_1);
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(BaseBreak_Stat.Time_Finish_Break_In_Card_1 - BaseBreak_Stat.Time_Start_Break_In_Card_1);
                     }
                     else
                         if (BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == true )
                     {                        
                         BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString());
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
 
                     }
                 }
@@ -573,13 +572,13 @@ namespace SyreRel.Agree_Forms
                     if (BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break == false)
                     {
                         BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + (BaseBreak_Stat.Time_Finish_Break_In_Card_2 - BaseBreak_Stat.Time_Start_Break_In_Card_2);
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(BaseBreak_Stat.Time_Finish_Break_In_Card_2 - BaseBreak_Stat.Time_Start_Break_In_Card_2);
                     }
                     else
                         if (BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break == true)
                     {
                         BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString());
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
                     }
                 }
 
