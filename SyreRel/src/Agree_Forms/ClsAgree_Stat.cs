@@ -471,7 +471,7 @@ namespace SyreRel.Agree_Forms
                                 BaseAgree_Stat.Contract_1 = BaseAgree_Stat.Contract_1.Add(-(BaseBreak_Stat.Time_Finish_Break_In_Card_1 - BaseBreak_Stat.Time_Start_Break_In_Card_1));
                             else
                                 if (BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == true  )
-                                BaseAgree_Stat.Contract_1 = BaseAgree_Stat.Contract_1.Add(-TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
+                                BaseAgree_Stat.Contract_1 = BaseAgree_Stat.Contract_1.Add(-new TimeSpan(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Minute, 0));
                         }
 
                     // Same rule as card break 1, using card 2's start, finish and
@@ -483,7 +483,7 @@ namespace SyreRel.Agree_Forms
                                 BaseAgree_Stat.Contract_1 = BaseAgree_Stat.Contract_1.Add(-(BaseBreak_Stat.Time_Finish_Break_In_Card_2 - BaseBreak_Stat.Time_Start_Break_In_Card_2));
                             else
                                 if (BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break == true )
-                                BaseAgree_Stat.Contract_1 = BaseAgree_Stat.Contract_1.Add(-TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
+                                BaseAgree_Stat.Contract_1 = BaseAgree_Stat.Contract_1.Add(-new TimeSpan(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Minute, 0));
                         }
 
 
@@ -493,9 +493,9 @@ namespace SyreRel.Agree_Forms
                     {
 
                     // The totals are DateTime values, so a running total past 24 hours wraps in
-                    // its short time text.
-                    BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + TimeSpan.Parse(BaseBreak_Stat.Time_Fix_Break.ToShortTimeString());
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()));                        
+                    // its hour and minute.
+                    BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + new TimeSpan(BaseBreak_Stat.Time_Fix_Break.Hour, BaseBreak_Stat.Time_Fix_Break.Minute, 0);
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(new TimeSpan(BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.Hour, BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.Minute, 0));                        
                 }
 
 
@@ -514,8 +514,8 @@ namespace SyreRel.Agree_Forms
                     else
                         if (BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == true )
                     {                                                
-                        BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString());
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + new TimeSpan(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Minute, 0);
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(new TimeSpan(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Minute, 0));
                     }
                 }
 
@@ -530,8 +530,8 @@ namespace SyreRel.Agree_Forms
                         else
                             if (BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break == true )
                         {                            
-                            BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString());
-                            BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
+                            BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay + new TimeSpan(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Minute, 0);
+                            BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(new TimeSpan(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Minute, 0));
                         }
                     }
 
@@ -541,8 +541,8 @@ namespace SyreRel.Agree_Forms
                     if (BaseBreak_Stat.Chk_ActiveBreakFix == true && BaseBreak_Stat.Chk_ActiveBreakFix_In_Pay == true)
                     {
 
-                    BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + TimeSpan.Parse(BaseBreak_Stat.Time_Fix_Break.ToShortTimeString());
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()));
+                    BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + new TimeSpan(BaseBreak_Stat.Time_Fix_Break.Hour, BaseBreak_Stat.Time_Fix_Break.Minute, 0);
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(new TimeSpan(BaseBreak_Stat.All_Time_Contract_Break_In_Pay.Hour, BaseBreak_Stat.All_Time_Contract_Break_In_Pay.Minute, 0));
 
                     
                }
@@ -561,8 +561,8 @@ namespace SyreRel.Agree_Forms
                     else
                         if (BreakInCard_1_Stat.Chk_Active_BreakInCard_Time_Break == true )
                     {                        
-                        BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString());
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + new TimeSpan(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Minute, 0);
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(new TimeSpan(BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_1_Stat.Time_BreakInCard_Time_Break.Minute, 0));
 
                     }
                 }
@@ -577,8 +577,8 @@ namespace SyreRel.Agree_Forms
                     else
                         if (BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break == true)
                     {
-                        BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString());
-                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(TimeSpan.Parse(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()));
+                        BaseBreak_Stat.All_Time_Contract_Break_In_Pay = BaseBreak_Stat.All_Time_Contract_Break_In_Pay + new TimeSpan(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Minute, 0);
+                        BaseBreak_Stat.All_Time_Contract_Break = BaseBreak_Stat.All_Time_Contract_Break.Add(new TimeSpan(BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Hour, BreakInCard_2_Stat.Time_BreakInCard_Time_Break.Minute, 0));
                     }
                 }
 
