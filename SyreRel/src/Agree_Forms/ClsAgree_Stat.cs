@@ -35,7 +35,16 @@ namespace SyreRel.Agree_Forms
         /// </summary>
         public ClsAgree_Stat(int Agree2Find, string Statutory_Id)
         {
-            ReadAllAgree(Agree2Find, Statutory_Id);
+            try
+            {
+                ReadAllAgree(Agree2Find, Statutory_Id);
+            }
+            finally
+            {
+                // A conversion error in a later read loop must not leave its reader open on the
+                // shared connection.
+                if (reader != null) reader.Close();
+            }
         }
 
         /// <summary>
