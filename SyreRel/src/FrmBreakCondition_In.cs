@@ -1472,7 +1472,7 @@ namespace SyreRel
 			}
 		}
 		/// <summary>
-		/// Checking total rounding also checks round-from, which enables its up-down through its
+		/// Checking total rounding also enables and checks round-from, which enables its up-down through its
 		/// own handler. Unchecking total rounding clears and disables round-from, and that handler
 		/// zeroes its minutes.
 		/// </summary>
@@ -1483,8 +1483,7 @@ namespace SyreRel
 				if(Chk_Active_In_Total_Round.Checked)
 				{
 					UpDn_In_Total_Round.Enabled = true ;
-					// Round-from starts disabled in the designer, and this branch checks it
-					// without changing its Enabled state.
+					Chk_Active_In_Round_From.Enabled = true;
 					Chk_Active_In_Round_From.Checked = true;
 				}
 				else
