@@ -364,5 +364,43 @@ namespace SyreRel.Tests
             Assert.Equal(new[] { 0, 7, 1200 }, new[] { holiday.LimitAgree_Stat.Cbo_Pay_Group[3, 0], holiday.LimitAgree_Stat.Cbo_Pay_Group[3, 1], holiday.LimitAgree_Stat.Cbo_Pay_Group[3, 2] });
             main.Dispose();
         }
+
+        [Fact]
+        public void AStatutoryConditionIsSavedWhenTheAgreementHasNoConditionRowYet()
+        {
+            Create(1214);
+            db.Exec("DELETE FROM Agree_Statutory_Agree_Condition WHERE Agree_Id = 1214");
+            FrmMain main = Main();
+            ControlAgree ctl = Show(main, 1214);
+            Ui.Run(() =>
+            {
+                Day(ctl, 7);
+                Ui.Get<UltraExplorerBar>(ctl, "Explor_Statutory").Groups[0].Items["1200"].Active = true;
+                Ui.Call(ctl, "Btn_ConditionAgree_Click", null, EventArgs.Empty);
+            }, Answer(f =>
+            {
+                Ui.Get<UICheckBox>(f, "Chk_CompleteTime").Checked = true;
+                Ui.Get<CalendarCombo>(f, "Time_Complete_Min_Work").Value = DateTime.Today.AddHours(4);
+                Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
+            }));
+            Assert.Empty(Ui.Messages);
+            ClsAgree_Stat holiday = new ClsAgree_Stat(1214, "1200-1214");
+            Assert.True(holiday.ConditionAgree_Stat.Chk_Active_CompleteTime);
+            Assert.Equal("04:00", holiday.ConditionAgree_Stat.Time_Complete_Min_Work.ToString("HH:mm"));
+            main.Dispose();
+        }
+
+        [Fact]
+        public void TheStatutoryBreakTotalCountsAFixedAndACardBreakOnceEach()
+        {
+            Create(1215);
+            db.Exec("UPDATE Agree_Statutory_Break SET Chk_ActiveBreakFix = 1, Chk_ActiveBreakFix_In_Pay = 0, Time_Fix_Break = '2000-01-01 00:30:00', " +
+                "Chk_ActiveBreakInCard_1 = 1, Chk_ActiveBreakInCard_1_In_Pay = 0, Time_Start_Break_In_Card_1 = '2000-01-01 12:00:00', Time_Finish_Break_In_Card_1 = '2000-01-01 12:45:00' WHERE Statutory_Id = '1200-1215'");
+            FrmMain main = Main();
+            ClsAgree_Stat holiday = new ClsAgree_Stat(1215, "1200-1215");
+            Assert.Equal("01:15", holiday.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm"));
+            Assert.Equal("01:15", holiday.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm"));
+            main.Dispose();
+        }
     }
 }
