@@ -97,7 +97,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // Split holds the whole and fractional parts of TotalHours. Splitting into at most two
             // pieces at "." leaves the whole hours in Split[0].
             string[] Split = null;
-            char[] Slch = ".".ToCharArray();
+            char[] Slch = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             //סהכ שעות נוספות
             string SumTotalOv1 = Fields["Sum_Total_Ov_1"].Tag.ToString();

@@ -74,7 +74,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void Get_Total_OverTime()
 		{
 			string[] aSplit = null;
-			char[] dot = ".".ToCharArray();
+			char[] dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// These Tags hold the pay group ids set by GetOverTimeDesc, which has to run first. An
 			// unset Tag makes ToString throw here, and the same holds for the Ov_ Tags read by
 			// GetOverTime.
@@ -97,8 +97,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					// Whole hours come from the text of TotalHours, not from ts.Hours, so a total
 					// can pass 24 hours. For example, 1530 minutes gives TotalHours 25.5; the part
 					// before the dot is "25" and ts.Minutes is 30, so the cell reads "25:30". 120
-					// minutes gives "2" with no dot and reads "02:00". The split expects "." as
-					// the current culture's decimal separator.
+					// minutes gives "2" with no dot and reads "02:00".
 					aSplit = ts.TotalHours.ToString().Split(dot,2);
 
 						this.Fields["Sum_Mid_Total_Ov_1"].Value = (Convert.ToInt32(aSplit[0]).ToString("00")) + ":" + ts.Minutes.ToString("00");

@@ -17,7 +17,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string[] stringDecHours = null;
             // Split takes a char array. Only the text before the first '.' is ever used.
-            Char[] separatorDec = ".".ToCharArray();
+            Char[] separatorDec = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             ts = System.TimeSpan.FromMinutes(Convert.ToDouble((ClsCalc.Sum_All_Clac.TotalAllWorkTime)));
             // Hours come from the whole part of TotalHours, not ts.Hours, because ts.Hours wraps

@@ -45,7 +45,7 @@ namespace SyreRel.Reports.InOut_Traffic
             String[] Arr ;
             // Only Arr[0] is used below: it is the text before the first "." of TotalHours, which
             // is the whole-hour part.
-            char[] Separators = ".".ToCharArray();
+            char[] Separators = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 
             // ts and the Arr/Separators pair are reused for every total below, so each block must

@@ -22,7 +22,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // This is the single separator used by every Split below. Split(charSplit, 2) returns
             // at most two parts, and only the first part, the whole hours, is read.
-            charSplit = ".".ToCharArray(0, 1);
+            charSplit = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region
 
@@ -30,9 +30,9 @@ namespace SyreRel.Reports.InOut_Traffic
             // seconds are dropped. For example, 90.75 minutes shows as "01:30".
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 
-            // The whole hours are the text before the first '.' in TotalHours.ToString(). That
-            // text uses the current culture, so this split depends on the culture writing the
-            // decimal separator as '.'. Every total below uses the same split.
+            // The whole hours are the text before the decimal separator in TotalHours.ToString().
+            // That text and the separator both follow the current culture. Every total below uses
+            // the same split.
             StrTime = ts.TotalHours.ToString().Split(charSplit, 2);
 
             // Hours come from TotalHours rather than ts.Hours, so totals of a day or more keep

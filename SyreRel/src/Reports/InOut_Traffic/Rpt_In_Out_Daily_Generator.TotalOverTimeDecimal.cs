@@ -26,7 +26,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] _Split = null;
 
             // This is a single-character array holding the period.
-            char[] _Char = ".".ToCharArray();
+            char[] _Char = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Ten slots match the ten rows read from TotalAllOverTime and the ten fields
             // DetailsFld[40..49, 2]. All three counts must change together.
             string[] _arrOverTime = new string[10];

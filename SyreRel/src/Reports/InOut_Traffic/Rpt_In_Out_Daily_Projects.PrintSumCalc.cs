@@ -19,7 +19,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             // Splits TotalHours text at the first "." to keep only the whole-hour part. ts.Hours
             // is not used because it wraps at 24.
-            char[] Char1 = ".".ToCharArray();
+            char[] Char1 = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
                  
             string[] strInHourSplit = null;                
 

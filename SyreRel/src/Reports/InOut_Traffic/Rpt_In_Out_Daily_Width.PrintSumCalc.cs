@@ -15,7 +15,7 @@ namespace SyreRel.Reports.InOut_Traffic
         string[] TS_String = null;
         // Splitting on "." and keeping at most two parts separates the whole hours from the
         // fraction.
-        char[] Trim_Point = ".".ToCharArray();
+        char[] Trim_Point = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 
         //Sum

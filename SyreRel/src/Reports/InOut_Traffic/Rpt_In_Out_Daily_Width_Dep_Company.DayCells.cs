@@ -82,7 +82,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
 
             string[] TimeArr = null;
-            char[] CharArr = ".".ToCharArray();
+            char[] CharArr = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // These Tag values are the pay group ids that GetOverTimeDesc stores, so it has to run
             // first. A Tag left null throws here.
             string Total_Ov_1_ = Fields["Sum_Total_Ov_1"].Tag.ToString();

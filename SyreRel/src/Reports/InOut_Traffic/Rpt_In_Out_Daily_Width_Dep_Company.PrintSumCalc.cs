@@ -17,9 +17,9 @@ namespace SyreRel.Reports.InOut_Traffic
         void PrintSumCalc()
         {
             string[] str = null;
-            // Only '.' is split on, and Split(split, 2) keeps at most two parts. str[0] is always
-            // the text before the first '.', or the whole string when there is none.
-            char[] split = ".".ToCharArray();
+            // The current culture's decimal separator is split on, and Split(split, 2) keeps at most
+            // two parts. str[0] is always the text before it, or the whole string when there is none.
+            char[] split = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             ts = TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllWorkTime));
             // Hours come from the whole part of TotalHours, not from ts.Hours, so totals of a day
             // or more are not wrapped. For example, 1530 minutes gives TotalHours 25.5, str[0]

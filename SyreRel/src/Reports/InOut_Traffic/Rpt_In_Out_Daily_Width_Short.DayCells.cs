@@ -80,7 +80,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] TempOver = null;
-            char[] Sep = ".".ToCharArray();
+            char[] Sep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string Str_TotalOv_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
             string Str_TotalOv_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
@@ -99,8 +99,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[LoopTotalOver, 3]);
                     // Hours come from TotalHours, not ts.Hours, so a total longer than a day keeps
                     // all its hours. For example, 1530 minutes gives TotalHours 25.5, the split
-                    // keeps "25", and the field shows "25:30". The split expects "." as the
-                    // decimal separator of the current culture.
+                    // keeps "25", and the field shows "25:30".
                     TempOver = ts.TotalHours.ToString().Split(Sep, 2);
                     this.Fields["Sum_Mid_Total_Ov_1"].Value = Convert.ToInt32(TempOver[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
                     // A zero total is blanked to an empty string here, unlike the per-row fields,

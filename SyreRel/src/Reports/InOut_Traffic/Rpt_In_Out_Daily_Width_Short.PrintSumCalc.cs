@@ -16,9 +16,9 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc()
 		{
 			string[] ss = null;
-			// Only "." is taken as the break between whole hours and the fraction in the
-			// TotalHours text, and the split keeps at most two parts.
-			char[] ds = ".".ToCharArray();
+			// The current culture's decimal separator is taken as the break between whole hours and
+			// the fraction in the TotalHours text, and the split keeps at most two parts.
+			char[] ds = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			ts = System.TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			// Whole hours come from the integer part of TotalHours rather than from ts.Hours, so
 			// totals of a day or more keep counting instead of wrapping. For example, 1815 minutes

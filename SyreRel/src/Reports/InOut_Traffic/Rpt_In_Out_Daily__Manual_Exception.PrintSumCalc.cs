@@ -18,7 +18,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			string[] P_Num = null;
 			// This is the single separator used to split the TotalHours text into whole hours and
 			// fraction.
-			char[] sp = ".".ToCharArray(0, 1); 
+			char[] sp = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray(); 
 			
 			/*********************Total All Work Time **********************/
 			ts =	 TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);			

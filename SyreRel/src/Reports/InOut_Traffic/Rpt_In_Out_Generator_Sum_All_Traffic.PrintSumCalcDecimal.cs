@@ -91,7 +91,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc_Decimal()
         {
             string[] Str_TotalAll = null;
-            var Get_Chr = ".".ToCharArray();
+            var Get_Chr = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region Total Summing
 

@@ -8,7 +8,7 @@ namespace SyreRel.Reports.InOut_Traffic
 	{
 		private void PrintSumCalc_Decimal()
 		{
-			/* for hours calc */ string[] Myary = null; char[] Mymark = ".".ToCharArray();
+			/* for hours calc */ string[] Myary = null; char[] Mymark = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			/* for hours calc */ string[] MyStrings = new string[50];
 
 

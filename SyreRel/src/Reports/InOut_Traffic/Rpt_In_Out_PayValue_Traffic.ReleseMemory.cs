@@ -253,7 +253,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] spite = null;
             // The split is limited to 2 parts, so only the first '.' separates whole hours from
             // the fraction.
-            char[] Spliter = { '.' };
+            char[] Spliter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // The Tags are read once before the loop, and each of the six fields must have a Tag
             // set, because ToString on a null Tag throws.
@@ -406,7 +406,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string Rate = "";
             string[] spite = null;
-            char[] Spliter = { '.' };
+            char[] Spliter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             string Ov = "";
 
             int TotalMinuties = 0;

@@ -22,7 +22,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] my_number;
             // Split takes a char array. The limit of 2 in each Split keeps everything after the
             // first point in the second element, which is never read.
-            char[] point = ".".ToCharArray();
+            char[] point = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region TotalAllWorkTime
             // ts is a class member shared by every block below, and each block assigns it before

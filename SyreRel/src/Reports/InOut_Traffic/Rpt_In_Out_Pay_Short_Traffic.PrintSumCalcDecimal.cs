@@ -18,7 +18,7 @@ namespace SyreRel.Reports.InOut_Traffic {
         /// </summary>
         private void PrintSumCalc_Decimal() {
             // Hours are split on "." to take the whole-hours text before the first separator.
-            char[] sdel = ".".ToCharArray();
+            char[] sdel = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             string[] split = null;
 
             //העברת נתונים לדוח

@@ -110,7 +110,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] StrSplit = null;
-            Char[] DivideSum = ".".ToCharArray();
+            Char[] DivideSum = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             Int32 CountIndx = 0;
         
             // Hours are the whole part of TotalHours, and minutes are the minute component of the

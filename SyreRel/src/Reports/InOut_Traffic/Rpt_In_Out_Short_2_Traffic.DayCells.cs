@@ -95,7 +95,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string[] sRes = null;
             // The split at "." separates whole hours from the fraction of TotalHours.
-            char[] sPp = ".".ToCharArray();
+            char[] sPp = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // These Tags hold the pay group ids written by GetOverTimeDesc, so that method must
             // run first. A Tag that was never set is null, and ToString throws here.

@@ -20,7 +20,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] temp = null;
             // Split takes a char array here. The limit of 2 passed with it keeps everything after
             // the first '.' in temp[1], which is never read.
-            var dot = ".".ToCharArray();
+            var dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region Total
 
@@ -29,8 +29,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // supplies the 0-59 remainder, so totals past a day keep growing instead of wrapping.
             // For example, 1530 minutes gives TotalHours 25.5, temp[0] "25" and Minutes 30, shown
             // as "25:30". A whole number such as 120 minutes prints "2" with no '.', so Split
-            // returns one element and the result is "02:00". The split expects the current culture
-            // to print '.' as the decimal separator.
+            // returns one element and the result is "02:00".
             temp = ts.TotalHours.ToString().Split(dot, 2);
 
             // The "00" format only pads to at least two digits, so 45 minutes shows "00:45" and

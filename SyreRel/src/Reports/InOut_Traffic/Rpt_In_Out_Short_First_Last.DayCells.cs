@@ -54,7 +54,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] sStr = null;
             // Whole hours are cut from the text of TotalHours at the first ".". This keeps totals
             // of 24 hours or more intact, unlike the per-record times.
-            char[] d = ".".ToCharArray();
+            char[] d = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             string T1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
             string T2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
             string T3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();

@@ -23,7 +23,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // Splitting TotalHours on the point with a limit of 2 keeps only the digits before it.
             // For example, 1530 minutes gives 25.5 hours, so "25"; ts.Minutes is 30, so the field
             // shows "25:30".
-            char[] spliter = { '.' };
+            char[] spliter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
             // TimeSpan.Hours would wrap at 24, so the hour count comes from TotalHours instead.

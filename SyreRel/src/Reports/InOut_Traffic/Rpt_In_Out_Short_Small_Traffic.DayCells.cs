@@ -241,7 +241,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string[] tmp = null;
             // Split on this character, at most into two parts, so tmp[0] is the whole-hour text.
-            char[] d = ".".ToCharArray();
+            char[] d = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             String Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
             String Ov_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();

@@ -15,15 +15,15 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string[] time;
             // Splitting with a count of 2 cuts only at the first '.'.
-            char[] splitter = ".".ToCharArray();
+            char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region Sum Value For Cacl
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
-            // The hour part is the text of TotalHours before its first '.', so hours are not
+            // The hour part is the text of TotalHours before its decimal separator, so hours are not
             // wrapped at 24 the way ts.Hours would wrap them. For example, 1530 minutes gives
             // TotalHours 25.5, which yields "25", and with ts.Minutes of 30 the field shows
-            // "25:30". This relies on the current culture writing '.' as the decimal point. "00"
+            // "25:30". "00"
             // only sets a minimum width, so 6000 minutes shows as "100:00". Every total below is
             // formatted the same way.
             time = ts.TotalHours.ToString().Split(splitter, 2);

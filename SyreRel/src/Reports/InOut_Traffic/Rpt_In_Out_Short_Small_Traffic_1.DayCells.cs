@@ -240,7 +240,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 
 			string[] SplitTime = null;
-			char[] splitter_02 = { '.' };
+			char[] splitter_02 = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			
 			// Tag must be set on all six fields in the designer, because ToString on a null Tag
 			// throws.

@@ -23,7 +23,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
 
             string[] sa = null;
-            Char[] del = ".".ToCharArray();
+            Char[] del = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             //*** Time work
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);

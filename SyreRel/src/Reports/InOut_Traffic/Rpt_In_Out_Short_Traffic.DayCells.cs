@@ -22,7 +22,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // Any size works here, because Split replaces the array with at most two parts.
             string[] Divid = new string[10];
-            char[] Delimiter = ".".ToCharArray();
+            char[] Delimiter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             
              // Tags hold the trimmed GroupPay_Id text, so the comparisons below are string
              // comparisons and the numeric value must print exactly the same.

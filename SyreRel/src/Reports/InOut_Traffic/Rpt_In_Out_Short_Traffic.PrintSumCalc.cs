@@ -16,7 +16,7 @@ namespace SyreRel.Reports.InOut_Traffic
             var ArrTime = new string[] { };
             // Only the point is used as the separator. Splitting into at most two pieces keeps the
             // whole hours in element 0.
-            var PointDel = ".".ToCharArray();
+            var PointDel = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region   טיפול בנתוני סיכום ושורת מיכלית הראשונה
 

@@ -15,7 +15,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             string[] time = null;
             // Separator for splitting TotalHours into whole hours and fraction.
-            char[] point = ".".ToCharArray();
+            char[] point = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 
 

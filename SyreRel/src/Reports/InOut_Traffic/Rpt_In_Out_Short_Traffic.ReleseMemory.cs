@@ -249,7 +249,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] UnitArray = null;
             // Splitting on '.' keeps the text before the first dot, taken as the whole-hour part
             // of TotalHours.
-            char[] delimiterChars = ".".ToCharArray();
+            char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Each range tag must be set on its field in the report layout, because a null Tag
             // throws here. Tags are compared as strings with column 1 of each overtime row, so
             // both must format alike: a tag of "01" never matches a value of 1.

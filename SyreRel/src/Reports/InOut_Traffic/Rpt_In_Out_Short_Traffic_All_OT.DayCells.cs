@@ -14,7 +14,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // Runs after GetOverTimeDesc, because the Sum_Total_Ov_n tags read below hold the pay
             // group ids set there. The cast and ToString need those tags to be filled.
             string[] strArr = null;
-            char[] splitchar = ".".ToCharArray();
+            char[] splitchar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string Total_Ov_1_No = ((string)this.Fields["Sum_Total_Ov_1"].Tag).ToString();
             string Total_Ov_2_No = ((string)this.Fields["Sum_Total_Ov_2"].Tag).ToString();

@@ -16,13 +16,12 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc()
 		{
 			string[] array = null;
-			char[] separator = ".".ToCharArray();
+			char[] separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
-			// Whole hours come from the text of TotalHours, cut at the first "." and truncated.
+			// Whole hours come from the text of TotalHours, cut at the decimal separator and truncated.
 			// For example, 125 minutes gives TotalHours 2.0833..., so the field reads "02:05".
-			// Hours are not capped at 24, so 6000 minutes prints "100:00". This relies on the
-			// current culture writing the decimal point as ".". With a comma separator, the whole
-			// fraction reaches Convert.ToInt32. The same pattern repeats for every duration below.
+			// Hours are not capped at 24, so 6000 minutes prints "100:00". The same pattern repeats
+			// for every duration below.
 			array = ts.TotalHours.ToString().Split(separator, 2);
 			base.Fields["Sum_Total_InOut"].Value = Convert.ToInt32(array[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTimeNetoAfterClearRound);

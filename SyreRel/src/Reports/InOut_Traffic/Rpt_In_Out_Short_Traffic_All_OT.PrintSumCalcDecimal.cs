@@ -15,7 +15,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] TimeChChange = null;
             // Splitting TotalHours on "." keeps only the whole hours. The minutes come from
             // ts.Minutes, so the hours:minutes text never shows a fraction.
-            char[] delimiter = ".".ToCharArray();
+            char[] delimiter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             
             // Sum_All_Clac totals are in minutes, and TimeSpan.FromMinutes turns them into hours.
             // For example, 150 minutes gives TotalHours 2.5.

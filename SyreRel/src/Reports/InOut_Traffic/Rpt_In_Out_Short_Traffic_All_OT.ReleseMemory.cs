@@ -227,7 +227,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime_Decimal()
         {
             string[] WorkTimeDivision = { };
-            char[] splitter = ".".ToCharArray();
+            char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string ph_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
             string ph_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();

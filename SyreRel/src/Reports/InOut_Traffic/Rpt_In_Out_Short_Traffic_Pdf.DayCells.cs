@@ -20,7 +20,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// Six is both the number of overtime columns on the layout and the number of rows
 			// scanned in TotalAllOverTime.
 			const Byte l_Total_OverTime = 6;
-			char[] charSeparators = new char[] {'.'};
+			char[] charSeparators = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			String[] Hour;
 
 			String l_Sum_Total_Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();

@@ -21,7 +21,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] ArrStr = null;
             // Separator for Split. A count of 2 puts the whole-hour part in element 0 and the rest
             // in element 1, which is never read.
-            char[] Dot = ".".ToCharArray();
+            char[] Dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			//All General Sums
 

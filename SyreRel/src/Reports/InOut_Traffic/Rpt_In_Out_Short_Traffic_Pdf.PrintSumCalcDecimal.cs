@@ -18,7 +18,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// minute total goes through the shared TimeSpan ts before it is formatted.
 			String[] SplitTime=null;
 			
-			char[] SplitArray = ".".ToCharArray();
+			char[] SplitArray = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			
 			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			SplitTime = ts.TotalHours.ToString().Split(SplitArray, 2);

@@ -261,7 +261,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // decimal hours, and Sum_Mid_Total_Ov_n receives the hours:minutes text of the same
             // category.
             string[] arrStr = null;
-            char[] charSeparators = ".".ToCharArray();
+            char[] charSeparators = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // Получаем ряд категорий
 

@@ -17,7 +17,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] Time = null;
-            char[] Token = ".".ToCharArray();
+            char[] Token = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             
 
             // The tags are read once, before the loop, because the loop overwrites these fields'
@@ -439,7 +439,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string TotalResult = "";
             string[] Time = null;
-            char[] Token = ".".ToCharArray();
+            char[] Token = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             
             string ResultCalcHour = "";
             // These totals add up all ten rows, whether or not a row matched a column tag.

@@ -7,7 +7,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc()
 		{
 			string[] sArr = null;
-			System.Char[] charArr1 = ".".ToCharArray();
+			System.Char[] charArr1 = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			////************* Total in out work time report ***************
 			ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			// Hours come from the whole part of TotalHours, not ts.Hours, so totals past a day

@@ -15,7 +15,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// the clock text is "02:30". Hours are padded to at least two digits but never cut, so
 			// 6000 minutes shows as "100:00".
 			string[] h_m = null;
-			char[] Char2Split = ".".ToCharArray();
+			char[] Char2Split = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			//סיכום כמות שעות עבודה
 			ts =TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			h_m= ts.TotalHours.ToString().Split(Char2Split,2);

@@ -263,7 +263,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime_Decimal()
         {
             string[] Array_Tmp;
-            char[] delimiterChars = { '.' };
+            char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string OverTime_General_1 = base.Fields["Sum_Total_Ov_1"].Tag.ToString();
             string OverTime_General_2 = base.Fields["Sum_Total_Ov_2"].Tag.ToString();

@@ -18,7 +18,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			string[] Total_OverTime=null;
 			// Separator for cutting the text of TotalHours into whole hours and fraction; a limit
 			// of 2 keeps at most two parts.
-			char[] dot ={ '.' };
+			char[] dot =System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// These tags hold pay group ids set by GetOverTimeDesc, which has to run before this
 			// method or the columns cannot be matched.
 			string Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
@@ -41,8 +41,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllOverTime[cl, 3]);
 					// The hours come from the integer part of TotalHours rather than ts.Hours, so
 					// totals over a day still show in full: 1530 minutes gives TotalHours 25.5,
-					// cut at '.' to "25", plus ts.Minutes 30, giving "25:30". This expects
-					// TotalHours to be written with '.' as the decimal separator.
+					// cut at the decimal separator to "25", plus ts.Minutes 30, giving "25:30".
 					Total_OverTime = ts.TotalHours.ToString().Split(dot, 2);
 					Fields["Sum_Mid_Total_Ov_1"].Value =
 					Convert.ToInt32(Total_OverTime[0]).ToString("00")

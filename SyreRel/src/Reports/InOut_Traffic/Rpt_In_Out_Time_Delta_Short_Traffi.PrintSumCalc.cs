@@ -60,7 +60,7 @@ namespace SyreRel.Reports.InOut_Traffic {
 		{
 			//----------------------
 			split = null;
-			DelimStr = (".").ToCharArray();
+			DelimStr = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			//----------------------
 			ts = TimeSpan.FromMinutes(SyreRel.ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			split = ts.TotalHours.ToString().Split(DelimStr, 2);

@@ -18,7 +18,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// The hours:minutes form takes the text before this separator as whole hours. A whole
 			// number of hours has no separator, so Split returns one element and index 0 is still
 			// valid.
-			char[] charTime = ".".ToCharArray();
+			char[] charTime = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 	
 			// The source value is minutes. For example, 1530 minutes gives TotalHours 25.5.
 			ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllWorkTime);

@@ -215,7 +215,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime_Decimal()
         {
             string[] T;
-            char[] delimitiersbox = { '.' };
+            char[] delimitiersbox = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // The Tag of each Sum_Total_Ov_n field holds the category key, compared as text with
             // column 1 of each TotalAllOverTime row. A null Tag throws here.
@@ -240,8 +240,8 @@ namespace SyreRel.Reports.InOut_Traffic
 
                     // Column 3 is in minutes.
                     ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[k, 3]));
-                    // The whole hours come from splitting the TotalHours text on '.'. This assumes
-                    // the current culture prints '.' as its decimal separator.
+                    // The whole hours come from splitting the TotalHours text on the current culture's
+                    // decimal separator.
                     T = ts.TotalHours.ToString().Split(delimitiersbox, 2);
                     // Example: 150 minutes gives TotalHours 2.5. The split yields "2", which
                     // becomes "02", and with ts.Minutes of 30 the field shows "02:30". Hours are

@@ -18,7 +18,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] SplitOne = null;
-            char[] Split = ".".ToCharArray();
+            char[] Split = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string OvIdOne = Fields["Sum_Total_Ov_1"].Tag.ToString();
             string OvIdTwo = Fields["Sum_Total_Ov_2"].Tag.ToString();
@@ -40,8 +40,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // The hour part comes from the integer part of TotalHours, not from ts.Hours,
                     // so totals of a day or more keep counting. For example, 1500 minutes gives
                     // TotalHours 25, which shows as "25:00", and 150 minutes gives "2.5", which
-                    // shows as "02:30". The split relies on the current culture writing a dot as
-                    // the decimal separator.
+                    // shows as "02:30".
                     SplitOne = ts.TotalHours.ToString().Split(Split, 2);
                     Fields["Sum_Mid_Total_Ov_1"].Value = Convert.ToInt32(SplitOne[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
                     // A zero total is left blank here, while the per-row fields show "-".

@@ -55,7 +55,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] tstring = null;
-            char[] W = { '.' };
+            char[] W = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region Summary
 

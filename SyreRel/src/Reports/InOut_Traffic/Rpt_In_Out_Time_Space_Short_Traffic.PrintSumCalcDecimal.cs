@@ -15,7 +15,7 @@ namespace SyreRel.Reports.InOut_Traffic {
 		/// </summary>
 		private void PrintSumCalc_Decimal() {
 			string[] parts = null;
-			char[] delimiters = ".".ToCharArray();
+			char[] delimiters = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			parts = ts.TotalHours.ToString().Split(delimiters, 2);
 			// Decimal hours with at most two decimals: 90 minutes gives "1.5" and 100 minutes

@@ -226,7 +226,7 @@ namespace SyreRel.Reports.InOut_Traffic
         void Get_Total_OverTime_Decimal() 
         {
             string[] tempSplittedString = null;
-            char[] myCharSet = ".".ToCharArray();
+            char[] myCharSet = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // The tags are read once, before the loop, because they hold the category keys the
             // rows are matched against. Each of the six fields must have a non-null Tag, or

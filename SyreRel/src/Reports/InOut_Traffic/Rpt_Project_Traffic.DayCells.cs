@@ -19,7 +19,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             
             string[] Regime = null;
-            char[] Point = ".".ToCharArray();
+            char[] Point = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // These tags hold the GroupPay_Id values set by GetOverTimeDesc, one per column.
             string IsOverTimeExist = Fields["Sum_Total_Ov_1"].Tag.ToString();

@@ -23,12 +23,12 @@ namespace SyreRel.Reports.InOut_Traffic
     {
       string[] tmpSplit = null;
       // The separator array used by every Split call below.
-      Char[] TmpPoint = ".".ToCharArray();
+      Char[] TmpPoint = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
       //------------- Gen info all Daily In out for report ---------------------
       ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
-      // Whole hours come from the text of TotalHours cut at the first '.', and the minutes from
+      // Whole hours come from the text of TotalHours cut at the decimal separator, and the minutes from
       // ts.Minutes. Hours are not capped at 24, so 1500 minutes prints "25:00" and 125 minutes
-      // prints "02:05". The cut assumes the current culture writes '.' as the decimal separator.
+      // prints "02:05".
       // Split with a count of 2 yields at most two parts, and only the first is used.
       tmpSplit = ts.TotalHours.ToString().Split(TmpPoint, 2);
       Fields["Sum_Total_InOut"].Value = Convert.ToInt32(tmpSplit[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -14,14 +14,14 @@ namespace SyreRel.Reports.InOut_Traffic
         void PrintSumCalc_Decimal()
         {
             string[] z = null;
-            char[] Dot = ".".ToCharArray();
+            char[] Dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             //-------
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
             // Whole hours come from the integer part of TotalHours, not ts.Hours, so totals past
             // one day keep counting. For example, 1530 minutes gives TotalHours 25.5, so z[0] is
             // "25" and ts.Minutes is 30, which prints "25:30"; ts.Hours would give 1. The split
-            // expects TotalHours to be written with '.' as the decimal separator, and Split(Dot,
-            // 2) keeps at most two parts.
+            // uses the current culture's decimal separator, and Split(Dot, 2) keeps at most two
+            // parts.
             z = ts.TotalHours.ToString().Split(Dot, 2);
             // "0.##" prints decimal hours with up to two places. For example, 150 minutes gives
             // "2.5", 100 minutes gives "1.67", and 0 gives "0".

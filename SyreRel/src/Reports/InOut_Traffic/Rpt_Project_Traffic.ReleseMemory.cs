@@ -252,7 +252,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] SumTime = null;
             // Splitting with a count of 2 gives at most the whole part and the fraction. A whole
             // number such as 3 gives a single part, which is still at index 0.
-            char[] clang = ".".ToCharArray();
+            char[] clang = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // input From General Sum
             string Input_Over_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
@@ -279,10 +279,9 @@ namespace SyreRel.Reports.InOut_Traffic
                     // The (int) cast unboxes, so the element must be a boxed int; any other
                     // numeric type throws InvalidCastException.
                     ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]));
-                    // The whole-hour part comes from splitting TotalHours on "." rather than from
+                    // The whole-hour part comes from splitting TotalHours at the decimal separator rather than from
                     // ts.Hours, so totals past one day keep counting: 1530 minutes gives 25.5,
-                    // then "25", then "25:30". This assumes the current culture writes "." as the
-                    // decimal separator.
+                    // then "25", then "25:30".
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Mid_Total_Ov_1"].Value = Convert.ToInt32(SumTime[0].ToString()).ToString("00") + ":" + ts.Minutes.ToString("00");
                     // A zero total prints as an empty field instead of "00:00".

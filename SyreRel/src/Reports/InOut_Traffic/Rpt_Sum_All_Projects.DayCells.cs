@@ -57,7 +57,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 
 			string[] arrItem =null ;
-			char[] Separator = ".".ToCharArray();
+			char[] Separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			ts = TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.SumTotalAllMainProjects[CountEmp4Calc-1,1]));
 			// TotalHours is split at "." so that hours past 24 are kept, which ts.Hours would
@@ -164,7 +164,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void Get_Total_OverTime()
 		{
 			string[] arrItem =null ;
-			char[] Separator = ".".ToCharArray();
+			char[] Separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			// The Tags are set by GetOverTimeDesc, which must run first and fill all six columns.
 			// A Tag that is still null throws here.

@@ -26,7 +26,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // Splitting TotalHours on "." keeps only its whole-hour part, so totals over 24 hours
             // print in full. For example, 1650 minutes gives TotalHours 27.5, then "27", then
             // "27:30". A whole-hour value has no "." and comes back from the split unchanged.
-            char[] D = ".".ToCharArray();
+            char[] D = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string sOv_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
             string sOv_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();

@@ -220,7 +220,7 @@ namespace SyreRel.Reports.InOut_Traffic {
         /// </summary>
         private void PrintSumAllCalc() {
             string[] ArrFullTime = null;
-            char[] chr = ".".ToCharArray();
+            char[] chr = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Whole hours come from TotalHours, not ts.Hours, so totals of 24 hours or more are
             // not wrapped into days. For example, 1530 minutes gives TotalHours 25.5, which splits
             // to "25", and ts.Minutes is 30, so the field shows "25:30".
@@ -243,7 +243,7 @@ namespace SyreRel.Reports.InOut_Traffic {
         /// </summary>
         private void PrintSumCalc() {
             string[] ArrFullTime = null;
-            char[] chr = ".".ToCharArray();
+            char[] chr = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             ts = TimeSpan.FromMinutes(Convert.ToDouble(ItemSubProj[CountItemSubProj, 1]));
             ArrFullTime = ts.TotalHours.ToString().Split(chr, 2);
             Fields["Sum_Total_InOut"].Value = Convert.ToInt32(ArrFullTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

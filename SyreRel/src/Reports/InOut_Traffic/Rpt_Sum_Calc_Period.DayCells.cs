@@ -97,7 +97,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // The whole hours are taken as the text before the first "." of TotalHours. For
             // example, 135 minutes gives TotalHours 2.25, so Ex[0] is "2" and the cell shows
             // "02:15".
-            Char[] c = ".".ToCharArray();
+            Char[] c = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string Sum_T1 = (base.Fields["Sum_Total_Ov_1"].Tag).ToString();
             string Sum_T2 = (base.Fields["Sum_Total_Ov_2"].Tag).ToString();

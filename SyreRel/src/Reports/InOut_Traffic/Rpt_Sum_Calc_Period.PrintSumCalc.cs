@@ -14,7 +14,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] words = null;
-            char[] delimiterChars = { '.' };
+            char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // TimeSpan.FromMinutes turns the minute total into a span, so both whole hours and
             // leftover minutes can be read from one value.

@@ -288,7 +288,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             #region CalTimesContract
             string[] Ar = null;
-            char[] splitter = ".".ToCharArray();
+            char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region Total OvertTime
             ts = System.TimeSpan.FromMinutes(TmpCalcSum[8]);
@@ -331,7 +331,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             #region CalTimesContract
             string[] Ar = null;
-            char[] splitter = ".".ToCharArray();
+            char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string Code1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
             string Code2 = Fields["Sum_Total_Ov_2"].Tag.ToString();

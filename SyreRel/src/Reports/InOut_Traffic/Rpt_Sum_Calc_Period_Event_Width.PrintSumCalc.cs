@@ -18,7 +18,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc()
 		{
             string[] Traffic_Sum1 = null;
-            char[] splitter = { '.' };
+            char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // TimeSpan.Minutes is only the 0-59 remainder, so the hours must come from TotalHours.
             // The hours part is taken as the text before the first '.' of TotalHours. For example,
             // 150 minutes gives "2.5", which becomes "02", and with 30 minutes the field shows

@@ -19,7 +19,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             #region Print SumCalc Number
             string[] TextClock = null;
-            char[] CharSplit = ".".ToCharArray();
+            char[] CharSplit = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             //---ชั่วโมงทำงาน
             ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);

@@ -77,7 +77,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] strValue = { };
-            char[] Splitter = ".".ToCharArray();
+            char[] Splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             //Total Overtime All
             string strOv1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
             string strOv2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
@@ -108,9 +108,6 @@ namespace SyreRel.Reports.InOut_Traffic
                     //End Mid Value
 
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
-                    // The split only works while TotalHours.ToString() uses "." as its decimal
-                    // separator. Under a culture that writes a comma, the whole string stays in
-                    // strValue[0] and Convert.ToInt32 throws on a fractional hour count.
                     strValue = ts.TotalHours.ToString().Split(Splitter, 2);
                     this.Fields["Sum_Total_Ov_1"].Value = Convert.ToInt32(strValue[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
                     if (this.Fields["Sum_Total_Ov_1"].Value.ToString() == "00:00")

@@ -17,7 +17,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// The split keeps only the whole-hour part of TotalHours. Minutes come from
 			// ts.Minutes, so the hours are not capped at 24. For example, 1565 minutes gives
 			// TotalHours 26.083, shown as "26:05".
-			char[] separator = ".".ToCharArray();
+			char[] separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			// A value of 125 minutes gives TotalHours 2.0833. That splits to "2" and shows as
 			// "02:05". Past 99 hours the "00" format widens, so 6000 minutes shows as "100:00".

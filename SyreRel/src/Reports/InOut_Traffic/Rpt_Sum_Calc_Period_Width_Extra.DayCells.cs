@@ -88,7 +88,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			#region Total_OverTime
 			string[] SplitTotalOverTime = null;
-			char[] SepEventHour = ".".ToCharArray();
+			char[] SepEventHour = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// Only the first six pay group columns are read here. Columns 7 to 10 get a Tag from
 			// GetOverTimeDesc but are never filled.
 			string Sum_Total_Ov_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();

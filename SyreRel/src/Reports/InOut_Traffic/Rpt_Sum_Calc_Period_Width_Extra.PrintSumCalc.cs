@@ -17,7 +17,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			string[] st_Tmp=null;
 			
 			//setting to seperate the time fromat of 99:99
-			char[] separator = ".".ToCharArray();
+			char[] separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			// Split with a limit of 2 keeps only the whole hours in st_Tmp[0]. A whole number of
 			// hours has no "." and gives one element, which is still read as index 0.

@@ -29,7 +29,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] SplitHour = null;
             // Splits the decimal text of TotalHours at its first '.', so element 0 is the whole
             // number of hours.
-            char[] splitter = {'.'};
+            char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // Whole hours to print. It comes from TotalHours, not TimeSpan.Hours, so totals of 24
             // hours or more are not wrapped into days. For example, 1500 minutes prints as

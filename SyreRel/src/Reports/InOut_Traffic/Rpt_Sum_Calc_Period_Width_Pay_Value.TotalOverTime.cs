@@ -78,7 +78,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			string h_rate;
 			string [] hs ;
-			char[] delimiters = ".".ToCharArray(); 
+			char[] delimiters = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray(); 
 			int SumMin = 0;
 			decimal temp = new decimal(0.00);
 			string Ctegory_Pay_Pay1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
@@ -198,7 +198,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void Get_Total_OverTime()
 		{
 			string [] Temp_TOverTime;
-			char[] delimiters2 = ".".ToCharArray(); 
+			char[] delimiters2 = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray(); 
 			string Ctegory_Pay_Pay1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
 			string Ctegory_Pay_Pay2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
 			string Ctegory_Pay_Pay3 = Fields["Sum_Total_Ov_3"].Tag.ToString();

@@ -74,7 +74,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void Get_Total_OverTime_Decimal()
 		{
 			string[] Str = null;
-			char[] Splitter = { '.' };
+			char[] Splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// Each Sum_Total_Ov_n field's Tag holds the category id for that column. Ids are
 			// compared as strings, so the Tag and column 1 of TotalAllOverTime must render the
 			// same text, for example "7" and "7".
@@ -233,7 +233,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void Get_All_Total_OverTime_Decimal()
 		{
 			string[] Str = null;
-			char[] Splitter = { '.' };
+			char[] Splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			ts = System.TimeSpan.FromMinutes(TmpCalcSum[8]);
 			Txt_Total_All_Ov_1.Text = ts.TotalHours.ToString("0.##");
@@ -255,7 +255,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void Get_All_Total_OverTime()
 		{
 			string[] Str = null;
-			char[] Splitter = { '.' };
+			char[] Splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			// The hour part comes from TotalHours, not ts.Hours, so totals over a day are not
 			// wrapped. For example, 1530 minutes gives TotalHours 25.5, which prints as "25:30".
@@ -325,7 +325,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
 		{
 			string[] Str = null;
-			char[] Splitter = { '.' };
+			char[] Splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// The category ids are read from the field Tags once, before the loop, and compared
 			// against column 1 of each row.
 			string Tmp_Sum_Total_Ov_1_Id = ((object)this.Fields["Sum_Total_Ov_1"].Tag).ToString();

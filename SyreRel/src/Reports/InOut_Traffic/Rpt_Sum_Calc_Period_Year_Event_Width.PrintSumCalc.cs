@@ -17,13 +17,12 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc()
 		{
 			string[] strHour=null;
-			char[] splitter = {'.'};
+			char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			
 			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			// Hours are taken as the whole part of TotalHours, so totals beyond one day are not
 			// wrapped. For example, 125 minutes gives TotalHours 2.0833, which splits to "2" and
-			// shows as "02:05". 6000 minutes shows as "100:00". This relies on '.' being the
-			// decimal separator in the current culture's number format.
+			// shows as "02:05". 6000 minutes shows as "100:00".
 			strHour = ts.TotalHours.ToString().Split(splitter,2);
 			// ts.Minutes holds only the 0-59 remainder, so the hour part must come from TotalHours
 			// rather than ts.Hours.

@@ -17,7 +17,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc_Decimal() 
 		{
 			String[] str = null;
-			Char[] delimiter = ".".ToCharArray();
+			Char[] delimiter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // Source values are in minutes. TimeSpan.FromMinutes followed by TotalHours turns them
             // into fractional hours. For example, 150 minutes becomes 2.5, and "0.##" prints it as

@@ -220,7 +220,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] sResultTime = null;
-            char[] cDot = { '.' };
+            char[] cDot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             //------------------------ Print Total -------------------------//
             //-------------------- Sum ALL on one Project ------------------//
             this.ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
@@ -353,7 +353,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] sResultTime = null;
-            char[] cDot = { '.' };
+            char[] cDot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // A field whose Tag is null throws here, so every Sum_Total_Ov_1..6 field needs a Tag
             // set.
             string sOver1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();

@@ -76,7 +76,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             #region Calc Total OverTime
             string[] Parse = null;
-            char[] p = ".".ToCharArray();
+            char[] p = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             #region Get ID OverTime
             // The Tags are set by GetOverTimeDesc, so that method must run first; a Tag that is
             // still null makes ToString throw here. If the PayGroup table has fewer than six rows,
@@ -106,8 +106,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // TotalHours is fractional, so its text is split at the first '.' and only the
                     // whole-hour part is kept; minutes come from ts.Minutes. Example: 150 minutes
                     // gives TotalHours 2.5, Parse[0] "2", shown as "02:30". Hours are not wrapped
-                    // at 24, so 1500 minutes shows as "25:00". The split relies on the current
-                    // culture writing '.' as the decimal separator.
+                    // at 24, so 1500 minutes shows as "25:00".
                     Parse = ts.TotalHours.ToString().Split(p, 2);
                     Fields["Sum_Mid_Total_Ov_1"].Value = (Convert.ToInt32(Parse[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
                     // A zero duration is shown as an empty cell instead of "00:00".

@@ -211,7 +211,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] spLabel = null;
-            char[] stChLabel = ".".ToCharArray();
+            char[] stChLabel = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
             // This first split uses only this pass's work time, and its result is overwritten
             // before it is read, so it has no effect on the output.
@@ -224,11 +224,9 @@ namespace SyreRel.Reports.InOut_Traffic
             if (ClsCalc.Sum_All_Clac.TotalAllWorkTime > 0)
             {
                 ts = TimeSpan.FromMinutes(TmpCalcSum[0]);
-                // The hours come from the text of TotalHours cut at the first '.', so 150 minutes
+                // The hours come from the text of TotalHours cut at the decimal separator, so 150 minutes
                 // gives "2.5" and then "2", and 3000 minutes gives "50". Hours are not capped at
-                // 24, so a total of several days still shows as hours such as "50:00". The '.' cut
-                // relies on the current culture writing a '.' decimal point. Under a ',' culture,
-                // "2,5" is not split and Convert.ToInt32 throws.
+                // 24, so a total of several days still shows as hours such as "50:00".
                 spLabel = Convert.ToString(ts.TotalHours).Split(stChLabel, 2);
                 // The hours go through Convert.ToInt32 and "00" formatting, so single figures gain
                 // a leading zero, as in 2 hours 30 minutes shown as "02:30". ts.Minutes is the

@@ -18,7 +18,7 @@ namespace SyreRel.Reports.InOut_Traffic
       // Each Sum_Total_Ov_n Tag must already be set by GetOverTimeDesc; a null Tag throws at
       // ToString below.
       string[] Full_Time_split = null;
-        char[] splitter = ".".ToCharArray();
+        char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
         string Over_Time_Ajira = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
         string Over_Time_Haftime = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
         string Over_Time_Nje_ya_saa = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
@@ -33,9 +33,8 @@ namespace SyreRel.Reports.InOut_Traffic
           if (ClsCalc.Sum_All_Clac.TotalAllOverTime[OverTi, 1].ToString().Equals(Over_Time_Ajira.ToString()))
           {//1
             this.ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[OverTi, 3]);
-            // TotalHours is a double, so splitting its text on "." keeps the whole hours; e.g. 125
-            // minutes gives 2.0833 and then "02". Under a culture whose decimal separator is not
-            // ".", the whole text is passed to Convert.ToInt32 instead.
+            // TotalHours is a double, so splitting its text at the decimal separator keeps the whole
+            // hours; e.g. 125 minutes gives 2.0833 and then "02".
             Full_Time_split = this.ts.TotalHours.ToString().Split(splitter, 2);
             // The hours part can pass 24 because it comes from TotalHours, so 1500 minutes shows
             // as "25:00"; only the minutes come from the TimeSpan component.

@@ -12,7 +12,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		//סיכום חישובים
 		private void PrintSumCalc()
 		{
-			string[] Time = null; char[] delimiterChars = ".".ToCharArray();
+			string[] Time = null; char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			Fields["Sum_Total_Count_Employes"].Value = EmpCount.ToString();
 			
@@ -28,10 +28,10 @@ namespace SyreRel.Reports.InOut_Traffic
 			if (ClsCalc.Sum_All_Clac.TotalAllWorkTime > 0)
 			{
 				ts = TimeSpan.FromMinutes(TmpCalcSum[0]);
-				// Whole hours come from splitting TotalHours at "." and minutes from ts.Minutes
+				// Whole hours come from splitting TotalHours at the decimal separator and minutes from ts.Minutes
 				// (0-59). For example, 90 minutes gives TotalHours 1.5, so "1" and 30, shown as
 				// "01:30". 6000 minutes gives "100:00", because "00" only pads and never
-				// truncates. The split assumes TotalHours is written with a "." separator.
+				// truncates.
 				Time = ts.TotalHours.ToString().Split(delimiterChars, 2);
 				Fields["Sum_Mid_Total_InOut"].Value = Convert.ToInt32(Time[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 				Fields["Sum_Total_InOut"].Value = Convert.ToInt32(Time[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
