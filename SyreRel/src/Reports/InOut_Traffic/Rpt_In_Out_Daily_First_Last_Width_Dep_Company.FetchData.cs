@@ -129,6 +129,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Out_1"].Value = ClsTraffic.AllTraffCalc[CountTraff + 1][1, 1].ToString();
                 ClsTraffic.AllTraffCalc[CountTraff + 1][1, 1] = "";
                 Fields["Total_In_Out_1"].Value = "-";
+                Fields["Total_All_Not_Present"].Value = "-";
                 ClsTraffic.AllTraffCalc[CountTraff + 1][1, 2] = "";
               }             
               else
