@@ -65,7 +65,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
 					// When a later row carries the same tag, it overwrites this value. The last
 					// matching row wins.
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[41, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[41, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[41, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[2].ToString())
@@ -74,56 +74,56 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
 					// Each branch writes only its own column, so columns DetailsFld 40 to 49 stay
 					// in step with tag slots 0 to 9.
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[42, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[42, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[42, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[3].ToString())
 				{
 					//PayGroup3 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[43, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[43, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[43, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[4].ToString())
 				{
 					//PayGroup4 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[44, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[44, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[44, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[5].ToString())
 				{
 					//PayGroup5 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[45, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[45, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[45, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[6].ToString())
 				{
 					//PayGroup6 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[46, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[46, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[46, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[7].ToString())
 				{
 					//PayGroup7 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[47, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[47, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[47, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[8].ToString())
 				{
 					//PayGroup8 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[48, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[48, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[48, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[9].ToString())
 				{
 					//PayGroup9 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[49, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[49, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[49, 0]].Value = "-";
 				}
 			}
@@ -198,63 +198,63 @@ namespace SyreRel.Reports.InOut_Traffic
 				{
 					//PayGroup1 (OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[51, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[51, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[51, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[2].ToString())
 				{
 					//PayGroup2 (WT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[52, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[52, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[52, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[3].ToString())
 				{
 					//PayGroup3 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[53, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[53, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[53, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[4].ToString())
 				{
 					//PayGroup4 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[54, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[54, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[54, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[5].ToString())
 				{
 					//PayGroup5 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[55, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[55, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[55, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[6].ToString())
 				{
 					//PayGroup6 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[56, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[56, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[56, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[7].ToString())
 				{
 					//PayGroup7 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[57, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[57, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[57, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[8].ToString())
 				{
 					//PayGroup8 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[58, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[58, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[58, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[9].ToString())
 				{
 					//PayGroup9 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[59, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[59, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[59, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[10].ToString())
@@ -263,70 +263,70 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
 					// Category slots 10 to 19 have no pay group counterpart. They exist only in
 					// this second section, which is why it loops to 20 rather than 10.
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[60, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[60, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[60, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[11].ToString())
 				{
 					//PayGroup11 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[61, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[61, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[61, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[12].ToString())
 				{
 					//PayGroup12 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[62, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[62, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[62, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[13].ToString())
 				{
 					//PayGroup13 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[63, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[63, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[63, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[14].ToString())
 				{
 					//PayGroup14 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[64, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[64, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[64, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[15].ToString())
 				{
 					//PayGroup15 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[65, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[65, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[65, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[16].ToString())
 				{
 					//PayGroup16 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[66, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[66, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[66, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[17].ToString())
 				{
 					//PayGroup17 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[67, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[67, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[67, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[18].ToString())
 				{
 					//PayGroup18 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[68, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[68, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[68, 0]].Value = "-";
 				}
 				else if (ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[19].ToString())
 				{
 					//PayGroup19 (Non OT)
 					ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[i, CountTraff, 0]));
-					if (ts.TotalMinutes > 0) Fields[DetailsFld[69, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					if (ts.TotalMinutes > 0) Fields[DetailsFld[69, 0]].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 					else Fields[DetailsFld[69, 0]].Value = "-";
 				}
 			}
