@@ -185,7 +185,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region Total Break
 
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
             Fields[DetailsFld[70, 2]].Value = ts.TotalHours.ToString("0.##");
             TmpSumCalc[7] += Convert.ToDouble(Fields[DetailsFld[70, 2]].Value);
@@ -228,8 +228,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields[DetailsFld[73, 2]].Value = "";
             }
 
-            // This block reads the same source as row 70 but writes to row 74 and adds to its own
-            // total in TmpSumCalc[11].
+            // Row 74 adds to its own total in TmpSumCalc[11].
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
             Fields[DetailsFld[74, 2]].Value = ts.TotalHours.ToString("0.##");

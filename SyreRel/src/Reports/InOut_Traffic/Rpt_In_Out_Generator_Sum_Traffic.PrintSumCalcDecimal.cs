@@ -159,7 +159,7 @@ namespace SyreRel.Reports.InOut_Traffic
             Fields[DetailsFld[21, 2]].Value = ClsCalc.Sum_All_Clac.TotalException.ToString();
             Fields[DetailsFld[21, 4]].Value = TmpSumCalc[5];
 
-            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             ss = ts.TotalHours.ToString().Split(charSeparators, 2);
             Fields[DetailsFld[70, 2]].Value = ts.TotalHours.ToString("0.##");
             TmpSumCalc[7] += Convert.ToDouble(Fields[DetailsFld[70, 2]].Value);

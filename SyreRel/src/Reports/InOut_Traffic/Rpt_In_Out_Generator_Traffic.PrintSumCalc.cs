@@ -99,7 +99,7 @@ namespace SyreRel.Reports.InOut_Traffic
             SumAlaClac[6] = ClsCalc.Sum_All_Clac.TotalException.ToString();
 
             /*************************************************************/
-            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             splitt = ts.TotalHours.ToString().Split(delimiter, 2);
             // Tags 75 onward read SumAlaClac[8] onward in this order. Reordering these assignments
             // changes which total each tag shows.
@@ -154,8 +154,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
             splitt = ts.TotalHours.ToString().Split(delimiter, 2);
-            // This is the same source total as the one above at SumAlaClac[8], stored again at
-            // index 12 for its own slot and tag.
+            // Stored at index 12 for its own slot and tag.
             this.Fields[DetailsFld[79, 2]].Value = Convert.ToInt32(splitt[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             SumAlaClac[12] = this.Fields[DetailsFld[79, 2]].Value.ToString();
 

@@ -81,7 +81,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
 
 			/*סה"כ שעות בהפסקה ששולמו כולל ימים שההגעה שלהם מחושבת*/
-			ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+			ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			Myary = ts.TotalHours.ToString().Split(Mymark, 2); // מחלק עפ"י ספרות עשרונית
 			Fields[DetailsFld[75, 2]].Value = ts.TotalHours.ToString("0.##");
 
