@@ -146,6 +146,8 @@ namespace SyreRel.Reports.InOut_Traffic
                                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0, CountTraff]));
                                     if (ts.TotalMinutes > 0) this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                     else this.Fields["Total_WorkTime_In_Pay"].Value = "-";
+                                    this.Fields["Total_All_Time_Contract_Break"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
+                                    this.Fields["Ov_1"].Value = "-"; this.Fields["Ov_2"].Value = "-"; this.Fields["Ov_3"].Value = "-"; this.Fields["Ov_4"].Value = "-"; this.Fields["Ov_5"].Value = "-"; this.Fields["Ov_6"].Value = "-";
                                     // Advancing CountTraff moves to the next day. A day with one
                                     // or two pairs always fits in a single row.
                                     CountTraff++;
@@ -173,6 +175,8 @@ namespace SyreRel.Reports.InOut_Traffic
                                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0, CountTraff]));
                                     if (ts.TotalMinutes > 0) this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                     else this.Fields["Total_WorkTime_In_Pay"].Value = "-";
+                                    this.Fields["Total_All_Time_Contract_Break"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-"; this.Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
+                                    this.Fields["Ov_1"].Value = "-"; this.Fields["Ov_2"].Value = "-"; this.Fields["Ov_3"].Value = "-"; this.Fields["Ov_4"].Value = "-"; this.Fields["Ov_5"].Value = "-"; this.Fields["Ov_6"].Value = "-";
                                     CountTraff++;
 									break;
 								// Days with three or more pairs take several rows, two pairs per
