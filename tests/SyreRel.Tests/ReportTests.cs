@@ -295,5 +295,16 @@ namespace SyreRel.Tests
                 Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
             })));
         }
+
+        [Fact]
+        public void ShiftReportShowsTheMissingTimeUnderItsTotal()
+        {
+            // Code 251: four hours on a Sunday of an 08:00 contract leave 04:00 missing.
+            CreateAgreement();
+            Punch(1300, Sunday, "08:00", "12:00");
+            string page = RunReport("Rpt_Period_26", Sunday, Sunday).Single();
+            Assert.Contains("חוסר ~ 04:00", page);
+            db.Exec(ClearAgreement);
+        }
     }
 }
