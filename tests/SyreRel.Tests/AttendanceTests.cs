@@ -490,5 +490,20 @@ namespace SyreRel.Tests
             Import("TA-3100", 4, f => Ui.Get<Janus.Windows.EditControls.UIComboBox>(f, "Cbo_Select_Month").SelectedIndex = 0);
             Assert.Equal("05:0=08:00 05:1=16:15", Times(1100, Sunday, Sunday.AddDays(6)));
         }
+
+        [Fact]
+        public void CancellingTheSaveQuestionKeepsTheUnsavedTimesOnTheCard()
+        {
+            FrmMain main = Start();
+            ControlTraffic card = OpenCard(main, Sunday, Sunday.AddDays(6));
+            SheetView s = Sheet(card);
+            s.Cells[1, 0].Text = "09:00";
+            Ui.Call(card, "SprTraff_EditChange", null, null);
+            Ui.Run(() => Ui.Get<UltraTree>(main, "TreeAllEmployee").GetNodeByKey("F1100").Selected = true, null, DialogResult.Cancel);
+            Assert.Contains(Ui.Messages, m => m.Contains("לא נשמרו שינויים"));
+            Assert.Equal(7, s.RowCount);
+            Assert.Equal("09:00", s.Cells[1, 0].Text);
+            main.Dispose();
+        }
     }
 }
