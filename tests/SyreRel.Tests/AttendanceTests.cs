@@ -505,5 +505,27 @@ namespace SyreRel.Tests
             Assert.Equal("09:00", s.Cells[1, 0].Text);
             main.Dispose();
         }
+
+        [Fact]
+        public void AnEventRangeFromDecemberIntoJanuaryIsRefused()
+        {
+            db.Exec("DELETE FROM PayCategory WHERE Pay_Id = 1100; INSERT INTO PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (1100, N'מחלה', 1, 1, 'Red', 0, 0)");
+            FrmMain main = Start();
+            ControlTraffic card = OpenCard(main, new DateTime(2023, 12, 24), new DateTime(2024, 1, 6));
+            SheetView s = Sheet(card);
+            s.SetActiveCell(4, 3);
+            Tool(card, "Event", f => f.BeginInvoke(new Action(() =>
+            {
+                Janus.Windows.GridEX.GridEX grid = Ui.Get<Janus.Windows.GridEX.GridEX>(f, "Gridx_Events");
+                grid.Find(grid.RootTable.Columns["Pay_Id"], Janus.Windows.GridEX.ConditionOperator.Equal, 1100, -1, 1);
+                Ui.Get<CalendarCombo>(f, "Time_FinishEvent").Value = new DateTime(2024, 1, 2);
+                Ui.Call(f, "CmdSaveInPay_Click", null, EventArgs.Empty);
+                f.Close();
+            })));
+            foreach (string m in Ui.Messages) log.WriteLine("MSG " + m);
+            Assert.NotEqual("1100", s.Cells[8, 3].Tag.ToString());
+            Assert.Contains(Ui.Messages, m => m.Contains("החוצה את החודש"));
+            main.Dispose();
+        }
     }
 }
