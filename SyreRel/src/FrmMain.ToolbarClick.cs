@@ -1164,7 +1164,7 @@ namespace SyreRel
                                         // The all-employee tree is cleared first so the rebuild
                                         // does not duplicate nodes.
                                         TreeAllEmployee.Nodes.Clear();
-                                        Cls_Init_Func.Init_Emp_Tree_AllEmp(TreeAllEmployee,false);
+                                        Cls_Init_Func.Init_Emp_Tree_AllEmp(TreeAllEmployee,!Cls_Init_Func.AdminAccess);
                                         Cls_Init_Func.TreeEmpAfterSelect(Gridx_List, TreeEmpList, TreeEmpList.ActiveNode.Key);
                                         PanGrid.Text = TreeEmpList.ActiveNode.Text.Trim();
                                         Gridx_List.Refresh();
@@ -1309,7 +1309,7 @@ namespace SyreRel
                                 }
 
                                 TreeAllEmployee.Nodes.Clear();
-                                Cls_Init_Func.Init_Emp_Tree_AllEmp(TreeAllEmployee,false);
+                                Cls_Init_Func.Init_Emp_Tree_AllEmp(TreeAllEmployee,!Cls_Init_Func.AdminAccess);
                                 Cls_Init_Func.TreeEmpAfterSelect(Gridx_List, TreeEmpList, TreeEmpList.ActiveNode.Key);
                                 PanGrid.Text = TreeEmpList.ActiveNode.Text.Trim();
                                 Gridx_List.Refresh();
@@ -1383,7 +1383,8 @@ namespace SyreRel
                             ToolbarsMain.Tools["Rpt_Project_4"].SharedProps.Enabled = false;
                             ToolbarsMain.Tools["Rpt_Project_5"].SharedProps.Enabled = false;
 
-                            // The argument true is passed here. The Edit and New paths pass false.
+                            // The argument true is passed here. The Edit and New paths pass it
+                            // only for users without admin access.
                             Cls_Init_Func.Init_Emp_Tree_AllEmp(TreeAllEmployee,true);
                             PanChildCompanyDep.Closed = true;
                             PanChildAllEmployee.Closed = false;
