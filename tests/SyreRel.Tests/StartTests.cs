@@ -130,5 +130,17 @@ namespace SyreRel.Tests
             main.Dispose();
             Assert.Contains("OT125", page);
         }
+
+        [Fact]
+        public void AnEmployeeIsListedOnceWhenAnotherDepartmentHasASubDepartmentOfTheSameId()
+        {
+            db.Exec("INSERT INTO Sub_Department (Factory_Id, Department_Id, SubDepartment_Id, Name, Description) VALUES (1, 1, 1, N'בוקר', ''), (1, 2, 1, N'ערב', '');" +
+                "UPDATE Employee SET Sub_Dep_Id = 1 WHERE Emp_Id = 11");
+            FrmMain main = Start(admin => Login(admin, "Dana", "secret"));
+            Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey("D1-F1").Selected = true);
+            GridEX grid = Ui.Get<GridEX>(main, "Gridx_List");
+            Assert.Equal(2, grid.RowCount);
+            main.Dispose();
+        }
     }
 }
