@@ -315,5 +315,18 @@ namespace SyreRel.Tests
             Assert.Equal("כביש 6", db.Scalar("SELECT Name FROM Projects WHERE Project_Id = 1003").ToString().Trim());
             main.Dispose();
         }
+
+        [Fact]
+        public void ProjectTreeLeavesOutTheActionOfAnInactiveProject()
+        {
+            db.Exec("DELETE FROM Projects_Action WHERE Action_Id = 1005; INSERT INTO ProjectGroup (Group_Id, Name, Description) VALUES (1000, N'לקוחות', '');" +
+                "INSERT INTO Projects (Project_Id, Group_Id, Active, Name, Description, Budget, Quntity_Hour, Hour_Rate, Cost, Total_Value_Budjet, Over_Head, Indirect_Cost, Date_Start, Date_Finish, Color_Id, Note) " +
+                "VALUES (1004, 1000, 0, N'מגדל', '', 0, 0, 0, 0, 0, 0, 0, '2024-01-01', '2050-01-01', 'White', '');" +
+                "INSERT INTO Projects_Action (Action_Id, Project_Id, Group_Id, Active, Name) VALUES (1005, 1004, 1000, 1, N'יציקה')");
+            FrmMain main = StartProjects("F1000");
+            Assert.Null(Ui.Get<UltraTree>(main, "TreeProjects").GetNodeByKey("A1005"));
+            main.Dispose();
+            db.Exec("DELETE FROM Projects_Action WHERE Action_Id = 1005");
+        }
     }
 }
