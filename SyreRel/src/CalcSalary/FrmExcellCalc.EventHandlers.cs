@@ -136,7 +136,7 @@ namespace SyreRel.CalcSalary
             System.Data.DataTable[] arrDT;
             System.Data.DataColumn[] dc;
             System.Data.DataColumn CurDd;
-            System.Data.IDataReader result;
+            System.Data.IDataReader result = null;
             System.Data.IDbCommand dbcmd;
 
 
@@ -190,12 +190,10 @@ namespace SyreRel.CalcSalary
                 result = dbcmd.ExecuteReader();
                 while (result.Read())
                 {
-                    // The key is Department_Id followed by Factory_Id, both trimmed, with no
-                    // separator. For example, department "5" in factory "12" gives "512". The
-                    // loading-row handlers must build the lookup key in the same order. Two pairs
-                    // that join to the same text collide on the primary key, so Rows.Add throws
-                    // and the sub-department table is never loaded.
-                    arrDT[1].Rows.Add(result["Department_Id"].ToString().Trim() + result["Factory_Id"].ToString().Trim(), result["Name"].ToString().Trim());
+                    // The key is Department_Id followed by Factory_Id, both trimmed, joined by a
+                    // "|" separator. For example, department "5" in factory "12" gives "5|12". The
+                    // loading-row handlers must build the lookup key in the same order.
+                    arrDT[1].Rows.Add(result["Department_Id"].ToString().Trim() + "|" + result["Factory_Id"].ToString().Trim(), result["Name"].ToString().Trim());
                 }
                 result.Close();
 
@@ -219,9 +217,9 @@ namespace SyreRel.CalcSalary
                 result = dbcmd.ExecuteReader();
                 while (result.Read())
                 {
-                    // The key is SubDepartment_Id, then Department_Id, then Factory_Id, matching
-                    // the order used for the Sub_Dep_Id lookup when rows load.
-                    arrDT[2].Rows.Add(result["SubDepartment_Id"].ToString().Trim() + result["Department_Id"].ToString().Trim() + result["Factory_Id"].ToString().Trim(), result["Name"].ToString().Trim());
+                    // The key is SubDepartment_Id, then Department_Id, then Factory_Id, joined by
+                    // "|", matching the order used for the Sub_Dep_Id lookup when rows load.
+                    arrDT[2].Rows.Add(result["SubDepartment_Id"].ToString().Trim() + "|" + result["Department_Id"].ToString().Trim() + "|" + result["Factory_Id"].ToString().Trim(), result["Name"].ToString().Trim());
                 }
                 result.Close();
 
@@ -229,6 +227,10 @@ namespace SyreRel.CalcSalary
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString(), "שגיאה בהעברה לשכר", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (result != null && !result.IsClosed) result.Close();
             }
         }
 
@@ -251,7 +253,7 @@ namespace SyreRel.CalcSalary
                     else e.Row.Cells["Factory_Id"].Text = "";
 
 
-                    DataRow2FindFactDep = dtsFactDepName.Tables["DepName"].Rows.Find(e.Row.Cells["Department_Id"].Value.ToString().Trim() + e.Row.Cells["Factory_Id"].Value.ToString().Trim());
+                    DataRow2FindFactDep = dtsFactDepName.Tables["DepName"].Rows.Find(e.Row.Cells["Department_Id"].Value.ToString().Trim() + "|" + e.Row.Cells["Factory_Id"].Value.ToString().Trim());
                     if (DataRow2FindFactDep != null)
                     {
                         e.Row.Cells["Department_Id"].Text = DataRow2FindFactDep["Name"].ToString().Trim();
@@ -261,7 +263,7 @@ namespace SyreRel.CalcSalary
 
 
 
-                    DataRow2FindFactDep = dtsFactDepName.Tables["SubDepName"].Rows.Find(e.Row.Cells["Sub_Dep_Id"].Value.ToString().Trim() + e.Row.Cells["Department_Id"].Value.ToString().Trim() + e.Row.Cells["Factory_Id"].Value.ToString().Trim());
+                    DataRow2FindFactDep = dtsFactDepName.Tables["SubDepName"].Rows.Find(e.Row.Cells["Sub_Dep_Id"].Value.ToString().Trim() + "|" + e.Row.Cells["Department_Id"].Value.ToString().Trim() + "|" + e.Row.Cells["Factory_Id"].Value.ToString().Trim());
                     if (DataRow2FindFactDep != null)
                     {
                         e.Row.Cells["Sub_Dep_Id"].Text = DataRow2FindFactDep["Name"].ToString().Trim();
