@@ -371,7 +371,7 @@ namespace SyreRel.CalcSalary
 
                                 if (_reader["Field_Name"].ToString().Trim() == "Cat")
                                 {
-                                    if (NegativFormat > 0)
+                                    if (NegativFormat > 0 && Table_Emp_Salary_Table[i] != null)
                                     {
                                         MethodOut = Get_Negative_Symbol(MethodOut, System.Convert.ToInt32(Table_Emp_Salary_Table[i].Rows[0]["Type_Value"]));
                                     }
