@@ -265,10 +265,12 @@ namespace SyreRel
         /// </summary>
         private void Read_Excell_Orange()
         {
+            Microsoft.Office.Interop.Excel.Application xlApp = null;
             try
             {
                 Microsoft.Office.Interop.Excel.Application oXL;
                 oXL = new Microsoft.Office.Interop.Excel.ApplicationClass();
+                xlApp = oXL;
                 string xlPath = "";
                 string xlSheetName = "";
                 int NumRows = 0;
@@ -422,6 +424,14 @@ namespace SyreRel
             catch (Exception Error)
             {
                 MessageBox.Show(Error.Message.ToString(), "שגיאת בעדכון קובץ תנועות סלולרי", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                if (xlApp != null)
+                {
+                    xlApp.Workbooks.Close();
+                    xlApp.Quit();
+                }
             }
         }
 
