@@ -25,11 +25,11 @@ namespace SyreRel
         /// <param name="GetFileName"></param>
         private void Read_Excell_Employee_In_Out(string GetFileName)
         {
-            
+            Microsoft.Office.Interop.Excel.Application excelApp = null;
             try
             {
 
-                Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
+                excelApp = new Microsoft.Office.Interop.Excel.Application();
                 
                 String Dte_Str = ""; String Time_In_Str =""; String Time_Out_Str ="";
                 String Badge_Num_Str = ""; String File_Name = ""; String Comm_Str = ""; String Event_Str = "";
@@ -301,15 +301,24 @@ namespace SyreRel
             {
                 MessageBox.Show(ex.Message.ToString(), "שגיאת בעדכון קובץ תנועות סלולרי", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            finally
+            {
+                if (excelApp != null)
+                {
+                    excelApp.Workbooks.Close();
+                    excelApp.Quit();
+                }
+            }
         }
 
 
         //******************************************************                                        
         private void Btn_Read_Excell_Obmerio()
         {
+            Microsoft.Office.Interop.Excel.Application excelApp = null;
             try
             {
-                Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application();
+                excelApp = new Microsoft.Office.Interop.Excel.Application();
 
                 String Dte = ""; 
                 String TimeStr_In = "";
@@ -510,12 +519,19 @@ namespace SyreRel
                 Progress_Records.Value = 0;
                 Progress_Records.Visible = false;
 
-                excelApp = null;
                 System.Windows.Forms.MessageBox.Show("קובץ תנועות סלולרי עודכן בהצלחה", "עדכון סלולרי", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message.ToString(), "שגיאת בעדכון קובץ תנועות סלולרי", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (excelApp != null)
+                {
+                    excelApp.Workbooks.Close();
+                    excelApp.Quit();
+                }
             }
 
 

@@ -468,6 +468,7 @@ namespace SyreRel
         /// </summary>
         private void Read_Excell_Pelephone()
         {
+            Microsoft.Office.Interop.Excel.Application xlApp = null;
             try
             {
 
@@ -475,6 +476,7 @@ namespace SyreRel
                 Microsoft.Office.Interop.Excel.Application oXL;
 
                 oXL = new Microsoft.Office.Interop.Excel.Application();
+                xlApp = oXL;
                 string tmpReturnString = "";
                 string ExcellLine = "";
                 int Iline = 0;
@@ -731,6 +733,14 @@ namespace SyreRel
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message.ToString(), "שגיאת בעדכון קובץ תנועות סלולרי", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                if (xlApp != null)
+                {
+                    xlApp.Workbooks.Close();
+                    xlApp.Quit();
+                }
             }
         }
 
