@@ -314,5 +314,23 @@ namespace SyreRel.Tests
             form.Close();
             main.Dispose();
         }
+
+        [Fact]
+        public void ACatFieldWithASignFormatDoesNotStopTheExcelExport()
+        {
+            db.Exec("UPDATE Salary_General_Comp_Format SET Cbo_Components_Negativ = 2 WHERE Salary_Id BETWEEN 1400 AND 1401;" +
+                "INSERT INTO SalaryFormat (SalaryFormat_Id_Group, Salary_Format_Id, Field_Name, Field_Type, Posiaion, Length, Const, Alignment, Space_Char) VALUES (1400, 4, 'Cat', '0', 1, 3, '', 1, '0')");
+            FrmMain main = Start();
+            CalcSalary.FrmExcellCalc form = new CalcSalary.FrmExcellCalc();
+            Choose(form, 1400, true);
+            string listed = null;
+            Ui.Run(() => Ui.Call(form, "Btn_Start_Calc_Salary_Click", form, EventArgs.Empty), f => listed = Exceptions(f, "Btn_Ok_Any_Case"));
+
+            Assert.Equal("בת לוי;", listed);
+            string sheet = File.ReadAllText(Path.Combine(folder, "pay03"));
+            Assert.Contains("<Cell><Data ss:Type=\"String\">00150</Data></Cell><Cell><Data ss:Type=\"String\">000</Data></Cell>", sheet);
+            form.Close();
+            main.Dispose();
+        }
     }
 }
