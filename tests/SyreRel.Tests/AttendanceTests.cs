@@ -483,6 +483,14 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void AMidnightPunchIsStoredAt2359OfTheDayBefore()
+        {
+            PutFile("Sorce Path", "2024-03-05.txt", "1,kq,1100,2024-03-05 08:00:00,0)\r\n1,kq,1100,2024-03-06 00:00:00,1)\r\n");
+            Import("Custom-1");
+            Assert.Equal("05:0=08:00 05:1=23:59", Times(1100, Sunday, Sunday.AddDays(6)));
+        }
+
+        [Fact]
         public void ImportReadsAnExcelSheetOfInAndOutTimes()
         {
             PutFile("Backup Path", "emp_in_out.xlsx", "");
