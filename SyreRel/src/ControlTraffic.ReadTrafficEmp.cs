@@ -48,7 +48,7 @@ namespace SyreRel
                 int Exc = 1;
                 string[] DateString = null;
                 // Splits TotalHours for day totals.
-                char[] delimit = ".".ToCharArray();
+                char[] delimit = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
                 TimeSpan tsTotal, ts1, ts2;
 
 

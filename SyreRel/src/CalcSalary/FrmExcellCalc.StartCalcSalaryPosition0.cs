@@ -38,7 +38,7 @@ namespace SyreRel.CalcSalary
                 TimeSpan compOv;
 
                 string[] CompSDate = null;
-                char[] delimiter = ".".ToCharArray();
+                char[] delimiter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
                 double Tmp1 = 0;
                 decimal Tmp2 = 0;
@@ -240,7 +240,7 @@ namespace SyreRel.CalcSalary
                                         {
                                             Tmp1 = Convert.ToDouble(CurrentPay);
                                             compOv = TimeSpan.FromMinutes(Convert.ToDouble(CurrentPay));
-                                            // The split assumes "." is the current culture's
+                                            // The split is at the current culture's
                                             // decimal separator in TotalHours.ToString().
                                             CompSDate = compOv.TotalHours.ToString().Split(delimiter, 2);
                                             // Hours come from TotalHours, so whole days fold into

@@ -158,7 +158,7 @@ namespace SyreRel.CalcSalary
                 bool IsEmptyString = false;
                 TimeSpan TimeSpanValue;
                 String[] ArrCaltTime = null;
-                char[] SplitDot = ".".ToCharArray();
+                char[] SplitDot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
                 double ValueCheck = 0;
                 decimal DecValues = 0;
                 string Month = "";
@@ -344,9 +344,8 @@ namespace SyreRel.CalcSalary
                                         {
                                             // TotalHours keeps hours past 24: 1500 minutes gives
                                             // "25" + TimeSaparate + "00", and 150 gives "02" +
-                                            // TimeSaparate + "30". The split at '.' assumes the
-                                            // current culture prints TotalHours with a dot;
-                                            // otherwise the whole text reaches Convert.ToInt32.
+                                            // TimeSaparate + "30". The split is at the current
+                                            // culture's decimal separator, which TotalHours.ToString() writes.
                                             ValueCheck = Convert.ToDouble(CalcData);
                                             TimeSpanValue = TimeSpan.FromMinutes(Convert.ToDouble(CalcData));
                                             ArrCaltTime = TimeSpanValue.TotalHours.ToString().Split(SplitDot, 2);

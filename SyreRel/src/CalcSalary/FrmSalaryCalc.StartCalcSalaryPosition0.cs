@@ -40,7 +40,7 @@ namespace SyreRel.CalcSalary
                 bool Next_2_File = false;
                 TimeSpan Ts;
                 string[] parts = null;
-                char[] delimiters = ".".ToCharArray();
+                char[] delimiters = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
                 Int32 TotalMin = 0;
                 decimal RdTotalH = 0;
                 string TmpDay = "", TmpMonth = "", TmpYear = "";

@@ -50,7 +50,7 @@ namespace SyreRel.CalcSalary
                 bool Tmp_Msg_Component_Emp_Zero = false;
                 TimeSpan t;
                 string[] word = null;
-                char[] splitCharacters = ".".ToCharArray();
+                char[] splitCharacters = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
                 double TmpInt = 0;
                 decimal Tmp_Dec_Caculate;

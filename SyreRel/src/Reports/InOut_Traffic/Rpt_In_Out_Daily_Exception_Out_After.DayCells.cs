@@ -80,7 +80,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             //>> ויה ןמ ומכ
             string[] StrTemp = null;
-            char[] delimiterChars = {'.' };
+            char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // These tags hold the pay group ids that GetOverTimeDesc sets, so that method has to
             // run first. A tag that was never set is null and reads as an empty string here.
@@ -102,10 +102,9 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     //--------------------------
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
-                    // TotalHours is split at '.' to keep the whole hours, so sums of a day or more
-                    // are not wrapped. For example, 1530 minutes gives TotalHours 25.5, which is
-                    // shown as "25:30". This relies on the current culture writing '.' as the
-                    // decimal separator.
+                    // TotalHours is split at the decimal separator to keep the whole hours, so sums
+                    // of a day or more are not wrapped. For example, 1530 minutes gives TotalHours
+                    // 25.5, which is shown as "25:30".
                     StrTemp = ts.TotalHours.ToString().Split(delimiterChars, 2);
 
                     this.Fields["Sum_Mid_Total_Ov_1"].Value = Convert.ToInt32(StrTemp[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

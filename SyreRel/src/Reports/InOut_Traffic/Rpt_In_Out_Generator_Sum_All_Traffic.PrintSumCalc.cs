@@ -15,7 +15,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc()
 		{
 			string[] sStr=null;
-			char[] ch=".".ToCharArray();
+			char[] ch=System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			int i;
 
 			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllWorkTime);

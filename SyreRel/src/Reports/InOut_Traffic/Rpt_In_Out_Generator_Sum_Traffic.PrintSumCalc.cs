@@ -18,9 +18,8 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc()
 		{
 			string[] SplitHours=null;
-			// Splitting on '.' drops the fractional hours only when the current culture writes
-			// TotalHours with a dot as the decimal separator.
-			char[] SpiltChar= ".".ToCharArray();
+			// Splitting on the current culture's decimal separator drops the fractional hours.
+			char[] SpiltChar= System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			#region Work Time - Total For All Days
 			ts=TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);

@@ -13,7 +13,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
 
             string[] splitt = null;
-            char[] delimiter = ".".ToCharArray();
+            char[] delimiter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             string[] SumAlaClac = new string[50];
 
 
