@@ -43,7 +43,7 @@ namespace SyreRel
 				if(!AgStatutory)
 					ts=System.TimeSpan.Parse(Cls_Ag.InOut.Time_In_Hour_Before_Time[DayWeek].ToString("HH:mm"));
 				else
-					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time.ToShortTimeString());
+					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time.ToString("HH:mm"));
 					
 				//if First_in==true
 				if(InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].FirstInTime & 
@@ -75,7 +75,7 @@ namespace SyreRel
 				if(!AgStatutory)
 					ts=System.TimeSpan.Parse(Cls_Ag.InOut.Time_In_Hour_Late_Time[DayWeek].ToString("HH:mm"));
 				else
-					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Late_Time.ToShortTimeString());
+					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Late_Time.ToString("HH:mm"));
 					
 				//if First_in==true
 				if(InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].FirstInTime & 
@@ -106,7 +106,7 @@ namespace SyreRel
 				if(!AgStatutory)
 					ts=System.TimeSpan.Parse(Cls_Ag.InOut.Time_In_Hour_Before_Time_In_Pay[DayWeek].ToString("HH:mm"));
 				else
-					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time_In_Pay.ToShortTimeString());
+					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time_In_Pay.ToString("HH:mm"));
 		
 				// An InTime of 0 means there is no arrival punch, and such a punch is ignored for
 				// both In_Pay sections.
@@ -215,8 +215,8 @@ namespace SyreRel
 				}
 				else
 				{
-					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time_In_Pay.ToShortTimeString());
-					ts_1=System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString());
+					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time_In_Pay.ToString("HH:mm"));
+					ts_1=System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm"));
 				}
 
 				if(InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime>0)
@@ -281,15 +281,15 @@ namespace SyreRel
 				if(!AgStatutory)
 					ts=System.TimeSpan.Parse(Cls_Ag.InOut.Time_Out_Hour_Before_Time[DayWeek].ToString("HH:mm"));
 				else
-					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Before_Time.ToShortTimeString());
+					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Before_Time.ToString("HH:mm"));
 						
 				if(!AgStatutory)
 				{
 					// A finish time earlier than the start time in the agreement means the shift
 					// crosses midnight. Comparing clock minutes is enough because both values are
 					// times of day.
-					if(System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[DayWeek].ToShortTimeString()).TotalMinutes<
-						System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+					if(System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[DayWeek].ToString("HH:mm")).TotalMinutes<
+						System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToString("HH:mm")).TotalMinutes)
 					{
 						AgreeDayAfterDay=true;
 					}
@@ -298,8 +298,8 @@ namespace SyreRel
 				}
 				else
 				{
-					if(System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToShortTimeString()).TotalMinutes<
-						System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+					if(System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToString("HH:mm")).TotalMinutes<
+						System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
 					{
 						AgreeDayAfterDay=true;
 					}
@@ -361,12 +361,12 @@ namespace SyreRel
 				if(!AgStatutory)
 					ts=System.TimeSpan.Parse(Cls_Ag.InOut.Time_Out_Hour_Late_Time[DayWeek].ToString("HH:mm"));
 				else
-					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Late_Time.ToShortTimeString());
+					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Late_Time.ToString("HH:mm"));
 						
 				if(!AgStatutory)
 				{
-					if(System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[DayWeek].ToShortTimeString()).TotalMinutes<
-						System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+					if(System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[DayWeek].ToString("HH:mm")).TotalMinutes<
+						System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToString("HH:mm")).TotalMinutes)
 					{
 						AgreeDayAfterDay=true;
 					}
@@ -375,8 +375,8 @@ namespace SyreRel
 				}
 				else
 				{
-					if(System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToShortTimeString()).TotalMinutes<
-						System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+					if(System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToString("HH:mm")).TotalMinutes<
+						System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
 					{
 						AgreeDayAfterDay=true;
 					}
@@ -430,14 +430,14 @@ namespace SyreRel
 				}
 				else
 				{
-					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Before_Time_In_Pay.ToShortTimeString());
-					ts_1=System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToShortTimeString());
+					ts=System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Before_Time_In_Pay.ToString("HH:mm"));
+					ts_1=System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToString("HH:mm"));
 				}
 
 				if(!AgStatutory)
 				{
-					if(System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[DayWeek].ToShortTimeString()).TotalMinutes<
-						System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+					if(System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[DayWeek].ToString("HH:mm")).TotalMinutes<
+						System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToString("HH:mm")).TotalMinutes)
 					{
 						AgreeDayAfterDay=true;
 					}
@@ -446,8 +446,8 @@ namespace SyreRel
 				}
 				else
 				{
-					if(System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToShortTimeString()).TotalMinutes<
-						System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+					if(System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToString("HH:mm")).TotalMinutes<
+						System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
 					{
 						AgreeDayAfterDay=true;
 					}

@@ -172,7 +172,7 @@ namespace SyreRel
                         // below to measure overlap with the gaps.
                         if (Cls_Ag.BreakInCard_2.Chk_Active_BreakInCard_Time_Break[(int)DayWeek])
                         {
-                            SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_2.Time_BreakInCard_Time_Break[(int)DayWeek].ToShortTimeString()).TotalMinutes);
+                            SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_2.Time_BreakInCard_Time_Break[(int)DayWeek].ToString("HH:mm")).TotalMinutes);
                         }
                         // With one pair the employee never clocked out, so the whole break is
                         // deducted from paid time.
@@ -198,8 +198,8 @@ namespace SyreRel
                             SyreRel.ClsCalc.TmpCalc_2 = 0;
                             for (idx = 0; idx < ix - 1; idx += 1)
                             {
-                                SyreRel.ClsCalc.ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_2[(int)DayWeek].ToShortTimeString());
-                                SyreRel.ClsCalc.ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_2[(int)DayWeek].ToShortTimeString());
+                                SyreRel.ClsCalc.ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_2[(int)DayWeek].ToString("HH:mm"));
+                                SyreRel.ClsCalc.ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_2[(int)DayWeek].ToString("HH:mm"));
                                 // Case one: the whole window lies inside the gap from out[idx] to
                                 // in[idx+1], so the full window counts. Example: window 720–750,
                                 // gap 715–760, so 30 counts.
@@ -242,7 +242,7 @@ namespace SyreRel
                         SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(SyreRel.ClsCalc.ts_1.TotalMinutes) - Convert.ToInt32(SyreRel.ClsCalc.ts.TotalMinutes);
                         if (Cls_Ag.BreakInCard_2.Chk_Active_BreakInCard_Time_Break[(int)DayWeek])
                         {
-                            SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_2.Time_BreakInCard_Time_Break[(int)DayWeek].ToShortTimeString()).TotalMinutes);
+                            SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BreakInCard_2.Time_BreakInCard_Time_Break[(int)DayWeek].ToString("HH:mm")).TotalMinutes);
                         }
                         // With one pair and a paid break, the break is still subtracted from paid
                         // time, the same as the unpaid single-pair case, and no break total is
@@ -261,8 +261,8 @@ namespace SyreRel
                             SyreRel.ClsCalc.TmpCalc_2 = 0;
                             for (idx = 0; idx < ix - 1; idx += 1)
                             {
-                                SyreRel.ClsCalc.ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_2[(int)DayWeek].ToShortTimeString());
-                                SyreRel.ClsCalc.ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_2[(int)DayWeek].ToShortTimeString());
+                                SyreRel.ClsCalc.ts = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Start_Break_In_Card_2[(int)DayWeek].ToString("HH:mm"));
+                                SyreRel.ClsCalc.ts_1 = TimeSpan.Parse(Cls_Ag.BaseBreak.Time_Finish_Break_In_Card_2[(int)DayWeek].ToString("HH:mm"));
                                 if (SyreRel.ClsCalc.ts.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[(int)idx].OutTime && SyreRel.ClsCalc.ts_1.TotalMinutes <= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[idx + 1].InTime)
                                 {
                                     SyreRel.ClsCalc.TmpCalc_2 += Convert.ToInt32(SyreRel.ClsCalc.ts_1.TotalMinutes) - Convert.ToInt32(SyreRel.ClsCalc.ts.TotalMinutes);
@@ -425,7 +425,7 @@ namespace SyreRel
                         SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(SyreRel.ClsCalc.ts_1.TotalMinutes) - Convert.ToInt32(SyreRel.ClsCalc.ts.TotalMinutes);
                         if (Cls_Ag_Stat.BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break)
                         {
-                            SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()).TotalMinutes);
+                            SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToString("HH:mm")).TotalMinutes);
                         }
                         if (ix == 1 && !SyreRel.ClsCalc.TimeHasToWorkForBreak && !SyreRel.ClsCalc.TimeHasToWorkUntilBreakStart)
                         {
@@ -447,8 +447,8 @@ namespace SyreRel
                             SyreRel.ClsCalc.TmpCalc_2 = 0;
                             for (idx = 0; idx < ix - 1; idx += 1)
                             {
-                                SyreRel.ClsCalc.ts = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Start_Break_In_Card_2.ToShortTimeString());
-                                SyreRel.ClsCalc.ts_1 = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Finish_Break_In_Card_2.ToShortTimeString());
+                                SyreRel.ClsCalc.ts = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Start_Break_In_Card_2.ToString("HH:mm"));
+                                SyreRel.ClsCalc.ts_1 = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Finish_Break_In_Card_2.ToString("HH:mm"));
                                 if (SyreRel.ClsCalc.ts.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[(int)idx].OutTime && SyreRel.ClsCalc.ts_1.TotalMinutes <= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[idx + 1].InTime)
                                 {
                                     SyreRel.ClsCalc.TmpCalc_2 += Convert.ToInt32(SyreRel.ClsCalc.ts_1.TotalMinutes) - Convert.ToInt32(SyreRel.ClsCalc.ts.TotalMinutes);
@@ -487,7 +487,7 @@ namespace SyreRel
                         SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(SyreRel.ClsCalc.ts_1.TotalMinutes) - Convert.ToInt32(SyreRel.ClsCalc.ts.TotalMinutes);
                         if (Cls_Ag_Stat.BreakInCard_2_Stat.Chk_Active_BreakInCard_Time_Break)
                         {
-                            SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToShortTimeString()).TotalMinutes);
+                            SyreRel.ClsCalc.TmpCalc_1 = Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BreakInCard_2_Stat.Time_BreakInCard_Time_Break.ToString("HH:mm")).TotalMinutes);
                         }
                         // A single pair subtracts the break from paid time here as well.
                         if (ix == 1 && !SyreRel.ClsCalc.TimeHasToWorkForBreak && !SyreRel.ClsCalc.TimeHasToWorkUntilBreakStart)
@@ -503,8 +503,8 @@ namespace SyreRel
                             SyreRel.ClsCalc.TmpCalc_2 = 0;
                             for (idx = 0; idx < ix - 1; idx += 1)
                             {
-                                SyreRel.ClsCalc.ts = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Start_Break_In_Card_2.ToShortTimeString());
-                                SyreRel.ClsCalc.ts_1 = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Finish_Break_In_Card_2.ToShortTimeString());
+                                SyreRel.ClsCalc.ts = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Start_Break_In_Card_2.ToString("HH:mm"));
+                                SyreRel.ClsCalc.ts_1 = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.Time_Finish_Break_In_Card_2.ToString("HH:mm"));
                                 if (SyreRel.ClsCalc.ts.TotalMinutes >= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[(int)idx].OutTime && SyreRel.ClsCalc.ts_1.TotalMinutes <= InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[idx + 1].InTime)
                                 {
                                     SyreRel.ClsCalc.TmpCalc_2 += Convert.ToInt32(SyreRel.ClsCalc.ts_1.TotalMinutes) - Convert.ToInt32(SyreRel.ClsCalc.ts.TotalMinutes);

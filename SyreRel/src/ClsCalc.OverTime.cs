@@ -33,15 +33,15 @@ namespace SyreRel
             // ts holds band 1's length here. The event loop below also divides by it, whatever
             // group an event goes to, so this must be set before that loop. It is reassigned only
             // from band 2 onward. The length is stored as a time of day and turned into a TimeSpan
-            // through its short time text, so seconds are not carried. For example, 01:30 gives 90
+            // through its "HH:mm" text, so seconds are not carried. For example, 01:30 gives 90
             // minutes.
             if (!AgStatutory)
 
-                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_1[DayWeek].ToShortTimeString());
+                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_1[DayWeek].ToString("HH:mm"));
 
             else
 
-                ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_1.ToShortTimeString());
+                ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_1.ToString("HH:mm"));
 
             #region Cls_EventOT_PS
 
@@ -2722,11 +2722,11 @@ namespace SyreRel
                     // needed. The regular agreement again reads the DayWeek row.
                     if (!AgStatutory)
 
-                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_2[DayWeek].ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_2[DayWeek].ToString("HH:mm"));
 
                     else
 
-                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_2.ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_2.ToString("HH:mm"));
 
                     // A zero-length band 2 passes the whole remainder to band 3.
                     if (ts.TotalMinutes > 0)
@@ -2916,11 +2916,11 @@ namespace SyreRel
                     // 20 on.
                     if (!AgStatutory)
 
-                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_3[DayWeek].ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_3[DayWeek].ToString("HH:mm"));
 
                     else
 
-                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_3.ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_3.ToString("HH:mm"));
 
                     // A zero-length band 3 passes everything to band 4.
                     if (ts.TotalMinutes > 0)
@@ -3100,11 +3100,11 @@ namespace SyreRel
                     // the DayWeek row.
                     if (!AgStatutory)
 
-                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_4[DayWeek].ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_4[DayWeek].ToString("HH:mm"));
 
                     else
 
-                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_4.ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_4.ToString("HH:mm"));
 
                     // A zero-length band 4 passes everything to band 5.
                     if (ts.TotalMinutes > 0)
@@ -3283,11 +3283,11 @@ namespace SyreRel
                     // Band 5 reads its length from Time_Hour_Range_5.
                     if (!AgStatutory)
 
-                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_5[DayWeek].ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_5[DayWeek].ToString("HH:mm"));
 
                     else
 
-                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_5.ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_5.ToString("HH:mm"));
 
                     // A zero-length band 5 passes everything to band 6.
                     if (ts.TotalMinutes > 0)
@@ -3464,11 +3464,11 @@ namespace SyreRel
                     // books 360 and leaves 140 unbooked.
                     if (!AgStatutory)
 
-                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_6[DayWeek].ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Hour_Range_6[DayWeek].ToString("HH:mm"));
 
                     else
 
-                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_6.ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Hour_Range_6.ToString("HH:mm"));
 
                     // If band 6 has zero length, the whole remainder at this point stays unbooked.
                     if (ts.TotalMinutes > 0)

@@ -18,9 +18,9 @@ namespace SyreRel
             // Normal agreements keep a time per weekday, indexed by DayWeek; statutory agreements
             // have a single time for all days.
             if (!AgStatutory)
-                ts = TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[DayWeek].ToShortTimeString());
+                ts = TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[DayWeek].ToString("HH:mm"));
             else
-                ts = TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString());
+                ts = TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm"));
             ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_FreeDay[i, 0] = GetDateStart;
             // Stored as minutes, e.g. an auto-pay time of 07:30 gives 450.
             ClsCalc.Sum_All_Over_Time.TotalAllDays_Hour_FreeDay[i, 1] = ts.TotalMinutes;

@@ -230,7 +230,7 @@ namespace SyreRel
                 // For an entry at or before the start hour, the rounding is taken back when the
                 // early minutes not counted in pay already cover it, so those minutes are not
                 // counted twice.
-                if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse((AgStatutory ? Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1 : Cls_Ag.BaseAgree.Time_Start_1[DayWeek]).ToShortTimeString()).TotalMinutes)
+                if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse((AgStatutory ? Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1 : Cls_Ag.BaseAgree.Time_Start_1[DayWeek]).ToString("HH:mm")).TotalMinutes)
                 {
                     // The subtraction is clamped at zero so the stored total never goes negative.
                     if (Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) >= (AgStatutory ? Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round : Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek]) - TmpCalc)
@@ -241,7 +241,7 @@ namespace SyreRel
                             ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                     }
                 }
-                else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= (AgStatutory ? Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round : Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek]) - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse((AgStatutory ? Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1 : Cls_Ag.BaseAgree.Time_Start_1[DayWeek]).ToShortTimeString()).TotalMinutes)
+                else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= (AgStatutory ? Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round : Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek]) - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse((AgStatutory ? Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1 : Cls_Ag.BaseAgree.Time_Start_1[DayWeek]).ToString("HH:mm")).TotalMinutes)
                 {
                     ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                 }
@@ -312,7 +312,7 @@ namespace SyreRel
                     }
                     // Same take-back as in the distance-rounding region, measured against the add
                     // total, with clamping at zero.
-                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToString("HH:mm")).TotalMinutes)
                     {
                         if (Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) >= Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc)
                         {
@@ -322,14 +322,14 @@ namespace SyreRel
                                 ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                         }
                     }
-                    else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+                    else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToString("HH:mm")).TotalMinutes)
                     {
                         ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                     }
                     // The same take-back is then applied to the reduce total, with the same test
                     // and clamping at zero, so an early entry covered by unpaid early minutes has
                     // neither adjustment.
-                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToString("HH:mm")).TotalMinutes)
                     {
                         if (Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) >= Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc)
                         {
@@ -339,7 +339,7 @@ namespace SyreRel
                                 ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Reduce[CountEmptyDay, 1] = 0;
                         }
                     }
-                    else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToShortTimeString()).TotalMinutes)
+                    else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag.InOut.UpDn_In_Total_Round[DayWeek] - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[DayWeek].ToString("HH:mm")).TotalMinutes)
                     {
                         ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Reduce[CountEmptyDay, 1] = 0;
                     }
@@ -365,7 +365,7 @@ namespace SyreRel
                         TmpCalc_1 = Convert.ToInt32(ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Reduce[CountEmptyDay, 1]);
                         ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Reduce[CountEmptyDay, 1] = TmpCalc_1 + TmpCalc;
                     }
-                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
                     {
                         if (Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) >= Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round - TmpCalc)
                         {
@@ -375,13 +375,13 @@ namespace SyreRel
                                 ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                         }
                     }
-                    else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+                    else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
                     {
                         ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                     }
                     // Take-back on the reduce total for the statutory settings, as in the
                     // agreement branch.
-                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
                     {
                         if (Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) >= Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round - TmpCalc)
                         {
@@ -391,7 +391,7 @@ namespace SyreRel
                                 ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Reduce[CountEmptyDay, 1] = 0;
                         }
                     }
-                    else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+                    else if ((Convert.ToInt32(ClsCalc.Sum_All_InOut_Before_After.TotalAllDays_In_Before_Time_Not_InPay[CountEmptyDay, 1]) <= Cls_Ag_Stat.InOut_Stat.UpDn_In_Total_Round - TmpCalc) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].InTime <= TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
                     {
                         ClsCalc.Sum_All_InOut_Round_In.TotalAllDays_All_Round_Minutes_Reduce[CountEmptyDay, 1] = 0;
                     }

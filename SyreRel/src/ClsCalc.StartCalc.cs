@@ -56,16 +56,15 @@ namespace SyreRel
                     Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
                     Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
                     // Agreement times are stored as DateTime values that carry a time of day.
-                    // Going through ToShortTimeString and TimeSpan.Parse turns them into minutes,
-                    // so a break of 00:30 gives 30 and a contract of 08:30 gives 510. The round
-                    // trip relies on the culture's short time format being one that TimeSpan.Parse
-                    // accepts, such as a 24-hour hh:mm.
-                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToShortTimeString()).TotalMinutes;
+                    // Going through ToString("HH:mm") and TimeSpan.Parse turns them into minutes,
+                    // so a break of 00:30 gives 30 and a contract of 08:30 gives 510, whatever the
+                    // culture's short time format.
+                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm")).TotalMinutes;
                     Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes;
+                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes;
                     Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()).TotalMinutes;
-                    ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToString("HH:mm")).TotalMinutes;
+                    ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                     SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
                     // A template-day value of 4 selects the free-day rules used further down. Only
                     // days with any other template count as contract days in
@@ -75,11 +74,11 @@ namespace SyreRel
                         SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 0] = GetDateStart;
                         SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                     }
-                    ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                    ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                     //ts = Time_Work_Contract
                     if (ts.TotalMinutes > ts_3.TotalMinutes)
                     {
-                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                         if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                         {
                             SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 0;
@@ -107,9 +106,9 @@ namespace SyreRel
                             // With a minimum set for free-day work, the automatic pay is granted
                             // only when paid time already reaches that minimum. Without a minimum
                             // (the else branch) it is always granted.
-                            if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToShortTimeString()).TotalMinutes))
+                            if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToString("HH:mm")).TotalMinutes))
                             {
-                                TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                 SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                 // The automatic free-day pay replaces paid time when all six
                                 // Cbo_Hour_Desc selectors of the day are 0. Otherwise it is added
@@ -127,7 +126,7 @@ namespace SyreRel
                         }
                         else
                         {
-                            TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                            TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                             SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                             if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_1[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_2[0] == 0 &&
                                 Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_3[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_4[0] == 0 &&
@@ -166,7 +165,7 @@ namespace SyreRel
                                 Get_Fix_Break(CountEmp, CountEmpDays, Traff, (Byte)DayWeekClcDay, false, System.Convert.ToInt32(SumByAllGeneral.TotalAllWorkTime_Present[CountEmpDays, 1]));
                                 // After a fixed break, if paid time still covers the weekday
                                 // contract, the day has no lack.
-                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                 if (ts.TotalMinutes <= System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]))
                                 {
                                     SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
@@ -270,9 +269,9 @@ namespace SyreRel
                             {
                                 if (Cls_Ag.FreeDay.Chk_Active_Min_TimeWork_No_WorkDay[(Byte)DayWeekClcDay])
                                 {
-                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Min_InWork_No_Work_Day[(Byte)DayWeekClcDay].ToShortTimeString()).TotalMinutes))
+                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Min_InWork_No_Work_Day[(Byte)DayWeekClcDay].ToString("HH:mm")).TotalMinutes))
                                     {
-                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[(Byte)DayWeekClcDay].ToShortTimeString()).TotalMinutes);
+                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[(Byte)DayWeekClcDay].ToString("HH:mm")).TotalMinutes);
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                         if (Cls_Ag.BaseAgree.Cbo_Hour_Desc_1[(Byte)DayWeekClcDay, 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_2[(Byte)DayWeekClcDay, 0] == 0 &&
                                             Cls_Ag.BaseAgree.Cbo_Hour_Desc_3[(Byte)DayWeekClcDay, 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_4[(Byte)DayWeekClcDay, 0] == 0 &&
@@ -285,7 +284,7 @@ namespace SyreRel
                                 }
                                 else
                                 {
-                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[(Byte)DayWeekClcDay].ToShortTimeString()).TotalMinutes);
+                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[(Byte)DayWeekClcDay].ToString("HH:mm")).TotalMinutes);
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                     if (Cls_Ag.BaseAgree.Cbo_Hour_Desc_1[(Byte)DayWeekClcDay, 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_2[(Byte)DayWeekClcDay, 0] == 0 &&
                                            Cls_Ag.BaseAgree.Cbo_Hour_Desc_3[(Byte)DayWeekClcDay, 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_4[(Byte)DayWeekClcDay, 0] == 0 &&
@@ -306,9 +305,9 @@ namespace SyreRel
                             {
                                 if (Cls_Ag_Stat.FreeDay_Stat.Chk_Active_Min_TimeWork_No_WorkDay)
                                 {
-                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToShortTimeString()).TotalMinutes))
+                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToString("HH:mm")).TotalMinutes))
                                     {
-                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                         if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_1[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_2[0] == 0 &&
                                             Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_3[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_4[0] == 0 &&
@@ -321,7 +320,7 @@ namespace SyreRel
                                 }
                                 else
                                 {
-                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                     if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_1[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_2[0] == 0 &&
                                            Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_3[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_4[0] == 0 &&
@@ -450,7 +449,7 @@ namespace SyreRel
                         {
                             // The unpaid break is added back to the day's total, so that the
                             // comparison with contract plus unpaid break stays balanced.
-                            InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[CountEmpDays].TotalAllDay += System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[(Byte)DayWeekClcDay].ToShortTimeString()).TotalMinutes);
+                            InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[CountEmpDays].TotalAllDay += System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[(Byte)DayWeekClcDay].ToString("HH:mm")).TotalMinutes);
                             if (InitArrayInOut.Row2EventFind != null)
                             {
                                 if (System.Convert.ToDecimal(InitArrayInOut.Row2EventFind["Multiply"]) != -3)
@@ -467,7 +466,7 @@ namespace SyreRel
                                     }
                                 }
                             }
-                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[(Byte)DayWeekClcDay].ToShortTimeString());
+                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[(Byte)DayWeekClcDay].ToString("HH:mm"));
                             // For matching sick events, the day fraction is the minutes divided by
                             // the weekday contract. For example, 240 / 480 gives 0.5. A multiply
                             // of 0 counts as an unpaid sick day and 0.5 as half an unpaid day.
@@ -538,9 +537,9 @@ namespace SyreRel
                             // date. The fraction is then chosen by the ConfigSystem flags 17 and
                             // 20, as set out below.
                             Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
-                            InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[CountEmpDays].TotalAllDay += System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes);
-                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
-                            ts_1 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[(Byte)DayWeekClcDay].ToShortTimeString());
+                            InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[CountEmpDays].TotalAllDay += System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes);
+                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
+                            ts_1 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[(Byte)DayWeekClcDay].ToString("HH:mm"));
                             // With flag 17 at 0, the fraction is 0.5 on any holiday, or 1 when
                             // column 1 of the holiday row equals the first name. With flag 17 set,
                             // the fraction is the minutes over the weekday contract, or 0.5 for
@@ -659,7 +658,7 @@ namespace SyreRel
                         InitArrayInOut.Row2StatutoryFind = InitArrayInOut.table[CountEmp, 1].Rows.Find(System.Convert.ToDateTime(GetDateStart).ToString("dd/MM/yyyy").Replace('/', '-') + "-" + InitArrayInOut.CalendarId[CountEmp].ToString());
                         if (InitArrayInOut.Row2StatutoryFind == null)
                         {
-                            ts_1 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                            ts_1 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                             //יום חסר בשגיאה
                             if (Cls_Ag.AgreePeriod.Cbo_Calc_Pay_Status == 2)
                             {
@@ -681,19 +680,19 @@ namespace SyreRel
                             }
 
                             Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
 
                             if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                             {
                                 if (Cls_Ag.FreeDay.Chk_Active_Min_TimeWork_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)])
                                 {
-                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Min_InWork_No_Work_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes))
+                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Min_InWork_No_Work_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes))
                                     {
-                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes);
+                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes);
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc;
                                         Get_Over_Time_FreeDay(CountEmp, CountEmptyDay, 0, System.Convert.ToByte(GetDateStart.DayOfWeek), TmpCalc, GetDateStart, false, BreakPayGroup);
@@ -701,7 +700,7 @@ namespace SyreRel
                                 }
                                 else
                                 {
-                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes);
+                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes);
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc;
                                     Get_Over_Time_FreeDay(CountEmp, CountEmptyDay, 0, System.Convert.ToByte(GetDateStart.DayOfWeek), TmpCalc, GetDateStart, false, BreakPayGroup);
@@ -719,23 +718,23 @@ namespace SyreRel
                             }
                             Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
                             Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()).TotalMinutes;
-                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToString("HH:mm")).TotalMinutes;
+                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                             SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
                             if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day != 4)
                             {
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 0] = GetDateStart;
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                             }
-                            ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                            ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                             //ts = Time_Work_Contract
                             if (ts.TotalMinutes > ts_3.TotalMinutes)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                 if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                                 {
                                     SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 0;
@@ -757,9 +756,9 @@ namespace SyreRel
                             {
                                 if (Cls_Ag_Stat.FreeDay_Stat.Chk_Active_Min_TimeWork_No_WorkDay)
                                 {
-                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToShortTimeString()).TotalMinutes))
+                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToString("HH:mm")).TotalMinutes))
                                     {
-                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc;
                                         Get_Over_Time_FreeDay(CountEmp, CountEmptyDay, 0, System.Convert.ToByte(GetDateStart.DayOfWeek), TmpCalc, GetDateStart, true, BreakPayGroup);
@@ -767,7 +766,7 @@ namespace SyreRel
                                 }
                                 else
                                 {
-                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = TmpCalc;
                                     Get_Over_Time_FreeDay(CountEmp, CountEmptyDay, 0, System.Convert.ToByte(GetDateStart.DayOfWeek), TmpCalc, GetDateStart, true, BreakPayGroup);
@@ -786,7 +785,7 @@ namespace SyreRel
                     if (InitArrayInOut.Row2StatutoryFind != null)
                     {
                         Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
-                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                         if (GetDateStart.ToShortDateString() != LastDateStatutoryRead)
                         {
                             LastDateStatutoryRead = GetDateStart.ToShortDateString();
@@ -909,23 +908,23 @@ namespace SyreRel
                             // paid becomes 480. The same rule also lowers 500 paid to 480.
                             if (Cls_Ag.ConditionAgree.Chk_Active_CompleteTime[(Byte)DayWeekClcDay])
                             {
-                                ts = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Min_Work[(Byte)DayWeekClcDay].ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Time_Pay[(Byte)DayWeekClcDay].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Min_Work[(Byte)DayWeekClcDay].ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Time_Pay[(Byte)DayWeekClcDay].ToString("HH:mm"));
                                 if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= ts.TotalMinutes)
                                 {
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = ts_1.TotalMinutes;
                                 }
                             }
                             Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                             // Lack is measured against the weekday contract. The comparison uses
                             // the day's factored worked time, and the difference subtracts paid
                             // time.
-                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[(Byte)DayWeekClcDay].ToShortTimeString());
+                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[(Byte)DayWeekClcDay].ToString("HH:mm"));
                             SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[CountEmpDays].Day_Date;
                             if (ts.TotalMinutes > System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime[CountEmpDays, 1]))
                             {
@@ -1082,8 +1081,8 @@ namespace SyreRel
                             {
                                 if (Cls_Ag.ConditionAgree.Chk_Active_CompleteTime[(Byte)DayWeekClcDay])
                                 {
-                                    ts = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Min_Work[(Byte)DayWeekClcDay].ToShortTimeString());
-                                    ts_1 = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Time_Pay[(Byte)DayWeekClcDay].ToShortTimeString());
+                                    ts = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Min_Work[(Byte)DayWeekClcDay].ToString("HH:mm"));
+                                    ts_1 = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Time_Pay[(Byte)DayWeekClcDay].ToString("HH:mm"));
                                     if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= ts.TotalMinutes)
                                     {
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = ts_1.TotalMinutes;
@@ -1094,17 +1093,17 @@ namespace SyreRel
                             // The holiday agreement is reloaded here from the row found for the
                             // current calendar day, so the contract read next is that day's.
                             Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
-                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                             if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day != 4)
                             {
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 0] = GetDateStart;
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                             }
-                            ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                            ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                             //ts = Time_Work_Contract
                             if (ts.TotalMinutes > ts_3.TotalMinutes)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                 if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                                 {
                                     SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 0;
@@ -1117,8 +1116,8 @@ namespace SyreRel
                             // against the contract.
                             if (Cls_Ag_Stat.ConditionAgree_Stat.Chk_Active_CompleteTime)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag_Stat.ConditionAgree_Stat.Time_Complete_Min_Work.ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag_Stat.ConditionAgree_Stat.Time_Complete_Time_Pay.ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag_Stat.ConditionAgree_Stat.Time_Complete_Min_Work.ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag_Stat.ConditionAgree_Stat.Time_Complete_Time_Pay.ToString("HH:mm"));
                                 if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= ts.TotalMinutes)
                                 {
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = ts_1.TotalMinutes;
@@ -1229,8 +1228,8 @@ namespace SyreRel
 
                             if (Cls_Ag_Stat.ConditionAgree_Stat.Chk_Active_CompleteTime)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag_Stat.ConditionAgree_Stat.Time_Complete_Min_Work.ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag_Stat.ConditionAgree_Stat.Time_Complete_Time_Pay.ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag_Stat.ConditionAgree_Stat.Time_Complete_Min_Work.ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag_Stat.ConditionAgree_Stat.Time_Complete_Time_Pay.ToString("HH:mm"));
                                 if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= ts.TotalMinutes)
                                 {
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = ts_1.TotalMinutes;
@@ -1241,23 +1240,23 @@ namespace SyreRel
                             // again after. Both reads use the same holiday row, so the later
                             // values are the ones kept.
                             Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToString("HH:mm")).TotalMinutes;
                             Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
-                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                             if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day != 4)
                             {
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 0] = GetDateStart;
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                             }
-                            ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                            ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                             //ts = Time_Work_Contract
                             if (ts.TotalMinutes > ts_3.TotalMinutes)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                 if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                                 {
                                     SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 0;
@@ -1275,11 +1274,11 @@ namespace SyreRel
                             SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1] = ts.TotalMinutes;
 
                             Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToString("HH:mm")).TotalMinutes;
                         }
                         if (InitArrayInOut.Row2StatutoryFind == null)
                         {
@@ -1396,21 +1395,21 @@ namespace SyreRel
                             }
                             if (Cls_Ag.ConditionAgree.Chk_Active_CompleteTime[(Byte)DayWeekClcDay])
                             {
-                                ts = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Min_Work[(Byte)DayWeekClcDay].ToShortTimeString());
-                                ts_1 = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Time_Pay[(Byte)DayWeekClcDay].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Min_Work[(Byte)DayWeekClcDay].ToString("HH:mm"));
+                                ts_1 = TimeSpan.Parse(Cls_Ag.ConditionAgree.Time_Complete_Time_Pay[(Byte)DayWeekClcDay].ToString("HH:mm"));
                                 if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= ts.TotalMinutes)
                                 {
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1] = ts_1.TotalMinutes;
                                 }
                             }
                             Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
 
-                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                             SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
                             // The test compares contract plus unpaid break with the day's raw
                             // total, but the lack itself is taken from paid time.
@@ -1420,7 +1419,7 @@ namespace SyreRel
                             }
                             else SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = 0;
 
-                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                             SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 0] = GetDateStart;
                             SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1] = ts.TotalMinutes;
                             if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] != 4)
@@ -1456,7 +1455,7 @@ namespace SyreRel
                             }
                         }
 
-                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                         SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
                         // With pay status 2, days after the last record carry no lack. Otherwise
                         // their lack is the full weekday contract.
@@ -1484,11 +1483,11 @@ namespace SyreRel
                             }
                         }
                         Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                        Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                        Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                         Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                        Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                        Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                         Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                        Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                        Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
 
                         //*** Get If Found Instead The Time That He Didnt Come = Statutory
                         if (InitArrayInOut.Row2StatutoryFind != null)
@@ -1500,17 +1499,17 @@ namespace SyreRel
                                 SumAllStatutory.Total_Arlst_AllStatutory.Add(TmpSumStatutory);
                             }
                             Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
-                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                            ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                             if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day != 4)
                             {
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 0] = GetDateStart;
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                             }
-                            ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                            ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                             //ts = Time_Work_Contract
                             if (ts.TotalMinutes > ts_3.TotalMinutes)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                 if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                                 {
                                     SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 0;
@@ -1523,18 +1522,18 @@ namespace SyreRel
                             SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1] = ts.TotalMinutes;
 
                             Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes;
                             Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()).TotalMinutes;
+                            Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToString("HH:mm")).TotalMinutes;
                             if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day == 4)
                             {
                                 if (Cls_Ag_Stat.FreeDay_Stat.Chk_Active_Min_TimeWork_No_WorkDay)
                                 {
-                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToShortTimeString()).TotalMinutes))
+                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToString("HH:mm")).TotalMinutes))
                                     {
-                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                         if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_1[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_2[0] == 0 &&
                                             Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_3[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_4[0] == 0 &&
@@ -1547,7 +1546,7 @@ namespace SyreRel
                                 }
                                 else
                                 {
-                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                     if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_1[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_2[0] == 0 &&
                                            Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_3[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_4[0] == 0 &&
@@ -1565,9 +1564,9 @@ namespace SyreRel
                             {
                                 if (Cls_Ag.FreeDay.Chk_Active_Min_TimeWork_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)])
                                 {
-                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Min_InWork_No_Work_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes))
+                                    if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Min_InWork_No_Work_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes))
                                     {
-                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes);
+                                        TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes);
                                         SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                         if (Cls_Ag.BaseAgree.Cbo_Hour_Desc_1[(Byte)DayWeekClcDay, 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_2[(Byte)DayWeekClcDay, 0] == 0 &&
                                             Cls_Ag.BaseAgree.Cbo_Hour_Desc_3[(Byte)DayWeekClcDay, 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_4[(Byte)DayWeekClcDay, 0] == 0 &&
@@ -1580,7 +1579,7 @@ namespace SyreRel
                                 }
                                 else
                                 {
-                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes);
+                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes);
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                     if (Cls_Ag.BaseAgree.Cbo_Hour_Desc_1[(Byte)DayWeekClcDay, 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_2[(Byte)DayWeekClcDay, 0] == 0 &&
                                            Cls_Ag.BaseAgree.Cbo_Hour_Desc_3[(Byte)DayWeekClcDay, 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_4[(Byte)DayWeekClcDay, 0] == 0 &&
@@ -1611,17 +1610,17 @@ namespace SyreRel
                                     object[] TmpSumStatutory = { GetDateStart, InitArrayInOut.CalendarId[CountEmp].ToString().Trim() + "-" + InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim(), InitArrayInOut.Row2StatutoryFind["Event_Name"].ToString().Trim() };
                                     SumAllStatutory.Total_Arlst_AllStatutory.Add(TmpSumStatutory);
                                     Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
-                                    ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                                    ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                                     if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day != 4)
                                     {
                                         SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 0] = GetDateStart;
                                         SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                                     }
-                                    ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                    ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                     //ts = Time_Work_Contract
                                     if (ts.TotalMinutes > ts_3.TotalMinutes)
                                     {
-                                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                         if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                                         {
                                             SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 0;
@@ -1634,15 +1633,15 @@ namespace SyreRel
                                     SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1] = ts.TotalMinutes;
 
                                     Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm")).TotalMinutes;
                                     Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes;
                                     Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToString("HH:mm")).TotalMinutes;
                                 }
                                 if (InitArrayInOut.Row2StatutoryFind == null)
                                 {
-                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                     SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
                                     SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = ts.TotalMinutes;
 
@@ -1655,16 +1654,16 @@ namespace SyreRel
                                     }
 
                                     Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                                     Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                                     Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
 
                                     GetDateStart = GetDateStart.AddDays(1);//Change The Finsih Day
                                     CountEmptyDay++;
 
-                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                     SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
                                     SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = ts.TotalMinutes;
 
@@ -1678,11 +1677,11 @@ namespace SyreRel
 
 
                                     Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                                     Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                                     Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                                 }
                             }
                             else if ((GetDateFinish.Day - GetDateStart.Day == 0) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[0].AllTraffDays_In_Out[0].TypeAction_Type == Action_Type.StartDayAfterDay)
@@ -1704,17 +1703,17 @@ namespace SyreRel
                                         {
                                             CountEmptyDay--;
                                         }
-                                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                                         if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day != 4)
                                         {
                                             SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 0] = GetDateStart;
                                             SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                                         }
-                                        ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                        ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                         //ts = Time_Work_Contract
                                         if (ts.TotalMinutes > ts_3.TotalMinutes)
                                         {
-                                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                             if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                                             {
                                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 0;
@@ -1726,11 +1725,11 @@ namespace SyreRel
                                         SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 0] = GetDateStart;
                                         SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1] = ts.TotalMinutes;
                                         Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                                        Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToShortTimeString()).TotalMinutes;
+                                        Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm")).TotalMinutes;
                                         Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                        Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes;
+                                        Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes;
                                         Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                        Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()).TotalMinutes;
+                                        Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToString("HH:mm")).TotalMinutes;
                                     }
                                     if (InitArrayInOut.Row2StatutoryFind == null)
                                     {
@@ -1738,7 +1737,7 @@ namespace SyreRel
                                         {
                                             CountEmptyDay--;
                                         }
-                                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                         SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
                                         SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = ts.TotalMinutes;
                                         SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 0] = GetDateStart;
@@ -1750,15 +1749,15 @@ namespace SyreRel
                                             SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                                         }
 
-                                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                                         SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
                                         SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] = ts.TotalMinutes;
                                         Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                                        Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                        Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                                         Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                        Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                        Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                                         Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                                        Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                                        Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                                     }
                                 }
                             }
@@ -1781,7 +1780,7 @@ namespace SyreRel
             {
                 while (GetDateStart <= (GetDateFinish))
                 {
-                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                     if (Cls_Ag.AgreePeriod.Cbo_Calc_Pay_Status == 2)
                     {
                         SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 0] = GetDateStart;
@@ -1796,11 +1795,11 @@ namespace SyreRel
                     SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 0] = GetDateStart;
                     SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1] = ts.TotalMinutes;
                     Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                    Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                     Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                    Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_Not_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
                     Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes;
+                    Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag.BaseBreak.All_Time_Contract_Break_In_Pay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes;
 
                     //***** Read From Db ***** Statutory
                     InitArrayInOut.Row2StatutoryFind = InitArrayInOut.table[CountEmp, 1].Rows.Find(System.Convert.ToDateTime(GetDateStart).ToString("dd/MM/yyyy").Replace('/', '-') + "-" + InitArrayInOut.CalendarId[CountEmp].ToString());
@@ -1811,17 +1810,17 @@ namespace SyreRel
                         SumAllStatutory.Total_Arlst_AllStatutory.Add(TmpSumStatutory);
                         Cls_Ag_Stat = new SyreRel.Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[CountEmp].ToString().Trim());
 
-                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
+                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                         if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day != 4)
                         {
                             SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 0] = GetDateStart;
                             SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 1;
                         }
-                        ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                        ts_3 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                         //ts = Time_Work_Contract
                         if (ts.TotalMinutes > ts_3.TotalMinutes)
                         {
-                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString());
+                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm"));
                             if (Cls_Ag.BaseAgree.Cbo_Tamplate_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)] == 4)
                             {
                                 SumByAllGeneral.TotalAllContractInDays[CountEmptyDay, 1] = 0;
@@ -1833,18 +1832,18 @@ namespace SyreRel
                         SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 0] = GetDateStart;
                         SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1] = ts.TotalMinutes;
                         Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 0] = GetDateStart;
-                        Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToShortTimeString()).TotalMinutes;
+                        Sum_All_Break.TotalAllDays_Time_Break[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break.ToString("HH:mm")).TotalMinutes;
                         Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                        Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToShortTimeString()).TotalMinutes;
+                        Sum_All_Break.TotalAllDays_Time_Break_Not_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_Not_In_Pay.ToString("HH:mm")).TotalMinutes;
                         Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 0] = GetDateStart;
-                        Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToShortTimeString()).TotalMinutes;
+                        Sum_All_Break.TotalAllDays_Time_Break_In_Pay[CountEmptyDay, 1] = TimeSpan.Parse(Cls_Ag_Stat.BaseBreak_Stat.All_Time_Contract_Break_In_Pay.ToString("HH:mm")).TotalMinutes;
                         if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Tamplate_Day == 4)
                         {
                             if (Cls_Ag_Stat.FreeDay_Stat.Chk_Active_Min_TimeWork_No_WorkDay)
                             {
-                                if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToShortTimeString()).TotalMinutes))
+                                if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Min_InWork_No_Work_Day.ToString("HH:mm")).TotalMinutes))
                                 {
-                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                     if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_1[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_2[0] == 0 &&
                                         Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_3[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_4[0] == 0 &&
@@ -1857,7 +1856,7 @@ namespace SyreRel
                             }
                             else
                             {
-                                TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToShortTimeString()).TotalMinutes);
+                                TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag_Stat.FreeDay_Stat.Time_Hour_Pay_Auto_No_WorkDay.ToString("HH:mm")).TotalMinutes);
                                 SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                 if (Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_1[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_2[0] == 0 &&
                                        Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_3[0] == 0 && Cls_Ag_Stat.BaseAgree_Stat.Cbo_Hour_Desc_4[0] == 0 &&
@@ -1880,9 +1879,9 @@ namespace SyreRel
                         {
                             if (Cls_Ag.FreeDay.Chk_Active_Min_TimeWork_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)])
                             {
-                                if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Min_InWork_No_Work_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes))
+                                if (System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]) >= System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Min_InWork_No_Work_Day[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes))
                                 {
-                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes);
+                                    TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes);
                                     SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                     if (Cls_Ag.BaseAgree.Cbo_Hour_Desc_1[System.Convert.ToByte(GetDateStart.DayOfWeek), 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_2[System.Convert.ToByte(GetDateStart.DayOfWeek), 0] == 0 &&
                                         Cls_Ag.BaseAgree.Cbo_Hour_Desc_3[System.Convert.ToByte(GetDateStart.DayOfWeek), 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_4[System.Convert.ToByte(GetDateStart.DayOfWeek), 0] == 0 &&
@@ -1895,7 +1894,7 @@ namespace SyreRel
                             }
                             else
                             {
-                                TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToShortTimeString()).TotalMinutes);
+                                TmpCalc = System.Convert.ToInt32(TimeSpan.Parse(Cls_Ag.FreeDay.Time_Hour_Pay_Auto_No_WorkDay[System.Convert.ToByte(GetDateStart.DayOfWeek)].ToString("HH:mm")).TotalMinutes);
                                 SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 0] = GetDateStart;
                                 if (Cls_Ag.BaseAgree.Cbo_Hour_Desc_1[System.Convert.ToByte(GetDateStart.DayOfWeek), 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_2[System.Convert.ToByte(GetDateStart.DayOfWeek), 0] == 0 &&
                                        Cls_Ag.BaseAgree.Cbo_Hour_Desc_3[System.Convert.ToByte(GetDateStart.DayOfWeek), 0] == 0 && Cls_Ag.BaseAgree.Cbo_Hour_Desc_4[System.Convert.ToByte(GetDateStart.DayOfWeek), 0] == 0 &&

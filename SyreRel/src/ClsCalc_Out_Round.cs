@@ -51,7 +51,7 @@ namespace SyreRel
                 }
                 else
                 {
-                    if (System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToShortTimeString()).TotalMinutes < System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+                    if (System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToString("HH:mm")).TotalMinutes < System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
                     { AgreeDayAfterDay = true; } else AgreeDayAfterDay = false;
                 }
 
@@ -137,12 +137,12 @@ namespace SyreRel
                 {
                     // AgreeDayAfterDay is worked out again here, because this section can run when
                     // the previous one was switched off.
-                    if (System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[(int)DayWeek].ToShortTimeString()).TotalMinutes < System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[(int)DayWeek].ToShortTimeString()).TotalMinutes)
+                    if (System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[(int)DayWeek].ToString("HH:mm")).TotalMinutes < System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[(int)DayWeek].ToString("HH:mm")).TotalMinutes)
                     { AgreeDayAfterDay = true; } else AgreeDayAfterDay = false;
                 }
                 else
                 {
-                    if (System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToShortTimeString()).TotalMinutes < System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+                    if (System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToString("HH:mm")).TotalMinutes < System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
                     { AgreeDayAfterDay = true; } else AgreeDayAfterDay = false;
                 }
 
@@ -212,12 +212,12 @@ namespace SyreRel
                 if (!AgStatutory)
                 {
 
-                    if (System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[(int)DayWeek].ToShortTimeString()).TotalMinutes < System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[(int)DayWeek].ToShortTimeString()).TotalMinutes)
+                    if (System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Finish_1[(int)DayWeek].ToString("HH:mm")).TotalMinutes < System.TimeSpan.Parse(Cls_Ag.BaseAgree.Time_Start_1[(int)DayWeek].ToString("HH:mm")).TotalMinutes)
                     { AgreeDayAfterDay = true; } else AgreeDayAfterDay = false;
                 }
                 else
                 {
-                    if (System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToShortTimeString()).TotalMinutes < System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToShortTimeString()).TotalMinutes)
+                    if (System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Finish_1.ToString("HH:mm")).TotalMinutes < System.TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Time_Start_1.ToString("HH:mm")).TotalMinutes)
                     { AgreeDayAfterDay = true; } else AgreeDayAfterDay = false;
                 }
                 if (!AgreeDayAfterDay && !InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].DayAfterDay)
@@ -312,7 +312,7 @@ namespace SyreRel
                           TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                           if (TmpCalc > 0) Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc);
                        }
-                       else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime > System.TimeSpan.Parse(Cls_Ag.InOut.Time_Out_Hour_Before_Time_In_Pay[(int)DayWeek].ToShortTimeString()).TotalMinutes)
+                       else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime > System.TimeSpan.Parse(Cls_Ag.InOut.Time_Out_Hour_Before_Time_In_Pay[(int)DayWeek].ToString("HH:mm")).TotalMinutes)
                        {
                           TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                           Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc);
@@ -321,12 +321,12 @@ namespace SyreRel
                        // The rounding is dropped entirely once the rounded clock-out reaches or
                        // passes the configured limit. Both branches clear the value, so together
                        // they act as a single ">=" test.
-                       if ((InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime + (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc)) > System.TimeSpan.Parse(Cls_Ag.InOut.Time_In_Hour_Before_Time_In_Pay[(int)DayWeek].ToShortTimeString()).TotalMinutes)
+                       if ((InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime + (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc)) > System.TimeSpan.Parse(Cls_Ag.InOut.Time_In_Hour_Before_Time_In_Pay[(int)DayWeek].ToString("HH:mm")).TotalMinutes)
                        {
                           TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                           Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                        }
-                       else if ((InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime + (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc)) >= System.TimeSpan.Parse(Cls_Ag.InOut.Time_In_Hour_Before_Time_In_Pay[(int)DayWeek].ToShortTimeString()).TotalMinutes)
+                       else if ((InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime + (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] - TmpCalc)) >= System.TimeSpan.Parse(Cls_Ag.InOut.Time_In_Hour_Before_Time_In_Pay[(int)DayWeek].ToString("HH:mm")).TotalMinutes)
                        {
                           TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                           Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
@@ -352,18 +352,18 @@ namespace SyreRel
                             TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                             Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc);
                         }
-                        else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime > System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Before_Time_In_Pay.ToShortTimeString()).TotalMinutes)
+                        else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime > System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Before_Time_In_Pay.ToString("HH:mm")).TotalMinutes)
                         {
                             TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                             Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc);
                         }
 
-                        if ((InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime + (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc)) > System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time_In_Pay.ToShortTimeString()).TotalMinutes)
+                        if ((InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime + (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc)) > System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time_In_Pay.ToString("HH:mm")).TotalMinutes)
                         {
                             TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                             Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                         }
-                        else if ((InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime + (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc)) >= System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time_In_Pay.ToShortTimeString()).TotalMinutes)
+                        else if ((InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime + (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc)) >= System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_In_Hour_Before_Time_In_Pay.ToString("HH:mm")).TotalMinutes)
                         {
                             TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                             Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
