@@ -548,11 +548,16 @@ namespace SyreRel
                                 SyreRel.ClsCalc.TmpCalc_3 = Convert.ToInt32(SyreRel.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1]);
                                 SyreRel.ClsCalc.Sum_All_Break.TotalAllDays_Time_Break_Not_Present_In_Pay[i, 1] = SyreRel.ClsCalc.TmpCalc_3 + SyreRel.ClsCalc.TmpCalc_2;
                             }
-                            // Lack time is only reduced when it is at least the credited minutes.
+                            // Lack time is reduced by the credited minutes when it is at least
+                            // that large; otherwise it becomes zero.
                             SyreRel.ClsCalc.TmpCalc = Convert.ToInt32(SyreRel.ClsCalc.SumByAllGeneral.TotalAllDaysLackTime[SyreRel.ClsCalc.CountEmptyDay, 1]);
                             if (SyreRel.ClsCalc.TmpCalc >= SyreRel.ClsCalc.TmpCalc_2)
                             {
                                 SyreRel.ClsCalc.SumByAllGeneral.TotalAllDaysLackTime[SyreRel.ClsCalc.CountEmptyDay, 1] = SyreRel.ClsCalc.TmpCalc - SyreRel.ClsCalc.TmpCalc_2;
+                            }
+                            else
+                            {
+                                SyreRel.ClsCalc.SumByAllGeneral.TotalAllDaysLackTime[SyreRel.ClsCalc.CountEmptyDay, 1] = 0;
                             }
                         }
                     }
