@@ -350,7 +350,7 @@ namespace SyreRel
                         if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) >= (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc))
                         {
                             TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
-                            Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc);
+                            if (TmpCalc > 0) Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc);
                         }
                         else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]) && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].OutTime > System.TimeSpan.Parse(Cls_Ag_Stat.InOut_Stat.Time_Out_Hour_Before_Time_In_Pay.ToString("HH:mm")).TotalMinutes)
                         {
@@ -445,7 +445,7 @@ namespace SyreRel
                                         Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = 0;
                                     }
                                 }
-                                else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= TmpCalc)
+                                else if (Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) > 0 && Convert.ToInt32(Sum_All_InOut_Before_After.TotalAllDays_Out_After_Time_Not_InPay[CountEmptyDay, 1]) <= TmpCalc)
                                 {
                                     TmpCalc_1 = Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1]);
                                     Sum_All_InOut_Round_Out.TotalAllDays_All_Round_Minutes_Add[CountEmptyDay, 1] = TmpCalc_1 - (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round - TmpCalc);
