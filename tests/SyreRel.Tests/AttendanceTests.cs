@@ -375,6 +375,39 @@ namespace SyreRel.Tests
             main.Dispose();
         }
 
+        [Fact]
+        public void ADayWithMorePunchesThanItHasSlotsLeavesTheNextDayItsTotal()
+        {
+            FrmMain main = Start();
+            // One in/out pair more on Sunday than a day has slots, then an ordinary Monday.
+            Punch(1100, Sunday, Enumerable.Range(0, 2 * GetConn.MaxTrafficPerDay + 2).Select(m => new TimeSpan(6, 5 * m, 0).ToString(@"hh\:mm")).ToArray());
+            Punch(1100, Sunday.AddDays(1), "08:00", "16:00");
+            Assert.Equal(480, PaidMinutes(1100, Sunday, Sunday.AddDays(1))[1]);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void TheSalaryBreakRowsHoldThePeriodsBreakMinutes()
+        {
+            FrmMain main = Start();
+            Punch(1100, Sunday, "08:00", "16:30");
+            db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 0, Sunday_Time_Fix_Break = '1900-01-01 00:30:00' WHERE Agree_Id = 1100");
+            try
+            {
+                PaidMinutes(1100, Sunday, Sunday.AddDays(1));
+                Type calc = typeof(ClsTraffic).Assembly.GetType("SyreRel.ClsCalc");
+                calc.GetField("Table_Sum_Calc_4_Salary").SetValue(null, new System.Data.DataTable[1]);
+                calc.GetMethod("Get_Sum_Calc_4_Salary").Invoke(null, new object[] { 0, 1100 });
+                System.Data.DataTable sums = ((System.Data.DataTable[])calc.GetField("Table_Sum_Calc_4_Salary").GetValue(null))[0];
+                Assert.Equal("30", sums.Rows.Find("PAY_10")["Calc_Id"]);
+            }
+            finally
+            {
+                db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 0 WHERE Agree_Id = 1100");
+            }
+            main.Dispose();
+        }
+
         private static readonly Preference.IniFile Ini = new Preference.IniFile(GetConn.GetDBDirectory() + "\\micro.ini");
 
         /// <summary>Puts one file in an empty clock-file folder (micro.ini's "Sorce Path" or "Backup Path").</summary>
