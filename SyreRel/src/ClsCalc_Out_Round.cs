@@ -419,12 +419,12 @@ namespace SyreRel
                     {
                         if (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round > 0)
                         {
-                            // The LastOutTime test reads the next day at index 0, the same record
-                            // the clock-out itself is read from.
-                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].LastOutTime)
-                                TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].OutTime - Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1])) % Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round;
+                            // The LastOutTime test reads the same record the clock-out itself is
+                            // read from: the next day at index 0, unless OneTraff keeps day i and ix.
+                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ReduceFromTraff4dayafterdey == 0 ? 0 : ix].LastOutTime)
+                                TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ReduceFromTraff4dayafterdey == 0 ? 0 : ix].OutTime - Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1])) % Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round;
                             else
-                                TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].OutTime) % Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round;
+                                TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ReduceFromTraff4dayafterdey == 0 ? 0 : ix].OutTime) % Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round;
                         }
                         if (TmpCalc > 0)
                         {
@@ -553,9 +553,8 @@ namespace SyreRel
                     {
                         if (Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek] > 0)
                         {
-                            // The LastOutTime test always looks at the first record of day i + 1,
-                            // even when OneTraff makes the clock-out come from day i.
-                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].LastOutTime)
+                            // The LastOutTime test reads the same record as the clock-out.
+                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].LastOutTime)
                                 TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime - Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1])) % Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek];
                             else
                                 TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime) % Cls_Ag.InOut.UpDn_Out_Total_Round[(int)DayWeek];
@@ -592,7 +591,7 @@ namespace SyreRel
                     {
                         if (Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round > 0)
                         {
-                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1].AllTraffDays_In_Out[0].LastOutTime)
+                            if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].LastOutTime)
                                 TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime - Convert.ToInt32(Sum_All_InOut_Round_Out.TotalAllDays_Time_Round_Back[CountEmptyDay, 1])) % Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round;
                             else
                                 TmpCalc = (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime) % Cls_Ag_Stat.InOut_Stat.UpDn_Out_Total_Round;
