@@ -499,7 +499,7 @@ namespace SyreRel
             byte NumberTraff = 0;
             byte StartPos = 0;            
             string[] arrayItem = null;
-            Char[] splitter = { '.' };
+            Char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             System.TimeSpan ts;
             System.TimeSpan ts2;
             bool ErrOut = false;
@@ -743,7 +743,7 @@ namespace SyreRel
             System.TimeSpan ts2;
             bool ErrOut = false;
             string[] arrayItem = null;
-            Char[] splitter = { '.' };
+            Char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // The lookup tables are loaded once, before the employee loop. The constructor and
             // StartCalc need them for every punch.
             InitArrayInOut.Emp_Days_All = new Emp_Days[EmpId.Length];
