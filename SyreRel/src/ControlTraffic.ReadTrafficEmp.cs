@@ -275,11 +275,11 @@ namespace SyreRel
                                 // contracted for 8:30 counts 8:30. Both values go through
                                 // ToShortTimeString and TimeSpan.Parse, so they are whole minutes
                                 // under 24 hours.
-                                ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
-                                ts2 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
+                                ts2 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));
                                 if (ts.TotalMinutes > ts2.TotalMinutes)
                                 { //לא יירשם יותר מאשר שעות מחויב ביום
-                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToShortTimeString());
+                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));
                                 }
 
                                 if (ts.TotalMinutes > 0)
@@ -303,7 +303,7 @@ namespace SyreRel
                             //2________________ - אם אין אירועים מיוחדים
                             if (InitArrayInOut.Row2StatutoryFind == null)
                             {
-                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToShortTimeString());
+                                ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));
                                 if (ts.TotalMinutes > 0)
                                 {
                                     // With no calendar event, the day counts as an absence
@@ -395,11 +395,11 @@ namespace SyreRel
 
                                     //---המסגרת שעות לפי רקע
                                     Cls_Ag_Stat = new Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[InitArrayInOut.CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[InitArrayInOut.CountEmp].ToString().Trim());
-                                    ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
-                                    ts2 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToShortTimeString());
+                                    ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
+                                    ts2 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));
                                     if (ts.TotalMinutes > ts2.TotalMinutes)
                                     { //לא יירשם יותר מאשר שעות מחויב ביום
-                                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToShortTimeString());
+                                        ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));
                                     }
 
                                     if (ts.TotalMinutes > 0)
@@ -420,7 +420,7 @@ namespace SyreRel
                                 //2________________
                                 if (InitArrayInOut.Row2StatutoryFind == null)
                                 {
-                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToShortTimeString());
+                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));
                                     if (ts.TotalMinutes > 0)
                                     {
                                         SprTraff.Sheets[0].Cells[B1, 2].Text = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
@@ -861,11 +861,11 @@ namespace SyreRel
 
                                         //---המסגרת שעות לפי רקע
                                         Cls_Ag_Stat = new Agree_Forms.ClsAgree_Stat(InitArrayInOut.AgreeId[InitArrayInOut.CountEmp], InitArrayInOut.Row2StatutoryFind["Event_Id"].ToString().Trim() + "-" + InitArrayInOut.AgreeId[InitArrayInOut.CountEmp].ToString().Trim());
-                                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToShortTimeString());
-                                        ts2 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToShortTimeString());
+                                        ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
+                                        ts2 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));
                                         if (ts.TotalMinutes > ts2.TotalMinutes)
                                         { //לא יירשם יותר מאשר שעות מחויב ביום
-                                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToShortTimeString());
+                                            ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));
                                         }
 
                                         if (ts.TotalMinutes > 0)

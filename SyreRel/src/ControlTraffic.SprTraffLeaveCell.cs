@@ -266,7 +266,7 @@ namespace SyreRel
                                     // empty row is marked as an absence. At 00:00 the row stays
                                     // blank. If TimeSpan.Parse cannot read the ToShortTimeString
                                     // text, the exception ends in the catch at the end.
-                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(Convert.ToDateTime(SprTraff.Sheets[0].RowHeader.Cells[e.Row, 0].Text.Trim()).DayOfWeek)].ToShortTimeString());
+                                    ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(Convert.ToDateTime(SprTraff.Sheets[0].RowHeader.Cells[e.Row, 0].Text.Trim()).DayOfWeek)].ToString("HH:mm"));
 
                                     if (ts.TotalMinutes > 0)
                                     {

@@ -1163,7 +1163,7 @@ namespace SyreRel
 						tm=System.Convert.ToDateTime(ts_tmp.Hours +":"+ts_tmp.Minutes);
 						Time_Finish_1.Value=Time_Finish_1.Value.AddHours(tm.Hour);
 						Time_Finish_1.Value=Time_Finish_1.Value.AddMinutes(tm.Minute);
-						ts_tmp = TimeSpan.Parse(Time_Finish_1.Value.ToShortTimeString());
+						ts_tmp = TimeSpan.Parse(Time_Finish_1.Value.ToString("HH:mm"));
 						EventDetails[7]=Convert.ToDateTime(Time_Finish_1.Value).ToShortTimeString();
 					}
 					else

@@ -220,9 +220,9 @@ namespace SyreRel.Agree_Forms
 
 					// As for a statutory day: the contract loses each active break that is not
 					// paid, and the breaks are summed into paid, unpaid and all.
-					TimeSpan Fix = TimeSpan.Parse(BaseBreak.Time_Fix_Break[d].ToShortTimeString());
-					TimeSpan Card_1 = BreakInCard_1.Chk_Active_BreakInCard_Time_Break[d] ? TimeSpan.Parse(BreakInCard_1.Time_BreakInCard_Time_Break[d].ToShortTimeString()) : BaseBreak.Time_Finish_Break_In_Card_1[d] - BaseBreak.Time_Start_Break_In_Card_1[d];
-					TimeSpan Card_2 = BreakInCard_2.Chk_Active_BreakInCard_Time_Break[d] ? TimeSpan.Parse(BreakInCard_2.Time_BreakInCard_Time_Break[d].ToShortTimeString()) : BaseBreak.Time_Finish_Break_In_Card_2[d] - BaseBreak.Time_Start_Break_In_Card_2[d];
+					TimeSpan Fix = TimeSpan.Parse(BaseBreak.Time_Fix_Break[d].ToString("HH:mm"));
+					TimeSpan Card_1 = BreakInCard_1.Chk_Active_BreakInCard_Time_Break[d] ? TimeSpan.Parse(BreakInCard_1.Time_BreakInCard_Time_Break[d].ToString("HH:mm")) : BaseBreak.Time_Finish_Break_In_Card_1[d] - BaseBreak.Time_Start_Break_In_Card_1[d];
+					TimeSpan Card_2 = BreakInCard_2.Chk_Active_BreakInCard_Time_Break[d] ? TimeSpan.Parse(BreakInCard_2.Time_BreakInCard_Time_Break[d].ToString("HH:mm")) : BaseBreak.Time_Finish_Break_In_Card_2[d] - BaseBreak.Time_Start_Break_In_Card_2[d];
 					bool[] Active = { BaseBreak.Chk_ActiveBreakFix[d], BaseBreak.Chk_ActiveBreakInCard_1[d], BaseBreak.Chk_ActiveBreakInCard_2[d] };
 					bool[] InPay = { BaseBreak.Chk_ActiveBreakFix_In_Pay[d], BaseBreak.Chk_Active_BreakInCard_1_In_Pay[d], BaseBreak.Chk_Active_BreakInCard_2_In_Pay[d] };
 					TimeSpan[] Length = { Fix, Card_1, Card_2 };
