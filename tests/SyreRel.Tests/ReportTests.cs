@@ -116,6 +116,28 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void PeriodReportTotalsTheHoursUnderACultureWithADecimalComma()
+        {
+            Punch(1300, Sunday, "08:00", "16:30");
+            Punch(1300, Sunday.AddDays(1), "07:45", "17:00");
+            // Regional settings that write decimals with a comma, as a user may choose them.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            var comma = (System.Globalization.CultureInfo)culture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            System.Threading.Thread.CurrentThread.CurrentCulture = comma;
+            string page;
+            try
+            {
+                page = RunReport("Rpt_Period_3", Sunday, Sunday.AddDays(6)).Single();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Contains("סה\"כ שעות ~ 17:45 ~ ימי נוכחות ~ 2", page);
+        }
+
+        [Fact]
         public void SummaryReportShowsThePeriodsTotal()
         {
             Punch(1300, Sunday, "08:00", "16:30");
