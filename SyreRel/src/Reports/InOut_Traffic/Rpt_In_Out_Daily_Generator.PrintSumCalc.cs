@@ -73,7 +73,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // This sum is written as the raw number, not formatted as hours:minutes.
             Fields[DetailsFld[21, 2]].Value = TmpSumCalc[5];
 
-            TmpSumCalc[6] += ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay;
+            TmpSumCalc[6] += ClsCalc.Sum_All_Clac.TotalAllContractBreak;
             ts = TimeSpan.FromMinutes(TmpSumCalc[6]);
             TmpSumCalc1 = ts.TotalHours.ToString().Split(TmpSumCalc2, 2);
             Fields[DetailsFld[70, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

@@ -144,7 +144,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // From this block on, the totals go to DetailsFld rows 70 and up, not straight after
             // row 18.
-            TmpSumCalc[6] += ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay;
+            TmpSumCalc[6] += ClsCalc.Sum_All_Clac.TotalAllContractBreak;
             ts = TimeSpan.FromMinutes(TmpSumCalc[6]);
             SL = ts.TotalHours.ToString().Split(delimiterChars, 2);
             Fields[DetailsFld[70, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
