@@ -100,12 +100,12 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] Slch = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             //סהכ שעות נוספות
-            string SumTotalOv1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string SumTotalOv2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string SumTotalOv3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string SumTotalOv4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string SumTotalOv5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string SumTotalOv6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string SumTotalOv1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string SumTotalOv2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string SumTotalOv3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string SumTotalOv4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string SumTotalOv5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string SumTotalOv6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // Scans six rows. Each row goes to the first slot whose id matches as text. If two
             // slots share an id, only the lower one is filled, and a slot that no row matches
@@ -469,14 +469,14 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)  //#010_002#
         {
             //Over Time
-            string Ov_1 = this.Fields["Ov_1"].Tag.ToString();
+            string Ov_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
             // Each Tag holds the pay group id placed there by GetOverTimeDesc, and its text is
             // what the calculated ids are compared with.
-            string Ov_2 = this.Fields["Ov_2"].Tag.ToString();
-            string Ov_3 = this.Fields["Ov_3"].Tag.ToString();
-            string Ov_4 = this.Fields["Ov_4"].Tag.ToString();
-            string Ov_5 = this.Fields["Ov_5"].Tag.ToString();
-            string Ov_6 = this.Fields["Ov_6"].Tag.ToString();
+            string Ov_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Ov_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string Ov_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string Ov_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string Ov_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // All six slots are reset to "-" first, so a group with no overtime row for this day
             // does not keep the value from the previous day.

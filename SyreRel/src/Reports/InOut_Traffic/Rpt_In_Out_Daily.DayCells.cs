@@ -78,12 +78,12 @@ namespace SyreRel.Reports.InOut_Traffic
 			// These Tags hold the pay group ids set by GetOverTimeDesc, which has to run first. An
 			// unset Tag makes ToString throw here, and the same holds for the Ov_ Tags read by
 			// GetOverTime.
-			string SumGroupPay_Id_01 =this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-			string SumGroupPay_Id_02 =this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-			string SumGroupPay_Id_03 =this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-			string SumGroupPay_Id_04 =this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-			string SumGroupPay_Id_05 =this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-			string SumGroupPay_Id_06 =this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+			string SumGroupPay_Id_01 =Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+			string SumGroupPay_Id_02 =Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+			string SumGroupPay_Id_03 =Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+			string SumGroupPay_Id_04 =Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+			string SumGroupPay_Id_05 =Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+			string SumGroupPay_Id_06 =Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
 			// Walks the six grand total rows and writes each to the column whose Tag equals the
 			// row's group id at index 1. A row with no matching Tag is ignored.
@@ -385,12 +385,12 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// </summary>
 		private void GetOverTime(int CountTraff)
 		{
-			string Ov_1_GroupPay_Id =this.Fields["Ov_1"].Tag.ToString();
-			string Ov_2_GroupPay_Id =this.Fields["Ov_2"].Tag.ToString();
-			string Ov_3_GroupPay_Id =this.Fields["Ov_3"].Tag.ToString();
-			string Ov_4_GroupPay_Id =this.Fields["Ov_4"].Tag.ToString();
-			string Ov_5_GroupPay_Id =this.Fields["Ov_5"].Tag.ToString();
-			string Ov_6_GroupPay_Id =this.Fields["Ov_6"].Tag.ToString();
+			string Ov_1_GroupPay_Id =Convert.ToString(this.Fields["Ov_1"].Tag);
+			string Ov_2_GroupPay_Id =Convert.ToString(this.Fields["Ov_2"].Tag);
+			string Ov_3_GroupPay_Id =Convert.ToString(this.Fields["Ov_3"].Tag);
+			string Ov_4_GroupPay_Id =Convert.ToString(this.Fields["Ov_4"].Tag);
+			string Ov_5_GroupPay_Id =Convert.ToString(this.Fields["Ov_5"].Tag);
+			string Ov_6_GroupPay_Id =Convert.ToString(this.Fields["Ov_6"].Tag);
 			// Every column is reset before matching, so a pay group with no slot for this record
 			// shows "-" instead of the value left from the previous record.
 			this.Fields["Ov_1"].Value = "-";

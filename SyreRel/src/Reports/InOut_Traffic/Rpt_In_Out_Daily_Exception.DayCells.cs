@@ -80,12 +80,12 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] TotalTime_Array = null;
             char[] DotCh = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string sID_OverTimeGP1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string sID_OverTimeGP2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string sID_OverTimeGP3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string sID_OverTimeGP4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string sID_OverTimeGP5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string sID_OverTimeGP6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string sID_OverTimeGP1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string sID_OverTimeGP2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string sID_OverTimeGP3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string sID_OverTimeGP4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string sID_OverTimeGP5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string sID_OverTimeGP6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // In TotalAllOverTime, column 1 is the group id, column 3 feeds the Sum_Mid total and
             // column 0 the Sum_Total. The else-if chain lets a row fill at most one report column,
@@ -392,12 +392,12 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         void GetOverTime(int CountTraff)
         {
-            string sID_OverTimeGP1 = this.Fields["Ov_1"].Tag.ToString();
-            string sID_OverTimeGP2 = this.Fields["Ov_2"].Tag.ToString();
-            string sID_OverTimeGP3 = this.Fields["Ov_3"].Tag.ToString();
-            string sID_OverTimeGP4 = this.Fields["Ov_4"].Tag.ToString();
-            string sID_OverTimeGP5 = this.Fields["Ov_5"].Tag.ToString();
-            string sID_OverTimeGP6 = this.Fields["Ov_6"].Tag.ToString();
+            string sID_OverTimeGP1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string sID_OverTimeGP2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string sID_OverTimeGP3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string sID_OverTimeGP4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string sID_OverTimeGP5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string sID_OverTimeGP6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
 
             // Reset all six first, so a column whose group has no slot in this row shows "-"

@@ -66,14 +66,14 @@ public partial class Rpt_In_Out_Daily_Exception_Lack : DataDynamics.ActiveReport
             char[] separator_ = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 
-            // The tags are set by GetOverTimeDesc, which must run first. Each of the six tags must
-            // hold a value, because ToString on a null Tag throws.
-            string Sum_Total_Ov_1 = ((object)this.Fields["Sum_Total_Ov_1"].Tag).ToString();
-            string Sum_Total_Ov_2 = ((object)this.Fields["Sum_Total_Ov_2"].Tag).ToString();
-            string Sum_Total_Ov_3 = ((object)this.Fields["Sum_Total_Ov_3"].Tag).ToString();
-            string Sum_Total_Ov_4 = ((object)this.Fields["Sum_Total_Ov_4"].Tag).ToString();
-            string Sum_Total_Ov_5 = ((object)this.Fields["Sum_Total_Ov_5"].Tag).ToString();
-            string Sum_Total_Ov_6 = ((object)this.Fields["Sum_Total_Ov_6"].Tag).ToString();
+            // The tags are set by GetOverTimeDesc, which must run first. A tag it never set reads
+            // as an empty string, which matches no pay group id.
+            string Sum_Total_Ov_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string Sum_Total_Ov_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string Sum_Total_Ov_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string Sum_Total_Ov_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string Sum_Total_Ov_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string Sum_Total_Ov_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
         // Exactly six rows of TotalAllOverTime are read, one for each possible column.
         for (byte i = 0; i < 6; i++)
@@ -297,13 +297,13 @@ public partial class Rpt_In_Out_Daily_Exception_Lack : DataDynamics.ActiveReport
         private void GetOverTime(int CountTraff)
         {
           // The tags are read into locals before any Value is written. They must already be set by
-          // GetOverTimeDesc, and a null Tag throws here.
-          string Ov_1 = ((object)this.Fields["Ov_1"].Tag).ToString();
-          string Ov_2 = ((object)this.Fields["Ov_2"].Tag).ToString();
-          string Ov_3 = ((object)this.Fields["Ov_3"].Tag).ToString();
-          string Ov_4 = ((object)this.Fields["Ov_4"].Tag).ToString();
-          string Ov_5 = ((object)this.Fields["Ov_5"].Tag).ToString();
-          string Ov_6 = ((object)this.Fields["Ov_6"].Tag).ToString();
+          // GetOverTimeDesc; a null Tag reads as an empty string here.
+          string Ov_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+          string Ov_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+          string Ov_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+          string Ov_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+          string Ov_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+          string Ov_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
            // Every column is reset to "-" first, so a column with no matching slot for this record
            // doesn't keep the previous record's value.

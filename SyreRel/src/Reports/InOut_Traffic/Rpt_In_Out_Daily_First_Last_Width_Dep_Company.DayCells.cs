@@ -102,12 +102,12 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] del = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // These Tags hold the pay group ids that GetOverTimeDesc assigned to each column, in
             // ascending id order.
-            string Tag_Sum_All_Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Tag_Sum_All_Ov_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Tag_Sum_All_Ov_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Tag_Sum_All_Ov_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Tag_Sum_All_Ov_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Tag_Sum_All_Ov_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Tag_Sum_All_Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string Tag_Sum_All_Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string Tag_Sum_All_Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string Tag_Sum_All_Ov_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string Tag_Sum_All_Ov_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string Tag_Sum_All_Ov_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             //-------------------------------
             for (byte g = 0; g < 6; g++)
@@ -437,12 +437,12 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             // These are the ids set by GetOverTimeDesc. A null Tag makes ToString() fail, so
             // GetOverTimeDesc must run first.
-            string Tag_Ov_1 = Fields["Ov_1"].Tag.ToString();
-            string Tag_Ov_2 = Fields["Ov_2"].Tag.ToString();
-            string Tag_Ov_3 = Fields["Ov_3"].Tag.ToString();
-            string Tag_Ov_4 = Fields["Ov_4"].Tag.ToString();
-            string Tag_Ov_5 = Fields["Ov_5"].Tag.ToString();
-            string Tag_Ov_6 = Fields["Ov_6"].Tag.ToString();
+            string Tag_Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
+            string Tag_Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string Tag_Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string Tag_Ov_4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string Tag_Ov_5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string Tag_Ov_6 = Convert.ToString(Fields["Ov_6"].Tag);
             //-------------------
             Fields["Ov_1"].Value = "-";
             // Together with Ov_1 above, every column starts as "-" for this employee. Without this

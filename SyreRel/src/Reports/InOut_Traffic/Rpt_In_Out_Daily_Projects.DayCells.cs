@@ -64,12 +64,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // Each Tag holds the GroupPay_Id of the pay group in that heading slot. Slot order
             // follows the ORDER BY in GetOverTimeDesc.
-            String Mstr_Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            String Mstr_Ov_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            String Mstr_Ov_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            String Mstr_Ov_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            String Mstr_Ov_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            String Mstr_Ov_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            String Mstr_Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            String Mstr_Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            String Mstr_Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            String Mstr_Ov_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            String Mstr_Ov_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            String Mstr_Ov_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // TotalAllOverTime has six rows, one per pay group entry. Column 1 is the group id,
             // column 3 feeds the Sum_Mid_Total field and column 0 feeds the Sum_Total field, both
@@ -301,12 +301,12 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             // Pay group ids placed in the Tags by GetOverTimeDesc. A result row is matched to a
             // column by comparing its id as text with these.
-            String Mstr_Ov_1 = Fields["Ov_1"].Tag.ToString();
-            String Mstr_Ov_2 = Fields["Ov_2"].Tag.ToString();
-            String Mstr_Ov_3 = Fields["Ov_3"].Tag.ToString();
-            String Mstr_Ov_4 = Fields["Ov_4"].Tag.ToString();
-            String Mstr_Ov_5 = Fields["Ov_5"].Tag.ToString();
-            String Mstr_Ov_6 = Fields["Ov_6"].Tag.ToString();
+            String Mstr_Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
+            String Mstr_Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
+            String Mstr_Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);
+            String Mstr_Ov_4 = Convert.ToString(Fields["Ov_4"].Tag);
+            String Mstr_Ov_5 = Convert.ToString(Fields["Ov_5"].Tag);
+            String Mstr_Ov_6 = Convert.ToString(Fields["Ov_6"].Tag);
 
             // Every slot is reset first. A group with no overtime entry for this day then shows
             // "-" instead of the value left from the previous row of the report.

@@ -188,12 +188,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // Tag.ToString() needs all six Sum_Total_Ov tags to be set, so GetOverTimeDesc has to
             // run before this method.
-            string var_1_ov = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string var_2_ov = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string var_3_ov = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string var_4_ov = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string var_5_ov = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string var_6_ov = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string var_1_ov = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string var_2_ov = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string var_3_ov = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string var_4_ov = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string var_5_ov = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string var_6_ov = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
             #endregion
 
 
@@ -695,12 +695,12 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)
         {
             // Tag.ToString() needs all six Ov tags to be set, so GetOverTimeDesc has to run first.
-            string var_1_ov = this.Fields["Ov_1"].Tag.ToString();
-            string var_2_ov = this.Fields["Ov_2"].Tag.ToString();
-            string var_3_ov = this.Fields["Ov_3"].Tag.ToString();
-            string var_4_ov = this.Fields["Ov_4"].Tag.ToString();
-            string var_5_ov = this.Fields["Ov_5"].Tag.ToString();
-            string var_6_ov = this.Fields["Ov_6"].Tag.ToString();
+            string var_1_ov = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string var_2_ov = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string var_3_ov = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string var_4_ov = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string var_5_ov = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string var_6_ov = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // All six cells are reset to "-" first because the loop writes only the columns whose
             // group id appears in this record. Without the reset, a column missing from this

@@ -85,12 +85,12 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] CharArr = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // These Tag values are the pay group ids that GetOverTimeDesc stores, so it has to run
             // first. A Tag left null throws here.
-            string Total_Ov_1_ = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Total_Ov_2_ = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Total_Ov_3_ = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Total_Ov_4_ = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Total_Ov_5_ = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Total_Ov_6_ = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Total_Ov_1_ = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string Total_Ov_2_ = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string Total_Ov_3_ = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string Total_Ov_4_ = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string Total_Ov_5_ = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string Total_Ov_6_ = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
 
             for (byte overtime = 0; overtime < 6; overtime++)
@@ -365,12 +365,12 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            string Ov_1 = Fields["Ov_1"].Tag.ToString();
-            string Ov_2 = Fields["Ov_2"].Tag.ToString();
-            string Ov_3 = Fields["Ov_3"].Tag.ToString();
-            string Ov_4 = Fields["Ov_4"].Tag.ToString();
-            string Ov_5 = Fields["Ov_5"].Tag.ToString();
-            string Ov_6 = Fields["Ov_6"].Tag.ToString();
+            string Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
+            string Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string Ov_4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string Ov_5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string Ov_6 = Convert.ToString(Fields["Ov_6"].Tag);
             // Every column is reset to "-" first. Otherwise a pay group with no entry for this row
             // would keep the value from the previous row.
             Fields["Ov_1"].Value = "-";

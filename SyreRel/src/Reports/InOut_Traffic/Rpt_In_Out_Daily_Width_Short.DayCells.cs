@@ -82,12 +82,12 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] TempOver = null;
             char[] Sep = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string Str_TotalOv_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Str_TotalOv_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Str_TotalOv_3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Str_TotalOv_4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Str_TotalOv_5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Str_TotalOv_6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Str_TotalOv_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string Str_TotalOv_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string Str_TotalOv_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string Str_TotalOv_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string Str_TotalOv_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string Str_TotalOv_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // TotalAllOverTime has six rows. Column 1 holds the pay group id, column 3 feeds
             // Sum_Mid_Total_Ov_n and column 0 feeds Sum_Total_Ov_n. A row fills only the first
@@ -372,12 +372,12 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            string Ov_Code_1 = this.Fields["Ov_1"].Tag.ToString();
-            string Ov_Code_2 = this.Fields["Ov_2"].Tag.ToString();
-            string Ov_Code_3 = this.Fields["Ov_3"].Tag.ToString();
-            string Ov_Code_4 = this.Fields["Ov_4"].Tag.ToString();
-            string Ov_Code_5 = this.Fields["Ov_5"].Tag.ToString();
-            string Ov_Code_6 = this.Fields["Ov_6"].Tag.ToString();
+            string Ov_Code_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string Ov_Code_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Ov_Code_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string Ov_Code_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string Ov_Code_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string Ov_Code_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // เวลา OT
 

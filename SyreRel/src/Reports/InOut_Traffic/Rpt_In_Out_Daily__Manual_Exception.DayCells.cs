@@ -99,12 +99,12 @@ namespace SyreRel.Reports.InOut_Traffic {
             string[] SplitValues = null;
             // Tags hold the trimmed GroupPay_Id strings, in GroupPay_Id order, for the columns
             // that got a pay group.
-            string TempOv_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string TempOv_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string TempOv_3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string TempOv_4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string TempOv_5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string TempOv_6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string TempOv_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string TempOv_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string TempOv_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string TempOv_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string TempOv_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string TempOv_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // Six rows of TotalAllOverTime are scanned. Column 1 holds the group id, column 3 the
             // minutes for the Sum_Mid field and column 0 the minutes for the Sum_Total field.
@@ -431,12 +431,12 @@ namespace SyreRel.Reports.InOut_Traffic {
 
             // Each Tag must hold the group id of its column, and the match is done on these
             // strings.
-            string Ov_One = this.Fields["Ov_1"].Tag.ToString();
-            string Ov_Two = this.Fields["Ov_2"].Tag.ToString();
-            string Ov_Three = this.Fields["Ov_3"].Tag.ToString();
-            string Ov_Four = this.Fields["Ov_4"].Tag.ToString();
-            string Ov_Five = this.Fields["Ov_5"].Tag.ToString();
-            string Ov_Six = this.Fields["Ov_6"].Tag.ToString();
+            string Ov_One = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string Ov_Two = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Ov_Three = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string Ov_Four = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string Ov_Five = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string Ov_Six = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             #region مقدار پیش فرض فیلدها
             // Every column starts as "-", so a group with no matching row for this column still

@@ -16,12 +16,12 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string[] T;
             char[] CC = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
-            string Ov1 = Fields["Sum_Total_Ov_1"].Tag.ToString(); 
-            string Ov2 = Fields["Sum_Total_Ov_2"].Tag.ToString(); 
-            string Ov3 = Fields["Sum_Total_Ov_3"].Tag.ToString(); 
-            string Ov4 = Fields["Sum_Total_Ov_4"].Tag.ToString(); 
-            string Ov5 = Fields["Sum_Total_Ov_5"].Tag.ToString(); 
-            string Ov6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Ov1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag); 
+            string Ov2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag); 
+            string Ov3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag); 
+            string Ov4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag); 
+            string Ov5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag); 
+            string Ov6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // Get_Total_OverTime never clears its fields first. A pay group that matches no column
             // keeps whatever its Sum_Total and Sum_Mid_Total fields held before.
@@ -471,12 +471,12 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)
         {
             //--------------------------- Tag ------------------
-            string Ov1 = Fields["Ov_1"].Tag.ToString();
-            string Ov2 = Fields["Ov_2"].Tag.ToString();
-            string Ov3 = Fields["Ov_3"].Tag.ToString();
-            string Ov4 = Fields["Ov_4"].Tag.ToString();
-            string Ov5 = Fields["Ov_5"].Tag.ToString();
-            string Ov6 = Fields["Ov_6"].Tag.ToString();
+            string Ov1 = Convert.ToString(Fields["Ov_1"].Tag);
+            string Ov2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string Ov3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string Ov4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string Ov5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string Ov6 = Convert.ToString(Fields["Ov_6"].Tag);
 
             //------------------ Pay Grops -------------
             Fields["Ov_1"].Value = "-";

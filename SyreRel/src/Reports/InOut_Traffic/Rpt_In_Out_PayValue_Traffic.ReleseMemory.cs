@@ -257,12 +257,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // The Tags are read once before the loop, and each of the six fields must have a Tag
             // set, because ToString on a null Tag throws.
-            string Ov1 = base.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Ov2 = base.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Ov3 = base.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Ov4 = base.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Ov5 = base.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Ov6 = base.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Ov1 = Convert.ToString(base.Fields["Sum_Total_Ov_1"].Tag);
+            string Ov2 = Convert.ToString(base.Fields["Sum_Total_Ov_2"].Tag);
+            string Ov3 = Convert.ToString(base.Fields["Sum_Total_Ov_3"].Tag);
+            string Ov4 = Convert.ToString(base.Fields["Sum_Total_Ov_4"].Tag);
+            string Ov5 = Convert.ToString(base.Fields["Sum_Total_Ov_5"].Tag);
+            string Ov6 = Convert.ToString(base.Fields["Sum_Total_Ov_6"].Tag);
             
 
             // TotalAllOverTime needs at least 6 rows and 4 columns. A row whose key matches none
@@ -412,12 +412,12 @@ namespace SyreRel.Reports.InOut_Traffic
             int TotalMinuties = 0;
             decimal TotalRat = 0;
 
-            string Ov1 = base.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Ov2 = base.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Ov3 = base.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Ov4 = base.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Ov5 = base.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Ov6 = base.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Ov1 = Convert.ToString(base.Fields["Sum_Total_Ov_1"].Tag);
+            string Ov2 = Convert.ToString(base.Fields["Sum_Total_Ov_2"].Tag);
+            string Ov3 = Convert.ToString(base.Fields["Sum_Total_Ov_3"].Tag);
+            string Ov4 = Convert.ToString(base.Fields["Sum_Total_Ov_4"].Tag);
+            string Ov5 = Convert.ToString(base.Fields["Sum_Total_Ov_5"].Tag);
+            string Ov6 = Convert.ToString(base.Fields["Sum_Total_Ov_6"].Tag);
             
 
             for (byte i = 0; i < 6; i++)

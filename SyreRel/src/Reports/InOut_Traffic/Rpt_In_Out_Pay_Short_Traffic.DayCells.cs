@@ -23,12 +23,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // Each Tag holds a GroupPay_Id as text. Rows are matched to columns by comparing this
             // text with column 1 of the totals array.
-            string GroupPay_Id_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string GroupPay_Id_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string GroupPay_Id_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string GroupPay_Id_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string GroupPay_Id_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string GroupPay_Id_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string GroupPay_Id_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string GroupPay_Id_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string GroupPay_Id_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string GroupPay_Id_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string GroupPay_Id_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string GroupPay_Id_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // All six rows are scanned. A row fills at most one column: the first one in the
             // else-if chain whose id matches.
@@ -318,12 +318,12 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            string GroupPay_Id_1 = Fields["Ov_1"].Tag.ToString();
-            string GroupPay_Id_2 = Fields["Ov_2"].Tag.ToString();
-            string GroupPay_Id_3 = Fields["Ov_3"].Tag.ToString();
-            string GroupPay_Id_4 = Fields["Ov_4"].Tag.ToString();
-            string GroupPay_Id_5 = Fields["Ov_5"].Tag.ToString();
-            string GroupPay_Id_6 = Fields["Ov_6"].Tag.ToString();
+            string GroupPay_Id_1 = Convert.ToString(Fields["Ov_1"].Tag);
+            string GroupPay_Id_2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string GroupPay_Id_3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string GroupPay_Id_4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string GroupPay_Id_5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string GroupPay_Id_6 = Convert.ToString(Fields["Ov_6"].Tag);
 
             // The columns are reset first, so a column with no matching overtime row for this line
             // shows "-" instead of keeping the value from the previous line.

@@ -235,12 +235,12 @@ namespace SyreRel.Reports.InOut_Traffic {
             char[] Dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Each Sum_Total_Ov field's Tag holds the key of the range it shows. The tags must be
             // set, because ToString on a null Tag throws.
-            string TOV1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string TOV2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string TOV3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string TOV4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string TOV5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string TOV6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string TOV1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string TOV2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string TOV3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string TOV4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string TOV5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string TOV6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
             // Only the first six rows are read, so TotalAllOverTime must have at least six rows.
             // Rows after the sixth never reach the report.
             for (byte x = 0; x < 6; x++) {

@@ -241,12 +241,12 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] charSeparator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Every one of the six fields needs a Tag before this runs; a null Tag throws
             // NullReferenceException at ToString.
-            string chOverTime_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string chOverTime_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string chOverTime_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string chOverTime_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string chOverTime_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string chOverTime_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string chOverTime_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string chOverTime_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string chOverTime_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string chOverTime_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string chOverTime_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string chOverTime_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
             // Always scans exactly 10 rows. A shorter array throws IndexOutOfRangeException, and
             // rows past the tenth are never shown.
             for (byte i = 0; i < 10; i++)

@@ -299,12 +299,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // These Tags hold the pay group ids that GetOverTimeDesc stores, so it must run before
             // this method. A Tag that was never set is null here, and ToString() then throws. With
             // fewer than six pay groups, that happens unless the Tag is set somewhere else.
-            string First_Ov = this.Fields["Ov_1"].Tag.ToString();
-            string Second_Ov = this.Fields["Ov_2"].Tag.ToString();
-            string Third_Ov = this.Fields["Ov_3"].Tag.ToString();
-            string Foth_Ov = this.Fields["Ov_4"].Tag.ToString();
-            string Fifth_Ov = this.Fields["Ov_5"].Tag.ToString();
-            string Six_Ov = this.Fields["Ov_6"].Tag.ToString();
+            string First_Ov = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string Second_Ov = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Third_Ov = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string Foth_Ov = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string Fifth_Ov = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string Six_Ov = Convert.ToString(this.Fields["Ov_6"].Tag);
             string Seventh_Ov = Convert.ToString(this.Fields["Ov_7"].Tag);
 
             // Every column is reset to a dash on each call, so a value from the previous

@@ -70,12 +70,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // A Tag that GetOverTimeDesc never set (fewer than six pay groups) is null, and
             // ToString on it throws here.
-            string TOT_Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string TOT_Ov_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string TOT_Ov_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string TOT_Ov_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string TOT_Ov_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string TOT_Ov_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string TOT_Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string TOT_Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string TOT_Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string TOT_Ov_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string TOT_Ov_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string TOT_Ov_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
 
             // Each of the six rows is compared with the six tags in order and goes into the first
@@ -460,12 +460,12 @@ namespace SyreRel.Reports.InOut_Traffic
            {
             // These tags come from GetOverTimeDesc, and they must be set before any record is
             // shown, otherwise ToString on a null Tag throws.
-            string OT_1 = Fields["Ov_1"].Tag.ToString();
-            string OT_2 = Fields["Ov_2"].Tag.ToString();
-            string OT_3 = Fields["Ov_3"].Tag.ToString();
-            string OT_4 = Fields["Ov_4"].Tag.ToString();
-            string OT_5 = Fields["Ov_5"].Tag.ToString();
-            string OT_6 = Fields["Ov_6"].Tag.ToString();
+            string OT_1 = Convert.ToString(Fields["Ov_1"].Tag);
+            string OT_2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string OT_3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string OT_4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string OT_5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string OT_6 = Convert.ToString(Fields["Ov_6"].Tag);
 
 
             // Each slot starts at "-", so a group with no overtime row for this record shows a

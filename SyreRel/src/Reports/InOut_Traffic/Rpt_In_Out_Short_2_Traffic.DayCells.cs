@@ -99,12 +99,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // These Tags hold the pay group ids written by GetOverTimeDesc, so that method must
             // run first. A Tag that was never set is null, and ToString throws here.
-            string sOv_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string sOv_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string sOv_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string sOv_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string sOv_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string sOv_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string sOv_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string sOv_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string sOv_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string sOv_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string sOv_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string sOv_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             for (byte i = 0; i < 6; i++)
             {
@@ -413,12 +413,12 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             // The parameter CountTraff hides the member of the same name that the other methods
             // read, so this method follows the argument it is given.
-            string TpOv_1 = Fields["Ov_1"].Tag.ToString();
-            string TpOv_2 = Fields["Ov_2"].Tag.ToString();
-            string TpOv_3 = Fields["Ov_3"].Tag.ToString();
-            string TpOv_4 = Fields["Ov_4"].Tag.ToString();
-            string TpOv_5 = Fields["Ov_5"].Tag.ToString();
-            string TpOv_6 = Fields["Ov_6"].Tag.ToString();
+            string TpOv_1 = Convert.ToString(Fields["Ov_1"].Tag);
+            string TpOv_2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string TpOv_3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string TpOv_4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string TpOv_5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string TpOv_6 = Convert.ToString(Fields["Ov_6"].Tag);
            
             // Every column starts as a dash, so a pay group with no entry for this record does not
             // show a value left from an earlier call.

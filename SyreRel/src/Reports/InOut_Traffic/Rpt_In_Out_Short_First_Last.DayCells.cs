@@ -55,12 +55,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // Whole hours are cut from the text of TotalHours at the first ".". This keeps totals
             // of 24 hours or more intact, unlike the per-record times.
             char[] d = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
-            string T1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string T2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string T3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string T4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string T5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string T6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string T1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string T2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string T3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string T4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string T5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string T6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // Each of the six rows of TotalAllOverTime carries the group id in column 1, the total
             // in column 0 and the middle total in column 3. The row order need not match the
@@ -288,12 +288,12 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            string t1 = this.Fields["Ov_1"].Tag.ToString();
-            string t2 = this.Fields["Ov_2"].Tag.ToString();
-            string t3 = this.Fields["Ov_3"].Tag.ToString();
-            string t4 = this.Fields["Ov_4"].Tag.ToString();
-            string t5 = this.Fields["Ov_5"].Tag.ToString();
-            string t6 = this.Fields["Ov_6"].Tag.ToString();
+            string t1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string t2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string t3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string t4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string t5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string t6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // Every field is reset to "-" first. A group with no row for this record then shows
             // "-" and not the value from the record before.

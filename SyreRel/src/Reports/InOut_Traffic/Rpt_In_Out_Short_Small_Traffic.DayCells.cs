@@ -243,12 +243,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // Split on this character, at most into two parts, so tmp[0] is the whole-hour text.
             char[] d = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            String Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            String Ov_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            String Ov_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            String Ov_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            String Ov_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            String Ov_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            String Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            String Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            String Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            String Ov_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            String Ov_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            String Ov_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // Exactly six rows are read, so TotalAllOverTime needs at least six rows and at least
             // four columns (indexes 0, 1 and 3). A row whose column 1 matches no Tag is skipped. A

@@ -103,12 +103,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
 			// Each tag holds the GroupPay_Id of its column as set by GetOverTimeDesc. They are
 			// read once here, before any value is changed.
-			string Ov_1 = this.Fields["Ov_1"].Tag.ToString();
-			string Ov_2 = this.Fields["Ov_2"].Tag.ToString();
-			string Ov_3 = this.Fields["Ov_3"].Tag.ToString();
-			string Ov_4 = this.Fields["Ov_4"].Tag.ToString();
-			string Ov_5 = this.Fields["Ov_5"].Tag.ToString();
-			string Ov_6 = this.Fields["Ov_6"].Tag.ToString();
+			string Ov_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+			string Ov_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+			string Ov_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+			string Ov_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+			string Ov_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+			string Ov_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // Every column starts as a dash, so a pay group with no slot for this employee still
             // shows one.

@@ -244,12 +244,12 @@ namespace SyreRel.Reports.InOut_Traffic
 			
 			// Tag must be set on all six fields in the designer, because ToString on a null Tag
 			// throws.
-			string Flag_Compare_01 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-			string Flag_Compare_02 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-			string Flag_Compare_03 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-			string Flag_Compare_04 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-			string Flag_Compare_05 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-			string Flag_Compare_06 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+			string Flag_Compare_01 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+			string Flag_Compare_02 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+			string Flag_Compare_03 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+			string Flag_Compare_04 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+			string Flag_Compare_05 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+			string Flag_Compare_06 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
 			// Scans the first six rows of TotalAllOverTime. Column 1 is the category key, column 0
 			// is the total and column 3 is the mid total, all in minutes. A row that matches no

@@ -97,12 +97,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // These ToString calls throw if GetOverTimeDesc set no tag for a column, for example
             // when fewer than six pay groups exist. GetOverTimeDesc must run first and fill all
             // six.
-            string Coll1 = this.Fields["Ov_1"].Tag.ToString();
-            string Coll2 = this.Fields["Ov_2"].Tag.ToString();
-            string Coll3 = this.Fields["Ov_3"].Tag.ToString();
-            string Coll4 = this.Fields["Ov_4"].Tag.ToString();
-            string Coll5 = this.Fields["Ov_5"].Tag.ToString();
-            string Coll6 = this.Fields["Ov_6"].Tag.ToString();
+            string Coll1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string Coll2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Coll3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string Coll4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string Coll5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string Coll6 = Convert.ToString(this.Fields["Ov_6"].Tag);
             // Every column is reset to "-" first, so a pay group missing from this record's slots
             // shows a dash rather than the value from the previous record.
             this.Fields["Ov_1"].Value = "-";

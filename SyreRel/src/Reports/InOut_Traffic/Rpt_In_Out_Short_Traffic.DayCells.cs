@@ -26,12 +26,12 @@ namespace SyreRel.Reports.InOut_Traffic
             
              // Tags hold the trimmed GroupPay_Id text, so the comparisons below are string
              // comparisons and the numeric value must print exactly the same.
-             TotOv1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-             TotOv2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-             TotOv3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-             TotOv4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-             TotOv5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-             TotOv6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+             TotOv1 = System.Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+             TotOv2 = System.Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+             TotOv3 = System.Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+             TotOv4 = System.Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+             TotOv5 = System.Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+             TotOv6 = System.Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             for (i = 0; i < 6; i++)
             {
@@ -352,12 +352,12 @@ namespace SyreRel.Reports.InOut_Traffic
             
 
             string OV1, OV2, OV3, OV4, OV5, OV6;
-            OV1 = Fields["Ov_1"].Tag.ToString();
-            OV2 = Fields["Ov_2"].Tag.ToString();
-            OV3 = Fields["Ov_3"].Tag.ToString();
-            OV4 = Fields["Ov_4"].Tag.ToString();
-            OV5 = Fields["Ov_5"].Tag.ToString();
-            OV6 = Fields["Ov_6"].Tag.ToString();
+            OV1 = System.Convert.ToString(Fields["Ov_1"].Tag);
+            OV2 = System.Convert.ToString(Fields["Ov_2"].Tag);
+            OV3 = System.Convert.ToString(Fields["Ov_3"].Tag);
+            OV4 = System.Convert.ToString(Fields["Ov_4"].Tag);
+            OV5 = System.Convert.ToString(Fields["Ov_5"].Tag);
+            OV6 = System.Convert.ToString(Fields["Ov_6"].Tag);
 
            // Every field is reset to "-" before matching. A group with no entry for this row then
            // shows a dash instead of the value left over from the previous row.

@@ -253,12 +253,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // Each range tag must be set on its field in the report layout, because a null Tag
             // throws here. Tags are compared as strings with column 1 of each overtime row, so
             // both must format alike: a tag of "01" never matches a value of 1.
-            string Range_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString() ;
-            string Range_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Range_3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Range_4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Range_5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Range_6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Range_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag) ;
+            string Range_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string Range_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string Range_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string Range_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string Range_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // Exactly six rows are read, so TotalAllOverTime must be non-null with at least six
             // rows and four columns, or indexing throws. Each row goes to the first range whose

@@ -16,12 +16,12 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] strArr = null;
             char[] splitchar = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string Total_Ov_1_No = ((string)this.Fields["Sum_Total_Ov_1"].Tag).ToString();
-            string Total_Ov_2_No = ((string)this.Fields["Sum_Total_Ov_2"].Tag).ToString();
-            string Total_Ov_3_No = ((string)this.Fields["Sum_Total_Ov_3"].Tag).ToString();
-            string Total_Ov_4_No = ((string)this.Fields["Sum_Total_Ov_4"].Tag).ToString();
-            string Total_Ov_5_No = ((string)this.Fields["Sum_Total_Ov_5"].Tag).ToString();
-            string Total_Ov_6_No = ((string)this.Fields["Sum_Total_Ov_6"].Tag).ToString();
+            string Total_Ov_1_No = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string Total_Ov_2_No = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string Total_Ov_3_No = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string Total_Ov_4_No = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string Total_Ov_5_No = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string Total_Ov_6_No = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // Each of the six rows in TotalAllOverTime is matched by its group id in column 1
             // against the six slot tags. Column 3 holds the unrounded minutes and column 0 the
@@ -442,14 +442,14 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)
         {
             //เก็บ GroupPay_ID ล่วงเวลา 
-            string Ov_1 = ((string)this.Fields["Ov_1"].Tag).ToString();
+            string Ov_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
             // The tags read here must already have been set by GetOverTimeDesc. Each one is cast
             // to string and then dereferenced.
-            string Ov_2 = ((string)this.Fields["Ov_2"].Tag).ToString();
-            string Ov_3 = ((string)this.Fields["Ov_3"].Tag).ToString();
-            string Ov_4 = ((string)this.Fields["Ov_4"].Tag).ToString();
-            string Ov_5 = ((string)this.Fields["Ov_5"].Tag).ToString();
-            string Ov_6 = ((string)this.Fields["Ov_6"].Tag).ToString();
+            string Ov_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Ov_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string Ov_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string Ov_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string Ov_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // All six slots are reset to "-" before matching. This stops a value from an earlier
             // scan row showing in a slot that has no overtime entry for this scan.

@@ -229,12 +229,12 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] WorkTimeDivision = { };
             char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string ph_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string ph_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string ph_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string ph_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string ph_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string ph_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string ph_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string ph_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string ph_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string ph_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string ph_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string ph_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
             // Only the first six rows of TotalAllOverTime are scanned. Each row is matched against
             // the six column tags in order, and only the first tag that matches gets filled. If
             // two columns share a tag, only the lower-numbered one receives values.

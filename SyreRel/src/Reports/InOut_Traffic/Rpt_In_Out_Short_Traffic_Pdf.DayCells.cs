@@ -23,12 +23,12 @@ namespace SyreRel.Reports.InOut_Traffic
 			char[] charSeparators = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			String[] Hour;
 
-			String l_Sum_Total_Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-			String l_Sum_Total_Ov_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-			String l_Sum_Total_Ov_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-			String l_Sum_Total_Ov_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-			String l_Sum_Total_Ov_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-			String l_Sum_Total_Ov_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+			String l_Sum_Total_Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+			String l_Sum_Total_Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+			String l_Sum_Total_Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+			String l_Sum_Total_Ov_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+			String l_Sum_Total_Ov_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+			String l_Sum_Total_Ov_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 			
 			
 			// Per row, column 1 holds the group id, column 3 the minutes for the mid total and
@@ -304,12 +304,12 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// </summary>
 		private void GetOverTime(int CountTraff)
 		{
-			String l_Ov_1 = Fields["Ov_1"].Tag.ToString();
-			String l_Ov_2 = Fields["Ov_2"].Tag.ToString();
-			String l_Ov_3 = Fields["Ov_3"].Tag.ToString();
-			String l_Ov_4 = Fields["Ov_4"].Tag.ToString();
-			String l_Ov_5 = Fields["Ov_5"].Tag.ToString();
-			String l_Ov_6 = Fields["Ov_6"].Tag.ToString();
+			String l_Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
+			String l_Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
+			String l_Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);
+			String l_Ov_4 = Convert.ToString(Fields["Ov_4"].Tag);
+			String l_Ov_5 = Convert.ToString(Fields["Ov_5"].Tag);
+			String l_Ov_6 = Convert.ToString(Fields["Ov_6"].Tag);
 
 			// Every cell is reset to "-" before matching, so a group with no overtime row for this
 			// employee does not keep a value set for an earlier one.

@@ -265,12 +265,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // Получаем ряд категорий
 
-            string Category_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Category_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Category_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Category_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Category_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Category_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Category_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string Category_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string Category_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string Category_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string Category_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string Category_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // Only the first six rows are scanned, one for each category field. TotalAllOverTime
             // must therefore hold at least six rows and must not be null. ReleseMemory sets it to

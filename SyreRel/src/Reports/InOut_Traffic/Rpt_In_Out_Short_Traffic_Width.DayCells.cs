@@ -22,16 +22,16 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // The tags are read once, before the loop, because the loop overwrites these fields'
             // Value; it leaves the Tag alone.
-            String First_Ov_III = base.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            String SecOnd_Ov_II = base.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            String Three_Ov_III = base.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            String Four_Ov_IIII = base.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            String Five_Ov_V = base.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            String Six_Ov_V = base.Fields["Sum_Total_Ov_6"].Tag.ToString();
-            String Seven_Ov_VII = base.Fields["Sum_Total_Ov_7"].Tag.ToString();
-            String Eight_Ov_VIII = base.Fields["Sum_Total_Ov_8"].Tag.ToString();
-            String Nine_Ov_IX = base.Fields["Sum_Total_Ov_9"].Tag.ToString();
-            String Ten_Ov_X = base.Fields["Sum_Total_Ov_10"].Tag.ToString();
+            String First_Ov_III = Convert.ToString(base.Fields["Sum_Total_Ov_1"].Tag);
+            String SecOnd_Ov_II = Convert.ToString(base.Fields["Sum_Total_Ov_2"].Tag);
+            String Three_Ov_III = Convert.ToString(base.Fields["Sum_Total_Ov_3"].Tag);
+            String Four_Ov_IIII = Convert.ToString(base.Fields["Sum_Total_Ov_4"].Tag);
+            String Five_Ov_V = Convert.ToString(base.Fields["Sum_Total_Ov_5"].Tag);
+            String Six_Ov_V = Convert.ToString(base.Fields["Sum_Total_Ov_6"].Tag);
+            String Seven_Ov_VII = Convert.ToString(base.Fields["Sum_Total_Ov_7"].Tag);
+            String Eight_Ov_VIII = Convert.ToString(base.Fields["Sum_Total_Ov_8"].Tag);
+            String Nine_Ov_IX = Convert.ToString(base.Fields["Sum_Total_Ov_9"].Tag);
+            String Ten_Ov_X = Convert.ToString(base.Fields["Sum_Total_Ov_10"].Tag);
 
             // Every one of the ten rows is tested against the tags. A row whose column 1 matches
             // no tag is skipped, and a field whose tag matches no row keeps the value it already
@@ -448,16 +448,16 @@ namespace SyreRel.Reports.InOut_Traffic
             // multiplication by the rate at the end.
             decimal SumOverMoneyMinute = 0;
             
-            String First_Ov_III = base.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            String SecOnd_Ov_II = base.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            String Three_Ov_III = base.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            String Four_Ov_4 = base.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            String Five_Ov_V = base.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            String Six_Ov_VI = base.Fields["Sum_Total_Ov_6"].Tag.ToString();
-            String Seven_Ov_VII = base.Fields["Sum_Total_Ov_7"].Tag.ToString();
-            String Eight_Ov_VIII = base.Fields["Sum_Total_Ov_8"].Tag.ToString();
-            String Nine_Ov_IX = base.Fields["Sum_Total_Ov_9"].Tag.ToString();
-            String Ten_Ov_X = base.Fields["Sum_Total_Ov_10"].Tag.ToString();
+            String First_Ov_III = Convert.ToString(base.Fields["Sum_Total_Ov_1"].Tag);
+            String SecOnd_Ov_II = Convert.ToString(base.Fields["Sum_Total_Ov_2"].Tag);
+            String Three_Ov_III = Convert.ToString(base.Fields["Sum_Total_Ov_3"].Tag);
+            String Four_Ov_4 = Convert.ToString(base.Fields["Sum_Total_Ov_4"].Tag);
+            String Five_Ov_V = Convert.ToString(base.Fields["Sum_Total_Ov_5"].Tag);
+            String Six_Ov_VI = Convert.ToString(base.Fields["Sum_Total_Ov_6"].Tag);
+            String Seven_Ov_VII = Convert.ToString(base.Fields["Sum_Total_Ov_7"].Tag);
+            String Eight_Ov_VIII = Convert.ToString(base.Fields["Sum_Total_Ov_8"].Tag);
+            String Nine_Ov_IX = Convert.ToString(base.Fields["Sum_Total_Ov_9"].Tag);
+            String Ten_Ov_X = Convert.ToString(base.Fields["Sum_Total_Ov_10"].Tag);
 
 
                     for (byte i = 0; i < 10; i++)

@@ -176,18 +176,18 @@ namespace SyreRel.Reports.InOut_Traffic
         void GetOverTime(int CountTraff)
         {
             // These tags are set in GetOverTimeDesc, so that method must have run first. When
-            // PayGroup has fewer than ten rows, the tags it never reached may still be null, and
-            // ToString here would then throw.
-            string Ov_1 = (this.Fields["Ov_1"].Tag).ToString();
-            string Ov_2 = (this.Fields["Ov_2"].Tag).ToString();
-            string Ov_3 = (this.Fields["Ov_3"].Tag).ToString();
-            string Ov_4 = (this.Fields["Ov_4"].Tag).ToString();
-            string Ov_5 = (this.Fields["Ov_5"].Tag).ToString();
-            string Ov_6 = (this.Fields["Ov_6"].Tag).ToString();
-            string Ov_7 = (this.Fields["Ov_7"].Tag).ToString();
-            string Ov_8 = (this.Fields["Ov_8"].Tag).ToString();
-            string Ov_9 = (this.Fields["Ov_9"].Tag).ToString();
-            string Ov_10 = (this.Fields["Ov_10"].Tag).ToString();
+            // PayGroup has fewer than ten rows, the tags it never reached are still null and read
+            // as an empty string, which matches no pay group id.
+            string Ov_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string Ov_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Ov_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string Ov_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string Ov_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string Ov_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
+            string Ov_7 = Convert.ToString(this.Fields["Ov_7"].Tag);
+            string Ov_8 = Convert.ToString(this.Fields["Ov_8"].Tag);
+            string Ov_9 = Convert.ToString(this.Fields["Ov_9"].Tag);
+            string Ov_10 = Convert.ToString(this.Fields["Ov_10"].Tag);
 
             // Every column is reset to a dash before the scan. This stops a value from the
             // previous shift showing on a row whose group has no entry. It also means a column

@@ -265,12 +265,12 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] Array_Tmp;
             char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string OverTime_General_1 = base.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string OverTime_General_2 = base.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string OverTime_General_3 = base.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string OverTime_General_4 = base.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string OverTime_General_5 = base.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string OverTime_General_6 = base.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string OverTime_General_1 = Convert.ToString(base.Fields["Sum_Total_Ov_1"].Tag);
+            string OverTime_General_2 = Convert.ToString(base.Fields["Sum_Total_Ov_2"].Tag);
+            string OverTime_General_3 = Convert.ToString(base.Fields["Sum_Total_Ov_3"].Tag);
+            string OverTime_General_4 = Convert.ToString(base.Fields["Sum_Total_Ov_4"].Tag);
+            string OverTime_General_5 = Convert.ToString(base.Fields["Sum_Total_Ov_5"].Tag);
+            string OverTime_General_6 = Convert.ToString(base.Fields["Sum_Total_Ov_6"].Tag);
 
             // Only the first six rows of TotalAllOverTime are scanned, matching the six report
             // fields. A row whose key matches no Tag leaves every field as it was. If two rows

@@ -21,12 +21,12 @@ namespace SyreRel.Reports.InOut_Traffic
 			char[] dot =System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// These tags hold pay group ids set by GetOverTimeDesc, which has to run before this
 			// method or the columns cannot be matched.
-			string Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-			string Ov_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-			string Ov_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-			string Ov_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-			string Ov_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-			string Ov_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+			string Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+			string Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+			string Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+			string Ov_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+			string Ov_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+			string Ov_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
 			// Each of the six rows of TotalAllOverTime holds a pay group id in column 1, the mid
 			// total in minutes in column 3 and the total in column 0. The row is matched against
@@ -343,12 +343,12 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void GetOverTime(int CountTraff)
 		{
 			// Tags come from GetOverTimeDesc, which must run first.
-			string Ov_1 = Fields["Ov_1"].Tag.ToString();
-			string Ov_2 = Fields["Ov_2"].Tag.ToString();
-			string Ov_3 = Fields["Ov_3"].Tag.ToString();
-			string Ov_4 = Fields["Ov_4"].Tag.ToString();
-			string Ov_5 = Fields["Ov_5"].Tag.ToString();
-			string Ov_6 = Fields["Ov_6"].Tag.ToString();
+			string Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
+			string Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
+			string Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);
+			string Ov_4 = Convert.ToString(Fields["Ov_4"].Tag);
+			string Ov_5 = Convert.ToString(Fields["Ov_5"].Tag);
+			string Ov_6 = Convert.ToString(Fields["Ov_6"].Tag);
 
 			// Every column starts as "-", so a pay group with no overtime row for this day still
 			// shows a dash rather than the previous day's value.

@@ -219,12 +219,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             // The Tag of each Sum_Total_Ov_n field holds the category key, compared as text with
             // column 1 of each TotalAllOverTime row. A null Tag throws here.
-            string TotalOverTime_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string TotalOverTime_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string TotalOverTime_3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string TotalOverTime_4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string TotalOverTime_5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string TotalOverTime_6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string TotalOverTime_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string TotalOverTime_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string TotalOverTime_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string TotalOverTime_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string TotalOverTime_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string TotalOverTime_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // Only the first six rows are read, so TotalAllOverTime must have at least six rows
             // and four columns.

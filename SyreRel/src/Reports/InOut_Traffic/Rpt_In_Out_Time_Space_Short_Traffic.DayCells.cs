@@ -20,12 +20,12 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] SplitOne = null;
             char[] Split = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string OvIdOne = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string OvIdTwo = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string OvIdThree = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string OvIdFour = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string OvIdFive = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string OvIdSix = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string OvIdOne = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string OvIdTwo = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string OvIdThree = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string OvIdFour = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string OvIdFive = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string OvIdSix = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             for (byte One = 0; One < 6; One++)
             {
@@ -306,12 +306,12 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)
         {
 
-            string OvIdOne = Fields["Ov_1"].Tag.ToString();
-            string OvIdTwo = Fields["Ov_2"].Tag.ToString();
-            string OvIdThree = Fields["Ov_3"].Tag.ToString();
-            string OvIdFour = Fields["Ov_4"].Tag.ToString();
-            string OvIdFive = Fields["Ov_5"].Tag.ToString();
-            string OvIdSix = Fields["Ov_6"].Tag.ToString();
+            string OvIdOne = Convert.ToString(Fields["Ov_1"].Tag);
+            string OvIdTwo = Convert.ToString(Fields["Ov_2"].Tag);
+            string OvIdThree = Convert.ToString(Fields["Ov_3"].Tag);
+            string OvIdFour = Convert.ToString(Fields["Ov_4"].Tag);
+            string OvIdFive = Convert.ToString(Fields["Ov_5"].Tag);
+            string OvIdSix = Convert.ToString(Fields["Ov_6"].Tag);
 
             // All six are reset to "-" before matching. Without this, a group with no row for this
             // record would still show the value from the previous record.

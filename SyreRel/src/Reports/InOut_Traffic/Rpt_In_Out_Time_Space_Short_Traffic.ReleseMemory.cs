@@ -231,12 +231,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // The tags are read once, before the loop, because they hold the category keys the
             // rows are matched against. Each of the six fields must have a non-null Tag, or
             // ToString throws.
-            string tempSum_Total_Ov_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string tempSum_Total_Ov_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string tempSum_Total_Ov_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string tempSum_Total_Ov_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string tempSum_Total_Ov_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string tempSum_Total_Ov_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string tempSum_Total_Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string tempSum_Total_Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string tempSum_Total_Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string tempSum_Total_Ov_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string tempSum_Total_Ov_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string tempSum_Total_Ov_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // This assumes TotalAllOverTime has at least six rows, or the index throws. A row
             // whose key matches no tag is skipped, and that slot keeps whatever value it already

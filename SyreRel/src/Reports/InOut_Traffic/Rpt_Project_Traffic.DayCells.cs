@@ -22,12 +22,12 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] Point = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // These tags hold the GroupPay_Id values set by GetOverTimeDesc, one per column.
-            string IsOverTimeExist = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string IsOverTimeExist_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string IsOverTimeExist_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string IsOverTimeExist_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string IsOverTimeExist_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string IsOverTimeExist_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string IsOverTimeExist = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string IsOverTimeExist_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string IsOverTimeExist_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string IsOverTimeExist_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string IsOverTimeExist_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string IsOverTimeExist_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // Row order in TotalAllOverTime does not matter, because each row finds its column by
             // group id. A row whose id matches no tag is skipped. If two tags hold the same id,
@@ -303,12 +303,12 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)
         {
 
-            string IsOverTimeExist = Fields["Ov_1"].Tag.ToString();
-            string IsOverTimeExist_2 = Fields["Ov_2"].Tag.ToString();
-            string IsOverTimeExist_3 = Fields["Ov_3"].Tag.ToString();
-            string IsOverTimeExist_4 = Fields["Ov_4"].Tag.ToString();
-            string IsOverTimeExist_5 = Fields["Ov_5"].Tag.ToString();
-            string IsOverTimeExist_6 = Fields["Ov_6"].Tag.ToString();
+            string IsOverTimeExist = Convert.ToString(Fields["Ov_1"].Tag);
+            string IsOverTimeExist_2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string IsOverTimeExist_3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string IsOverTimeExist_4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string IsOverTimeExist_5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string IsOverTimeExist_6 = Convert.ToString(Fields["Ov_6"].Tag);
 
             // All six fields are reset first, so a group with no overtime for this entry shows
             // "-". Without the reset it would keep the value from the previous entry.

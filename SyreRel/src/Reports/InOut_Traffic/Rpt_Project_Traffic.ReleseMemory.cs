@@ -255,13 +255,13 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] clang = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // input From General Sum
-            string Input_Over_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Input_Over_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
+            string Input_Over_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string Input_Over_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
 
-            string Input_Over_3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Input_Over_4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Input_Over_5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Input_Over_6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Input_Over_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string Input_Over_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string Input_Over_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string Input_Over_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
 
             // Reads exactly six rows, so TotalAllOverTime must hold at least six rows and four

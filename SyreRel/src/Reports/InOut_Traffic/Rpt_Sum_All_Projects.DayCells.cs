@@ -168,12 +168,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
 			// The Tags are set by GetOverTimeDesc, which must run first and fill all six columns.
 			// A Tag that is still null throws here.
-			String NumDesc1 = Fields["Sum_Total_Ov_1"].Tag.ToString() ;
-			String NumDesc2 = Fields["Sum_Total_Ov_2"].Tag.ToString() ;
-			String NumDesc3 = Fields["Sum_Total_Ov_3"].Tag.ToString() ;
-			String NumDesc4 = Fields["Sum_Total_Ov_4"].Tag.ToString() ;
-			String NumDesc5 = Fields["Sum_Total_Ov_5"].Tag.ToString() ;
-			String NumDesc6 = Fields["Sum_Total_Ov_6"].Tag.ToString() ;
+			String NumDesc1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag) ;
+			String NumDesc2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag) ;
+			String NumDesc3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag) ;
+			String NumDesc4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag) ;
+			String NumDesc5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag) ;
+			String NumDesc6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag) ;
 
 			// Each of the six rows matches at most one column, because the checks are an else-if
 			// chain and the first Tag equal to the id wins.

@@ -13,12 +13,12 @@ namespace SyreRel.Reports.InOut_Traffic
     {
       // The tags hold the overtime code each field stands for. They are read once here and
       // compared against every row below.
-      string Ov_1 = Fields["Ov_1"].Tag.ToString();
-      string Ov_2 = Fields["Ov_2"].Tag.ToString();
-      string Ov_3 = Fields["Ov_3"].Tag.ToString();
-      string Ov_4 = Fields["Ov_4"].Tag.ToString();
-      string Ov_5 = Fields["Ov_5"].Tag.ToString();
-      string Ov_6 = Fields["Ov_6"].Tag.ToString();
+      string Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
+      string Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
+      string Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);
+      string Ov_4 = Convert.ToString(Fields["Ov_4"].Tag);
+      string Ov_5 = Convert.ToString(Fields["Ov_5"].Tag);
+      string Ov_6 = Convert.ToString(Fields["Ov_6"].Tag);
 
       // Each field starts as "-". That value stays when no row matches its tag or the matching
       // minutes are zero or negative.

@@ -28,12 +28,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // "27:30". A whole-hour value has no "." and comes back from the split unchanged.
             char[] D = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string sOv_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string sOv_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string sOv_3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string sOv_4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string sOv_5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string sOv_6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string sOv_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string sOv_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string sOv_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string sOv_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string sOv_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string sOv_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // Six rows are scanned, one per possible column. A row goes to a column by its pay
             // group id, not by its position, and a row whose id matches no Tag is skipped. Because
@@ -324,12 +324,12 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             // These Tags are read from the Ov_n fields, so they must already hold the pay group
             // ids before this runs.
-            string sOv_1 = this.Fields["Ov_1"].Tag.ToString();
-            string sOv_2 = this.Fields["Ov_2"].Tag.ToString();
-            string sOv_3 = this.Fields["Ov_3"].Tag.ToString();
-            string sOv_4 = this.Fields["Ov_4"].Tag.ToString();
-            string sOv_5 = this.Fields["Ov_5"].Tag.ToString();
-            string sOv_6 = this.Fields["Ov_6"].Tag.ToString();
+            string sOv_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string sOv_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string sOv_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string sOv_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string sOv_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string sOv_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // Every column starts at "-" so a group with no matching result row for this employee
             // shows "-" rather than the value left from the previous employee.

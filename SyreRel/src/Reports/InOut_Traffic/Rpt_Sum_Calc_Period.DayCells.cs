@@ -88,8 +88,8 @@ namespace SyreRel.Reports.InOut_Traffic
         /// Writes the period totals per pay group. The totals are printed as hours and minutes, not
         /// as a time of day, so hours above 23 are kept. For example, 1500 minutes gives TotalHours
         /// 25 and is shown as "25:00". The Tags of Sum_Total_Ov_1..6 must already hold the pay
-        /// group ids, so GetOverTimeDesc has to run first. Reading a Tag that was never set throws
-        /// here.
+        /// group ids, so GetOverTimeDesc has to run first. A Tag that was never set reads as an
+        /// empty string here.
         /// </summary>
         private void Get_Total_OverTime()
         {
@@ -99,12 +99,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // "02:15".
             Char[] c = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string Sum_T1 = (base.Fields["Sum_Total_Ov_1"].Tag).ToString();
-            string Sum_T2 = (base.Fields["Sum_Total_Ov_2"].Tag).ToString();
-            string Sum_T3 = (base.Fields["Sum_Total_Ov_3"].Tag).ToString();
-            string Sum_T4 = (base.Fields["Sum_Total_Ov_4"].Tag).ToString();
-            string Sum_T5 = (base.Fields["Sum_Total_Ov_5"].Tag).ToString();
-            string Sum_T6 = (base.Fields["Sum_Total_Ov_6"].Tag).ToString();
+            string Sum_T1 = Convert.ToString(base.Fields["Sum_Total_Ov_1"].Tag);
+            string Sum_T2 = Convert.ToString(base.Fields["Sum_Total_Ov_2"].Tag);
+            string Sum_T3 = Convert.ToString(base.Fields["Sum_Total_Ov_3"].Tag);
+            string Sum_T4 = Convert.ToString(base.Fields["Sum_Total_Ov_4"].Tag);
+            string Sum_T5 = Convert.ToString(base.Fields["Sum_Total_Ov_5"].Tag);
+            string Sum_T6 = Convert.ToString(base.Fields["Sum_Total_Ov_6"].Tag);
 
             // Each of the six total rows is matched to a column by comparing its id in column 1
             // with the column's group id. Column 3 fills the Sum_Mid_Total field and column 0
@@ -322,16 +322,16 @@ namespace SyreRel.Reports.InOut_Traffic
         /// <summary>
         /// Fills the per-employee overtime columns Ov_1..6 for the employee at index CountTraff.
         /// This parameter hides the field of the same name inside this method. Each Ov field's Tag
-        /// must hold a group id. A Tag that is null throws at the ToString calls.
+        /// must hold a group id. A Tag that is null reads as an empty string.
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            string Ov_1 = (base.Fields["Ov_1"].Tag).ToString();
-            string Ov_2 = (base.Fields["Ov_2"].Tag).ToString();
-            string Ov_3 = (base.Fields["Ov_3"].Tag).ToString();
-            string Ov_4 = (base.Fields["Ov_4"].Tag).ToString();
-            string Ov_5 = (base.Fields["Ov_5"].Tag).ToString();
-            string Ov_6 = (base.Fields["Ov_6"].Tag).ToString();
+            string Ov_1 = Convert.ToString(base.Fields["Ov_1"].Tag);
+            string Ov_2 = Convert.ToString(base.Fields["Ov_2"].Tag);
+            string Ov_3 = Convert.ToString(base.Fields["Ov_3"].Tag);
+            string Ov_4 = Convert.ToString(base.Fields["Ov_4"].Tag);
+            string Ov_5 = Convert.ToString(base.Fields["Ov_5"].Tag);
+            string Ov_6 = Convert.ToString(base.Fields["Ov_6"].Tag);
 
 
             // All six columns are reset to "-" first. A group with no matching result row then

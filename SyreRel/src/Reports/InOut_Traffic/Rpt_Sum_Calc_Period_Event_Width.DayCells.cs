@@ -104,14 +104,14 @@ namespace SyreRel.Reports.InOut_Traffic
             // The Tag of each Sum_Total_Ov_n field holds the overtime code that the column shows.
             // Row a of TotalAllOverTime is matched by comparing its column 1, as text, with these
             // tags. Column 0 holds the total minutes and column 3 holds the "Mid" minutes.
-            string Code1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Code2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Code3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
+            string Code1 = System.Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string Code2 = System.Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string Code3 = System.Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
 
-            string Code4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Code5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
+            string Code4 = System.Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string Code5 = System.Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
 
-            string Code6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Code6 = System.Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             // All six rows are scanned and each row fills at most one column. The else-if chain
             // means that when two tags are equal, only the first matching column receives the row.
@@ -333,14 +333,14 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] Ar = null;
             char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            string Code1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Code2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Code3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
+            string Code1 = System.Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string Code2 = System.Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string Code3 = System.Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
 
-            string Code4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Code5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
+            string Code4 = System.Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string Code5 = System.Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
 
-            string Code6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Code6 = System.Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
 
             for (byte a = 0; a < 6; a++)
             {

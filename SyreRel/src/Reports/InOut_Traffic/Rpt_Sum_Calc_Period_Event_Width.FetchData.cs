@@ -75,12 +75,12 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			// The Tag of each Ov field holds the pay group id used for matching. ToString throws
 			// if a Tag was never set.
-			string Ov_1=this.Fields["Ov_1"].Tag.ToString();
-			string Ov_2=this.Fields["Ov_2"].Tag.ToString();
-			string Ov_3=this.Fields["Ov_3"].Tag.ToString();
-			string Ov_4=this.Fields["Ov_4"].Tag.ToString();
-			string Ov_5=this.Fields["Ov_5"].Tag.ToString();
-			string Ov_6=this.Fields["Ov_6"].Tag.ToString();
+			string Ov_1=Convert.ToString(this.Fields["Ov_1"].Tag);
+			string Ov_2=Convert.ToString(this.Fields["Ov_2"].Tag);
+			string Ov_3=Convert.ToString(this.Fields["Ov_3"].Tag);
+			string Ov_4=Convert.ToString(this.Fields["Ov_4"].Tag);
+			string Ov_5=Convert.ToString(this.Fields["Ov_5"].Tag);
+			string Ov_6=Convert.ToString(this.Fields["Ov_6"].Tag);
 
 			this.Fields["Ov_1"].Value="-";
 			this.Fields["Ov_2"].Value="-";

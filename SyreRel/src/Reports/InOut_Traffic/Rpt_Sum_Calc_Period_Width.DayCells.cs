@@ -79,12 +79,12 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] strValue = { };
             char[] Splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             //Total Overtime All
-            string strOv1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string strOv2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string strOv3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string strOv4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string strOv5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string strOv6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string strOv1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string strOv2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string strOv3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string strOv4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string strOv5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string strOv6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
             // Each of the six rows in TotalAllOverTime is matched to a report column by its pay
             // group id in column 1. That id is compared as a string with the Tags set in
@@ -455,12 +455,12 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)
         {
             //Overtime To EmpId
-            string strOv1 = this.Fields["Ov_1"].Tag.ToString();
-            string strOv2 = this.Fields["Ov_2"].Tag.ToString();
-            string strOv3 = this.Fields["Ov_3"].Tag.ToString();
-            string strOv4 = this.Fields["Ov_4"].Tag.ToString();
-            string strOv5 = this.Fields["Ov_5"].Tag.ToString();
-            string strOv6 = this.Fields["Ov_6"].Tag.ToString();
+            string strOv1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string strOv2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string strOv3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string strOv4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string strOv5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string strOv6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // All six columns are reset to "-" first, so a group with no matching entry for this
             // row does not keep the value from the previous row.

@@ -91,12 +91,12 @@ namespace SyreRel.Reports.InOut_Traffic
 			char[] SepEventHour = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// Only the first six pay group columns are read here. Columns 7 to 10 get a Tag from
 			// GetOverTimeDesc but are never filled.
-			string Sum_Total_Ov_1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-			string Sum_Total_Ov_2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-			string Sum_Total_Ov_3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-			string Sum_Total_Ov_4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-			string Sum_Total_Ov_5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-			string Sum_Total_Ov_6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+			string Sum_Total_Ov_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+			string Sum_Total_Ov_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+			string Sum_Total_Ov_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+			string Sum_Total_Ov_4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+			string Sum_Total_Ov_5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+			string Sum_Total_Ov_6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
 			// Column 1 of each row holds the pay group id, column 3 the "Mid" minutes and column 0
 			// the total minutes. The else-if chain sends a row to the first column whose id
@@ -457,12 +457,12 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			#region OverTime
 			// The Tags of Ov_1 to Ov_6 must already hold pay group ids. A null Tag throws here.
-			string Ov_1 = this.Fields["Ov_1"].Tag.ToString();
-			string Ov_2 = this.Fields["Ov_2"].Tag.ToString();
-			string Ov_3 = this.Fields["Ov_3"].Tag.ToString();
-			string Ov_4 = this.Fields["Ov_4"].Tag.ToString();
-			string Ov_5 = this.Fields["Ov_5"].Tag.ToString();
-			string Ov_6 = this.Fields["Ov_6"].Tag.ToString();
+			string Ov_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
+			string Ov_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
+			string Ov_3 = Convert.ToString(this.Fields["Ov_3"].Tag);
+			string Ov_4 = Convert.ToString(this.Fields["Ov_4"].Tag);
+			string Ov_5 = Convert.ToString(this.Fields["Ov_5"].Tag);
+			string Ov_6 = Convert.ToString(this.Fields["Ov_6"].Tag);
 
 			// All six cells are reset to "-" first. A pay group with no overtime row for this
 			// employee then shows "-" instead of the previous employee's value.

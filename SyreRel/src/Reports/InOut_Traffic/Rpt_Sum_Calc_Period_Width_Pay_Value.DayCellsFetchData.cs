@@ -227,12 +227,12 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            string GroupPay_Id_To_Pay1 = Fields["Ov_1"].Tag.ToString();
-            string GroupPay_Id_To_Pay2 = Fields["Ov_2"].Tag.ToString();
-            string GroupPay_Id_To_Pay3 = Fields["Ov_3"].Tag.ToString();
-            string GroupPay_Id_To_Pay4 = Fields["Ov_4"].Tag.ToString();
-            string GroupPay_Id_To_Pay5 = Fields["Ov_5"].Tag.ToString();
-            string GroupPay_Id_To_Pay6 = Fields["Ov_6"].Tag.ToString();
+            string GroupPay_Id_To_Pay1 = Convert.ToString(Fields["Ov_1"].Tag);
+            string GroupPay_Id_To_Pay2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string GroupPay_Id_To_Pay3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string GroupPay_Id_To_Pay4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string GroupPay_Id_To_Pay5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string GroupPay_Id_To_Pay6 = Convert.ToString(Fields["Ov_6"].Tag);
 
             #region  מחיקת תוכן השדות
             // Reset first so a column whose group has no result slot shows "-" instead of the

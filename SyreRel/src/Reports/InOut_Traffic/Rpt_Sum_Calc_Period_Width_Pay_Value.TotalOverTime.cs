@@ -81,16 +81,16 @@ namespace SyreRel.Reports.InOut_Traffic
 			char[] delimiters = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray(); 
 			int SumMin = 0;
 			decimal temp = new decimal(0.00);
-			string Ctegory_Pay_Pay1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-			string Ctegory_Pay_Pay2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-			string Ctegory_Pay_Pay3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-			string Ctegory_Pay_Pay4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-			string Ctegory_Pay_Pay5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-			string Ctegory_Pay_Pay6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
-			string Ctegory_Pay_Pay7 = Fields["Sum_Total_Ov_7"].Tag.ToString();
-			string Ctegory_Pay_Pay8 = Fields["Sum_Total_Ov_8"].Tag.ToString();
-			string Ctegory_Pay_Pay9 = Fields["Sum_Total_Ov_9"].Tag.ToString();
-			string Ctegory_Pay_Pay10 = Fields["Sum_Total_Ov_10"].Tag.ToString();
+			string Ctegory_Pay_Pay1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+			string Ctegory_Pay_Pay2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+			string Ctegory_Pay_Pay3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+			string Ctegory_Pay_Pay4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+			string Ctegory_Pay_Pay5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+			string Ctegory_Pay_Pay6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
+			string Ctegory_Pay_Pay7 = Convert.ToString(Fields["Sum_Total_Ov_7"].Tag);
+			string Ctegory_Pay_Pay8 = Convert.ToString(Fields["Sum_Total_Ov_8"].Tag);
+			string Ctegory_Pay_Pay9 = Convert.ToString(Fields["Sum_Total_Ov_9"].Tag);
+			string Ctegory_Pay_Pay10 = Convert.ToString(Fields["Sum_Total_Ov_10"].Tag);
 			string Temp_Hour_Rate = "";
 
 			for (byte i=0; i<10; i++)
@@ -199,16 +199,16 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			string [] Temp_TOverTime;
 			char[] delimiters2 = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray(); 
-			string Ctegory_Pay_Pay1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-			string Ctegory_Pay_Pay2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-			string Ctegory_Pay_Pay3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-			string Ctegory_Pay_Pay4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-			string Ctegory_Pay_Pay5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-			string Ctegory_Pay_Pay6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
-			string Ctegory_Pay_Pay7 = Fields["Sum_Total_Ov_7"].Tag.ToString();
-			string Ctegory_Pay_Pay8 = Fields["Sum_Total_Ov_8"].Tag.ToString();
-			string Ctegory_Pay_Pay9 = Fields["Sum_Total_Ov_9"].Tag.ToString();
-			string Ctegory_Pay_Pay10 = Fields["Sum_Total_Ov_10"].Tag.ToString();
+			string Ctegory_Pay_Pay1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+			string Ctegory_Pay_Pay2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+			string Ctegory_Pay_Pay3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+			string Ctegory_Pay_Pay4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+			string Ctegory_Pay_Pay5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+			string Ctegory_Pay_Pay6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
+			string Ctegory_Pay_Pay7 = Convert.ToString(Fields["Sum_Total_Ov_7"].Tag);
+			string Ctegory_Pay_Pay8 = Convert.ToString(Fields["Sum_Total_Ov_8"].Tag);
+			string Ctegory_Pay_Pay9 = Convert.ToString(Fields["Sum_Total_Ov_9"].Tag);
+			string Ctegory_Pay_Pay10 = Convert.ToString(Fields["Sum_Total_Ov_10"].Tag);
 
 			for (byte i=0; i<10; i++)
 			{

@@ -78,12 +78,12 @@ namespace SyreRel.Reports.InOut_Traffic
 			// Each Sum_Total_Ov_n field's Tag holds the category id for that column. Ids are
 			// compared as strings, so the Tag and column 1 of TotalAllOverTime must render the
 			// same text, for example "7" and "7".
-			string Tmp_Sum_Total_Ov_1_Id = ((object)this.Fields["Sum_Total_Ov_1"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_2_Id = ((object)this.Fields["Sum_Total_Ov_2"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_3_Id = ((object)this.Fields["Sum_Total_Ov_3"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_4_Id = ((object)this.Fields["Sum_Total_Ov_4"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_5_Id = ((object)this.Fields["Sum_Total_Ov_5"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_6_Id = ((object)this.Fields["Sum_Total_Ov_6"].Tag).ToString();
+			string Tmp_Sum_Total_Ov_1_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+			string Tmp_Sum_Total_Ov_2_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+			string Tmp_Sum_Total_Ov_3_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+			string Tmp_Sum_Total_Ov_4_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+			string Tmp_Sum_Total_Ov_5_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+			string Tmp_Sum_Total_Ov_6_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
 			// Row layout of TotalAllOverTime: column 0 is the full overtime in minutes, column 1
 			// is the category id, and column 3 is the mid total in minutes.
@@ -328,12 +328,12 @@ namespace SyreRel.Reports.InOut_Traffic
 			char[] Splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// The category ids are read from the field Tags once, before the loop, and compared
 			// against column 1 of each row.
-			string Tmp_Sum_Total_Ov_1_Id = ((object)this.Fields["Sum_Total_Ov_1"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_2_Id = ((object)this.Fields["Sum_Total_Ov_2"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_3_Id = ((object)this.Fields["Sum_Total_Ov_3"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_4_Id = ((object)this.Fields["Sum_Total_Ov_4"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_5_Id = ((object)this.Fields["Sum_Total_Ov_5"].Tag).ToString();
-			string Tmp_Sum_Total_Ov_6_Id = ((object)this.Fields["Sum_Total_Ov_6"].Tag).ToString();
+			string Tmp_Sum_Total_Ov_1_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+			string Tmp_Sum_Total_Ov_2_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+			string Tmp_Sum_Total_Ov_3_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+			string Tmp_Sum_Total_Ov_4_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+			string Tmp_Sum_Total_Ov_5_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+			string Tmp_Sum_Total_Ov_6_Id = System.Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
 
 			// Exactly six rows are read. TotalAllOverTime must have at least six rows, or this
 			// throws IndexOutOfRangeException.

@@ -77,12 +77,12 @@ namespace SyreRel.Reports.InOut_Traffic
         {
 
             // The Tags are read before the Values are reset, because only the Values change here.
-            string Sh_Nor = this.Fields["Ov_1"].Tag.ToString();
-            string A_100 = this.Fields["Ov_2"].Tag.ToString();
-            string Virtual = this.Fields["Ov_3"].Tag.ToString();
-            string A_50 = this.Fields["Ov_4"].Tag.ToString();
-            string W_Daily = this.Fields["Ov_5"].Tag.ToString();
-            string W_Hour = this.Fields["Ov_6"].Tag.ToString();
+            string Sh_Nor = Convert.ToString(this.Fields["Ov_1"].Tag);
+            string A_100 = Convert.ToString(this.Fields["Ov_2"].Tag);
+            string Virtual = Convert.ToString(this.Fields["Ov_3"].Tag);
+            string A_50 = Convert.ToString(this.Fields["Ov_4"].Tag);
+            string W_Daily = Convert.ToString(this.Fields["Ov_5"].Tag);
+            string W_Hour = Convert.ToString(this.Fields["Ov_6"].Tag);
 
             // Defaults every column to "-" so a group with no matching slot still shows a dash
             // rather than the previous row's value.

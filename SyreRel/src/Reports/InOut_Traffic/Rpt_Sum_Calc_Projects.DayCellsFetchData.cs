@@ -153,12 +153,12 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			// If an Ov Tag is null, ToString throws here, so the Tags must be set before rows are
 			// fetched.
-			string ov_1 =Fields["Ov_1"].Tag.ToString();
-			string ov_2 =Fields["Ov_2"].Tag.ToString();
-			string ov_3 =Fields["Ov_3"].Tag.ToString();
-			string ov_4 =Fields["Ov_4"].Tag.ToString();
-			string ov_5 =Fields["Ov_5"].Tag.ToString();
-			string ov_6 =Fields["Ov_6"].Tag.ToString();
+			string ov_1 =Convert.ToString(Fields["Ov_1"].Tag);
+			string ov_2 =Convert.ToString(Fields["Ov_2"].Tag);
+			string ov_3 =Convert.ToString(Fields["Ov_3"].Tag);
+			string ov_4 =Convert.ToString(Fields["Ov_4"].Tag);
+			string ov_5 =Convert.ToString(Fields["Ov_5"].Tag);
+			string ov_6 =Convert.ToString(Fields["Ov_6"].Tag);
 
 			Fields["Ov_1"].Value = "-";
 			Fields["Ov_2"].Value = "-";

@@ -356,12 +356,12 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] cDot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // A field whose Tag is null throws here, so every Sum_Total_Ov_1..6 field needs a Tag
             // set.
-            string sOver1 = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string sOver2 = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string sOver3 = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string sOver4 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string sOver5 = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string sOver6 = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string sOver1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+            string sOver2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+            string sOver3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+            string sOver4 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+            string sOver5 = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+            string sOver6 = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
             // The loop bound of 6 assumes TotalAllOverTime has at least six rows.
             for (byte i = 0; i < 6; i++)
             {

@@ -81,12 +81,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // The Tags are set by GetOverTimeDesc, so that method must run first; a Tag that is
             // still null makes ToString throw here. If the PayGroup table has fewer than six rows,
             // the remaining Tags are not assigned by that method.
-            string Pay_OverTime_1 = Fields["Sum_Total_Ov_1"].Tag.ToString();
-            string Pay_OverTime_2 = Fields["Sum_Total_Ov_2"].Tag.ToString();
-            string Pay_OverTime_3 = Fields["Sum_Total_Ov_3"].Tag.ToString();
-            string Pay_OverTime_4 = Fields["Sum_Total_Ov_4"].Tag.ToString();
-            string Pay_OverTime_5 = Fields["Sum_Total_Ov_5"].Tag.ToString();
-            string Pay_OverTime_6 = Fields["Sum_Total_Ov_6"].Tag.ToString();
+            string Pay_OverTime_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
+            string Pay_OverTime_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
+            string Pay_OverTime_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
+            string Pay_OverTime_4 = Convert.ToString(Fields["Sum_Total_Ov_4"].Tag);
+            string Pay_OverTime_5 = Convert.ToString(Fields["Sum_Total_Ov_5"].Tag);
+            string Pay_OverTime_6 = Convert.ToString(Fields["Sum_Total_Ov_6"].Tag);
             #endregion
             // The loop bound of 6 matches the six report columns and the six cases in
             // GetOverTimeDesc; TotalAllOverTime must have at least six rows in its first
@@ -509,12 +509,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // The Ov_n Tags must already hold pay group ids; a null Tag throws here. This method
             // reads the Tags of Ov_1 to Ov_6, not the Sum_Total fields' Tags set by
             // GetOverTimeDesc.
-            string Pay_Id_Ov_1 = Fields["Ov_1"].Tag.ToString();
-            string Pay_Id_Ov_2 = Fields["Ov_2"].Tag.ToString();
-            string Pay_Id_Ov_3 = Fields["Ov_3"].Tag.ToString();
-            string Pay_Id_Ov_4 = Fields["Ov_4"].Tag.ToString();
-            string Pay_Id_Ov_5 = Fields["Ov_5"].Tag.ToString();
-            string Pay_Id_Ov_6 = Fields["Ov_6"].Tag.ToString();
+            string Pay_Id_Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
+            string Pay_Id_Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
+            string Pay_Id_Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);
+            string Pay_Id_Ov_4 = Convert.ToString(Fields["Ov_4"].Tag);
+            string Pay_Id_Ov_5 = Convert.ToString(Fields["Ov_5"].Tag);
+            string Pay_Id_Ov_6 = Convert.ToString(Fields["Ov_6"].Tag);
             // Every column is reset to "-" first so a column with no matching pay group in this
             // row does not keep the value from the previous row.
             Fields["Ov_1"].Value = "-";

@@ -19,12 +19,12 @@ namespace SyreRel.Reports.InOut_Traffic
       // ToString below.
       string[] Full_Time_split = null;
         char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
-        string Over_Time_Ajira = this.Fields["Sum_Total_Ov_1"].Tag.ToString();
-        string Over_Time_Haftime = this.Fields["Sum_Total_Ov_2"].Tag.ToString();
-        string Over_Time_Nje_ya_saa = this.Fields["Sum_Total_Ov_3"].Tag.ToString();
-        string Over_Time_Saa_2 = this.Fields["Sum_Total_Ov_4"].Tag.ToString();
-        string Over_Time_Dharura = this.Fields["Sum_Total_Ov_5"].Tag.ToString();
-        string Over_Time_Ya_Jioni = this.Fields["Sum_Total_Ov_6"].Tag.ToString();
+        string Over_Time_Ajira = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
+        string Over_Time_Haftime = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
+        string Over_Time_Nje_ya_saa = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
+        string Over_Time_Saa_2 = Convert.ToString(this.Fields["Sum_Total_Ov_4"].Tag);
+        string Over_Time_Dharura = Convert.ToString(this.Fields["Sum_Total_Ov_5"].Tag);
+        string Over_Time_Ya_Jioni = Convert.ToString(this.Fields["Sum_Total_Ov_6"].Tag);
         for (byte OverTi = 0; OverTi < 6; OverTi++)
         {
           // Column 1 of TotalAllOverTime holds the pay-group id, column 0 the minutes for the
@@ -349,12 +349,12 @@ namespace SyreRel.Reports.InOut_Traffic
     /// </summary>
     private void GetOverTime(int CountTraff)
     {
-      string Over_Time_Ajira = this.Fields["Ov_1"].Tag.ToString();
-      string Over_Time_Haftime = this.Fields["Ov_2"].Tag.ToString();
-      string Over_Time_Nje_ya_saa = this.Fields["Ov_3"].Tag.ToString();
-      string Over_Time_Saa_2 = this.Fields["Ov_4"].Tag.ToString();
-      string Over_Time_Dharura = this.Fields["Ov_5"].Tag.ToString();
-      string Over_Time_Ya_Jioni = this.Fields["Ov_6"].Tag.ToString();
+      string Over_Time_Ajira = Convert.ToString(this.Fields["Ov_1"].Tag);
+      string Over_Time_Haftime = Convert.ToString(this.Fields["Ov_2"].Tag);
+      string Over_Time_Nje_ya_saa = Convert.ToString(this.Fields["Ov_3"].Tag);
+      string Over_Time_Saa_2 = Convert.ToString(this.Fields["Ov_4"].Tag);
+      string Over_Time_Dharura = Convert.ToString(this.Fields["Ov_5"].Tag);
+      string Over_Time_Ya_Jioni = Convert.ToString(this.Fields["Ov_6"].Tag);
       // Every cell is reset to "-" first, so a group with no matching overtime row for this
       // employee shows "-" and not the previous employee's value.
       this.Fields["Ov_1"].Value = "-";
