@@ -178,14 +178,14 @@ namespace SyreRel
                 }
                 if (AgreeDayAfterDay && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[ix].TypeAction_Type == Action_Type.StartDayAfterDay)
                 {
-                    // The current ix is saved before it may be reset to 0, so that the penalty
-                    // section below works on the original record again.
+                    // The next day's record is read at IxNext, so ix keeps the current
+                    // record for the sections below.
                     TmpIx = ix;
-                    if (ReduceFromTraff4dayafterdey == 0) ix = 0;
-                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime < ts_1.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime >= ts_1.TotalMinutes - TmpCalc)
+                    byte IxNext = ReduceFromTraff4dayafterdey == 0 ? (byte)0 : ix;
+                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime < ts_1.TotalMinutes && InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime >= ts_1.TotalMinutes - TmpCalc)
                     {
                         Sum_All_InOut_Round_Out.TotalAllDays_Round_Forward_Minutes[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
-                        Sum_All_InOut_Round_Out.TotalAllDays_Round_Forward_Minutes[CountEmptyDay, 1] = ts_1.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime;
+                        Sum_All_InOut_Round_Out.TotalAllDays_Round_Forward_Minutes[CountEmptyDay, 1] = ts_1.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime;
                     }
                 }
 
@@ -250,20 +250,20 @@ namespace SyreRel
                 {
                     // The overnight case reads the next day's first record, unless OneTraff keeps
                     // both the index and the day.
-                    if (ReduceFromTraff4dayafterdey == 0) ix = 0;
+                    byte IxNext = ReduceFromTraff4dayafterdey == 0 ? (byte)0 : ix;
                     TmpCalc = 0;
                     if (!AgStatutory)
                         TmpCalc = Cls_Ag.InOut.UpDn_Out_Round_back[(int)DayWeek];
                     else
                         TmpCalc = Cls_Ag_Stat.InOut_Stat.UpDn_Out_Round_back;
 
-                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime < ts_1.TotalMinutes - TmpCalc && (!AgStatutory ? Cls_Ag.InOut.UpDn_Out_Penalty_Round_Forward[(int)DayWeek] : Cls_Ag_Stat.InOut_Stat.UpDn_Out_Penalty_Round_Forward) > (ts_1.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime))
+                    if (InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime < ts_1.TotalMinutes - TmpCalc && (!AgStatutory ? Cls_Ag.InOut.UpDn_Out_Penalty_Round_Forward[(int)DayWeek] : Cls_Ag_Stat.InOut_Stat.UpDn_Out_Penalty_Round_Forward) > (ts_1.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime))
                     {
                         Sum_All_InOut_Round_Out.TotalAllDays_Penalty_Back_Minutes[CountEmptyDay, 0] = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].Day_Date;
                         if (!AgStatutory)
-                            Sum_All_InOut_Round_Out.TotalAllDays_Penalty_Back_Minutes[CountEmptyDay, 1] = Cls_Ag.InOut.UpDn_Out_Penalty_Round_Forward[(int)DayWeek] - (ts_1.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime);
+                            Sum_All_InOut_Round_Out.TotalAllDays_Penalty_Back_Minutes[CountEmptyDay, 1] = Cls_Ag.InOut.UpDn_Out_Penalty_Round_Forward[(int)DayWeek] - (ts_1.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime);
                         else
-                            Sum_All_InOut_Round_Out.TotalAllDays_Penalty_Back_Minutes[CountEmptyDay, 1] = Cls_Ag_Stat.InOut_Stat.UpDn_Out_Penalty_Round_Forward - (ts_1.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[ix].OutTime);
+                            Sum_All_InOut_Round_Out.TotalAllDays_Penalty_Back_Minutes[CountEmptyDay, 1] = Cls_Ag_Stat.InOut_Stat.UpDn_Out_Penalty_Round_Forward - (ts_1.TotalMinutes - InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i + 1 - ReduceFromTraff4dayafterdey].AllTraffDays_In_Out[IxNext].OutTime);
 
                     }
                 }
