@@ -76,8 +76,8 @@ namespace SyreRel.Reports.InOut_Traffic
 			string[] aSplit = null;
 			char[] dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			// These Tags hold the pay group ids set by GetOverTimeDesc, which has to run first. An
-			// unset Tag makes ToString throw here, and the same holds for the Ov_ Tags read by
-			// GetOverTime.
+			// unset Tag reads as an empty string that matches no pay group id, and the same holds
+			// for the Ov_ Tags read by GetOverTime.
 			string SumGroupPay_Id_01 =Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
 			string SumGroupPay_Id_02 =Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
 			string SumGroupPay_Id_03 =Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);

@@ -73,7 +73,7 @@ namespace SyreRel.Reports.InOut_Traffic
         /// <summary>
         /// Writes the report-wide overtime totals under each pay-group column. Columns are matched
         /// by the pay-group id held in each field's Tag, so GetOverTimeDesc must run first; a null
-        /// Tag makes ToString throw here.
+        /// Tag reads as an empty string here and matches no pay-group id.
         /// </summary>
         void Get_Total_OverTime()
         {

@@ -90,9 +90,9 @@ namespace SyreRel.Reports.InOut_Traffic
         /// <summary>
         /// Writes the report-wide overtime totals into the six Sum_Mid_Total_Ov and Sum_Total_Ov
         /// fields. Row g of TotalAllOverTime is matched to a column by the pay group id in its
-        /// index 1. GetOverTimeDesc must have set the six Sum_Total_Ov Tags first, or
-        /// Tag.ToString() fails here. A column with no matching row keeps whatever value it already
-        /// had, because nothing here resets it.
+        /// index 1. GetOverTimeDesc must have set the six Sum_Total_Ov Tags first; an unset Tag
+        /// reads as an empty string here and matches no pay group id. A column with no matching
+        /// row keeps whatever value it already had, because nothing here resets it.
         /// </summary>
         private void Get_Total_OverTime()
         {
@@ -435,8 +435,8 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            // These are the ids set by GetOverTimeDesc. A null Tag makes ToString() fail, so
-            // GetOverTimeDesc must run first.
+            // These are the ids set by GetOverTimeDesc, which must run first. A null Tag reads as
+            // an empty string and matches no pay group id.
             string Tag_Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
             string Tag_Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
             string Tag_Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);

@@ -186,8 +186,8 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] var_Times = null;
             var var_Splits = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            // Tag.ToString() needs all six Sum_Total_Ov tags to be set, so GetOverTimeDesc has to
-            // run before this method.
+            // All six Sum_Total_Ov tags are set by GetOverTimeDesc, so it has to run before this
+            // method. An unset tag reads as an empty string and matches no pay group id.
             string var_1_ov = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
             string var_2_ov = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
             string var_3_ov = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);
@@ -694,7 +694,8 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            // Tag.ToString() needs all six Ov tags to be set, so GetOverTimeDesc has to run first.
+            // The six Ov tags are set by GetOverTimeDesc, so it has to run first. An unset tag
+            // reads as an empty string and matches no pay group id.
             string var_1_ov = Convert.ToString(this.Fields["Ov_1"].Tag);
             string var_2_ov = Convert.ToString(this.Fields["Ov_2"].Tag);
             string var_3_ov = Convert.ToString(this.Fields["Ov_3"].Tag);

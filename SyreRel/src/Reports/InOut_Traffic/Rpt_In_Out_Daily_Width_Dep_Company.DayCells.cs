@@ -84,7 +84,7 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] TimeArr = null;
             char[] CharArr = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // These Tag values are the pay group ids that GetOverTimeDesc stores, so it has to run
-            // first. A Tag left null throws here.
+            // first. A Tag left null reads as an empty string here and matches no pay group id.
             string Total_Ov_1_ = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
             string Total_Ov_2_ = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
             string Total_Ov_3_ = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);

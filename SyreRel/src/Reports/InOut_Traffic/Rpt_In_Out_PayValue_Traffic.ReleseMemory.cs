@@ -255,8 +255,8 @@ namespace SyreRel.Reports.InOut_Traffic
             // the fraction.
             char[] Spliter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            // The Tags are read once before the loop, and each of the six fields must have a Tag
-            // set, because ToString on a null Tag throws.
+            // The Tags are read once before the loop, and a field whose Tag is null reads as an
+            // empty string, which matches no pay group id.
             string Ov1 = Convert.ToString(base.Fields["Sum_Total_Ov_1"].Tag);
             string Ov2 = Convert.ToString(base.Fields["Sum_Total_Ov_2"].Tag);
             string Ov3 = Convert.ToString(base.Fields["Sum_Total_Ov_3"].Tag);

@@ -233,8 +233,8 @@ namespace SyreRel.Reports.InOut_Traffic {
         private void Get_Total_OverTime_Decimal() {
             string[] StackTime = null;
             char[] Dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
-            // Each Sum_Total_Ov field's Tag holds the key of the range it shows. The tags must be
-            // set, because ToString on a null Tag throws.
+            // Each Sum_Total_Ov field's Tag holds the key of the range it shows. A tag that is not
+            // set reads as an empty string, which matches no pay group id.
             string TOV1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
             string TOV2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
             string TOV3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);

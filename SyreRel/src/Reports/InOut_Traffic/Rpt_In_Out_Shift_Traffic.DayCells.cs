@@ -239,8 +239,8 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string[] arString = null;
             char[] charSeparator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
-            // Every one of the six fields needs a Tag before this runs; a null Tag throws
-            // NullReferenceException at ToString.
+            // Every one of the six fields needs a Tag before this runs; a null Tag reads as an
+            // empty string and matches no pay group id.
             string chOverTime_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
             string chOverTime_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
             string chOverTime_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);

@@ -297,8 +297,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
 
             // These Tags hold the pay group ids that GetOverTimeDesc stores, so it must run before
-            // this method. A Tag that was never set is null here, and ToString() then throws. With
-            // fewer than six pay groups, that happens unless the Tag is set somewhere else.
+            // this method. A Tag that was never set is null here and reads as an empty string that
+            // matches no pay group id. With fewer than six pay groups, that happens unless the Tag
+            // is set somewhere else.
             string First_Ov = Convert.ToString(this.Fields["Ov_1"].Tag);
             string Second_Ov = Convert.ToString(this.Fields["Ov_2"].Tag);
             string Third_Ov = Convert.ToString(this.Fields["Ov_3"].Tag);

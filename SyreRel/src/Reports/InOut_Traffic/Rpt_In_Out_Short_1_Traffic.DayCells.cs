@@ -68,8 +68,8 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region  Set Total OverTimes
 
-            // A Tag that GetOverTimeDesc never set (fewer than six pay groups) is null, and
-            // ToString on it throws here.
+            // A Tag that GetOverTimeDesc never set (fewer than six pay groups) is null and reads as
+            // an empty string here, which matches no pay group id.
             string TOT_Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
             string TOT_Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
             string TOT_Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
@@ -459,7 +459,7 @@ namespace SyreRel.Reports.InOut_Traffic
            private void GetOverTime(int CountTraff)
            {
             // These tags come from GetOverTimeDesc, and they must be set before any record is
-            // shown, otherwise ToString on a null Tag throws.
+            // shown, otherwise a null Tag reads as an empty string and matches no pay group id.
             string OT_1 = Convert.ToString(Fields["Ov_1"].Tag);
             string OT_2 = Convert.ToString(Fields["Ov_2"].Tag);
             string OT_3 = Convert.ToString(Fields["Ov_3"].Tag);

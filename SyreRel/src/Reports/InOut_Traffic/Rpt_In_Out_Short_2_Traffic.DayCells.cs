@@ -98,7 +98,8 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] sPp = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // These Tags hold the pay group ids written by GetOverTimeDesc, so that method must
-            // run first. A Tag that was never set is null, and ToString throws here.
+            // run first. A Tag that was never set is null and reads as an empty string here, which
+            // matches no pay group id.
             string sOv_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
             string sOv_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
             string sOv_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);

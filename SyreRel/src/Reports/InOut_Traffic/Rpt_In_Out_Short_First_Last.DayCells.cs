@@ -46,8 +46,8 @@ namespace SyreRel.Reports.InOut_Traffic
 
         /// <summary>
         /// Fills the footer overtime totals, one pair per pay-group column. The Tags read below are
-        /// set by GetOverTimeDesc, so that method must run first. An unset Tag makes ToString
-        /// throw.
+        /// set by GetOverTimeDesc, so that method must run first. An unset Tag reads as an empty
+        /// string and matches no pay-group id.
         /// </summary>
         private void Get_Total_OverTime()
         {

@@ -235,7 +235,8 @@ namespace SyreRel.Reports.InOut_Traffic
         /// <summary>
         /// Fills the six overtime summary cells from TotalAllOverTime. Each cell's Tag holds the
         /// key that a row's column 1 must equal. It must run before ReleseMemory, which sets
-        /// TotalAllOverTime to null. Every Tag must be set, or Tag.ToString() throws.
+        /// TotalAllOverTime to null. An unset Tag reads as an empty string and matches no pay
+        /// group id.
         /// </summary>
         private void Get_Total_OverTime()
         {

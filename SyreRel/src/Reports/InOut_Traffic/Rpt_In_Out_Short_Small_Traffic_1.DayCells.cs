@@ -242,8 +242,8 @@ namespace SyreRel.Reports.InOut_Traffic
 			string[] SplitTime = null;
 			char[] splitter_02 = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			
-			// Tag must be set on all six fields in the designer, because ToString on a null Tag
-			// throws.
+			// Tag must be set on all six fields in the designer, because a null Tag reads as an
+			// empty string and matches no pay group id.
 			string Flag_Compare_01 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
 			string Flag_Compare_02 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
 			string Flag_Compare_03 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);

@@ -94,9 +94,9 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void GetOverTime(int CountTraff)
         {
-            // These ToString calls throw if GetOverTimeDesc set no tag for a column, for example
-            // when fewer than six pay groups exist. GetOverTimeDesc must run first and fill all
-            // six.
+            // A tag that GetOverTimeDesc did not set for a column, for example when fewer than six
+            // pay groups exist, reads as an empty string and matches no pay group id.
+            // GetOverTimeDesc must run first and fill all six.
             string Coll1 = Convert.ToString(this.Fields["Ov_1"].Tag);
             string Coll2 = Convert.ToString(this.Fields["Ov_2"].Tag);
             string Coll3 = Convert.ToString(this.Fields["Ov_3"].Tag);

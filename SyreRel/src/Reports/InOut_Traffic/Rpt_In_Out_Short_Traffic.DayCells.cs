@@ -6,9 +6,9 @@ namespace SyreRel.Reports.InOut_Traffic
         /// Fills the six footer overtime totals. Each of the six entries in TotalAllOverTime is
         /// matched to a column by comparing its [i, 1] value, as text, with the pay-group id that
         /// GetOverTimeDesc stored in the Sum_Total_Ov_n Tag. GetOverTimeDesc must run first, or
-        /// Tag.ToString() has nothing to read. [i, 3] fills the Sum_Mid_Total_Ov_n field and [i, 0]
-        /// fills the Sum_Total_Ov_n field. An entry whose id matches no column is skipped, and the
-        /// first matching column wins.
+        /// the unset Tag reads as an empty string that matches no pay-group id. [i, 3] fills the
+        /// Sum_Mid_Total_Ov_n field and [i, 0] fills the Sum_Total_Ov_n field. An entry whose id
+        /// matches no column is skipped, and the first matching column wins.
         /// </summary>
         void Get_Total_OverTime()
         {

@@ -251,8 +251,9 @@ namespace SyreRel.Reports.InOut_Traffic
             // of TotalHours.
             char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Each range tag must be set on its field in the report layout, because a null Tag
-            // throws here. Tags are compared as strings with column 1 of each overtime row, so
-            // both must format alike: a tag of "01" never matches a value of 1.
+            // reads as an empty string here and matches no pay group id. Tags are compared as
+            // strings with column 1 of each overtime row, so both must format alike: a tag of "01"
+            // never matches a value of 1.
             string Range_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag) ;
             string Range_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
             string Range_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);

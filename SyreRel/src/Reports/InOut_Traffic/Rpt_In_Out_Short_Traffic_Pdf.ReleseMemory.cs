@@ -257,9 +257,9 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime_Decimal()
         {
             // Each Sum_Total_Ov_1..6 field carries its category in Tag, and a field without a Tag
-            // throws on ToString() below. The Sum_Total_Ov_n value is then overwritten with
-            // decimal hours, and Sum_Mid_Total_Ov_n receives the hours:minutes text of the same
-            // category.
+            // reads as an empty string below that matches no pay group id. The Sum_Total_Ov_n
+            // value is then overwritten with decimal hours, and Sum_Mid_Total_Ov_n receives the
+            // hours:minutes text of the same category.
             string[] arrStr = null;
             char[] charSeparators = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 

@@ -218,7 +218,8 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] delimitiersbox = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // The Tag of each Sum_Total_Ov_n field holds the category key, compared as text with
-            // column 1 of each TotalAllOverTime row. A null Tag throws here.
+            // column 1 of each TotalAllOverTime row. A null Tag reads as an empty string here and
+            // matches no pay group id.
             string TotalOverTime_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
             string TotalOverTime_2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
             string TotalOverTime_3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);

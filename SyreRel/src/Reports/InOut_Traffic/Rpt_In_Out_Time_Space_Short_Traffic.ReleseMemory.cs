@@ -229,8 +229,8 @@ namespace SyreRel.Reports.InOut_Traffic
             char[] myCharSet = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // The tags are read once, before the loop, because they hold the category keys the
-            // rows are matched against. Each of the six fields must have a non-null Tag, or
-            // ToString throws.
+            // rows are matched against. A field whose Tag is null reads as an empty string, which
+            // matches no pay group id.
             string tempSum_Total_Ov_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
             string tempSum_Total_Ov_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
             string tempSum_Total_Ov_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);

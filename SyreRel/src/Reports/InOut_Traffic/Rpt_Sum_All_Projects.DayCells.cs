@@ -167,7 +167,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			char[] Separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			// The Tags are set by GetOverTimeDesc, which must run first and fill all six columns.
-			// A Tag that is still null throws here.
+			// A Tag that is still null reads as an empty string here and matches no pay group id.
 			String NumDesc1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag) ;
 			String NumDesc2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag) ;
 			String NumDesc3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag) ;

@@ -73,8 +73,8 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// </summary>
 		private void GetOverTime(int CountTraff)
 		{
-			// The Tag of each Ov field holds the pay group id used for matching. ToString throws
-			// if a Tag was never set.
+			// The Tag of each Ov field holds the pay group id used for matching. A Tag that was
+			// never set reads as an empty string and matches no pay group id.
 			string Ov_1=Convert.ToString(this.Fields["Ov_1"].Tag);
 			string Ov_2=Convert.ToString(this.Fields["Ov_2"].Tag);
 			string Ov_3=Convert.ToString(this.Fields["Ov_3"].Tag);

@@ -82,7 +82,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// <summary>
 		/// Matches each of the six overtime rows to a pay group column by GroupPay_Id. The ids are
 		/// kept in the Tag of the Sum_Total_Ov fields. GetOverTimeDesc sets these Tags, so it must
-		/// run first. If a Tag is still null, Tag.ToString throws.
+		/// run first. A null Tag reads as an empty string and matches no pay group id.
 		/// </summary>
 		private void Get_Total_OverTime()
 		{
@@ -456,7 +456,8 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void GetOverTime(int CountTraff)
 		{
 			#region OverTime
-			// The Tags of Ov_1 to Ov_6 must already hold pay group ids. A null Tag throws here.
+			// The Tags of Ov_1 to Ov_6 must already hold pay group ids. A null Tag reads as an
+			// empty string here and matches no pay group id.
 			string Ov_1 = Convert.ToString(this.Fields["Ov_1"].Tag);
 			string Ov_2 = Convert.ToString(this.Fields["Ov_2"].Tag);
 			string Ov_3 = Convert.ToString(this.Fields["Ov_3"].Tag);

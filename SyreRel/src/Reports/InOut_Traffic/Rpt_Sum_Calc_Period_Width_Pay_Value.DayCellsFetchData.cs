@@ -221,9 +221,9 @@ namespace SyreRel.Reports.InOut_Traffic
         #region  תוספי אורה
         /// <summary>
         /// Each Ov column's Tag holds the pay-group id it shows, and all must be set before this
-        /// runs; a null Tag throws. The loop goes through the six overtime result slots for this
-        /// employee. A slot's minutes go to the first column whose group id matches slot index 1,
-        /// and slot index 0 holds the minutes.
+        /// runs; a null Tag reads as an empty string and matches no pay-group id. The loop goes
+        /// through the six overtime result slots for this employee. A slot's minutes go to the
+        /// first column whose group id matches slot index 1, and slot index 0 holds the minutes.
         /// </summary>
         private void GetOverTime(int CountTraff)
         {

@@ -151,8 +151,8 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// </summary>
 		private void GetOverTime(int CountTraff)
 		{
-			// If an Ov Tag is null, ToString throws here, so the Tags must be set before rows are
-			// fetched.
+			// If an Ov Tag is null, it reads as an empty string here and matches no pay group id,
+			// so the Tags must be set before rows are fetched.
 			string ov_1 =Convert.ToString(Fields["Ov_1"].Tag);
 			string ov_2 =Convert.ToString(Fields["Ov_2"].Tag);
 			string ov_3 =Convert.ToString(Fields["Ov_3"].Tag);

@@ -354,8 +354,8 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string[] sResultTime = null;
             char[] cDot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
-            // A field whose Tag is null throws here, so every Sum_Total_Ov_1..6 field needs a Tag
-            // set.
+            // A field whose Tag is null reads as an empty string here and matches no pay group
+            // id, so every Sum_Total_Ov_1..6 field needs a Tag set.
             string sOver1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
             string sOver2 = Convert.ToString(this.Fields["Sum_Total_Ov_2"].Tag);
             string sOver3 = Convert.ToString(this.Fields["Sum_Total_Ov_3"].Tag);

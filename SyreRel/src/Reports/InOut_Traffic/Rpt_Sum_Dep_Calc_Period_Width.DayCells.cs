@@ -78,9 +78,9 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] Parse = null;
             char[] p = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             #region Get ID OverTime
-            // The Tags are set by GetOverTimeDesc, so that method must run first; a Tag that is
-            // still null makes ToString throw here. If the PayGroup table has fewer than six rows,
-            // the remaining Tags are not assigned by that method.
+            // The Tags are set by GetOverTimeDesc, so that method must run first; a null Tag
+            // reads as an empty string here and matches no pay group id. If the PayGroup table has
+            // fewer than six rows, the remaining Tags are not assigned by that method.
             string Pay_OverTime_1 = Convert.ToString(Fields["Sum_Total_Ov_1"].Tag);
             string Pay_OverTime_2 = Convert.ToString(Fields["Sum_Total_Ov_2"].Tag);
             string Pay_OverTime_3 = Convert.ToString(Fields["Sum_Total_Ov_3"].Tag);
@@ -506,9 +506,9 @@ namespace SyreRel.Reports.InOut_Traffic
         private void GetOverTime(int CountTraff)
         {
             #region Calc OverTime
-            // The Ov_n Tags must already hold pay group ids; a null Tag throws here. This method
-            // reads the Tags of Ov_1 to Ov_6, not the Sum_Total fields' Tags set by
-            // GetOverTimeDesc.
+            // The Ov_n Tags must already hold pay group ids; a null Tag reads as an empty string
+            // here and matches no pay group id. This method reads the Tags of Ov_1 to Ov_6, not the
+            // Sum_Total fields' Tags set by GetOverTimeDesc.
             string Pay_Id_Ov_1 = Convert.ToString(Fields["Ov_1"].Tag);
             string Pay_Id_Ov_2 = Convert.ToString(Fields["Ov_2"].Tag);
             string Pay_Id_Ov_3 = Convert.ToString(Fields["Ov_3"].Tag);

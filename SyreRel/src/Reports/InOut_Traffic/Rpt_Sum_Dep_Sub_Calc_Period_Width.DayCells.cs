@@ -15,8 +15,8 @@ namespace SyreRel.Reports.InOut_Traffic
     /// </summary>
     private void Get_Total_OverTime()
     {
-      // Each Sum_Total_Ov_n Tag must already be set by GetOverTimeDesc; a null Tag throws at
-      // ToString below.
+      // Each Sum_Total_Ov_n Tag must already be set by GetOverTimeDesc; a null Tag reads as an
+      // empty string below and matches no pay-group id.
       string[] Full_Time_split = null;
         char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
         string Over_Time_Ajira = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);
@@ -345,7 +345,7 @@ namespace SyreRel.Reports.InOut_Traffic
     /// <summary>
     /// Fills the per-row overtime cells Ov_1..6 for employee index CountTraff. It matches on the
     /// pay-group ids held in the Ov_n Tags, which must be set beforehand, because a null Tag
-    /// throws.
+    /// reads as an empty string and matches no pay-group id.
     /// </summary>
     private void GetOverTime(int CountTraff)
     {
