@@ -127,14 +127,14 @@ namespace SyreRel.Reports.InOut_Traffic
             {
                 if (ClsTraffic.ResultsCalc_OverTime[countOverTime, CountTraff, 1].ToString() == Ov_1.ToString())
                 {
-                    // Minutes become "h:m" text and go through DateTime, so ToShortTimeString pads
-                    // and formats them by the current culture. For example, 135 minutes gives
+                    // Under 24 hours, minutes become "h:m" text and go through DateTime, so ToShortTimeString pads
+                    // and formats them by the current culture; longer spans print total hours as "h:mm". For example, 135 minutes gives
                     // "2:15", which prints as 02:15 or 2:15 AM depending on culture.
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[countOverTime, CountTraff, 0]));
 
                     // Zero or negative minutes print a dash, the same as having no result.
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_1"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_1"].Value = FormatOverTime(ts);
                     else
                         this.Fields["Ov_1"].Value = "-";
                 }
@@ -143,7 +143,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[countOverTime, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_2"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_2"].Value = FormatOverTime(ts);
                     else
                         this.Fields["Ov_2"].Value = "-";
                 }
@@ -152,7 +152,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[countOverTime, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_3"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_3"].Value = FormatOverTime(ts);
                     else
                         this.Fields["Ov_3"].Value = "-";
                 }
@@ -161,7 +161,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[countOverTime, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_4"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_4"].Value = FormatOverTime(ts);
                     else
                         this.Fields["Ov_4"].Value = "-";
                 }
@@ -170,7 +170,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[countOverTime, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_5"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_5"].Value = FormatOverTime(ts);
                     else
                         this.Fields["Ov_5"].Value = "-";
                 }
@@ -179,11 +179,18 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[countOverTime, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_6"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_6"].Value = FormatOverTime(ts);
                     else
                         this.Fields["Ov_6"].Value = "-";
                 }
             }
+		}
+
+		private static string FormatOverTime(TimeSpan span)
+		{
+			if (span.TotalHours >= 24)
+				return ((int)span.TotalHours).ToString() + ":" + span.Minutes.ToString("00");
+			return Convert.ToDateTime(span.Hours + ":" + span.Minutes).ToShortTimeString();
 		}
 
 		/// <summary>
