@@ -133,6 +133,9 @@ namespace SyreRel.Reports.InOut_Traffic
                         Fields["Type_Traff_2"].Value = "";
 
                         Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
+                        Fields["Total_All_Time_Contract_Break"].Value = "-";
+                        Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
+                        Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
 
                         // The minutes are rebuilt as "h:m" text and parsed, so that the time is
                         // shown in the short time format of the current culture. For example, 135
@@ -175,6 +178,9 @@ namespace SyreRel.Reports.InOut_Traffic
                         Fields["Type_Traff_2"].Value = ClsTraffic.AllTraffCalc[CountTraff][2, 3].ToString();
 
                         Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
+                        Fields["Total_All_Time_Contract_Break"].Value = "-";
+                        Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
+                        Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
 
                         ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[0, CountTraff]));
                         if (ts.TotalMinutes > 0)
@@ -410,7 +416,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     Fields["Total_WorkTime_In_Pay"].Value = "-";
 
                 // The contract break totals are filled only for days without pairs. Lines with
-                // pairs leave these fields with their previous values or with "-".
+                // pairs show "-" in these fields.
                 ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0, CountTraff]));
                 if (ts.TotalMinutes > 0)
                     Fields["Total_All_Time_Contract_Break"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
