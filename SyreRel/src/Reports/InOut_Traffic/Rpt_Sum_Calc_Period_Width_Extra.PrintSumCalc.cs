@@ -38,7 +38,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				Txt_Total_All_InOut.Text = Convert.ToInt32(st_Tmp[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 			}
 			
-			Fields["Sum_Mid_Total_InOut"].Value = Convert.ToInt32(st_Tmp[0]).ToString("00")+ ":"+ ts.Minutes.ToString("00");
+			Fields["Sum_Mid_Total_InOut"].Value = Fields["Sum_Total_InOut"].Value;
 			// A zero total is shown as blank rather than "00:00". The Mid copy is cleared together
 			// with it so the two fields stay in step.
 			if (Fields["Sum_Total_InOut"].Value.ToString()=="00:00" )
