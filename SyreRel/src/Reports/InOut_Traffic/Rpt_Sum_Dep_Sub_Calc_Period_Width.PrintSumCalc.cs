@@ -75,9 +75,8 @@ namespace SyreRel.Reports.InOut_Traffic
 				Fields["Sum_Total_WorkTime_In_Pay"].Value = Convert.ToInt32(Time[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 				Fields["Sum_Mid_Total_WorkTime_In_Pay"].Value = Convert.ToInt32(Time[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			}
-			// The guard tests TotalAll_Mid_LackTime, while the running total adds
-			// TotalAllLackTime.
-			if (ClsCalc.Sum_All_Clac.TotalAll_Mid_LackTime != 0)
+			// The guard tests TotalAllLackTime, the same value the running total adds.
+			if (ClsCalc.Sum_All_Clac.TotalAllLackTime != 0)
 			{
 				TmpCalcSum[4] = TmpCalcSum[4] + (ClsCalc.Sum_All_Clac.TotalAllLackTime);
 
@@ -119,7 +118,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(Time[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 				Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(Time[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			}
-			else Fields["Sum_Total_All_Time_Contract_Break"].Value = "00:00";
+			else if (TmpCalcSum[7] == 0) Fields["Sum_Total_All_Time_Contract_Break"].Value = "00:00";
 
 			
 			// Overtime and the event counts below are only worked out when the section has
