@@ -262,6 +262,7 @@ namespace SyreRel.Reports.InOut_Traffic
                             Ssql += "  SELECT COUNT(*) AS CountDep FROM Sub_Department ";
                             Ssql += "  WHERE Department_Id = " + Convert.ToInt32(InitArrayInOut.DepList[CntMainDep, 0]);
                             Ssql += "  AND   Factory_Id = " + Convert.ToInt32(InitArrayInOut.DepList[CntMainDep, 1]);
+                            Ssql += "  AND   SubDepartment_Id > 0";
 
                             IDataReader ReadSql = GetConn.GetReaderSqlServer(Ssql);
                             while (ReadSql.Read())
@@ -274,15 +275,17 @@ namespace SyreRel.Reports.InOut_Traffic
                             ReadSql.Close();
 
                             Ssql = "";
-                            Ssql += "  SELECT Department.Department_Id  AS [Department_Id],Department.Name AS [Name]";
+                            Ssql += "  SELECT Department.Department_Id  AS [Department_Id],Department.Name AS [Name], 0 AS [Row_Order]";
                             Ssql += "  FROM Department";
                             Ssql += "  WHERE Department_Id = " + Convert.ToInt32(InitArrayInOut.DepList[CntMainDep, 0]);
                             Ssql += "  AND   Factory_Id = " + Convert.ToInt32(InitArrayInOut.DepList[CntMainDep, 1]);
                             Ssql += "  UNION";
-                            Ssql += "  SELECT Sub_Department.SubDepartment_Id  AS [Department_Id],Sub_Department.Name AS [Name]";
+                            Ssql += "  SELECT Sub_Department.SubDepartment_Id  AS [Department_Id],Sub_Department.Name AS [Name], 1 AS [Row_Order]";
                             Ssql += "  FROM  Sub_Department";
                             Ssql += "  WHERE  Department_Id = " + Convert.ToInt32(InitArrayInOut.DepList[CntMainDep, 0]);
                             Ssql += "  AND   Factory_Id = " + Convert.ToInt32(InitArrayInOut.DepList[CntMainDep, 1]);
+                            Ssql += "  AND   SubDepartment_Id > 0";
+                            Ssql += "  ORDER BY [Row_Order], [Department_Id]";
 
                             IDataReader ReadSql2 = GetConn.GetReaderSqlServer(Ssql);
                             Count_Loop_Dep = 0;
