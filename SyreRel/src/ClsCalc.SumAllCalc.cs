@@ -94,8 +94,8 @@ namespace SyreRel
                             Sum_All_Clac.TotalAllCountDayFridayFrom++;
                         }
                         // Only the first five Friday contract values are kept, because
-                        // TotalWorkHour has five slots. A zero-contract Friday still takes a slot.
-                        if (TotalFridayDaysContract < 5)
+                        // TotalWorkHour has five slots. A zero-contract Friday takes no slot.
+                        if ((TotalFridayDaysContract < 5) && (Convert.ToInt32(SumByAllGeneral.TotalAllDaysContract[pivot, 1]) > 0))
                         {
                             TotalWorkHour[TotalFridayDaysContract++] = Convert.ToInt32(SumByAllGeneral.TotalAllDaysContract[pivot, 1]);
                         }
@@ -525,7 +525,7 @@ namespace SyreRel
                 else if ((Sum_All_Clac.TotalAllCountDayFriday <= 3) && (Count_Fridays == 4) && (Sum_All_Clac.TotalAllCountDayFriday != 0))
                 {
                     // This loop sums all five slots rather than Count_Fridays of them. With four
-                    // contract Fridays, a fifth slot holding a zero-contract Friday adds 0.
+                    // contract Fridays, the unused fifth slot adds 0.
                     for (status = 0; status < TotalWorkHour.Length; status++)
                     {
                         TotalDaysWorkTime += TotalWorkHour[status];
