@@ -288,6 +288,7 @@ namespace SyreRel.Terminals
 			}
 			catch (Exception E)
 			{
+				ExistError = true;
 				MessageBox.Show(E.Message.ToString(), "שגיאת מסוף", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
