@@ -985,6 +985,8 @@ namespace Preference
 
 				IDataReader IReader = (IDataReader)GetConn.GetReaderSqlServer(SQL_STR);
 
+				Chk_Allow_All.Checked=false;
+				TreeDepAccess.Enabled=true;
 
 				while(IReader.Read())
 				{
@@ -1845,7 +1847,7 @@ namespace Preference
 			SQLSTR[1]=SQLSTR[1]+"   SELECT    Department_Id ,Factory_Id , Name";
 			SQLSTR[1]=SQLSTR[1]+"   FROM      Department  ";
 			SQLSTR[1]=SQLSTR[1]+"    WHERE      Department_Id > 0";
-			SQLSTR[1]=SQLSTR[1]+"  ORDER BY  Factory_Id ";
+			SQLSTR[1]=SQLSTR[1]+"  ORDER BY  Factory_Id , Department_Id ";
 
 			SQLSTR[2]="";
 			SQLSTR[2]=SQLSTR[2]+"   SELECT    SubDepartment_Id ,Department_Id ,Factory_Id , Name";
