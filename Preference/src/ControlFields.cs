@@ -598,6 +598,7 @@ namespace Preference
 				dr = Ds.Tables["EmpFieldSelected"].Rows.Find(Spr_FieldSelector.ActiveSheet.Cells[i,3].Text.Trim());
 				dr["Field_Active"] = Spr_FieldSelector.ActiveSheet.Cells[i,0].Text.Trim();
 				dr["Field_Desc"] = Spr_FieldSelector.ActiveSheet.Cells[i,2].Text.Trim();
+				dr["Field_Position"] = Spr_FieldSelector.ActiveSheet.Cells[i,4].Text.Trim();
 				// Update runs once per grid row, so rows already handled are written even if a
 				// later row fails.
 				EmpFieldSelectedAdapter.Update(Ds,"EmpFieldSelected");
