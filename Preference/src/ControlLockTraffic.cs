@@ -32,13 +32,14 @@ namespace Preference
             _SqlStr = _SqlStr + "    SELECT    * ";
             _SqlStr = _SqlStr + "    FROM      MonthLock  ";
             // ActiveYear is concatenated as an integer, so the filter matches exactly one year
-            // value. When no row exists for that year, the loop body never runs and MonthLock and
-            // the buttons keep the state from the previously shown year.
+            // value. When no row exists for that year, the loop body never runs and every month
+            // is shown as open.
             _SqlStr = _SqlStr + "    WHERE     ActiveYear = " + Convert.ToInt32(Cbo_UpDownYear.Value);
             Month_Adapter = new SqlDataAdapter(_SqlStr, GetConn.connPref);
             // The reader and the adapter both take their connection from GetConn. The reader must
             // be closed at the end before another command can use a reader on the same connection.
             IDataReader _DrPreference = GetConn.GetReaderSqlServer(_SqlStr);
+            Clear_Month();
             while (_DrPreference.Read() == true)
             {
                 // Each month follows the same rule: true means locked, shown with image 0 in red,
@@ -227,6 +228,17 @@ namespace Preference
             // The reader is closed only on the normal path, so an exception while reading leaves
             // it open.
             _DrPreference.Close();
+        }
+        private void Clear_Month()
+        {
+            Infragistics.Win.Misc.UltraButton[] _Buttons = { Btn_Month_1, Btn_Month_2, Btn_Month_3, Btn_Month_4, Btn_Month_5, Btn_Month_6, Btn_Month_7, Btn_Month_8, Btn_Month_9, Btn_Month_10, Btn_Month_11, Btn_Month_12 };
+            for (int i = 0; i < 12; i++)
+            {
+                this.MonthLock[i] = false;
+                _Buttons[i].Appearance.Image = this.Img_Lst_Acs.Images[1];
+                _Buttons[i].Appearance.ForeColor = System.Drawing.Color.Green;
+                _Buttons[i].Refresh();
+            }
         }
         /// <summary>
         /// The click handlers only flip the in-memory flag and repaint the button. Nothing reaches
@@ -433,8 +445,8 @@ namespace Preference
             _SqlStr = _SqlStr + " Month_10 = " + Convert.ToByte(MonthLock[9]) + ",";
             _SqlStr = _SqlStr + " Month_11 = " + Convert.ToByte(MonthLock[10]) + ",";
             _SqlStr = _SqlStr + " Month_12 = " + Convert.ToByte(MonthLock[11]);
-            // The statement is an UPDATE only, so it changes nothing if the year has no row.
-            // Btn_Init_LockMonth is the only code here that creates rows.
+            // When the UPDATE changes nothing because the year has no row, a row is inserted
+            // below.
             _SqlStr = _SqlStr + " WHERE  ActiveYear = " + Convert.ToInt32(Cbo_UpDownYear.Value);
 
             SqlCommand cmd = new SqlCommand();
@@ -442,7 +454,16 @@ namespace Preference
             cmd.CommandText = _SqlStr;
             // No try/catch surrounds this call, so a database error propagates out of the click
             // handler.
-            cmd.ExecuteNonQuery();
+            if (cmd.ExecuteNonQuery() == 0)
+            {
+                _SqlStr = "  INSERT INTO MonthLock (ActiveYear, StartDay, Month_1, Month_2, Month_3, Month_4, Month_5, Month_6, Month_7, Month_8, Month_9, Month_10, Month_11, Month_12)";
+                _SqlStr = _SqlStr + " VALUES (" + Convert.ToInt32(Cbo_UpDownYear.Value) + ", 0";
+                for (int i = 0; i < 12; i++)
+                    _SqlStr = _SqlStr + ", " + Convert.ToByte(MonthLock[i]);
+                _SqlStr = _SqlStr + ")";
+                cmd.CommandText = _SqlStr;
+                cmd.ExecuteNonQuery();
+            }
         }
         /// <summary>
         /// This also runs when the Load handler sets the initial year, which is how the first
