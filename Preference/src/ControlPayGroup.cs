@@ -594,7 +594,7 @@ namespace Preference
 
 		/// <summary>
 		/// Replaces the whole table: it deletes every PayGroup row, then inserts one row per grid
-		/// row. Blank names are saved as the dashed placeholder and blank multipliers as 0,
+		/// row that has a number. Blank names are saved as the dashed placeholder and blank multipliers as 0,
 		/// matching what the read shows.
 		/// </summary>
 		private void Save_Pay_Group()
@@ -635,6 +635,8 @@ namespace Preference
 
 			for(int T_Spr_0 =0;T_Spr_0<Spr_Pay_Group.ActiveSheet.RowCount;T_Spr_0++)
 			{
+				if (Spr_Pay_Group.ActiveSheet.Cells[T_Spr_0,0].Text.Trim()=="")
+					continue;
 				DR_New_Supply=DS_HebPrefer.Tables["PayGroup"].NewRow();
 				DR_New_Supply["GroupPay_Id"]=Spr_Pay_Group.ActiveSheet.Cells[T_Spr_0,0].Text.Trim();
 				if (Spr_Pay_Group.ActiveSheet.Cells[T_Spr_0,1].Text.Trim()=="")
