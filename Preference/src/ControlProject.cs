@@ -783,6 +783,8 @@ namespace Preference
 			DataProject.Columns.Add(new DataColumn("Proj_Act_Id", typeof(int)));
 			DataProject.Columns.Add(new DataColumn("Group_Id"	, typeof(int)));
 			DataProject.Columns.Add(new DataColumn("Active"		, typeof(bool)));
+			DataProject.Columns.Add(new DataColumn("Node_Key"	, typeof(string)));
+			DataProject.Columns.Add(new DataColumn("Parent_Key"	, typeof(string)));
 			while(Data_Project.Read())
 			{
 				// Values go in as trimmed strings and the DataTable converts them to the int and
@@ -792,7 +794,9 @@ namespace Preference
 													 Data_Project["Description"].ToString().Trim(),
 													 DBNull.Value,
 													 Data_Project["Group_Id"].ToString().Trim(),
-													 Data_Project["Active"]
+													 Data_Project["Active"],
+													 "P" + Data_Project["Project_Id"].ToString().Trim(),
+													 DBNull.Value
 												 });
 			}
 			Data_Project.Close();
@@ -809,7 +813,9 @@ namespace Preference
 													 Data_Project_Action["Description"].ToString().Trim(),
 													 Data_Project_Action["Project_Id"].ToString().Trim(),
 													 Data_Project_Action["Group_Id"].ToString().Trim(),
-													 Data_Project_Action["Active"]
+													 Data_Project_Action["Active"],
+													 "A" + Data_Project_Action["Action_Id"].ToString().Trim(),
+													 "P" + Data_Project_Action["Project_Id"].ToString().Trim()
 												 });
 			}
 			Data_Project_Action.Close();
@@ -827,12 +833,12 @@ namespace Preference
 			Grid_ProjAction.GridLines = GridLines.Both;
 			Grid_ProjAction.HideSelection = HideSelection.Highlight;
 			Grid_ProjAction.GroupByBoxVisible = false;
-			// A row hangs under the row whose Project_Id equals its Proj_Act_Id. Project rows have
+			// A row hangs under the row whose Node_Key equals its Parent_Key. Project rows have
 			// DBNull there and stay at the root, while an action with Proj_Act_Id 12 nests under
-			// project 12.
+			// project 12 only.
 			Grid_ProjAction.RootTable.HierarchicalMode = HierarchicalMode.SelfReferencing;
-			Grid_ProjAction.RootTable.SelfReferencingSettings.ParentDataMember	="Project_Id";
-			Grid_ProjAction.RootTable.SelfReferencingSettings.ChildDataMember	="Proj_Act_Id";
+			Grid_ProjAction.RootTable.SelfReferencingSettings.ParentDataMember	="Node_Key";
+			Grid_ProjAction.RootTable.SelfReferencingSettings.ChildDataMember	="Parent_Key";
 			Grid_ProjAction.RootTable.SelfReferencingSettings.ExpandColumn		= Grid_ProjAction.RootTable.Columns["Name"];
 			// The tick state of this selector column is what GetCheckedRows returns for Save,
 			// Delete and ClearTraffic. It is not stored in DataProject.
@@ -875,6 +881,8 @@ namespace Preference
 			Grid_ProjAction.RootTable.Columns["Active"].EditType				= EditType.CheckBox;
 			Grid_ProjAction.RootTable.Columns["Proj_Act_Id"].Visible			= false;
 			Grid_ProjAction.RootTable.Columns["Group_Id"].Visible				= false;
+			Grid_ProjAction.RootTable.Columns["Node_Key"].Visible				= false;
+			Grid_ProjAction.RootTable.Columns["Parent_Key"].Visible				= false;
 			Grid_ProjAction.ColumnAutoResize = true;
 		}
 		#endregion
