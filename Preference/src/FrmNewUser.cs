@@ -329,7 +329,8 @@ namespace Preference
             while (MyReader.Read())
             {
                 if  (Txt_UserName.Text.Trim().ToLower().ToString() == MyReader["Permission_Name"].ToString().Trim().ToLower() && 
-                     Txt_Password.Text.Trim().ToLower().ToString() == MyReader["Permission_Password"].ToString().Trim().ToLower()) 
+                     Txt_Password.Text.Trim().ToLower().ToString() == MyReader["Permission_Password"].ToString().Trim().ToLower() &&
+                     !(EditMode && Txt_Permition_Id.Text.Trim() == MyReader["Permission_Id"].ToString().Trim())) 
                 {
                     MyReader.Close();
                     MessageBox.Show("שם משתמש וסיסמה קיימים במערכת נא להקיש חדש","הזנת מנהל הרשאות שגוייה",MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -410,8 +411,7 @@ namespace Preference
                 strSqlsave = "   UPDATE Permissions SET Permission_Name = @Permission_Name,";
                 strSqlsave = strSqlsave + "  Permission_Password = @Permission_Password,";
                 strSqlsave = strSqlsave + "  Permission_Admin = @Permission_Admin";
-                strSqlsave = strSqlsave + "  WHERE  Permission_Name = @Permission_Name";
-                strSqlsave = strSqlsave + "  AND  Permission_Password = @Permission_Password";
+                strSqlsave = strSqlsave + "  WHERE  Permission_Id = @Permission_Id";
             }
 
             try
