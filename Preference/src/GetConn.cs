@@ -42,20 +42,22 @@ namespace Preference
 				{
 					case 0:// קריאה לטבלת הגדרות 
 						DBPath = GetDBDirectory()+"\\BaseInfo.MDB";	
+						conn.Close();
 						conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+DBPath+";"); 
 						conn.Open();
 						System.Data.IDbCommand myCommand = conn.CreateCommand();
 						myCommand.CommandText = Ssql[0];
-						Sreader = myCommand.ExecuteReader();
+						Sreader = myCommand.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
 						return Sreader;
 
 					case 1: // קריאה לטבלאות טבלת המעקב
 						DBPath = GetDBDirectory()+"\\BaseInfo.MDB";	
+						conn.Close();
 						conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+DBPath+";"); 
 						conn.Open();
 						System.Data.IDbCommand myCommand1 = conn.CreateCommand();
 						myCommand1.CommandText = Ssql[1];
-						Sreader = myCommand1.ExecuteReader();
+						Sreader = myCommand1.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
 						return Sreader;
 				}
 
@@ -95,6 +97,8 @@ namespace Preference
 
 			System.Data.IDataReader Sreader = null;
 			SetConnectionSqlServer();
+			if (connPref == null)
+				return Sreader;
 			System.Data.IDbCommand myCommand = connPref.CreateCommand();
 			myCommand.CommandText = Ssql;
 			// The reader uses the shared connPref, so it must be closed before the next reader is
