@@ -295,7 +295,16 @@ namespace Preference
                 // it for the comparison.
                 prmNum.Value = Txt_Num.Text.Trim();
                 cmdDefinition.Parameters.Add(prmNum);
-                rsDefinition = cmdDefinition.ExecuteReader();
+                try
+                {
+                    rsDefinition = cmdDefinition.ExecuteReader();
+                }
+                catch(Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    Txt_Num.Focus();
+                    return false;
+                }
 
 				if(rsDefinition.Read())
 				{
