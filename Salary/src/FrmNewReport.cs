@@ -383,6 +383,7 @@ namespace Salary
 		{
 			// Both empty checks must run before the duplicate check, so Convert.ToInt32 never sees
 			// an empty string.
+			int idValue;
 			if (Txt_Num.Text.Trim() == "")
 			{ 
 				Txt_Num.Focus();
@@ -393,6 +394,11 @@ namespace Salary
 			{ 
 				Txt_Name.Focus();
 				MessageBox.Show("שדה שם ריק", "Invalid Input", MessageBoxButtons.OK, MessageBoxIcon.Warning);  
+			}
+			else if (!int.TryParse(Txt_Num.Text.Trim(), out idValue))
+			{ 
+				Txt_Num.Focus();
+				MessageBox.Show("שדה זיהוי לא תקין", "Invalid Input", MessageBoxButtons.OK, MessageBoxIcon.Warning);  
 			}
 			else if (Exist_Report_Id(Convert.ToInt32(Txt_Num.Text.Trim())) && (EditMode != 1))
 			{ 
