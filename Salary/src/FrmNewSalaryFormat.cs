@@ -339,6 +339,7 @@ namespace Salary
 
         private void CmdSave_Click(object sender, EventArgs e)
         {
+            int num;
             if (this.TypeSalary == 0)
             {
                 if (this.Txt_Num.Text.Trim() == "")
@@ -350,6 +351,11 @@ namespace Salary
                 {
                     this.Txt_Name.Focus();
                     MessageBox.Show("שדה שם ריק", "Invalid Input", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else if (!int.TryParse(this.Txt_Num.Text.Trim(), out num))
+                {
+                    this.Txt_Num.Focus();
+                    MessageBox.Show("מספר לא תקין", "Invalid Input", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else if (this.Exist_Id_Format_Salary(Convert.ToInt32(this.Txt_Num.Text.Trim())) && (this.EditMode != 1))
                 {
@@ -387,6 +393,11 @@ namespace Salary
                 {
                     this.Txt_Name.Focus();
                     MessageBox.Show("שדה שם ריק", "Invalid Input", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else if (!int.TryParse(this.Txt_Num.Text.Trim(), out num))
+                {
+                    this.Txt_Num.Focus();
+                    MessageBox.Show("מספר לא תקין", "Invalid Input", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
                 else if (this.Exist_Id_Tbl_Component(Convert.ToInt32(this.Txt_Num.Text.Trim())) && (this.EditMode != 1))
                 {
