@@ -186,9 +186,9 @@ namespace Salary
 			catch(Exception ex)
 			{         
  
-				// A failed delete only shows a message. The insert below still runs against
-				// whatever rows remain.
+				// A failed delete shows a message and the insert below is skipped.
 				MessageBox.Show(ex.Message.ToString (),"שגיאה בשמירה",MessageBoxButtons.OK ,MessageBoxIcon.Error );   
+				return;
 			} 
 
 			if (TypeSave!=2)
@@ -218,7 +218,7 @@ namespace Salary
 			DataRow dr;
 			// Rows made here are new in the DataSet, so Update inserts each one. Rows filled from
 			// the query are left unchanged.
-			for (byte j= 0;j<Spr_Report_Fields.ActiveSheet.RowCount ;j++)
+			for (int j= 0;j<Spr_Report_Fields.ActiveSheet.RowCount ;j++)
 			{
 				dr = MyDataSet.Tables["ReportGenerator"].NewRow();
 				dr["Report_Id"]        = Report2Find;    
