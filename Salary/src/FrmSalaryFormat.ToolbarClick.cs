@@ -44,10 +44,11 @@ namespace Salary
 						}
 						if (FrmNew.ExitWithoutSave == true)
 						{
-							// Runs only when the dialog reports ExitWithoutSave as true. The
-							// current format grid is then copied under the new id that the dialog
-							// returned.
-							Create_Duplicate_Salary(FrmNew.NewIdKeyoFind);
+							// Runs only when the dialog reports ExitWithoutSave as true. For a
+							// format, the current format grid is then copied under the new id that
+							// the dialog returned.
+							if (Tab_Salary_Type.SelectedIndex == 0)
+								Create_Duplicate_Salary(FrmNew.NewIdKeyoFind);
 							if (Tab_Salary_Type.SelectedIndex == 1)
 							{
 								Order_Grid_Component();
@@ -185,6 +186,7 @@ namespace Salary
 						{
 							// Edits the format whose key is held in ActiveRowKey. EditMode 1 opens
 							// the dialog for editing, while 0 creates a new entry.
+							FrmNew.TypeSalary = 0;
 							FrmNew.RowFormatId = ActiveRowKey;
 							FrmNew.MyName = "עריכת פורמט שכר  ";
 							FrmNew.EditMode = 1;
@@ -214,7 +216,7 @@ namespace Salary
 								{
 									Read_Components_Name_To_Explorer();
 									Explor_Salary_Components.Groups[0].Items[Convert.ToString(FrmNew.NewIdKeyoFind)].Checked = true;
-									Explor_Salary_Components.Groups[0].Items[Convert.ToString(FrmNew.NewIdKeyoFind)].Key = ActiveRowKey.ToString();
+									Explor_Salary_Components.Groups[0].Items[Convert.ToString(FrmNew.NewIdKeyoFind)].Key = ActiveRowKeyComponent.ToString();
 								}
 							}
 						}
@@ -344,7 +346,7 @@ namespace Salary
 						if (Tab_Salary_Type.SelectedIndex == 0)
 						{
 							//-------FORMAT
-							if (System.Windows.Forms.MessageBox.Show("? האם למחוק קבוצה   \n\n " + Explor_Salary_Format.Groups[0].Items[ActiveRowKey.ToString()].Text, "Delete Item", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+							if (Explor_Salary_Format.Groups[0].Items.Count > 0 && System.Windows.Forms.MessageBox.Show("? האם למחוק קבוצה   \n\n " + Explor_Salary_Format.Groups[0].Items[ActiveRowKey.ToString()].Text, "Delete Item", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
 							{
 								// After the delete, the explorer is reloaded and the first
 								// remaining item is selected. If nothing remains, the grid is
@@ -478,8 +480,8 @@ namespace Salary
             // The size covers the database rows, the fixed entries and the ComponentsAll entries.
             // Changing the number of fixed PAY entries changes how many slots are left for the
             // loop below.
-            TempData_String = new string[all_items.Count + 16 + ComponentsAll.Length];
-            TempData_id = new string[all_items.Count + 16 + ComponentsAll.Length];
+            TempData_String = new string[all_items.Count + 17 + ComponentsAll.Length];
+            TempData_id = new string[all_items.Count + 17 + ComponentsAll.Length];
 
             TempData_id[0] = "0";
             TempData_String[0] = "לא פעיל";
