@@ -199,11 +199,11 @@ namespace Salary
             TmpStrGridFile4NameComponent = new string[Spr_Components_List.ActiveSheet.RowCount, 3];
             TmpStrGridComponent = new string[Spr_Components_List.ActiveSheet.RowCount, 3];
 
-            byte d = 0;
+            int d = 0;
 
             // Read Data
             // =========
-            for (byte i = 0; i < Spr_Components_List.ActiveSheet.RowCount; i++)
+            for (int i = 0; i < Spr_Components_List.ActiveSheet.RowCount; i++)
             {
                 // Check If Row (i) Is Exeist
                 if (Spr_Components_List.ActiveSheet.Cells[i, 0].Text.Trim() != "")
@@ -587,7 +587,7 @@ namespace Salary
 
             // Clear Grid
             Spr_Components_List.ActiveSheet.RowCount = 0;
-            byte s = 0;
+            int s = 0;
 
             // Read Data
             // =========
