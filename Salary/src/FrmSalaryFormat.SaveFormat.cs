@@ -375,8 +375,10 @@ namespace Salary
             string str5 = "";
             string str6 = "";
             string str7 = "";
-            cmdText = cmdText + " SELECT * FROM Salary_General ";
-            cmdText = cmdText + " WHERE  Salary_Id = " + Convert.ToString(ActiveRowKey);
+            cmdText = cmdText + " SELECT G.Salary_File_Field, G.Salary_File_Field_Type, G.Salary_File_Posiaion, G.Salary_File_Length, G.Salary_File_Const, ";
+            cmdText = cmdText + " C.File_Path, C.Company_Id ";
+            cmdText = cmdText + " FROM Salary_General G LEFT JOIN Salary_General_Comp_Format C ON C.Salary_Id = G.Salary_Id ";
+            cmdText = cmdText + " WHERE  G.Salary_Id = " + Convert.ToString(ActiveRowKey);
             IDataReader reader = GetConn.GetReaderSqlServer(cmdText);
             while (reader.Read())
             {
