@@ -66,6 +66,7 @@ namespace Salary
                 {
                     case 0:
                         {
+                            conn.Close();
                             strFile255 = GetDBDirectory() + "\\BaseInfo.MDB";
                             conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strFile255 + ";");
                             conn.Open();
@@ -73,17 +74,18 @@ namespace Salary
                             luu.CommandText = Ssql[0];
                             // The reader is returned with its connection still open, so the caller
                             // has to read and close it.
-                            reader = luu.ExecuteReader();
+                            reader = luu.ExecuteReader(CommandBehavior.CloseConnection);
                             return reader;
                         }
                     case 1:
                         {
+                            conn.Close();
                             strFile255 = GetDBDirectory() + "\\BaseInfo.MDB";
                             conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strFile255 + ";");
                             conn.Open();
                             System.Data.IDbCommand luu = conn.CreateCommand();
                             luu.CommandText = Ssql[1];
-                            reader = luu.ExecuteReader();
+                            reader = luu.ExecuteReader(CommandBehavior.CloseConnection);
                             return reader;
                         }
                 }
