@@ -365,6 +365,7 @@ namespace Terminal
                     btn.Text = "מחק רשומת";
                     btn.TextOrientation = FarPoint.Win.TextOrientation.FacingRight;
                     btn.TextColor = Color.DarkGreen;
+                    Grid_Report.ActiveSheet.Cells[x, 5].Locked = false;
                     Grid_Report.ActiveSheet.Cells[x, 5].CellType = btn;  
 
 
