@@ -325,8 +325,9 @@ namespace Terminal
                     }
                     
                     Arlst_Permission_2_Chk_By_Name.Add(Grid_Users.ActiveSheet.Cells[Ixd, 3].Text.Trim());
-                    // Column 4 is not filled in this method, so the card list receives whatever
-                    // text that cell holds.
+                    // Column 4 is filled from Card_Num, so the card list receives the stored card
+                    // number.
+                    Grid_Users.ActiveSheet.Cells[Ixd, 4].Text = Reader["Card_Num"].ToString().Trim();
                     Arlst_Permission_2_Chk_By_Card.Add(Grid_Users.ActiveSheet.Cells[Ixd, 4].Text.Trim());
                     // White marks rows as loaded, not merged. Save_Permitions_2_Mdb inserts any
                     // checked non-Yellow row.
@@ -1015,7 +1016,7 @@ namespace Terminal
             bool Enable = false;
             string Badge = "";
             // The terminal is disabled during the read and re-enabled after the loop. If an
-            // exception is thrown, the catch runs without re-enabling it.
+            // exception is thrown, the catch re-enables it.
             CZKEM1.EnableDevice(1, false);
             byte[] TmpCode = new byte[1024];
             try
@@ -1058,6 +1059,7 @@ namespace Terminal
             }
             catch (Exception ex)
             {
+                CZKEM1.EnableDevice(1, true);
                 MessageBox.Show(ex.Message.ToString(), "Error In Reading Users", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1144,6 +1146,10 @@ namespace Terminal
                             // checked. The replace-dialog branch that follows therefore normally
                             // runs, even though ShowAllUser was cleared just above.
                             Btn_Download_User_From_List_Click(null, null);
+                            if (ShowAllUser == false)
+                            {
+                                return;
+                            }
 
                             if (ShowAllUser == true)
                             {
@@ -1160,8 +1166,8 @@ namespace Terminal
                                     Move_And_Comper_AllUser_2_Grid_User(FrmAskReplace.TypeReplace);
                                 }
                             }
-                            // Reached only when no terminal was checked. PressShowNewEmp was
-                            // cleared above, so the plain move runs.
+                            // ShowAllUser is always true here: with no terminal checked the path
+                            // returns above, so this plain move no longer runs.
                             if (ShowAllUser == false)
                             {
                                 if (PressShowNewEmp == false)
