@@ -109,6 +109,10 @@ namespace Terminal
             System.Data.SqlClient.SqlCommand cmdCommand = new System.Data.SqlClient.SqlCommand();
             cmdCommand.Connection = ConnTraff;
             cmdCommand.CommandText = sqlSQL;
+            System.Data.SqlClient.SqlTransaction tranSave = ConnTraff.BeginTransaction();
+            cmdCommand.Transaction = tranSave;
+            try
+            {
             cmdCommand.ExecuteNonQuery();
             Application.DoEvents();
             
@@ -122,6 +126,7 @@ namespace Terminal
             Data_Adapter = new System.Data.SqlClient.SqlDataAdapter("SELECT * FROM BadgeListNotPermission ", ConnTraff);
             Command_Data = new System.Data.SqlClient.SqlCommandBuilder(Data_Adapter);
             Data_Adapter.MissingSchemaAction = MissingSchemaAction.AddWithKey;
+            Data_Adapter.SelectCommand.Transaction = tranSave;
             Data_Adapter.Fill(dtsTerminal_5, "BadgeListNotPermission");
             
                 DataRow NewRows;
@@ -143,6 +148,13 @@ namespace Terminal
                 }
                 // Each added row is sent as an INSERT.
                 Data_Adapter.Update(dtsTerminal_5, "BadgeListNotPermission");
+                tranSave.Commit();
+            }
+            catch
+            {
+                tranSave.Rollback();
+                throw;
+            }
             
         }
         private void ReadListBadgeFromMdb()
