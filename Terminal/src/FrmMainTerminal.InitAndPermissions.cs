@@ -455,7 +455,7 @@ namespace Terminal
                 
                 // ReadAllSLogData loads the clock's log into the SDK buffer, and the inner loop
                 // drains it one record at a time. Argument 1 is the machine number.
-                while (CZKEM1.ReadAllSLogData(1))
+                if (CZKEM1.ReadAllSLogData(1))
                 {
                     // The ref arguments follow the SDK's parameter order, not date order. As a
                     // result, the text holds Month before Day and Year.
