@@ -17,7 +17,7 @@ namespace Terminal
         /// Every menu command on the terminals toolbar goes through this handler, which picks the
         /// action by the clicked item's Name. Any exception from any branch is caught below and
         /// shown in a message box, so a failed branch stops partway without rolling back work
-        /// already done.
+        /// already done, except Remove_Terminal, which rolls its delete back.
         /// </summary>
         private void ToolBar_Terminals_DropDownItemClicked(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
@@ -130,9 +130,8 @@ namespace Terminal
 
                             string strDelTer = "";
                             // This deletes every row in Set_Terminal, not just the chosen one. The
-                            // loop below re-inserts the rows left in the grid. These are separate
-                            // statements, so if the re-insert fails the table stays empty until it
-                            // is saved again.
+                            // loop below re-inserts the rows left in the grid. Both run in one
+                            // transaction, so if the re-insert fails the delete is rolled back.
                             strDelTer += " DELETE  FROM Set_Terminal ";
 
 
@@ -142,9 +141,13 @@ namespace Terminal
                                 ConnTraff.Open();
                             Cls_Init_Func.conn = ConnTraff;
 
+                            System.Data.SqlClient.SqlTransaction trDel = ConnTraff.BeginTransaction();
+                            try
+                            {
                             System.Data.SqlClient.SqlCommand cmdDel = new System.Data.SqlClient.SqlCommand();
                             cmdDel.Connection = ConnTraff;
                             cmdDel.CommandText = strDelTer;
+                            cmdDel.Transaction = trDel;
                             cmdDel.ExecuteNonQuery();
 
 
@@ -158,7 +161,10 @@ namespace Terminal
                             Command_Data = new System.Data.SqlClient.SqlCommandBuilder(Data_Adapter);
 
                             Data_Adapter.MissingSchemaAction = MissingSchemaAction.AddWithKey;
+                            Data_Adapter.SelectCommand.Transaction = trDel;
                             Data_Adapter.Fill(dtsTerminal, "Set_Terminal");
+                            Data_Adapter.InsertCommand = Command_Data.GetInsertCommand();
+                            Data_Adapter.InsertCommand.Transaction = trDel;
 
                             for (int i = 0; i < Grid_Terminals.ActiveSheet.RowCount; i++)
                             {
@@ -176,7 +182,7 @@ namespace Terminal
 
                                 // Column 2 must read as a connection type, a space, then the port
                                 // in brackets, e.g. "TCP-IP (4370)". With no space, getStr[1] does
-                                // not exist and the branch throws after the table was emptied.
+                                // not exist and the branch throws, and the delete is rolled back.
                                 getStr = Grid_Terminals.ActiveSheet.Cells[i, 2].Text.Trim().Split(chStr);
                                 newRow["Type_Connect"] = getStr[0].Trim();
                                 newRow["Port"] = getStr[1].Trim().Replace("(", "").Replace(")", "");
@@ -187,6 +193,13 @@ namespace Terminal
                                 dtsTerminal.Tables["Set_Terminal"].Rows.Add(newRow);
                             }
                             Data_Adapter.Update(dtsTerminal, "Set_Terminal");
+                            trDel.Commit();
+                            }
+                            catch
+                            {
+                                trDel.Rollback();
+                                throw;
+                            }
                         }
 
                         ReadTerminalsMdb();
