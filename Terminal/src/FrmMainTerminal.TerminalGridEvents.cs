@@ -28,7 +28,7 @@ namespace Terminal
 
 			frm2.TermianlNo = Grid_Terminals.ActiveSheet.Cells[e.Row, 1].Text.Trim();
 			frm2.TerminalTypeConnection = Grid_Terminals.ActiveSheet.Cells[e.Row, 2].Text.Trim().Substring(0, 6);
-			frm2.TerminalPort = Grid_Terminals.ActiveSheet.Cells[e.Row, 2].Text.Trim().Substring(8, 4);
+			frm2.TerminalPort = Grid_Terminals.ActiveSheet.Cells[e.Row, 2].Text.Trim().Substring(8).TrimEnd(')');
 			frm2.TerminalModel = Grid_Terminals.ActiveSheet.Cells[e.Row, 4].Text.Trim();
 			frm2.TerminalIpAddress = Grid_Terminals.ActiveSheet.Cells[e.Row, 3].Text.Trim();
 			frm2.TerminalDesc = Grid_Terminals.ActiveSheet.Cells[e.Row, 7].Text.Trim();
@@ -133,7 +133,7 @@ namespace Terminal
 			CountActiveTerminals = 0;
 			while (DbReader.Read()) {
 				Grid_Terminals.ActiveSheet.RowCount += 1;
-				Grid_Terminals.ActiveSheet.RowHeader.Cells[ii, 0].Text = Grid_Terminals.ActiveSheet.RowCount.ToString();
+				Grid_Terminals.ActiveSheet.RowHeader.Cells[ii, 0].Text = DbReader["Terminal_Id"].ToString().Trim();
 				Grid_Terminals.ActiveSheet.Cells[ii, 7].Text = DbReader["Name"].ToString().Trim();
 				Grid_Terminals.ActiveSheet.Cells[ii, 1].Text = DbReader["Serial_Id"].ToString().Trim();
 				Grid_Terminals.ActiveSheet.Cells[ii, 2].Text = DbReader["Type_Connect"].ToString().Trim() + " (" + DbReader["Port"].ToString().Trim() + ")";
@@ -175,7 +175,7 @@ namespace Terminal
 				Grid_Terminals.ActiveSheet.RowCount += 1;
 				Grid_Terminals.ActiveSheet.Cells[ii, 7].Text = DbReader["Name"].ToString().Trim();
 				Grid_Terminals.ActiveSheet.Cells[ii, 1].Text = DbReader["Serial_Id"].ToString().Trim();
-				Grid_Terminals.ActiveSheet.Cells[ii, 2].Text = DbReader["Type_Connect"].ToString().Trim() + "  (" + DbReader["Port"].ToString().Trim() + ")";
+				Grid_Terminals.ActiveSheet.Cells[ii, 2].Text = DbReader["Type_Connect"].ToString().Trim() + " (" + DbReader["Port"].ToString().Trim() + ")";
 				Grid_Terminals.ActiveSheet.Cells[ii, 3].Text = DbReader["Ip_Address"].ToString().Trim();
 				Grid_Terminals.ActiveSheet.Cells[ii, 4].Text = DbReader["Model"].ToString().Trim();
 				Grid_Terminals.ActiveSheet.Cells[ii, 0].Value = Convert.ToBoolean(DbReader["Active"]);
