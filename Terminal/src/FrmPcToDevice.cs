@@ -177,18 +177,7 @@ namespace Terminal
             string Sql_Str  ;
               try
               {
-              // First Of All Erease all data from mdb;
                   Sql_Str = "";
-                  // The DELETE runs through Fill, which executes the command text. The table is
-                  // then empty before the rows are re-added, so saving twice does not duplicate
-                  // them.
-                  Sql_Str = " DELETE * FROM Permissions_Terminal ";
-                  dtsTerminal = new DataSet(); 
-                  OleAdapter  = new OleDbDataAdapter(Sql_Str, GetConn.GetConnection());
-                  OleAdapter.Fill(dtsTerminal, "Permissions_Terminal");
-
-                  dtsTerminal.Clear();
-                  Application.DoEvents();
              
               dtsTerminal     = new DataSet();
               OleAdapter      = new OleDbDataAdapter ("SELECT * FROM Permissions_Terminal ", GetConn.GetConnection());
@@ -199,16 +188,32 @@ namespace Terminal
               OleAdapter.Fill(dtsTerminal, "Permissions_Terminal");
 
 
+              // Only the schema is kept; loaded rows are dropped so the new rows do not clash with them.
+              dtsTerminal.Tables["Permissions_Terminal"].Clear();
                for(int i = 0;i < Grid_Users.ActiveSheet.RowCount; i++)
                {
                     DataRow NewParmRow = dtsTerminal.Tables["Permissions_Terminal"].NewRow();
                     NewParmRow["Terminal_Serial"]   = SerialTerminal2Del;
                     // The badge text must parse as an integer. Any exception stops the loop before
-                    // Update, so a failure writes no rows but leaves the table already emptied.
+                    // the DELETE, so a failure writes no rows and leaves the table as it was.
                     NewParmRow["Permission_Id"]     = Convert.ToInt32(Grid_Users.ActiveSheet.Cells[i , 2].Text.Trim());
                     NewParmRow["Name"]              = Grid_Users.ActiveSheet.Cells[i, 3].Text.Trim() ;
+                    NewParmRow["Card_Num"]          = Grid_Users.ActiveSheet.Cells[i, 4].Text.Trim();
+                    NewParmRow["Finger_Tamplate_1"] = Grid_Users.ActiveSheet.Cells[i, 5].Value ?? DBNull.Value;
+                    NewParmRow["Finger_Tamplate_2"] = Grid_Users.ActiveSheet.Cells[i, 6].Value ?? DBNull.Value;
+                    NewParmRow["Finger_Tamplate_3"] = Grid_Users.ActiveSheet.Cells[i, 7].Value ?? DBNull.Value;
+                    NewParmRow["Finger_Tamplate_4"] = Grid_Users.ActiveSheet.Cells[i, 8].Value ?? DBNull.Value;
+                    NewParmRow["Finger_Tamplate_5"] = Grid_Users.ActiveSheet.Cells[i, 9].Value ?? DBNull.Value;
+                    NewParmRow["Emp_Password"]      = Grid_Users.ActiveSheet.Cells[i, 10].Text.Trim();
+                    NewParmRow["Privilege"]         = Grid_Users.ActiveSheet.Cells[i, 11].Tag ?? DBNull.Value;
                     dtsTerminal.Tables["Permissions_Terminal"].Rows.Add(NewParmRow);
                 }
+              // The DELETE runs through Fill, which executes the command text. The table is
+              // then empty before the rows are re-added, so saving twice does not duplicate
+              // them.
+              Sql_Str = " DELETE * FROM Permissions_Terminal ";
+              new OleDbDataAdapter(Sql_Str, GetConn.GetConnection()).Fill(new DataSet(), "Permissions_Terminal");
+              Application.DoEvents();
               OleAdapter.Update(dtsTerminal , "Permissions_Terminal" );
                
                
