@@ -235,7 +235,7 @@ namespace Terminal
 
 		private void FrmReportRun_Load(object sender, System.EventArgs e)
 		{
-			Grid_Report.ActiveSheet.RowCount=Terminal_List.Length/6;
+			Grid_Report.ActiveSheet.RowCount=Terminal_List.Length/7;
 			for (int i=0;i<Terminal_List.Length/7;i++)
 			{
 				Grid_Report.ActiveSheet.Cells[i,0].Text=Terminal_List[i,3].ToString().Trim();
