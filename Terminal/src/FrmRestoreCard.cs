@@ -611,7 +611,7 @@ namespace Terminal
                                         if (Get_Card_List[jj, 0] != null)
                                         {
                                             // האם כרטיס רשום לאיתור מחיקה 
-                                            if (Grid_Card.ActiveSheet.Cells[ProgressTot, 0].Text.Trim().Contains(Get_Card_List[jj, 1].Trim()))
+                                            if (Grid_Card.ActiveSheet.Cells[ProgressTot, 0].Text.Trim() == Get_Card_List[jj, 1].Trim())
                                             {
                                                 Application.DoEvents();
 
@@ -640,7 +640,7 @@ namespace Terminal
                                         if (Get_Card_List[jj, 0] != null)
                                         {
                                             // האם כרטיס רשום לאיתור מחיקה 
-                                            if (Grid_Card.ActiveSheet.Cells[ProgressTot, 0].Text.Trim().Contains(Get_Card_List[jj, 1].Trim()))
+                                            if (Grid_Card.ActiveSheet.Cells[ProgressTot, 0].Text.Trim() == Get_Card_List[jj, 1].Trim())
                                             {
                                                 Application.DoEvents();
 
