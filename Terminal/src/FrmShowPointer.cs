@@ -21,11 +21,13 @@ namespace Terminal
             // שליפת רשימת המסופים
             Ssql = " SELECT  * FROM dbo.Set_Terminal ";
             IDataReader MyReader_Class = GetConn.GetReaderSqlServer(Ssql);
-            // Holds up to 50 terminals as serial and name pairs. A 51st row from Set_Terminal
-            // throws IndexOutOfRangeException.
+            // Holds terminals as serial and name pairs, starting with room for 50 and growing
+            // as more rows arrive from Set_Terminal.
             TmpNameTerminal = new string[50, 2];
             while (MyReader_Class.Read())
             {
+                if (i == TmpNameTerminal.GetLength(0))
+                    TmpNameTerminal = GrowTerminals(TmpNameTerminal);
                 Grid_Report.ActiveSheet.RowCount += 1;
                 TmpNameTerminal[i, 0] = MyReader_Class["Serial_Id"].ToString().Trim();
                 TmpNameTerminal[i, 1] = Grid_Report.ActiveSheet.Cells[i, 1].Text = 
@@ -36,12 +38,12 @@ namespace Terminal
             // סטטוס קריאת שעונים
             Ssql = " SELECT  * FROM dbo.LogReadFile ";
             IDataReader MyReader_Class_ = GetConn.GetReaderSqlServer(Ssql);
-            i = 0;
+            i = 0; Grid_Report.ActiveSheet.RowCount = 0;
             while (MyReader_Class_.Read())
             {
                 Grid_Report.ActiveSheet.RowCount += 1;
                 // שם המסוף
-                for (Byte j = 0; j < 50; j++)
+                for (int j = 0; j < TmpNameTerminal.GetLength(0); j++)
                 {
                     if (TmpNameTerminal[j, 0] != null)
                     { 
@@ -65,6 +67,13 @@ namespace Terminal
                 i++;
             }
             MyReader_Class_.Close();
+        }
+
+        private static String[,] GrowTerminals(String[,] src)
+        {
+            String[,] dst = new String[src.GetLength(0) * 2, 2];
+            Array.Copy(src, dst, src.Length);
+            return dst;
         }
 
         private void Btn_Exit_Click(object sender, EventArgs e)
