@@ -276,9 +276,9 @@ namespace Terminal
 
                     Grid_Users.ActiveSheet.Cells[RecNum, 3].Text = Reader["First_Name"].ToString().Trim() + "  " + Reader["Last_Name"].ToString().Trim();
 
-                    // The Employee query above does not select Emp_Password. Reading that column
-                    // throws, and the catch shows the error.
-                    Grid_Users.ActiveSheet.Cells[RecNum, 10].Text = Reader["Emp_Password"].ToString().Trim();
+                    // The Employee query above does not select Emp_Password, so the password
+                    // starts empty.
+                    Grid_Users.ActiveSheet.Cells[RecNum, 10].Text = "";
 
                     // This method writes the privilege to column 11, while the other loaders use
                     // column 12 for privilege and column 11 for the template count.
