@@ -202,12 +202,13 @@ namespace Terminal
                 System.Windows.Forms.Application.DoEvents();
 
                 Get_In_Out_Param();
+                bool Send_Ok = true;
 
                 if (Cbo_Terminal_List.SelectedIndex == 0)
                 {
                    // This "all terminals" loop has no enabled check, so rows whose column 1 is
-                   // false are also sent to. A terminal that fails Connect_Net is skipped without
-                   // any message.
+                   // false are also sent to. A terminal that fails Connect_Net is skipped and
+                   // reported in the closing message.
                    for (byte i = 0; i < Terminal_List.Length / 7; i++)
                    {
                        // Disconnects before each connect so that one CZKEMClass instance can be
@@ -222,104 +223,104 @@ namespace Terminal
                           // שליחת סטטוס כניסות
                           if (!Chk_State_in_1.Checked)
                           {
-                               // SetSysOption's result is ignored, so a failed write is not
-                               // reported. The closing message appears whatever happened.
-                               if (CZKEM1.SetSysOption(1, "AS1", "NO")) ;
+                               if (!CZKEM1.SetSysOption(1, "AS1", "NO")) Send_Ok = false;
                                
                           }
                           else
                           {
                              
-                              if (CZKEM1.SetSysOption(1, "AS1", In_Param[0])) ;
+                              if (!CZKEM1.SetSysOption(1, "AS1", In_Param[0])) Send_Ok = false;
                               
                           }
                           System.Windows.Forms.Application.DoEvents();
 
                           if (!Chk_State_in_2.Checked)
                           {
-                              if (CZKEM1.SetSysOption(1, "AS2", "NO")) ;
+                              if (!CZKEM1.SetSysOption(1, "AS2", "NO")) Send_Ok = false;
                               
                           }
                           else
                           {
                               
-                              if (CZKEM1.SetSysOption(1, "AS2", In_Param[1])) ;
+                              if (!CZKEM1.SetSysOption(1, "AS2", In_Param[1])) Send_Ok = false;
                               
                           }
                           System.Windows.Forms.Application.DoEvents();
 
                           if (!Chk_State_in_3.Checked)
                           {
-                              if (CZKEM1.SetSysOption(1, "AS3", "NO")) ;
+                              if (!CZKEM1.SetSysOption(1, "AS3", "NO")) Send_Ok = false;
                             
                           }
                           else
                           {
                               
-                              if (CZKEM1.SetSysOption(1, "AS3", In_Param[2])) ;
+                              if (!CZKEM1.SetSysOption(1, "AS3", In_Param[2])) Send_Ok = false;
                           
                           }
                           System.Windows.Forms.Application.DoEvents();
 
                           if (!Chk_State_in_4.Checked)
                           {
-                              if (CZKEM1.SetSysOption(1, "AS4", "NO")) ;
+                              if (!CZKEM1.SetSysOption(1, "AS4", "NO")) Send_Ok = false;
                               
                           }
                           else
                           {
                              
-                              if (CZKEM1.SetSysOption(1, "AS4", In_Param[3])) ;
+                              if (!CZKEM1.SetSysOption(1, "AS4", In_Param[3])) Send_Ok = false;
                              
                           }
 
                           // שליחת סטטוס יציאות
                           if (!Chk_State_Out_1.Checked)
                           {
-                              if (CZKEM1.SetSysOption(1, "AS5", "NO")) ;
+                              if (!CZKEM1.SetSysOption(1, "AS5", "NO")) Send_Ok = false;
                              
                           }
                           else
                           {   
-                              if (CZKEM1.SetSysOption(1, "AS5", Out_Param[0])) ;
+                              if (!CZKEM1.SetSysOption(1, "AS5", Out_Param[0])) Send_Ok = false;
                               
                           }
                           System.Windows.Forms.Application.DoEvents();
 
                           if (!Chk_State_Out_2.Checked)
                           {
-                              if (CZKEM1.SetSysOption(1, "AS6", "NO")) ;
+                              if (!CZKEM1.SetSysOption(1, "AS6", "NO")) Send_Ok = false;
                              
                           }
                           else
                           {
-                              if (CZKEM1.SetSysOption(1, "AS6", Out_Param[1])) ;
+                              if (!CZKEM1.SetSysOption(1, "AS6", Out_Param[1])) Send_Ok = false;
                               
                           }
                           System.Windows.Forms.Application.DoEvents();
 
                           if (!Chk_State_Out_3.Checked)
                           {
-                              if (CZKEM1.SetSysOption(1, "AS7", "NO")) ;
+                              if (!CZKEM1.SetSysOption(1, "AS7", "NO")) Send_Ok = false;
                               
                           }
                           else
                           {   
-                              if (CZKEM1.SetSysOption(1, "AS7", Out_Param[2])) ;
+                              if (!CZKEM1.SetSysOption(1, "AS7", Out_Param[2])) Send_Ok = false;
                               
                           }
                           System.Windows.Forms.Application.DoEvents();
 
                           if (!Chk_State_Out_4.Checked)
                           {
-                              if (CZKEM1.SetSysOption(1, "AS8", "NO")) ;
+                              if (!CZKEM1.SetSysOption(1, "AS8", "NO")) Send_Ok = false;
                               
                           }
                           else
                           {   
-                              if (CZKEM1.SetSysOption(1, "AS8", Out_Param[3])) ;
+                              if (!CZKEM1.SetSysOption(1, "AS8", Out_Param[3])) Send_Ok = false;
                           }
                        }
+                       else
+                           Send_Ok = false;
                    }
                 }
                else
@@ -340,99 +341,101 @@ namespace Terminal
                               // שליחת סטטוס כניסות
                               if (!Chk_State_in_1.Checked)
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS1", "NO")) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS1", "NO")) Send_Ok = false;
                                   
                               }
                               else
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS1", In_Param[0])) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS1", In_Param[0])) Send_Ok = false;
                                   
                               }
                               System.Windows.Forms.Application.DoEvents();
 
                               if (!Chk_State_in_2.Checked)
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS2", "NO")) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS2", "NO")) Send_Ok = false;
                                   
                               }
                               else
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS2", In_Param[1])) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS2", In_Param[1])) Send_Ok = false;
                                   
                               }
                               System.Windows.Forms.Application.DoEvents();
 
                               if (!Chk_State_in_3.Checked)
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS3", "NO")) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS3", "NO")) Send_Ok = false;
                                   
                               }
                               else
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS3", In_Param[2])) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS3", In_Param[2])) Send_Ok = false;
                                 
                               }
                               System.Windows.Forms.Application.DoEvents();
 
                               if (!Chk_State_in_4.Checked)
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS4", "NO")) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS4", "NO")) Send_Ok = false;
                                   
                               }
                               else
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS4", In_Param[3])) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS4", In_Param[3])) Send_Ok = false;
                                 
                               }
 
                               // שליחת סטטוס יציאות
                               if (!Chk_State_Out_1.Checked)
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS5", "NO")) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS5", "NO")) Send_Ok = false;
                                   
                               }
                               else
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS5", Out_Param[0])) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS5", Out_Param[0])) Send_Ok = false;
                                   
                               }
                               System.Windows.Forms.Application.DoEvents();
 
                               if (!Chk_State_Out_2.Checked)
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS6", "NO")) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS6", "NO")) Send_Ok = false;
                                   
                               }
                               else
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS6", Out_Param[1])) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS6", Out_Param[1])) Send_Ok = false;
                                   
                               }
                               System.Windows.Forms.Application.DoEvents();
 
                               if (!Chk_State_Out_3.Checked)
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS7", "NO")) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS7", "NO")) Send_Ok = false;
                                   
                               }
                               else
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS7", Out_Param[2])) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS7", Out_Param[2])) Send_Ok = false;
 
                               }
                               System.Windows.Forms.Application.DoEvents();
 
                               if (!Chk_State_Out_4.Checked)
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS8", "NO")) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS8", "NO")) Send_Ok = false;
                                   
                               }
                               else
                               {
-                                  if (CZKEM1.SetSysOption(1, "AS8", Out_Param[3])) ;
+                                  if (!CZKEM1.SetSysOption(1, "AS8", Out_Param[3])) Send_Ok = false;
                                   
                               }
                            }
+                           else
+                               Send_Ok = false;
                        }
                    }
                 }
@@ -440,7 +443,10 @@ namespace Terminal
                 System.Windows.Forms.Application.DoEvents();
                 this.Cursor = Cursors.Arrow;
                 System.Windows.Forms.Application.DoEvents();
-                System.Windows.Forms.MessageBox.Show("שליחת סטטוס כניסות ויציאות למסופים הושלמה", "סטטוס  כניסה - יציאה", MessageBoxButtons.OK, MessageBoxIcon.Information);  
+                if (Send_Ok)
+                    System.Windows.Forms.MessageBox.Show("שליחת סטטוס כניסות ויציאות למסופים הושלמה", "סטטוס  כניסה - יציאה", MessageBoxButtons.OK, MessageBoxIcon.Information);  
+                else
+                    System.Windows.Forms.MessageBox.Show("שליחת סטטוס כניסות ויציאות לחלק מהמסופים נכשלה", "שגיאה בשליחת סטטוס כניסה יציאה למסופים", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception Ex)
             {
@@ -583,6 +589,16 @@ namespace Terminal
                  {
                      if (CZKEM1.Connect_Net(Terminal_List[i, 0].ToString(), 4370))
                      {
+                         // Clear every slot first so that only what this terminal reports is shown.
+                         Chk_State_in_1.Checked = false;
+                         Chk_State_in_2.Checked = false;
+                         Chk_State_in_3.Checked = false;
+                         Chk_State_in_4.Checked = false;
+                         Chk_State_Out_1.Checked = false;
+                         Chk_State_Out_2.Checked = false;
+                         Chk_State_Out_3.Checked = false;
+                         Chk_State_Out_4.Checked = false;
+
                          // סטטוס כניסות
 
                          if (CZKEM1.GetSysOption(1, "AS1", out Get_Val))
@@ -596,8 +612,8 @@ namespace Terminal
                                  CZKEM1.Disconnect(); 
                                  return;
                              }
-                             // Slots that report "NO" are left as they were, so a checkbox ticked
-                             // earlier stays ticked. Any value other than "NO" must be a packed
+                             // Slots that report "NO" stay cleared by the reset above. Any value
+                             // other than "NO" must be a packed
                              // integer, or Convert.ToInt32 throws. This handler has no catch, so
                              // that exception is not handled here.
                              if (Get_Val.Trim() != "NO")
