@@ -122,10 +122,10 @@ namespace SyreRel.Reports.InOut_Traffic
                     // GroupPay_Id, compared as text. Convert.ToInt32 throws if the minutes are not
                     // numeric.
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
-                    // TimeSpan.Hours wraps at 24, so 1500 minutes (25h 00m) gives "1:0" and prints
-                    // as 01:00. The sum has to stay under a day to read correctly.
+                    // TimeSpan.Hours wraps at 24, so a day or more is written from TotalHours:
+                    // 1500 minutes (25h 00m) prints as 25:00.
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_1"].Value =
+                        this.Fields["Ov_1"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") :
                             (Convert.ToDateTime(ts.Hours + ":" +
                             ts.Minutes)).ToShortTimeString();
                     else
@@ -135,7 +135,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_2"].Value =
+                        this.Fields["Ov_2"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") :
                             (Convert.ToDateTime(ts.Hours + ":" +
                             ts.Minutes)).ToShortTimeString();
                     else
@@ -145,7 +145,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_3"].Value =
+                        this.Fields["Ov_3"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") :
                             (Convert.ToDateTime(ts.Hours + ":" +
                             ts.Minutes)).ToShortTimeString();
                     else
@@ -155,7 +155,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_4"].Value =
+                        this.Fields["Ov_4"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") :
                             (Convert.ToDateTime(ts.Hours + ":" +
                             ts.Minutes)).ToShortTimeString();
                     else
@@ -165,7 +165,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_5"].Value =
+                        this.Fields["Ov_5"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") :
                             (Convert.ToDateTime(ts.Hours + ":" +
                             ts.Minutes)).ToShortTimeString();
                     else
@@ -175,7 +175,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_6"].Value =
+                        this.Fields["Ov_6"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") :
                             (Convert.ToDateTime(ts.Hours + ":" +
                             ts.Minutes)).ToShortTimeString();
                     else
