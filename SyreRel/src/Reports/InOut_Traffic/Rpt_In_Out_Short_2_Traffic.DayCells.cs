@@ -94,7 +94,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] sRes = null;
-            // The split at "." separates whole hours from the fraction of TotalHours.
+            // The split at the current culture's decimal separator separates whole hours from the fraction of TotalHours.
             char[] sPp = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             // These Tags hold the pay group ids written by GetOverTimeDesc, so that method must

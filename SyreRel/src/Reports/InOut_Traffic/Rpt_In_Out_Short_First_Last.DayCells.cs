@@ -52,7 +52,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] sStr = null;
-            // Whole hours are cut from the text of TotalHours at the first ".". This keeps totals
+            // Whole hours are cut from the text of TotalHours at the first decimal separator. This keeps totals
             // of 24 hours or more intact, unlike the per-record times.
             char[] d = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             string T1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);

@@ -20,7 +20,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // Reused for every duration. Element 0 holds the whole-hour part of TotalHours, and
             // the fractional part is ignored because ts.Minutes gives the minutes.
             string[] TimeArr = null;
-            // Splitting TotalHours on the point with a limit of 2 keeps only the digits before it.
+            // Splitting TotalHours on the decimal separator with a limit of 2 keeps only the digits before it.
             // For example, 1530 minutes gives 25.5 hours, so "25"; ts.Minutes is 30, so the field
             // shows "25:30".
             char[] spliter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();

@@ -264,7 +264,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // Column 3 goes to the Sum_Mid_ cell and column 0 to the Sum_Total_ cell. Both
                     // values are taken as minutes.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
-                    // Whole hours come from the text before the '.' in TotalHours, not from
+                    // Whole hours come from the text before the decimal separator in TotalHours, not from
                     // ts.Hours, so totals over a day are not cut down. For example, 1530 minutes
                     // gives TotalHours 25.5, so the cell shows "25:30", where ts.Hours would give
                     // 1.
