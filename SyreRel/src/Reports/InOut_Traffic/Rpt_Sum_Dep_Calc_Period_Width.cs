@@ -262,9 +262,8 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Sum_Total_WorkTime_In_Pay"].Value = Convert.ToInt32(spLabel[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
                 Fields["Sum_Mid_Total_WorkTime_In_Pay"].Value = Convert.ToInt32(spLabel[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             }
-            // The test reads TotalAll_Mid_LackTime, but the value added is TotalAllLackTime. A
-            // pass whose TotalAll_Mid_LackTime is zero adds none of its TotalAllLackTime.
-            if (ClsCalc.Sum_All_Clac.TotalAll_Mid_LackTime == 0)
+            // The test reads TotalAllLackTime, the same value that is added.
+            if (ClsCalc.Sum_All_Clac.TotalAllLackTime == 0)
             {
             }
             else
@@ -290,12 +289,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // formatted text.
             TmpCalcSum[6] += ClsCalc.Sum_All_Clac.TotalAllContractInDays;
             Fields["Sum_Total_Contract_InDays"].Value = TmpCalcSum[6];
-            // Unlike the other time totals, a zero contract break here overwrites the total field
-            // with "00:00" even when earlier passes had added break time. The middle field keeps
-            // its last value.
+            // A zero contract break here writes "00:00" to the total field only while no earlier
+            // pass has added break time. Otherwise both fields keep their last value.
             if (ClsCalc.Sum_All_Clac.TotalAllContractBreak == 0)
             {
-                Fields["Sum_Total_All_Time_Contract_Break"].Value = "00:00";
+                if (TmpCalcSum[7] == 0)
+                    Fields["Sum_Total_All_Time_Contract_Break"].Value = "00:00";
             }
             else
             {
