@@ -31,7 +31,7 @@ namespace SyreRel.Tests
             this.db = db;
             // Agreement 1300 stands only in the rules test; the others count hours without one.
             db.Exec(ClearAgreement + "DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1300 AND 1399; DELETE FROM Employee WHERE Emp_Id BETWEEN 1300 AND 1399;" +
-                "DELETE FROM Sub_Department WHERE Factory_Id = 1300; DELETE FROM Department WHERE Factory_Id = 1300; DELETE FROM Factory WHERE Factory_Id = 1300;" +
+                "DELETE FROM Sub_Department WHERE Factory_Id = 1300 OR Factory_Id = 1 AND Department_Id = 1300; DELETE FROM Department WHERE Factory_Id = 1300; DELETE FROM Factory WHERE Factory_Id = 1300;" +
                 "DELETE FROM Permissions WHERE Permission_Id = 1300;" +
                 "INSERT INTO Permissions (Permission_Id, Permission_Name, Permission_Password, Permission_Level, Permission_Admin) VALUES (1300, 'Rina', 'r13', 0, 1);" +
                 "INSERT INTO Factory (Factory_Id, Name, Description) VALUES (1300, N'מפעל דוחות', '');" +
@@ -59,10 +59,10 @@ namespace SyreRel.Tests
             var pages = new List<string>();
             try
             {
-                Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey(key == "Report_Sum_Dep" ? "D1300-F1" : "D1300-F1300").Selected = true);
+                Ui.Run(() => Ui.Get<UltraTree>(main, "TreeEmpList").GetNodeByKey(key.StartsWith("Report_Sum_Dep") ? "D1300-F1" : "D1300-F1300").Selected = true);
                 GridEX grid = Ui.Get<GridEX>(main, "Gridx_List");
                 if (check) grid.CheckAllRecords();
-                if (key == "Report_Sum_Dep")
+                if (key.StartsWith("Report_Sum_Dep"))
                 {
                     // The department report takes the checked departments of the first factory.
                     UltraTree tree = Ui.Get<UltraTree>(main, "TreeEmpList");
@@ -184,6 +184,20 @@ namespace SyreRel.Tests
             string page = RunReport("Report_Sum_Dep", Sunday, Sunday.AddDays(6)).Single();
             Assert.Contains("08:30 ~ 08:30 ~ 1 ~ 7", page);
             Assert.Contains("אריזה  /  מפעל", page);
+        }
+
+        [Fact]
+        public void SubDepartmentReportShowsASubDepartmentNumberedBelowItsDepartment()
+        {
+            // Code 206: sub-department 1 of department 1300, whose employee worked 08:30.
+            db.Exec("DELETE FROM Factory WHERE Factory_Id = 1; INSERT INTO Factory (Factory_Id, Name, Description) VALUES (1, N'מפעל', '');" +
+                "DELETE FROM Department WHERE Factory_Id = 1 AND Department_Id = 1300; INSERT INTO Department (Factory_Id, Department_Id, Name, Description) VALUES (1, 1300, N'אריזה', '');" +
+                "INSERT INTO Sub_Department (Factory_Id, Department_Id, SubDepartment_Id, Name, Description) VALUES (1, 1300, 1, N'קו 1', '');" +
+                "UPDATE Employee SET Factory_Id = 1, Sub_Dep_Id = 1 WHERE Emp_Id = 1300");
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = string.Join(" ~ ", RunReport("Report_Sum_Dep_SubDep", Sunday, Sunday));
+            Assert.Empty(Ui.Messages);
+            Assert.Contains("08:30 ~ 08:30 ~ 1 ~ 1 ~ 0 ~ 00:00 ~ קו 1  /  אריזה  /  מפעל", page);
         }
 
         [Fact]
