@@ -94,7 +94,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] Ex;
-            // The whole hours are taken as the text before the first "." of TotalHours. For
+            // The whole hours are taken as the text before the first decimal separator of TotalHours. For
             // example, 135 minutes gives TotalHours 2.25, so Ex[0] is "2" and the cell shows
             // "02:15".
             Char[] c = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();

@@ -24,7 +24,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // Hours are taken from the integer part of TotalHours, not ts.Hours, so totals of a
             // day or more keep counting up. For example, 1500 minutes gives TotalHours 25 and
             // prints "25:00", while ts.Hours would give 1. Split with a limit of 2 keeps only the
-            // text before the first '.'.
+            // text before the first decimal separator.
             words = ts.TotalHours.ToString().Split(delimiterChars, 2);
 
             // The minutes come from ts.Minutes (0 to 59). For example, 125 minutes gives

@@ -109,7 +109,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[TL, 3]);
 					// The whole hours are taken from TotalHours, not Hours, so totals past a day
 					// keep all their hours. For example, 1530 minutes gives TotalHours 25.5, split
-					// at the "." to "25", then Minutes 30, so the field shows "25:30".
+					// at the decimal separator to "25", then Minutes 30, so the field shows "25:30".
 					SplitTotalOverTime = ts.TotalHours.ToString().Split(SepEventHour, 2);
 					this.Fields["Sum_Mid_Total_Ov_1"].Value = Convert.ToInt32(SplitTotalOverTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 					// A zero result leaves the cell blank instead of showing "00:00".

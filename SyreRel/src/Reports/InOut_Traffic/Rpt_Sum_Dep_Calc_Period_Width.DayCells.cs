@@ -103,7 +103,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     #region MidDay
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
-                    // TotalHours is fractional, so its text is split at the first '.' and only the
+                    // TotalHours is fractional, so its text is split at the first decimal separator and only the
                     // whole-hour part is kept; minutes come from ts.Minutes. Example: 150 minutes
                     // gives TotalHours 2.5, Parse[0] "2", shown as "02:30". Hours are not wrapped
                     // at 24, so 1500 minutes shows as "25:00".
