@@ -807,6 +807,8 @@ namespace SyreRel
 			PrimaryKeyColumns[0] = DataProject.Columns[1];
 			DataProject.Columns.Add(new DataColumn("Description",typeof(string)));
 			DataProject.Columns.Add(new DataColumn("Proj_Act_Id",typeof(int)));
+			DataProject.Columns.Add(new DataColumn("Node_Key",typeof(string)));
+			DataProject.Columns.Add(new DataColumn("Parent_Key",typeof(string)));
 
 			// *** CreateDataSource ***************************
 			while (reader.Read())
@@ -818,6 +820,8 @@ namespace SyreRel
 						reader["Name"].ToString().Trim(),
 						reader["Project_Id"].ToString().Trim(),
 						reader["Description"].ToString().Trim(),
+						System.DBNull.Value,
+						"P" + reader["Project_Id"].ToString().Trim(),
 						System.DBNull.Value
 					});
 			}
@@ -837,14 +841,17 @@ namespace SyreRel
 						reader2["Name"].ToString().Trim(),
 						reader2["Action_Id"].ToString().Trim(),
 						reader2["Description"].ToString().Trim(),
-						reader2["Project_Id"].ToString().Trim()
+						reader2["Project_Id"].ToString().Trim(),
+						"A" + reader2["Action_Id"].ToString().Trim(),
+						"P" + reader2["Project_Id"].ToString().Trim()
 					});
 			}
 			reader2.Close();
 		}
 		/// <summary>
-		/// Self-referencing mode nests each row whose Proj_Act_Id equals another row's Project_Id
-		/// under that row. Name is the column that shows the expand button.
+		/// Self-referencing mode nests each row whose Parent_Key equals another row's Node_Key
+		/// under that row, so an action hangs under its own project only, even when its Action_Id
+		/// equals another project's id. Name is the column that shows the expand button.
 		/// </summary>
 		private void SetGridSettings()
 		{
@@ -856,8 +863,8 @@ namespace SyreRel
 			Grid_ProjAction.GroupByBoxVisible = false;
 
 			Grid_ProjAction.RootTable.HierarchicalMode = Janus.Windows.GridEX.HierarchicalMode.SelfReferencing;
-			Grid_ProjAction.RootTable.SelfReferencingSettings.ParentDataMember = "Project_Id";
-			Grid_ProjAction.RootTable.SelfReferencingSettings.ChildDataMember = "Proj_Act_Id";
+			Grid_ProjAction.RootTable.SelfReferencingSettings.ParentDataMember = "Node_Key";
+			Grid_ProjAction.RootTable.SelfReferencingSettings.ChildDataMember = "Parent_Key";
 			Grid_ProjAction.RootTable.SelfReferencingSettings.ExpandColumn = Grid_ProjAction.RootTable.Columns["Name"];
 
 			Grid_ProjAction.RootTable.Columns["Project_Id"].Caption = "מספר";
@@ -885,8 +892,10 @@ namespace SyreRel
 			Grid_ProjAction.RootTable.Columns["Description"].SelectableCells = Janus.Windows.GridEX.SelectableCells.SingleColumn;
 			Grid_ProjAction.RootTable.Columns["Description"].EditType = Janus.Windows.GridEX.EditType.NoEdit;
 
-			// Proj_Act_Id only carries the parent link, so it is hidden.
+			// Proj_Act_Id and the two keys only carry the parent link, so they are hidden.
 			Grid_ProjAction.RootTable.Columns["Proj_Act_Id"].Visible=false;
+			Grid_ProjAction.RootTable.Columns["Node_Key"].Visible=false;
+			Grid_ProjAction.RootTable.Columns["Parent_Key"].Visible=false;
 
 
 			// Cells cannot be selected one by one, so a click selects the whole row.
