@@ -103,7 +103,7 @@ namespace Salary
 			// The grid is emptied and grown one row per record, so row j always exists before its
 			// cells are written.
 			Spr_Report_Fields.ActiveSheet.RowCount  =0;
-			byte j = 0;
+			int j = 0;
 			while(dr.Read ())
 			{
 				Spr_Report_Fields.ActiveSheet.RowCount+=1;
