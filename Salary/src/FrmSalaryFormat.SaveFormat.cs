@@ -38,6 +38,7 @@ namespace Salary
                 catch (Exception exception)
                 {
                     MessageBox.Show(exception.Message.ToString(), "שגיאה בשמירה", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
             }
             cmdText = "";
@@ -112,6 +113,7 @@ namespace Salary
                 catch (Exception exception)
                 {
                     MessageBox.Show(exception.Message.ToString(), "שגיאה בשמירה", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
                 }
             }
             cmdText = "";
@@ -230,6 +232,7 @@ namespace Salary
             catch (Exception exception)
             {
                 MessageBox.Show(exception.Message.ToString(), "שגיאה בשמירה", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
             }
             cmdText = "";
             cmdText = cmdText + "  SELECT    * ";
