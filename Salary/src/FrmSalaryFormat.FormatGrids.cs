@@ -24,13 +24,12 @@ namespace Salary
             TmpStrGridFile4Name = new string[Spr_Format_Salary.ActiveSheet.RowCount, 11];
             TmpStrGrid = new string[Spr_Format_Salary.ActiveSheet.RowCount, 11];
 
-            // d counts only kept rows. Both i and d are bytes, so these loops assume fewer than
-            // 256 rows.
-            byte d = 0;
+            // d counts only kept rows.
+            int d = 0;
 
             // Read Data
             // =========
-            for (byte i = 0; i < Spr_Format_Salary.ActiveSheet.RowCount; i++)
+            for (int i = 0; i < Spr_Format_Salary.ActiveSheet.RowCount; i++)
             {
                 // Check If Row (i) Is Exeist
                 if (Spr_Format_Salary.ActiveSheet.Cells[i, 0].Text.Trim() != "")
@@ -116,11 +115,11 @@ namespace Salary
             TmpStrGridFile4Name = new string[Spr_Format_File.ActiveSheet.RowCount, 5];
 
 
-            byte d = 0;
+            int d = 0;
 
             // Read Data
             // =========
-            for (byte i = 0; i < Spr_Format_File.ActiveSheet.RowCount; i++)
+            for (int i = 0; i < Spr_Format_File.ActiveSheet.RowCount; i++)
             {
                 // Check If Row (i) Is Exeist
                 if (Spr_Format_File.ActiveSheet.Cells[i, 0].Text.Trim() != "")
@@ -445,8 +444,8 @@ namespace Salary
 
             // Clear Grid
             Spr_Format_File.ActiveSheet.RowCount = 0;
-            // s is the row being filled. It is a byte, so at most 255 header rows fit.
-            byte s = 0;
+            // s is the row being filled.
+            int s = 0;
 
             Combo_File_Pos = new FarPoint.Win.Spread.CellType.ComboBoxCellType();
             // The display names in Items and the codes in ItemData must stay the same length and
@@ -648,7 +647,7 @@ namespace Salary
             combo_Align.Items = new string[] { "שמאל", "ימין" };
             combo_Align.ItemData = new string[] { "0", "1" };
 
-            byte j = 0;
+            int j = 0;
             // Read Data
             // =========
             while (TmpReader.Read())
