@@ -255,6 +255,32 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void SaveAsOfAComponentTableCopiesItsComponentsAndNoFormatLines()
+        {
+            db.Exec("DELETE FROM Salary_Components_Group WHERE Salary_Table_Id BETWEEN 1400 AND 1499;" +
+                "INSERT INTO Salary_Components_Group (Salary_Table_Id, Name, Description) VALUES (1404, N'רכיבים', '');" +
+                "INSERT INTO Salary_Components (Salary_Table_Id, Comp_Id, Component_Name, Component_Id, Type_Value) VALUES (1404, 1, 'PAY_1', '101', 0)");
+            FrmMain main = Start();
+            Salary.FrmSalaryFormat form = new Salary.FrmSalaryFormat();
+            Ui.Run(() => form.Show());
+            // Format 1400 (three lines) stands in the format grid behind the component tables tab.
+            Ui.Get<UltraExplorerBar>(form, "Explor_Salary_Format").Groups[0].Items["1400"].Active = true;
+            form.Tab_Salary_Type.SelectedIndex = 1;
+            Ui.Run(() => Tool(form, "ToolbarsSalary", "ToolbarsSalary_ToolClick", "SaveAs"), f =>
+            {
+                Ui.Get<EditBox>(f, "Txt_Num").Text = "1405";
+                Ui.Get<EditBox>(f, "Txt_Name").Text = "Copy";
+                Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
+            });
+            form.Close();
+
+            Assert.Empty(Ui.Messages);
+            Assert.Equal("PAY_1 101", db.Scalar("SELECT Component_Name + ' ' + Component_Id FROM Salary_Components WHERE Salary_Table_Id = 1405"));
+            Assert.Equal(0, Convert.ToInt32(db.Scalar("SELECT COUNT(*) FROM SalaryFormat WHERE SalaryFormat_Id_Group = 1405")));
+            main.Dispose();
+        }
+
+        [Fact]
         public void ReportGeneratorSavesANewReportThatTheMainMenuOffers()
         {
             FrmMain main = Start();
