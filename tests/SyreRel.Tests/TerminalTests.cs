@@ -231,6 +231,27 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void EditingATerminalByDoubleClickingItsRowSavesThatTerminal()
+        {
+            db.Exec("UPDATE Set_Terminal SET Port = '80' WHERE Terminal_ID = 1601");
+            FrmMainTerminal frm = Open();
+            FpSpread grid = Ui.Get<FpSpread>(frm, "Grid_Terminals");
+            System.Drawing.Rectangle r = (System.Drawing.Rectangle)Ui.Call(grid, "Physical", Ui.Call(grid, "CellBounds", grid.ActiveSheet, 0, 1));
+            Ui.Run(() =>
+            {
+                Ui.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+                Ui.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 2, r.X + r.Width / 2, r.Y + r.Height / 2, 0));
+            }, f =>
+            {
+                Ui.Get<TextBox>(f, "Txt_Terminal_Desc").Text = "Main gate";
+                Ui.Get<Button>(f, "Btn_Save").PerformClick();
+            });
+            frm.Close();
+
+            Assert.Equal("Main gate 80", string.Join(" ", Fields("SELECT Name, Port FROM Set_Terminal WHERE Terminal_ID = 1601")));
+        }
+
+        [Fact]
         public void AWrongAdminPasswordKeepsTheRecordsAndATerminalThatDoesNotAnswerKeepsItsPointer()
         {
             Set("Data Files", "UpdateInDataBase", "0");
