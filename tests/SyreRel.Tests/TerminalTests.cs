@@ -252,6 +252,29 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void SavingNewUsersWithNoTerminalTickedStoresNothing()
+        {
+            Clock("127.0.0.1", "users.txt", "1601\tDan\t\t0\t1\t16011601\t");
+            Clock("127.0.0.1", "templates.txt", "1601\t0\t1\tTPL-1601-0");
+            FrmMainTerminal frm = Open();
+            Menu(frm, "ToolBar_Permitions_DropDownItemClicked", "Menu_Permitions", "Device_2_Pc", f => Later(f, () =>
+            {
+                ToolStrip tools = Ui.Get<ToolStrip>(f, "ToolBar_Device_Pc");
+                FpSpread terminals = Ui.Get<FpSpread>(f, "Grid_Terminals");
+                terminals.ActiveSheet.Cells[0, 1].Value = true;
+                Ui.Call(f, "ToolBar_Device_Pc_ItemClicked", tools, new ToolStripItemClickedEventArgs(tools.Items["Browse_User_Device"]));
+                Ui.Get<FpSpread>(f, "Grid_New_Users").ActiveSheet.Cells[0, 1].Value = true;
+                terminals.ActiveSheet.Cells[0, 1].Value = false;
+                Ui.Call(f, "ToolBar_Device_Pc_ItemClicked", tools, new ToolStripItemClickedEventArgs(tools.Items["Download_User"]));
+                f.Close();
+            }));
+            frm.Close();
+
+            Assert.Equal(new[] { "קריאת מורשים הושלמה", "לא נבחרו מסופים" }, Ui.Messages);
+            Assert.Empty(Fields("SELECT Name FROM Permissions_Terminal WHERE Permission_Id = 1601"));
+        }
+
+        [Fact]
         public void AWrongAdminPasswordKeepsTheRecordsAndATerminalThatDoesNotAnswerKeepsItsPointer()
         {
             Set("Data Files", "UpdateInDataBase", "0");
