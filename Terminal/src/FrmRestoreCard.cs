@@ -821,7 +821,7 @@ namespace Terminal
                     if (Card == "") continue;
                     for (int jj = 0; jj < Get_Card_List.GetLength(0); jj++)
                     {
-                        if (Get_Card_List[jj, 0] != null && Card.Contains(Get_Card_List[jj, 1].Trim()))
+                        if (Get_Card_List[jj, 0] != null && Card == Get_Card_List[jj, 1].Trim())
                         {
                             Grid_Card.ActiveSheet.Cells[c, 0].BackColor = System.Drawing.Color.LightGreen;
                             Found += "\n" + Card + "  -  " + Grid_Terminals.ActiveSheet.Cells[i, 2].Text.Trim() + "  (" + Get_Card_List[jj, 0] + ")";
