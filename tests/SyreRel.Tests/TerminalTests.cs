@@ -95,10 +95,10 @@ namespace SyreRel.Tests
             return frm;
         }
 
-        private static void Menu(FrmMainTerminal frm, string handler, string menu, string item, Action<Form> onDialog)
+        private static void Menu(FrmMainTerminal frm, string handler, string menu, string item, Action<Form> onDialog, DialogResult reply = DialogResult.OK)
         {
             ToolStripDropDownItem drop = Ui.Get<ToolStripDropDownItem>(frm, menu);
-            Ui.Run(() => Ui.Call(frm, handler, drop, new ToolStripItemClickedEventArgs(drop.DropDownItems[item])), onDialog);
+            Ui.Run(() => Ui.Call(frm, handler, drop, new ToolStripItemClickedEventArgs(drop.DropDownItems[item])), onDialog, reply);
         }
 
         /// <summary>The tool bar's read key: every ticked terminal, the report dialog closed.</summary>
@@ -351,6 +351,22 @@ namespace SyreRel.Tests
 
             Assert.Empty(Ui.Messages);
             Assert.Equal("2026-11-29 08:10 1602 2026-11-30 08:00 1601", string.Join(" ", Fields("SELECT DateRecord, TimeRecord, BadgeNum FROM ClockTraffic WHERE BadgeNum BETWEEN 1600 AND 1699 ORDER BY DateRecord")));
+        }
+
+        [Fact]
+        public void RemovingACardTakesOffTheClockOnlyTheUserWhoseCardItIs()
+        {
+            Clock("127.0.0.1", "users.txt", "1601\tDan\t\t0\t1\t123\t", "1602\tRuth\t\t0\t1\t12345\t");
+            FrmMainTerminal frm = Open();
+            Menu(frm, "ToolBar_Permitions_DropDownItemClicked", "Menu_Permitions", "Remove_UserByCard", f => Later(f, () =>
+            {
+                Ui.Get<FpSpread>(f, "Grid_Card").ActiveSheet.Cells[0, 0].Text = "12345";
+                Ui.Call(f, "Btn_Clear_Pointer_NotInUse_Click", f, EventArgs.Empty);
+                f.Close();
+            }), DialogResult.Yes);
+            frm.Close();
+
+            Assert.Equal("1601\tDan\t\t0\t1\t123\t", File.ReadAllText(Path.Combine(Root, "127.0.0.1_4370", "users.txt")).Trim('\n'));
         }
 
         [Fact]
