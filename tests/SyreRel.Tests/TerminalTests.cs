@@ -370,6 +370,34 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void TheInOutStatusClearsASecondTerminalsOffSlotsAndReportsATerminalThatDoesNotAnswer()
+        {
+            db.Exec("INSERT INTO Set_Terminal (Terminal_ID, Serial_Id, Active, Name, Description, Port, Ip_Address, Model, Type_Connect) VALUES " +
+                "(1602, '1602', 1, 'Yard', '', '4370', '127.0.0.2', 'TA-Black', 'TCP-IP'), (1603, '1603', 1, 'Store', '', '4370', '127.0.0.3', 'TA-Black', 'TCP-IP')");
+            Directory.CreateDirectory(Path.Combine(Root, "127.0.0.2_4370"));
+            Clock("127.0.0.1", "options.txt", "AS1\t1822", "AS2\tNO", "AS3\tNO", "AS4\tNO", "AS5\tNO", "AS6\tNO", "AS7\tNO", "AS8\tNO");
+            Clock("127.0.0.2", "options.txt", "AS1\tNO", "AS2\tNO", "AS3\tNO", "AS4\tNO", "AS5\tNO", "AS6\tNO", "AS7\tNO", "AS8\tNO");
+            bool shown = true;
+            FrmMainTerminal frm = Open();
+            Menu(frm, "ToolBar_Terminals_DropDownItemClicked", "Menu_Terminal", "Sch_State", f => Later(f, () =>
+            {
+                ComboBox terminal = Ui.Get<ComboBox>(f, "Cbo_Terminal_List");
+                terminal.SelectedIndex = 1;
+                Ui.Call(f, "Btn_Show_Sch_State_Click", f, EventArgs.Empty);
+                terminal.SelectedIndex = 2;
+                Ui.Call(f, "Btn_Show_Sch_State_Click", f, EventArgs.Empty);
+                shown = Ui.Get<CheckBox>(f, "Chk_State_in_1").Checked;
+                terminal.SelectedIndex = 0;
+                Ui.Call(f, "Btn_Save_Click", f, EventArgs.Empty);
+                f.Close();
+            }));
+            frm.Close();
+
+            Assert.False(shown);
+            Assert.Equal(new[] { "שליחת סטטוס כניסות ויציאות לחלק מהמסופים נכשלה" }, Ui.Messages);
+        }
+
+        [Fact]
         public void ClickingTheImportWindowsExternalDeviceTabRunsItsOwnSetup()
         {
             // A "micro" terminal opens the window on its clock-files tab (FrmUpdateFiles.EventHandlers.cs:109); the external-device
