@@ -47,7 +47,7 @@ CREATE TABLE dbo.Permissions_Access (
     Access_10 bit
 )
 GO
--- As UpdateTbl_2011 (FrmAdmin.Designer.cs) drops and re-creates it: no key.
+-- As UpdateTbl_2011 (FrmAdmin.cs) drops and re-creates it: no key.
 CREATE TABLE dbo.Permission_Departments (
     Permission_Id int,
     Factory_All bit,
@@ -170,7 +170,7 @@ CREATE TABLE dbo.EmpFieldSelected (
     Field_Width int
 )
 GO
--- Employee_Note, Employee_Confirm_Report_Attendance and BadgeListNotPermission as FrmAdmin.Designer.cs creates them (no key; insert-only).
+-- Employee_Note, Employee_Confirm_Report_Attendance and BadgeListNotPermission as FrmAdmin.cs creates them (no key; insert-only).
 CREATE TABLE dbo.Employee_Note (
     Emp_Id int,
     Start_Date_Note datetime,
@@ -247,7 +247,7 @@ CREATE TABLE dbo.ClockTraffic (
     Desc_In_Out nchar(35)
 )
 GO
--- The DDL blocks below (to Permissions_Terminal) follow the CREATE TABLE texts in FrmAdmin.Designer.cs.
+-- The DDL blocks below (to Permissions_Terminal) follow the CREATE TABLE texts in FrmAdmin.cs.
 CREATE TABLE dbo.ClockTraffic_Terminals (
     Id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     DateRecord datetime,
@@ -1686,7 +1686,7 @@ CREATE TABLE dbo.Salary_General_Comp_Format (
     Negativ_Replace_Symbol_9 nvarchar(10)
 )
 GO
--- Project tables as CreateTbl_Projects (FrmAdmin.Designer.cs) creates them.
+-- Project tables as CreateTbl_Projects (FrmAdmin.cs) creates them.
 CREATE TABLE dbo.ProjectGroup (
     Group_Id int,
     Name nchar(35),
@@ -1772,7 +1772,7 @@ INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (9, N'----------',
 GO
 INSERT INTO dbo.PayGroup (GroupPay_Id, Name, Multiply) VALUES (10, N'----------', 0)
 GO
--- Pay categories 1-20 as the maintenance update UpdateTbl_2015 (FrmAdmin.Designer.cs) writes them.
+-- Pay categories 1-20 as the maintenance update UpdateTbl_2015 (FrmAdmin.cs) writes them.
 INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (1, N'--------', 1, 0, N'Control', 0, 1)
 GO
 INSERT INTO dbo.PayCategory (Pay_Id, Name, Position_Id, Multiply, Color_Id, ActiveReduce, GroupPay_Id) VALUES (2, N'--------', 2, 0, N'Control', 0, 1)
