@@ -54,14 +54,14 @@ namespace SyreRel
                                 // rounded. With ix of 1 or less, nothing is rounded. Example with
                                 // a step of 15: an OutTime of 727 gives a remainder of 7 and moves
                                 // up by 8 to 735.
-                                TmpCalc = (int)InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime % Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek];
+                                TmpCalc = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime % Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek];
                                 if (TmpCalc > 0)
                                 {
                                     InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime + (Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek] - TmpCalc);
                                 }
 
                                 //round value calc to next round when start day
-                                TmpCalc_1 = (int)InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime % Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek];
+                                TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime % Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek];
                                 if (TmpCalc_1 > 0)
                                 {
                                     InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime + (Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek] - TmpCalc_1);
@@ -87,7 +87,7 @@ namespace SyreRel
                                 // remainder of 7 and goes down to 720. 728 has a remainder of 8
                                 // and goes up to 735. An exact multiple has a remainder of 0 and
                                 // is left as it is.
-                                TmpCalc = (int)InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime % Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek];
+                                TmpCalc = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime % Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek];
                                 //By:Round To By Time When Round Forward From
                                 if (TmpCalc > 0 && TmpCalc > Cls_Ag.BreakInCard_1.UpDn_Round_From[DayWeek])
                                 {
@@ -99,7 +99,7 @@ namespace SyreRel
                                     InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime - TmpCalc;
                                 }
                                 //round value calc to by Time When Round Forward From When Start Day
-                                TmpCalc_1 = (int)InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime % Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek];
+                                TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime % Cls_Ag.BreakInCard_1.UpDn_Time_To_Round[DayWeek];
                                 //By:Round To By Time When Round Forward From
                                 if (TmpCalc_1 > 0 && TmpCalc_1 > Cls_Ag.BreakInCard_1.UpDn_Round_From[DayWeek])
                                 {
@@ -505,15 +505,15 @@ namespace SyreRel
                             {
                                 // The statutory step is cast to int for the modulo. The rule is
                                 // the same: round up to the next multiple of the step.
-                                TmpCalc = (int)InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime % (int)Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round;
+                                TmpCalc = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime % Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round;
                                 if (TmpCalc > 0)
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime + ((int)Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round - TmpCalc);
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime + (Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round - TmpCalc);
                                 }
-                                TmpCalc_1 = (int)InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime % (int)Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round;
+                                TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime % Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round;
                                 if (TmpCalc_1 > 0)
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime + ((int)Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round - TmpCalc_1);
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime + (Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round - TmpCalc_1);
                                 }
                             }
                         }
@@ -529,11 +529,11 @@ namespace SyreRel
                             {
                                 // Same rule as the weekday branch: above UpDn_Round_From rounds
                                 // up, and at or below it rounds down.
-                                TmpCalc = (int)InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime % (int)Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round;
+                                TmpCalc = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime % Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round;
                                 //By:Round To By Time When Round Forward From
                                 if (TmpCalc > 0 && TmpCalc > Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Round_From)
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime + ((int)Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round - TmpCalc);
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime + (Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round - TmpCalc);
                                 }
                                 //By:Round To Down
                                 if (TmpCalc > 0 && TmpCalc <= Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Round_From)
@@ -541,11 +541,11 @@ namespace SyreRel
                                     InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b].OutTime - TmpCalc;
 
                                 }
-                                TmpCalc_1 = (int)InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime % (int)Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round;
+                                TmpCalc_1 = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime % Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round;
                                 //By:Round To By Time When Round Forward From
                                 if (TmpCalc_1 > 0 && TmpCalc_1 > Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Round_From)
                                 {
-                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime + ((int)Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round - TmpCalc_1);
+                                    InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime = InitArrayInOut.Emp_Days_All[CountEmp].AllDayToClc[i].AllTraffDays_In_Out[b + 1].InTime + (Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Time_To_Round - TmpCalc_1);
                                 }
                                 //By:Round To Down
                                 if (TmpCalc_1 > 0 && TmpCalc_1 <= Cls_Ag_Stat.BreakInCard_1_Stat.UpDn_Round_From)

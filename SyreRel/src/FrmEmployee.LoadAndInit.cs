@@ -516,7 +516,7 @@ namespace SyreRel
                 }
                 //////////////////////////////// End Fill TreeView   /////////////////////////////
 
-                ((UltraTreeNode) this.TreeFctoryDep.Nodes[0]).Expanded = true;
+                this.TreeFctoryDep.Nodes[0].Expanded = true;
             }
             catch ( Exception MessageEmpInit )
             {

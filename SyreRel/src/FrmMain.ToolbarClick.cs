@@ -2142,7 +2142,7 @@ namespace SyreRel
                         {
                             // The checked rows are counted for the confirmation message, but
                             // nothing is deleted. The loop body is empty.
-                            Janus.Windows.GridEX.GridEXRow[] rows = ((Janus.Windows.GridEX.GridEX)Gridx_List).GetCheckedRows();
+                            Janus.Windows.GridEX.GridEXRow[] rows = Gridx_List.GetCheckedRows();
 
                             Janus.Windows.GridEX.GridEXRow[] gridExRows = Gridx_List.GetRows();
                             String msgTxt = String.Format("You are about to delete {0} message(s).\n\rDo you want to continue?", rows.Length);
