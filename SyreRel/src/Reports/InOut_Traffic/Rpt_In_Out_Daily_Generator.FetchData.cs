@@ -334,7 +334,7 @@ namespace SyreRel.Reports.InOut_Traffic
 						Fields[DetailsFld[9,0]].Value	= "-";
 						Fields[DetailsFld[10,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,4].ToString();
 						Fields[DetailsFld[15,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,3].ToString();
-						if (((object)Fields[DetailsFld[15,0]].Value).ToString().Trim() == "חריג")
+						if (Fields[DetailsFld[15,0]].Value.ToString().Trim() == "חריג")
 						{
 							Fields[DetailsFld[21,0]].Value	= "1";
 						}
@@ -418,7 +418,7 @@ namespace SyreRel.Reports.InOut_Traffic
 						if (CountTraff4OneTraffic == ClsTraffic.AllTraffCalc[CountTraff].Length / 5 -1)
 						{
 							Fields[DetailsFld[15,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,3].ToString();
-							if (((object)Fields[DetailsFld[15,0]].Value).ToString().Trim() == "חריג")
+							if (Fields[DetailsFld[15,0]].Value.ToString().Trim() == "חריג")
 							{
 								Fields[DetailsFld[21,0]].Value	= "1";
 							}

@@ -254,7 +254,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 // The casts unbox, so columns 0 and 3 must hold boxed Int32 values. A boxed long,
                 // decimal or double throws InvalidCastException even when the number would fit.
                 // Column 0 is the band total in minutes and column 3 the "mid" total in minutes.
-                int IntRangeOver = (int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0];
+                int IntRangeOver = ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0];
                 // Column 1 holds the band key, which is compared as text with the Tag of each
                 // Sum_Total_Ov_N field. Because of the else-if chain, a row fills at most one pair
                 // of fields. If two tags are equal, only the lower-numbered pair is filled. This
@@ -263,7 +263,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == chOverTime_1.ToString())
                 {
                     //mid
-                    ts = TimeSpan.FromMinutes((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 
                     // Hours come from the whole part of TotalHours, so totals of a day or more are
                     // not wrapped. For example, 1530 minutes gives TotalHours 25.5, which splits
@@ -290,7 +290,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == chOverTime_2.ToString())
                 {
                     //mid
-                    ts = TimeSpan.FromMinutes((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 
                     arString = ts.TotalHours.ToString().Split(charSeparator, 2);
                     Fields["Sum_Mid_Total_Ov_2"].Value = (Convert.ToInt32(arString[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
@@ -309,7 +309,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == chOverTime_3.ToString())
                 {
                     //mid
-                    ts = TimeSpan.FromMinutes((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 
                     arString = ts.TotalHours.ToString().Split(charSeparator, 2);
                     Fields["Sum_Mid_Total_Ov_3"].Value = (Convert.ToInt32(arString[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
@@ -328,7 +328,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == chOverTime_4.ToString())
                 {
                     //mid
-                    ts = TimeSpan.FromMinutes((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 
                     arString = ts.TotalHours.ToString().Split(charSeparator, 2);
                     Fields["Sum_Mid_Total_Ov_4"].Value = (Convert.ToInt32(arString[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
@@ -347,7 +347,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == chOverTime_5.ToString())
                 {
                     //mid
-                    ts = TimeSpan.FromMinutes((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 
                     arString = ts.TotalHours.ToString().Split(charSeparator, 2);
                     Fields["Sum_Mid_Total_Ov_5"].Value = (Convert.ToInt32(arString[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
@@ -366,7 +366,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == chOverTime_6.ToString())
                 {
                     //mid
-                    ts = TimeSpan.FromMinutes((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 
                     arString = ts.TotalHours.ToString().Split(charSeparator, 2);
                     Fields["Sum_Mid_Total_Ov_6"].Value = (Convert.ToInt32(arString[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));

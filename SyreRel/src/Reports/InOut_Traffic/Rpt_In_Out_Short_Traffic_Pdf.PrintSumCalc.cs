@@ -480,7 +480,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				{
 					// Rows.Find searches by the primary key of table[0,0], so that table must have
 					// a key set and must contain every event id found in the totals.
-					Row2EventFind = (DataRow)InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[0,0]));
+					Row2EventFind = InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[0,0]));
 					Fields["Desc_Total_Event_1"].Value = Row2EventFind["Name"].ToString().Trim();
 			
 					// Column 1 holds minutes and column 2 a second number printed with up to two
@@ -498,7 +498,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			{
 				if (ClsCalc.Sum_All_Clac.TotalAllEvents[1, 0] != 0)
 				{
-					Row2EventFind = (DataRow)InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[1,0]));
+					Row2EventFind = InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[1,0]));
 					Fields["Desc_Total_Event_2"].Value = Row2EventFind["Name"].ToString().Trim();
 			
 					ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[1,1]); 
@@ -512,7 +512,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			{
 				if (ClsCalc.Sum_All_Clac.TotalAllEvents[2, 0] != 0)
 				{
-					Row2EventFind = (DataRow)InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[2,0]));
+					Row2EventFind = InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[2,0]));
 					Fields["Desc_Total_Event_3"].Value = Row2EventFind["Name"].ToString().Trim();
 			
 					ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[2,1]); 
@@ -526,7 +526,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			{
 				if (ClsCalc.Sum_All_Clac.TotalAllEvents[3, 0] != 0)
 				{
-					Row2EventFind = (DataRow)InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[3,0]));
+					Row2EventFind = InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[3,0]));
 					Fields["Desc_Total_Event_4"].Value = Row2EventFind["Name"].ToString().Trim();
 			
 					ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[3,1]); 
@@ -540,7 +540,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			{
 				if (ClsCalc.Sum_All_Clac.TotalAllEvents[4, 0] != 0)
 				{
-					Row2EventFind = (DataRow)InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[4,0]));
+					Row2EventFind = InitArrayInOut.table[0,0].Rows.Find(Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[4,0]));
 					Fields["Desc_Total_Event_5"].Value = Row2EventFind["Name"].ToString().Trim();
 			
 					ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllEvents[4,1]); 

@@ -259,7 +259,7 @@ namespace SyreRel.Reports.InOut_Traffic{
                                 // reads as today at 02:15 and ToShortTimeString prints in the
                                 // current culture's short format. Convert.ToInt32 turns a null
                                 // cell into 0. Zero and negative values print "-".
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -267,7 +267,7 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 // Index 1 of ResultsCalc, reached through the Contract value,
                                 // holds the contracted minutes for entry CountTraff.
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -275,7 +275,7 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 // This array is read at index 0, reached through the Lack value,
                                 // and column CountTraff, like the lack figure above.
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -332,19 +332,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -395,19 +395,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -458,19 +458,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -521,19 +521,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -586,19 +586,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -1600,19 +1600,19 @@ namespace SyreRel.Reports.InOut_Traffic{
                                 // the "-" written for continuation lines.
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -1685,19 +1685,19 @@ namespace SyreRel.Reports.InOut_Traffic{
                     // contract-break totals are still filled from the results.
                     this.Fields["Total_Day_In_Out"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Lack"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Contract"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
@@ -1708,19 +1708,19 @@ namespace SyreRel.Reports.InOut_Traffic{
                     // The three contract-break totals are filled only on days without pairs. All
                     // three use the same minutes-to-clock-time formatting, at index 0 through the
                     // Lack value.
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Total_All_Time_Contract_Break"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Total_All_Time_Contract_Break"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Total_All_Time_Contract_Break_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else

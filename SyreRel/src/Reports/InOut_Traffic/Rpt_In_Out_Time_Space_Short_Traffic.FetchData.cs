@@ -257,7 +257,7 @@ namespace SyreRel.Reports.InOut_Traffic{
                                 // reads as today at 02:15 and ToShortTimeString prints in the
                                 // current culture's short format. Convert.ToInt32 turns a null
                                 // cell into 0. Zero and negative values print "-".
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -265,7 +265,7 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 // Index 1 of ResultsCalc, reached through the Contract value,
                                 // holds the contracted minutes for entry CountTraff.
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -273,7 +273,7 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 // This array is read at index 0, reached through the Lack value,
                                 // and column CountTraff, like the lack figure above.
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -330,19 +330,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -393,19 +393,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -456,19 +456,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -519,19 +519,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -584,19 +584,19 @@ namespace SyreRel.Reports.InOut_Traffic{
 
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -1598,19 +1598,19 @@ namespace SyreRel.Reports.InOut_Traffic{
                                 // the "-" written for continuation lines.
                                 this.Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Lack"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
                                     this.Fields["Contract"].Value = "-";
 
-                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                                 if (ts.TotalMinutes > 0)
                                     this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                 else
@@ -1683,19 +1683,19 @@ namespace SyreRel.Reports.InOut_Traffic{
                     // contract-break totals are still filled from the results.
                     this.Fields["Total_Day_In_Out"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Lack"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Lack"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)((ENum_Results)(ENum_Results.Contract))/*1*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[(int)ENum_Results.Contract/*1*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Contract"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Contract"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Total_WorkTime_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
@@ -1706,19 +1706,19 @@ namespace SyreRel.Reports.InOut_Traffic{
                     // The three contract-break totals are filled only on days without pairs. All
                     // three use the same minutes-to-clock-time formatting, at index 0 through the
                     // Lack value.
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Total_All_Time_Contract_Break"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Total_All_Time_Contract_Break"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
 
-                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_In_pay[(int)((ENum_Results)(ENum_Results.Lack))/*0*/, CountTraff]));
+                    ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_In_pay[(int)ENum_Results.Lack/*0*/, CountTraff]));
                     if (ts.TotalMinutes > 0)
                         this.Fields["Total_All_Time_Contract_Break_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else

@@ -28,7 +28,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ClearFields();
                     // Rows.Find matches on the table's primary key, so the employee id is
                     // converted to Int32 to match the key's type.
-                    InitArrayInOut.Row2EmpFind = (DataRow)InitArrayInOut.table[CountEmp4Calc, 2].Rows.Find(Convert.ToInt32(ClsTraffic.GetEmpId[CountEmp4Calc]));
+                    InitArrayInOut.Row2EmpFind = InitArrayInOut.table[CountEmp4Calc, 2].Rows.Find(Convert.ToInt32(ClsTraffic.GetEmpId[CountEmp4Calc]));
                     Fields["Emp_Id"].Value = InitArrayInOut.Row2EmpFind["Emp_Id"].ToString().Trim();
                     Fields["First_Name"].Value = InitArrayInOut.Row2EmpFind["First_Name"].ToString().Trim();
                     Fields["Last_Name"].Value = InitArrayInOut.Row2EmpFind["Last_Name"].ToString().Trim();
@@ -39,20 +39,20 @@ namespace SyreRel.Reports.InOut_Traffic
                     // Company is built as the factory name, then "  /  department" and "  /
                     // sub-department" where those ids are not "0". For example, with all three set
                     // it reads "F  /  D  /  S".
-                    InitArrayInOut.Row2FactoryFind = (DataRow)InitArrayInOut.table[0, 3].Rows.Find(Convert.ToInt32(InitArrayInOut.Row2EmpFind["Factory_Id"]));
+                    InitArrayInOut.Row2FactoryFind = InitArrayInOut.table[0, 3].Rows.Find(Convert.ToInt32(InitArrayInOut.Row2EmpFind["Factory_Id"]));
                     Fields["Company"].Value = InitArrayInOut.Row2FactoryFind["Name"].ToString().Trim();
                     if (InitArrayInOut.Row2EmpFind["Department_Id"].ToString() != "0")
                     {
                         // The department key is the string "Department_Id-Factory_Id", so it must
                         // stay in step with how table[0, 4]'s key is composed.
-                        InitArrayInOut.Row2FactoryFind = (DataRow)InitArrayInOut.table[0, 4].Rows.Find(InitArrayInOut.Row2EmpFind["Department_Id"].ToString() + "-" + InitArrayInOut.Row2EmpFind["Factory_Id"].ToString());
+                        InitArrayInOut.Row2FactoryFind = InitArrayInOut.table[0, 4].Rows.Find(InitArrayInOut.Row2EmpFind["Department_Id"].ToString() + "-" + InitArrayInOut.Row2EmpFind["Factory_Id"].ToString());
                         Fields["Company"].Value += "  /  " + InitArrayInOut.Row2FactoryFind["Name"].ToString().Trim();
                     }
                     if (InitArrayInOut.Row2EmpFind["Sub_Dep_Id"].ToString() != "0")
                     {
                         // The sub-department key is "Sub_Dep_Id-Factory_Id-Department_Id". The
                         // order differs from the department key and must match table[0, 5].
-                        InitArrayInOut.Row2FactoryFind = (DataRow)InitArrayInOut.table[0, 5].Rows.Find(InitArrayInOut.Row2EmpFind["Sub_Dep_Id"].ToString() + "-" + InitArrayInOut.Row2EmpFind["Factory_Id"].ToString() + "-" + InitArrayInOut.Row2EmpFind["Department_Id"].ToString().Trim());
+                        InitArrayInOut.Row2FactoryFind = InitArrayInOut.table[0, 5].Rows.Find(InitArrayInOut.Row2EmpFind["Sub_Dep_Id"].ToString() + "-" + InitArrayInOut.Row2EmpFind["Factory_Id"].ToString() + "-" + InitArrayInOut.Row2EmpFind["Department_Id"].ToString().Trim());
                         Fields["Company"].Value += "  /  " + InitArrayInOut.Row2FactoryFind["Name"].ToString().Trim();
                     }
                     // The bar shows employees started, 1-based. DoEvents lets the form repaint and

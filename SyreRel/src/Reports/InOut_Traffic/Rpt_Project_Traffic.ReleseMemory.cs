@@ -278,7 +278,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     // Column 3 of the matched row holds the minutes shown as hours and minutes.
                     // The (int) cast unboxes, so the element must be a boxed int; any other
                     // numeric type throws InvalidCastException.
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     // The whole-hour part comes from splitting TotalHours at the decimal separator rather than from
                     // ts.Hours, so totals past one day keep counting: 1530 minutes gives 25.5,
                     // then "25", then "25:30".
@@ -288,62 +288,62 @@ namespace SyreRel.Reports.InOut_Traffic
                     if (this.Fields["Sum_Mid_Total_Ov_1"].Value.ToString() == "00:00") { this.Fields["Sum_Mid_Total_Ov_1"].Value = ""; }
                     // Column 0 holds the minutes shown as decimal hours. For example, 90 minutes
                     // prints "1.5", 100 prints "1.67" and 0 prints "0".
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Total_Ov_1"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_1"].Value.ToString() == "00:00") { this.Fields["Sum_Total_Ov_1"].Value = ""; }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Input_Over_2.ToString())
                 {
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Mid_Total_Ov_2"].Value = Convert.ToInt32(SumTime[0].ToString()).ToString("00") + ":" + ts.Minutes.ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_2"].Value.ToString() == "00:00") { this.Fields["Sum_Mid_Total_Ov_2"].Value = ""; }
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Total_Ov_2"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_2"].Value.ToString() == "00:00") { this.Fields["Sum_Total_Ov_2"].Value = ""; }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Input_Over_3.ToString())
                 {
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Mid_Total_Ov_3"].Value = Convert.ToInt32(SumTime[0].ToString()).ToString("00") + ":" + ts.Minutes.ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_3"].Value.ToString() == "00:00") { this.Fields["Sum_Mid_Total_Ov_3"].Value = ""; }
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Total_Ov_3"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_3"].Value.ToString() == "00:00") { this.Fields["Sum_Total_Ov_3"].Value = ""; }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Input_Over_4.ToString())
                 {
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Mid_Total_Ov_4"].Value = Convert.ToInt32(SumTime[0].ToString()).ToString("00") + ":" + ts.Minutes.ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_4"].Value.ToString() == "00:00") { this.Fields["Sum_Mid_Total_Ov_4"].Value = ""; }
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Total_Ov_4"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_4"].Value.ToString() == "00:00") { this.Fields["Sum_Total_Ov_4"].Value = ""; }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Input_Over_5.ToString())
                 {
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Mid_Total_Ov_5"].Value = Convert.ToInt32(SumTime[0].ToString()).ToString("00") + ":" + ts.Minutes.ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_5"].Value.ToString() == "00:00") { this.Fields["Sum_Mid_Total_Ov_5"].Value = ""; }
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Total_Ov_5"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_5"].Value.ToString() == "00:00") { this.Fields["Sum_Total_Ov_5"].Value = ""; }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == Input_Over_6.ToString())
                 {
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Mid_Total_Ov_6"].Value = Convert.ToInt32(SumTime[0].ToString()).ToString("00") + ":" + ts.Minutes.ToString("00");
                     if (this.Fields["Sum_Mid_Total_Ov_6"].Value.ToString() == "00:00") { this.Fields["Sum_Mid_Total_Ov_6"].Value = ""; }
-                    ts = TimeSpan.FromMinutes(((int)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]));
+                    ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 0]);
                     SumTime = ts.TotalHours.ToString().Split(clang, 2);
                     this.Fields["Sum_Total_Ov_6"].Value = ts.TotalHours.ToString("0.##");
                     if (this.Fields["Sum_Total_Ov_6"].Value.ToString() == "00:00") { this.Fields["Sum_Total_Ov_6"].Value = ""; }

@@ -271,7 +271,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// made only of separators and the number. The same group can be formatted more than
 			// once when ActiveReports reformats a section (for example when it moves to a new
 			// page), so a maintainer should not assume exactly one bookmark per employee.
-			GrpHeadeResults.AddBookmark(("" + (((DataDynamics.ActiveReports.Field)(this.Fields["First_Name"])).Value + ("" + ("  " + (((DataDynamics.ActiveReports.Field)(this.Fields["Last_Name"])).Value + ("" + ("  " + ((DataDynamics.ActiveReports.Field)(this.Fields["Emp_Id"])).Value))))))));
+			GrpHeadeResults.AddBookmark(("" + (this.Fields["First_Name"].Value + ("" + ("  " + (this.Fields["Last_Name"].Value + ("" + ("  " + this.Fields["Emp_Id"].Value))))))));
 		}
 	}
 }

@@ -101,7 +101,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_1"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_1"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_1"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_1"].Value = "";
 					}
@@ -109,7 +109,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_1"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Total_Ov_1"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_1"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_1"].Value = "";
 					}
@@ -125,7 +125,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_2"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_2"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_2"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_2"].Value = "";
 					}
@@ -133,7 +133,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_2"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Total_Ov_2"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_2"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_2"].Value = "";
 					}
@@ -145,7 +145,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_3"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_3"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_3"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_3"].Value = "";
 					}
@@ -153,7 +153,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_3"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Total_Ov_3"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_3"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_3"].Value = "";
 					}
@@ -165,7 +165,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_4"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_4"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_4"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_4"].Value = "";
 					}
@@ -173,7 +173,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_4"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Total_Ov_4"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_4"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_4"].Value = "";
 					}
@@ -186,7 +186,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_5"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_5"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_5"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_5"].Value = "";
 					}
@@ -194,7 +194,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_5"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Total_Ov_5"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_5"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_5"].Value = "";
 					}
@@ -207,7 +207,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_6"].Value =
 						ts.TotalHours.ToString("0.##");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_6"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_6"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_6"].Value = "";
 					}
@@ -217,7 +217,7 @@ namespace SyreRel.Reports.InOut_Traffic
 						ts.TotalHours.ToString("0.##");
 					// Column 6 fills its fields but adds to no TmpCalcSum slot, so it has no grand
 					// total.
-					if (((object)this.Fields["Sum_Total_Ov_6"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_6"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_6"].Value = "";
 					}
@@ -348,7 +348,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_1"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_1"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_1"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_1"].Value = "";
 					}
@@ -356,7 +356,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_1"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Total_Ov_1"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_1"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_1"].Value = "";
 					}
@@ -370,7 +370,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_2"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_2"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_2"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_2"].Value = "";
 					}
@@ -378,7 +378,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_2"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Total_Ov_2"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_2"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_2"].Value = "";
 					}
@@ -390,7 +390,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_3"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_3"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_3"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_3"].Value = "";
 					}
@@ -398,7 +398,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_3"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Total_Ov_3"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_3"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_3"].Value = "";
 					}
@@ -410,7 +410,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_4"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_4"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_4"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_4"].Value = "";
 					}
@@ -418,7 +418,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_4"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Total_Ov_4"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_4"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_4"].Value = "";
 					}
@@ -432,7 +432,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_5"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_5"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_5"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_5"].Value = "";
 					}
@@ -440,7 +440,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Total_Ov_5"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Total_Ov_5"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_5"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_5"].Value = "";
 					}
@@ -453,7 +453,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					Str = ts.TotalHours.ToString().Split(Splitter, 2);
 					this.Fields["Sum_Mid_Total_Ov_6"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Mid_Total_Ov_6"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Mid_Total_Ov_6"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Mid_Total_Ov_6"].Value = "";
 					}
@@ -462,7 +462,7 @@ namespace SyreRel.Reports.InOut_Traffic
 					// Column 6 is shown per employee but adds to no running total.
 					this.Fields["Sum_Total_Ov_6"].Value =
 						System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-					if (((object)this.Fields["Sum_Total_Ov_6"].Value).ToString() == "00:00")
+					if (this.Fields["Sum_Total_Ov_6"].Value.ToString() == "00:00")
 					{
 						this.Fields["Sum_Total_Ov_6"].Value = "";
 					}
