@@ -983,7 +983,7 @@ namespace Preference
 				SQL_STR = SQL_STR + "    WHERE     Permission_Id = " +  Convert.ToInt64(CboPermissions.Value) +" ";
 				Field_Adapter = new SqlDataAdapter(SQL_STR, GetConn.connPref);
 
-				IDataReader IReader = (IDataReader)GetConn.GetReaderSqlServer(SQL_STR);
+				IDataReader IReader = GetConn.GetReaderSqlServer(SQL_STR);
 
 				Chk_Allow_All.Checked=false;
 				TreeDepAccess.Enabled=true;
@@ -1233,7 +1233,7 @@ namespace Preference
 				SQL_STR = SQL_STR + "    WHERE     Permission_Id = " +  Convert.ToInt64(CboPermissions.Value) +" ";
 				Field_Adapter = new SqlDataAdapter(SQL_STR, GetConn.connPref);
 
-				IDataReader IReader = (IDataReader)GetConn.GetReaderSqlServer(SQL_STR);
+				IDataReader IReader = GetConn.GetReaderSqlServer(SQL_STR);
 
 				Spr_Access.ActiveSheet.RowCount = 10;
 				while(IReader.Read())
@@ -1726,7 +1726,7 @@ namespace Preference
 				SQLSTR = SQLSTR + "    WHERE     Permission_Id = " +  Convert.ToInt64(CboPermissions.Value) +" ";
 				Field_Adapter = new SqlDataAdapter(SQLSTR, GetConn.connPref);
 
-				IDataReader IReader = (IDataReader)GetConn.GetReaderSqlServer(SQLSTR);
+				IDataReader IReader = GetConn.GetReaderSqlServer(SQLSTR);
 				CboPermissions.ForeColor=System.Drawing.Color.Black;
 				while(IReader.Read())
 				{
@@ -1746,7 +1746,7 @@ namespace Preference
 			{
 				string SQLSTR="";
 				SQLSTR="    SELECT Permission_Name,Permission_Password,Permission_Admin FROM Permissions ";
-				IDataReader IReader = (IDataReader)GetConn.GetReaderSqlServer(SQLSTR);
+				IDataReader IReader = GetConn.GetReaderSqlServer(SQLSTR);
 
 				while(IReader.Read())
 				{

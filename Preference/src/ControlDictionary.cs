@@ -610,7 +610,7 @@ namespace Preference
 				System.Drawing.Brush brush2 = new System.Drawing.SolidBrush(appearance.ForeColor);
 				g.FillRectangle(brush, r);
 				if (value is string) g.DrawString((string)value, 
-												   (System.Drawing.Font)appearance.Font, 
+												   appearance.Font, 
 												   brush2,
 												   new System.Drawing.RectangleF(r.X,
 																				 r.Y,

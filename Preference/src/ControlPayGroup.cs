@@ -743,7 +743,7 @@ namespace Preference
 					break;
 
 				case "Exit":
-					((System.Windows.Forms.Form)this.ParentForm).Close();
+					this.ParentForm.Close();
 					break;
 			}
 		}
@@ -801,7 +801,7 @@ namespace Preference
 	            // Only string values are drawn; any other value leaves just the gradient.
 	            if (value is string)
 	            {
-	                g.DrawString((string)value, (System.Drawing.Font)appearance.Font, foreBrush,
+	                g.DrawString((string)value, appearance.Font, foreBrush,
 	                    new RectangleF(r.X, r.Y, r.Width, r.Height));
 	            }
 
