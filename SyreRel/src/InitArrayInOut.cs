@@ -697,11 +697,11 @@ namespace SyreRel
                             InitArrayInOut.Emp_Days_All[i].AllDayToClc[j].AllTraffDays_In_Out[count_traff].LastOutTime = true;
                             // A status of 0 in the first slot, or any bad out-punch, marks the
                             // whole day as an error.
-                            if ((int)InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[0].TotalData.Currect_Total == 0 || ErrOut)
+                            if (InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[0].TotalData.Currect_Total == TotalAll.ErrTotal || ErrOut)
                             {
                                 InitArrayInOut.Emp_Days_All[i].AllDayToClc[j].Strg_TotalAllDay = "Erorr All Day";
                             }
-                            if ((int)InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[count_traff].TotalData.Currect_Total == 0 || ErrOut)
+                            if (InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[count_traff].TotalData.Currect_Total == TotalAll.ErrTotal || ErrOut)
                                 InitArrayInOut.Emp_Days_All[i].AllDayToClc[j].Strg_TotalAllDay = "Erorr All Day";
                             else
                             {
@@ -939,11 +939,11 @@ namespace SyreRel
                         if (InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[count_traff].EndOfDay)
                         {
                             InitArrayInOut.Emp_Days_All[i].AllDayToClc[j].AllTraffDays_In_Out[count_traff].LastOutTime = true;
-                            if ((int)InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[0].TotalData.Currect_Total == 0 || ErrOut)
+                            if (InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[0].TotalData.Currect_Total == TotalAll.ErrTotal || ErrOut)
                             {
                                 InitArrayInOut.Emp_Days_All[i].AllDayToClc[j].Strg_TotalAllDay = "Erorr All Day";
                             }
-                            if ((int)InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[count_traff].TotalData.Currect_Total == 0 || ErrOut)
+                            if (InitArrayInOut.All_Sum_InOut[j + AddCurPos].InOutSum[count_traff].TotalData.Currect_Total == TotalAll.ErrTotal || ErrOut)
                                 InitArrayInOut.Emp_Days_All[i].AllDayToClc[j].Strg_TotalAllDay = "Erorr All Day";
                             else
                             {
@@ -1181,7 +1181,7 @@ namespace SyreRel
                             // Slot 0 always carries the FirstIn flag. The test that follows can
                             // only set the same flag again.
                             if (LineArray == 0) All_Sum_InOut[CurDayNum].InOutSum[LineArray].FirstIn = true;
-                            if ((int)All_Sum_InOut[CurDayNum].InOutSum[LineArray].TotalData.Currect_Total == 0 && LineArray == 0)
+                            if (All_Sum_InOut[CurDayNum].InOutSum[LineArray].TotalData.Currect_Total == TotalAll.ErrTotal && LineArray == 0)
                             {
                                 All_Sum_InOut[CurDayNum].InOutSum[LineArray].FirstIn = true;
                             }
