@@ -1118,7 +1118,7 @@ namespace SyreRel
                     this.CurState = System.Convert.ToByte(ds.Tables["ClockTraffic"].Rows[CurRec]["TypeInOut"]);
                     switch (CurState)
                     {
-                        case 0: /////////////////////////// Usual in /////////////////////////////
+                        case (byte)InputAllTraffic.InUsual: /////////////////////////// Usual in /////////////////////////////
                             // A slot that already has an in-time is finished with, so a second
                             // in-punch opens the next slot. An in-punch at exactly 00:00 gives
                             // TimeIn 0, and this test treats it like an empty slot.
@@ -1189,7 +1189,7 @@ namespace SyreRel
                             this.NextLine = LineArray + 1;
                             HaveInPut = true;
                             break;
-                        case 1: /////////////////////////// Usual out /////////////////////////////
+                        case (byte)OutputAllTraffic.OutUsual: /////////////////////////// Usual out /////////////////////////////
                             All_Sum_InOut[CurDayNum].InOutSum[LineArray].OutData.NumberOut = (OutputAllTraffic)CurState;
                             All_Sum_InOut[CurDayNum].InOutSum[LineArray].OutData.strOut = System.Convert.ToDateTime(ds.Tables["ClockTraffic"].Rows[CurRec]["TimeRecord"]).ToShortTimeString();
                             this.ts = System.TimeSpan.Parse(All_Sum_InOut[CurDayNum].InOutSum[LineArray].OutData.strOut);
