@@ -74,13 +74,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         // alignment.
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_1.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_1.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_1.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -101,13 +101,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_2.Location = new System.Drawing.PointF(Lbl_Desc_Detail_2.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_2.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_2.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_2.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -126,13 +126,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_3.Location = new System.Drawing.PointF(Lbl_Desc_Detail_3.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_3.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_3.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_3.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -149,13 +149,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_4.Location = new System.Drawing.PointF(Lbl_Desc_Detail_4.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_4.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_4.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_4.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -172,13 +172,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_5.Location = new System.Drawing.PointF(Lbl_Desc_Detail_5.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_5.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_5.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_5.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -195,13 +195,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_6.Location = new System.Drawing.PointF(Lbl_Desc_Detail_6.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_6.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_6.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_6.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -218,13 +218,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_7.Location = new System.Drawing.PointF(Lbl_Desc_Detail_7.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_7.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_7.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_7.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -241,13 +241,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_8.Location = new System.Drawing.PointF(Lbl_Desc_Detail_8.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_8.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_8.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_8.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -264,13 +264,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_9.Location = new System.Drawing.PointF(Lbl_Desc_Detail_9.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_9.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_9.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_9.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -287,13 +287,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_10.Location = new System.Drawing.PointF(Lbl_Desc_Detail_10.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_10.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_10.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_10.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -310,13 +310,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_11.Location = new System.Drawing.PointF(Lbl_Desc_Detail_11.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_11.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_11.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_11.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -333,13 +333,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_12.Location = new System.Drawing.PointF(Lbl_Desc_Detail_12.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_12.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_12.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_12.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -356,13 +356,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_13.Location = new System.Drawing.PointF(Lbl_Desc_Detail_13.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_13.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_13.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_13.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -379,13 +379,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_14.Location = new System.Drawing.PointF(Lbl_Desc_Detail_14.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_14.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_14.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_14.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -402,13 +402,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_15.Location = new System.Drawing.PointF(Lbl_Desc_Detail_15.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_15.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_15.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_15.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -425,13 +425,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_16.Location = new System.Drawing.PointF(Lbl_Desc_Detail_16.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_16.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_16.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_16.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -452,13 +452,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_17.Location = new System.Drawing.PointF(Lbl_Desc_Detail_17.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_17.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_17.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_17.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -475,13 +475,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_18.Location = new System.Drawing.PointF(Lbl_Desc_Detail_18.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_18.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_18.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_18.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -498,13 +498,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_19.Location = new System.Drawing.PointF(Lbl_Desc_Detail_19.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_19.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_19.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_19.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -521,13 +521,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_20.Location = new System.Drawing.PointF(Lbl_Desc_Detail_20.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_20.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_20.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_20.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -544,13 +544,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Line_Saparate_Sum_21.Location = new System.Drawing.PointF(Lbl_Desc_Detail_21.Left, 0);
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_21.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_21.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_21.Alignment = TextAlignment.Center;
                                 break;
                         }
@@ -566,13 +566,13 @@ namespace SyreRel.Reports.InOut_Traffic
                         Txt_Sum_All_22.Left = Lbl_Mid_Total_22.Left;
                         switch (System.Convert.ToInt32(RecordReader["Alignment"]))
                         {
-                            case 0:
+                            case (int)ArrangeEnum.Left:
                                 Lbl_Mid_Total_22.Alignment = TextAlignment.Left;
                                 break;
-                            case 1:
+                            case (int)ArrangeEnum.Right:
                                 Lbl_Mid_Total_22.Alignment = TextAlignment.Right;
                                 break;
-                            case 2:
+                            case (int)ArrangeEnum.Center:
                                 Lbl_Mid_Total_22.Alignment = TextAlignment.Center;
                                 break;
                         }
