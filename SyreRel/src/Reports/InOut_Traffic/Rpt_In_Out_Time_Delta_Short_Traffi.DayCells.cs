@@ -189,20 +189,20 @@ namespace SyreRel.Reports.InOut_Traffic
 		{
 			// Shows the minutes as a time of day in the current culture's short time format; for
 			// example, 90 minutes becomes "1:30" and is shown in that format.
-			ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0, CountTraff]));
+			ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[(int)ENum_Results.Lack, CountTraff]));
 			// Zero or a negative amount shows "-" instead of a time.
 			if (ts.TotalMinutes > 0)
 				Fields["Total_All_Time_Contract_Break"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 			else
 				Fields["Total_All_Time_Contract_Break"].Value = "-";
 
-			ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay[0, CountTraff]));
+			ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_Not_In_pay[(int)ENum_Results.Lack, CountTraff]));
 			if (ts.TotalMinutes > 0)
 				Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 			else
 				Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
 
-			ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_In_pay[0, CountTraff]));
+			ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break_In_pay[(int)ENum_Results.Lack, CountTraff]));
 			if (ts.TotalMinutes > 0)
 				Fields["Total_All_Time_Contract_Break_In_Pay"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 			else
