@@ -204,7 +204,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				{
 					// Filters 4 to 7 each keep days where the matching early or late in/out
 					// minutes are positive.
-					if (Convert.ToInt32(ClsTraffic.ResultsCalc_In_Befor_Time[0,CountTraff]) > 0)
+					if (Convert.ToInt32(ClsTraffic.ResultsCalc_In_Befor_Time[(int) Write_Calc.Day,CountTraff]) > 0)
 					{
 						CntPresentEmp++;
 						Lbl_Emp_Count.Text = "  " + CntPresentEmp.ToString();
@@ -219,7 +219,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				else
 									if (Exceptions_Type == 5) 
 				{
-					if (Convert.ToInt32(ClsTraffic.ResultsCalc_In_After_Time[0,CountTraff]) > 0)
+					if (Convert.ToInt32(ClsTraffic.ResultsCalc_In_After_Time[(int) Write_Calc.Day,CountTraff]) > 0)
 					{
 						CntPresentEmp++;
 						Lbl_Emp_Count.Text = "  " + CntPresentEmp.ToString();
@@ -234,7 +234,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				else
 										if (Exceptions_Type == 6) 
 				{
-					if (Convert.ToInt32(ClsTraffic.ResultsCalc_Out_Befor_Time[0,CountTraff]) > 0)
+					if (Convert.ToInt32(ClsTraffic.ResultsCalc_Out_Befor_Time[(int) Write_Calc.Day,CountTraff]) > 0)
 					{
 						CntPresentEmp++;
 						Lbl_Emp_Count.Text = "  " + CntPresentEmp.ToString();
@@ -249,7 +249,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				else
 											if (Exceptions_Type == 7) 
 				{
-					if (Convert.ToInt32(ClsTraffic.ResultsCalc_Out_After_Time[0,CountTraff]) > 0)
+					if (Convert.ToInt32(ClsTraffic.ResultsCalc_Out_After_Time[(int) Write_Calc.Day,CountTraff]) > 0)
 					{
 						CntPresentEmp++;
 						Lbl_Emp_Count.Text = "  " + CntPresentEmp.ToString();
@@ -354,7 +354,7 @@ namespace SyreRel.Reports.InOut_Traffic
 						else
 							Fields[DetailsFld[17,0]].Value	= "-";
 
-						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0,CountTraff]));			//totalminute property
+						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int) Write_Calc.Day,CountTraff]));			//totalminute property
 						if (ts.TotalMinutes > 0)													//convert timespan to Date and time
 							Fields[DetailsFld[16,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 						else
@@ -407,7 +407,7 @@ namespace SyreRel.Reports.InOut_Traffic
 						else
 							Fields[DetailsFld[17,0]].Value	= "-";
 
-						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0,CountTraff]));			//totalminute property
+						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int) Write_Calc.Day,CountTraff]));			//totalminute property
 						if (ts.TotalMinutes > 0)													//convert timespan to Date and time
 							Fields[DetailsFld[16,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 						else
@@ -469,7 +469,7 @@ namespace SyreRel.Reports.InOut_Traffic
 				else
 					Fields[DetailsFld[17,0]].Value	= "-";
 
-				ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[0,CountTraff]));		//totalminute property
+				ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int) Write_Calc.Day,CountTraff]));		//totalminute property
 				if (ts.TotalMinutes > 0)												//convert timespan to Date and time
 					Fields[DetailsFld[16,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 				else
