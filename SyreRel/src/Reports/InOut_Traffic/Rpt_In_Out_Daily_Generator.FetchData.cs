@@ -59,15 +59,15 @@ namespace SyreRel.Reports.InOut_Traffic
 
 					// Detail slots 110 to 118 carry the employee header into whatever report
 					// fields DetailsFld maps them to.
-					Fields[DetailsFld[110,0]].Value = Fields["Company"].Value;
-					Fields[DetailsFld[111,0]].Value	= Fields["Emp_Detail_1"].Value;
-					Fields[DetailsFld[112,0]].Value = Fields["Emp_Detail_2"].Value;
-					Fields[DetailsFld[113,0]].Value = Fields["Emp_Detail_3"].Value;
-					Fields[DetailsFld[114,0]].Value = Fields["Emp_Detail_4"].Value;
-					Fields[DetailsFld[115,0]].Value = Fields["Emp_Detail_5"].Value;
-					Fields[DetailsFld[116,0]].Value = Fields["Emp_Detail_6"].Value;
-					Fields[DetailsFld[117,0]].Value = Fields["Emp_Detail_7"].Value;
-					Fields[DetailsFld[118,0]].Value = Fields["Emp_Detail_8"].Value;
+					Fields[DetailsFld[110,(int) DetailsFLD.Text]].Value = Fields["Company"].Value;
+					Fields[DetailsFld[111,(int) DetailsFLD.Text]].Value	= Fields["Emp_Detail_1"].Value;
+					Fields[DetailsFld[112,(int) DetailsFLD.Text]].Value = Fields["Emp_Detail_2"].Value;
+					Fields[DetailsFld[113,(int) DetailsFLD.Text]].Value = Fields["Emp_Detail_3"].Value;
+					Fields[DetailsFld[114,(int) DetailsFLD.Text]].Value = Fields["Emp_Detail_4"].Value;
+					Fields[DetailsFld[115,(int) DetailsFLD.Text]].Value = Fields["Emp_Detail_5"].Value;
+					Fields[DetailsFld[116,(int) DetailsFLD.Text]].Value = Fields["Emp_Detail_6"].Value;
+					Fields[DetailsFld[117,(int) DetailsFLD.Text]].Value = Fields["Emp_Detail_7"].Value;
+					Fields[DetailsFld[118,(int) DetailsFLD.Text]].Value = Fields["Emp_Detail_8"].Value;
 
 					// The progress bar maximum is the employee count, so employee index 0 shows as
 					// 1.
@@ -322,21 +322,21 @@ namespace SyreRel.Reports.InOut_Traffic
 					// A length of 10 is one header row plus one in/out pair, so the four
 					// second-pair cells show "-".
 					case 10: 
-						Fields[DetailsFld[0,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,0].ToString();
-						Fields[DetailsFld[1,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,1].ToString();
-						Fields[DetailsFld[2,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,0].ToString();
-						Fields[DetailsFld[3,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,1].ToString();
-						Fields[DetailsFld[4,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,2].ToString();
-						Fields[DetailsFld[5,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,3].ToString();
-						Fields[DetailsFld[6,0]].Value	= "-";
-						Fields[DetailsFld[7,0]].Value	= "-";
-						Fields[DetailsFld[8,0]].Value	= "-";
-						Fields[DetailsFld[9,0]].Value	= "-";
-						Fields[DetailsFld[10,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,4].ToString();
-						Fields[DetailsFld[15,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,3].ToString();
-						if (Fields[DetailsFld[15,0]].Value.ToString().Trim() == "חריג")
+						Fields[DetailsFld[0,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,0].ToString();
+						Fields[DetailsFld[1,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,1].ToString();
+						Fields[DetailsFld[2,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,0].ToString();
+						Fields[DetailsFld[3,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,1].ToString();
+						Fields[DetailsFld[4,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,2].ToString();
+						Fields[DetailsFld[5,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,3].ToString();
+						Fields[DetailsFld[6,(int) DetailsFLD.Text]].Value	= "-";
+						Fields[DetailsFld[7,(int) DetailsFLD.Text]].Value	= "-";
+						Fields[DetailsFld[8,(int) DetailsFLD.Text]].Value	= "-";
+						Fields[DetailsFld[9,(int) DetailsFLD.Text]].Value	= "-";
+						Fields[DetailsFld[10,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][1,4].ToString();
+						Fields[DetailsFld[15,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,3].ToString();
+						if (Fields[DetailsFld[15,(int) DetailsFLD.Text]].Value.ToString().Trim() == "חריג")
 						{
-							Fields[DetailsFld[21,0]].Value	= "1";
+							Fields[DetailsFld[21,(int) DetailsFLD.Text]].Value	= "1";
 						}
 
 						// Minutes are shown as clock time. For example, 135 minutes becomes 2:15.
@@ -344,21 +344,21 @@ namespace SyreRel.Reports.InOut_Traffic
 						// and Minutes are used.
 						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[0,CountTraff]));         //totalminute property
 						if (ts.TotalMinutes > 0)													//convert timespan to Date and time
-							Fields[DetailsFld[18,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+							Fields[DetailsFld[18,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 						else
-							Fields[DetailsFld[18,0]].Value	= "-";
+							Fields[DetailsFld[18,(int) DetailsFLD.Text]].Value	= "-";
 
 						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[1,CountTraff]));			//totalminute property
 						if (ts.TotalMinutes > 0)													//convert timespan to Date and time
-							Fields[DetailsFld[17,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+							Fields[DetailsFld[17,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 						else
-							Fields[DetailsFld[17,0]].Value	= "-";
+							Fields[DetailsFld[17,(int) DetailsFLD.Text]].Value	= "-";
 
 						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int) Write_Calc.Day,CountTraff]));			//totalminute property
 						if (ts.TotalMinutes > 0)													//convert timespan to Date and time
-							Fields[DetailsFld[16,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+							Fields[DetailsFld[16,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 						else
-							Fields[DetailsFld[16,0]].Value	= "-";
+							Fields[DetailsFld[16,(int) DetailsFLD.Text]].Value	= "-";
 						GetOverTime(CountTraff);
 						Get_Break();
 						Get_Before_After();
@@ -372,13 +372,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					default:
 						CountTraff4OneTraffic++;
 						this.ClearFields();
-						Fields[DetailsFld[0,0]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][0,0].ToString();
-						Fields[DetailsFld[1,0]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][0,1].ToString();
-						Fields[DetailsFld[2,0]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,0].ToString();
-						Fields[DetailsFld[3,0]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,1].ToString();
-						Fields[DetailsFld[4,0]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,2].ToString();
-						Fields[DetailsFld[5,0]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,3].ToString();
-						Fields[DetailsFld[10,0]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,4].ToString();
+						Fields[DetailsFld[0,(int) DetailsFLD.Text]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][0,0].ToString();
+						Fields[DetailsFld[1,(int) DetailsFLD.Text]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][0,1].ToString();
+						Fields[DetailsFld[2,(int) DetailsFLD.Text]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,0].ToString();
+						Fields[DetailsFld[3,(int) DetailsFLD.Text]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,1].ToString();
+						Fields[DetailsFld[4,(int) DetailsFLD.Text]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,2].ToString();
+						Fields[DetailsFld[5,(int) DetailsFLD.Text]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,3].ToString();
+						Fields[DetailsFld[10,(int) DetailsFLD.Text]].Value	=	ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic,4].ToString();
 						if (CaseTwooTrafficInDay)
 						{
 							// When two pairs share a row, the next clock row fills the second
@@ -387,40 +387,40 @@ namespace SyreRel.Reports.InOut_Traffic
 							// report lines.
 							if (CountTraff4OneTraffic < ClsTraffic.AllTraffCalc[CountTraff].Length / 5 -1)
 							{
-								Fields[DetailsFld[6,0]].Value = ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic+1,0].ToString();
-								Fields[DetailsFld[7,0]].Value = ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic+1,1].ToString();
-								Fields[DetailsFld[8,0]].Value = ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic+1,2].ToString();
-								Fields[DetailsFld[9,0]].Value = ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic+1,3].ToString();
+								Fields[DetailsFld[6,(int) DetailsFLD.Text]].Value = ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic+1,0].ToString();
+								Fields[DetailsFld[7,(int) DetailsFLD.Text]].Value = ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic+1,1].ToString();
+								Fields[DetailsFld[8,(int) DetailsFLD.Text]].Value = ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic+1,2].ToString();
+								Fields[DetailsFld[9,(int) DetailsFLD.Text]].Value = ClsTraffic.AllTraffCalc[CountTraff][CountTraff4OneTraffic+1,3].ToString();
 								CountTraff4OneTraffic++;
 							}
 						}
 
 						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[0,CountTraff]));         //totalminute property
 						if (ts.TotalMinutes > 0)													//convert timespan to Date and time
-							Fields[DetailsFld[18,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+							Fields[DetailsFld[18,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 						else
-							Fields[DetailsFld[18,0]].Value	= "-";
+							Fields[DetailsFld[18,(int) DetailsFLD.Text]].Value	= "-";
 
 						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[1,CountTraff]));			//totalminute property
 						if (ts.TotalMinutes > 0)													//convert timespan to Date and time
-							Fields[DetailsFld[17,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+							Fields[DetailsFld[17,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 						else
-							Fields[DetailsFld[17,0]].Value	= "-";
+							Fields[DetailsFld[17,(int) DetailsFLD.Text]].Value	= "-";
 
 						ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int) Write_Calc.Day,CountTraff]));			//totalminute property
 						if (ts.TotalMinutes > 0)													//convert timespan to Date and time
-							Fields[DetailsFld[16,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+							Fields[DetailsFld[16,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 						else
-							Fields[DetailsFld[16,0]].Value	= "-";
+							Fields[DetailsFld[16,(int) DetailsFLD.Text]].Value	= "-";
 
 						// Only the last row of the day carries the status, overtime and totals.
 						// Earlier rows blank slots 10 to 119 so that totals are not repeated.
 						if (CountTraff4OneTraffic == ClsTraffic.AllTraffCalc[CountTraff].Length / 5 -1)
 						{
-							Fields[DetailsFld[15,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,3].ToString();
-							if (Fields[DetailsFld[15,0]].Value.ToString().Trim() == "חריג")
+							Fields[DetailsFld[15,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,3].ToString();
+							if (Fields[DetailsFld[15,(int) DetailsFLD.Text]].Value.ToString().Trim() == "חריג")
 							{
-								Fields[DetailsFld[21,0]].Value	= "1";
+								Fields[DetailsFld[21,(int) DetailsFLD.Text]].Value	= "1";
 							}
 							GetOverTime(CountTraff);
 							Get_Break();
@@ -435,7 +435,7 @@ namespace SyreRel.Reports.InOut_Traffic
 						{
 							for (byte j = 10; j < 120; j++)
 							{
-								Fields[DetailsFld[j,0]].Value = "-";
+								Fields[DetailsFld[j,(int) DetailsFLD.Text]].Value = "-";
 							}
 						}
 						break; 
@@ -444,36 +444,36 @@ namespace SyreRel.Reports.InOut_Traffic
 			else
 			{
 				// A day with no clock records shows its status in slot 5 and dashes for the times.
-				Fields[DetailsFld[0,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,0].ToString();
-				Fields[DetailsFld[1,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,1].ToString();
-				Fields[DetailsFld[2,0]].Value	= "-";
-				Fields[DetailsFld[3,0]].Value	= "-";
-				Fields[DetailsFld[4,0]].Value	= "-";
-				Fields[DetailsFld[5,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,3].ToString();
-				Fields[DetailsFld[6,0]].Value	= "-";
-				Fields[DetailsFld[7,0]].Value	= "-";
-				Fields[DetailsFld[8,0]].Value	= "-";
-				Fields[DetailsFld[9,0]].Value	= "-";
-				Fields[DetailsFld[10,0]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,4].ToString();
-				Fields[DetailsFld[15,0]].Value	= "-";
+				Fields[DetailsFld[0,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,0].ToString();
+				Fields[DetailsFld[1,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,1].ToString();
+				Fields[DetailsFld[2,(int) DetailsFLD.Text]].Value	= "-";
+				Fields[DetailsFld[3,(int) DetailsFLD.Text]].Value	= "-";
+				Fields[DetailsFld[4,(int) DetailsFLD.Text]].Value	= "-";
+				Fields[DetailsFld[5,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,3].ToString();
+				Fields[DetailsFld[6,(int) DetailsFLD.Text]].Value	= "-";
+				Fields[DetailsFld[7,(int) DetailsFLD.Text]].Value	= "-";
+				Fields[DetailsFld[8,(int) DetailsFLD.Text]].Value	= "-";
+				Fields[DetailsFld[9,(int) DetailsFLD.Text]].Value	= "-";
+				Fields[DetailsFld[10,(int) DetailsFLD.Text]].Value	= ClsTraffic.AllTraffCalc[CountTraff][0,4].ToString();
+				Fields[DetailsFld[15,(int) DetailsFLD.Text]].Value	= "-";
 
 				ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[0,CountTraff]));		//totalminute property
 				if (ts.TotalMinutes > 0)												//convert timespan to Date and time
-					Fields[DetailsFld[18,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					Fields[DetailsFld[18,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 				else
-					Fields[DetailsFld[18,0]].Value	= "-";
+					Fields[DetailsFld[18,(int) DetailsFLD.Text]].Value	= "-";
 
 				ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[1,CountTraff]));		//totalminute property
 				if (ts.TotalMinutes > 0)												//convert timespan to Date and time
-					Fields[DetailsFld[17,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					Fields[DetailsFld[17,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 				else
-					Fields[DetailsFld[17,0]].Value	= "-";
+					Fields[DetailsFld[17,(int) DetailsFLD.Text]].Value	= "-";
 
 				ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_TotalAllDaysWorkTime_In_pay[(int) Write_Calc.Day,CountTraff]));		//totalminute property
 				if (ts.TotalMinutes > 0)												//convert timespan to Date and time
-					Fields[DetailsFld[16,0]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+					Fields[DetailsFld[16,(int) DetailsFLD.Text]].Value	= Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 				else
-					Fields[DetailsFld[16,0]].Value	= "-";
+					Fields[DetailsFld[16,(int) DetailsFLD.Text]].Value	= "-";
 				GetOverTime(CountTraff);
 				Get_Break();
 				Get_Before_After();
@@ -520,7 +520,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// replace the mappings for slots that are in use.
 			for (byte i = 0; i < 120; i++)
 			{// traffic details fields ------------
-				DetailsFld[i,0]	= "NotInUse";
+				DetailsFld[i,(int) DetailsFLD.Text]	= "NotInUse";
 				Fields.Add("Detail_" + Convert.ToString(i+1));
 				DetailsFld[i,1] = "Desc_Detail_" + Convert.ToString(i+1);
 				Fields.Add("Desc_Detail_" + Convert.ToString(i+1));

@@ -17,12 +17,12 @@ namespace SyreRel.Reports.InOut_Traffic
                 // result column 1 below. A field with a null Tag throws here.
                 for (int i = 0; i < 10; i++)
                 
-                     Lbl_Ov_PayGroup_Tag[i]= Fields[DetailsFld[i + 40, 0]].Tag.ToString();
+                     Lbl_Ov_PayGroup_Tag[i]= Fields[DetailsFld[i + 40, (int) DetailsFLD.Text]].Tag.ToString();
 
                 // Every column starts as "-", so a pay group with no matching result row for this
                 // employee still shows "-" rather than the value left from the previous employee.
                 for (int i = 0; i < 10; i++)
-                    Fields[DetailsFld[i + 40, 0]].Value = "-";
+                    Fields[DetailsFld[i + 40, (int) DetailsFLD.Text]].Value = "-";
 
                 // Pay group results take up slots 0 to 9 of the first dimension, and CountTraff
                 // picks the employee row. Column 1 holds the pay group key and column 0 holds the
@@ -46,9 +46,9 @@ namespace SyreRel.Reports.InOut_Traffic
                         // time of today and then shown in the current culture's short time format,
                         // so "1:5" shows as 01:05 or 1:05 AM depending on that culture.
                         if (ts.TotalMinutes > 0) 
-                           Fields[DetailsFld[40, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                           Fields[DetailsFld[40, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                         else
-                           Fields[DetailsFld[40, 0]].Value = "-";
+                           Fields[DetailsFld[40, (int) DetailsFLD.Text]].Value = "-";
                     }
 
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[1].ToString())
@@ -57,109 +57,109 @@ namespace SyreRel.Reports.InOut_Traffic
                    // A total of zero or less shows "-", the same mark that is used when there is
                    // no match.
                    if (ts.TotalMinutes > 0) 
-                       Fields[DetailsFld[41, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[41, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                     Fields[DetailsFld[41, 0]].Value = "-"; 
+                     Fields[DetailsFld[41, (int) DetailsFLD.Text]].Value = "-"; 
                     }
 
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[2].ToString())
                     {
                    ts  = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[v, CountTraff,0]));
                    if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[42, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[42, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                     Fields[DetailsFld[42, 0]].Value = "-";                     
+                     Fields[DetailsFld[42, (int) DetailsFLD.Text]].Value = "-";                     
                     }
 
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[3].ToString())
                     {
                    ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[v, CountTraff,0]));
                    if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[43, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[43, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                      Fields[DetailsFld[43, 0]].Value = "-";                      
+                      Fields[DetailsFld[43, (int) DetailsFLD.Text]].Value = "-";                      
                     }
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[4].ToString())
                     {
                    ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[v, CountTraff,0]));
                    if (ts.TotalMinutes > 0) 
-                       Fields[DetailsFld[44, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[44, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                      Fields[DetailsFld[44, 0]].Value = "-";                      
+                      Fields[DetailsFld[44, (int) DetailsFLD.Text]].Value = "-";                      
                     }
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[5].ToString())
                     {
                    ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[v, CountTraff,0]));
                    if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[45, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[45, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                      Fields[DetailsFld[45, 0]].Value = "-";                      
+                      Fields[DetailsFld[45, (int) DetailsFLD.Text]].Value = "-";                      
                     }
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[6].ToString())
                     {
                    ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[v, CountTraff,0]));
                    if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[46, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[46, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                      Fields[DetailsFld[46, 0]].Value = "-";                      
+                      Fields[DetailsFld[46, (int) DetailsFLD.Text]].Value = "-";                      
                     }
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[7].ToString())
                     {
                    ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[v, CountTraff,0]));
                    if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[47, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[47, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                      Fields[DetailsFld[47, 0]].Value = "-";                      
+                      Fields[DetailsFld[47, (int) DetailsFLD.Text]].Value = "-";                      
                     }
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[8].ToString())
                     {
                    ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[v, CountTraff,0]));
                    if (ts.TotalMinutes > 0) 
-                     Fields[DetailsFld[48, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                     Fields[DetailsFld[48, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                     Fields[DetailsFld[48, 0]].Value = "-";                      
+                     Fields[DetailsFld[48, (int) DetailsFLD.Text]].Value = "-";                      
                     }
                     else if (ClsTraffic.ResultsCalc_OverTime[v, CountTraff, 1].ToString() == Lbl_Ov_PayGroup_Tag[9].ToString())
                     {
                    ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[v, CountTraff,0]));
                    if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[49, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[49, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                    else
-                      Fields[DetailsFld[49, 0]].Value = "-";                      
+                      Fields[DetailsFld[49, (int) DetailsFLD.Text]].Value = "-";                      
                     }
 
                 }
 
                 // Twenty pay category tags are read from fields 50 to 69, in column order. Each
                 // one is matched against result column 1 of the category results.
-                Lbl_Ov_CategoryPay_Tag[0] = Fields[DetailsFld[50, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[1] = Fields[DetailsFld[51, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[2] = Fields[DetailsFld[52, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[3] = Fields[DetailsFld[53, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[4] = Fields[DetailsFld[54, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[5] = Fields[DetailsFld[55, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[6] = Fields[DetailsFld[56, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[7] = Fields[DetailsFld[57, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[8] = Fields[DetailsFld[58, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[9] = Fields[DetailsFld[59, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[10] = Fields[DetailsFld[60, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[11] = Fields[DetailsFld[61, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[12] = Fields[DetailsFld[62, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[13] = Fields[DetailsFld[63, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[14] = Fields[DetailsFld[64, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[15] = Fields[DetailsFld[65, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[16] = Fields[DetailsFld[66, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[17] = Fields[DetailsFld[67, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[18] = Fields[DetailsFld[68, 0]].Tag.ToString();
-                Lbl_Ov_CategoryPay_Tag[19] = Fields[DetailsFld[69, 0]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[0] = Fields[DetailsFld[50, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[1] = Fields[DetailsFld[51, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[2] = Fields[DetailsFld[52, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[3] = Fields[DetailsFld[53, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[4] = Fields[DetailsFld[54, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[5] = Fields[DetailsFld[55, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[6] = Fields[DetailsFld[56, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[7] = Fields[DetailsFld[57, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[8] = Fields[DetailsFld[58, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[9] = Fields[DetailsFld[59, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[10] = Fields[DetailsFld[60, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[11] = Fields[DetailsFld[61, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[12] = Fields[DetailsFld[62, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[13] = Fields[DetailsFld[63, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[14] = Fields[DetailsFld[64, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[15] = Fields[DetailsFld[65, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[16] = Fields[DetailsFld[66, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[17] = Fields[DetailsFld[67, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[18] = Fields[DetailsFld[68, (int) DetailsFLD.Text]].Tag.ToString();
+                Lbl_Ov_CategoryPay_Tag[19] = Fields[DetailsFld[69, (int) DetailsFLD.Text]].Tag.ToString();
 
                 // Both blocks of category columns, 50 to 59 and 60 to 69, are reset to "-" for the
                 // same reason as the pay group columns.
                 for (int i = 0; i < 10; i++)
-                    Fields[DetailsFld[i + 50, 0]].Value = "-";
+                    Fields[DetailsFld[i + 50, (int) DetailsFLD.Text]].Value = "-";
 
                 for (int i = 0; i < 10; i++)
-                    Fields[DetailsFld[i + 60, 0]].Value = "-";
+                    Fields[DetailsFld[i + 60, (int) DetailsFLD.Text]].Value = "-";
 
                     // Category results take up slots 0 to 19 of the first dimension, with minutes
                     // in column 0 and the category key in column 1.
@@ -174,121 +174,121 @@ namespace SyreRel.Reports.InOut_Traffic
                             // group loop. Zero or negative totals show "-".
                             ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                             if (ts.TotalMinutes > 0) 
-                              Fields[DetailsFld[50, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                              Fields[DetailsFld[50, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                             else
-                               Fields[DetailsFld[50, 0]].Value = "-";
+                               Fields[DetailsFld[50, (int) DetailsFLD.Text]].Value = "-";
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[1].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0)
-                                 Fields[DetailsFld[51, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                                 Fields[DetailsFld[51, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                        Fields[DetailsFld[51, 0]].Value = "-";
+                        Fields[DetailsFld[51, (int) DetailsFLD.Text]].Value = "-";
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[2].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0)
-                       Fields[DetailsFld[52, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[52, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                            Fields[DetailsFld[52, 0]].Value = "-";    
+                            Fields[DetailsFld[52, (int) DetailsFLD.Text]].Value = "-";    
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[3].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0)
-                       Fields[DetailsFld[53, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[53, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                            Fields[DetailsFld[53, 0]].Value = "-";    
+                            Fields[DetailsFld[53, (int) DetailsFLD.Text]].Value = "-";    
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[4].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0)
-                       Fields[DetailsFld[54, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[54, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                            Fields[DetailsFld[54, 0]].Value = "-";
+                            Fields[DetailsFld[54, (int) DetailsFLD.Text]].Value = "-";
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[5].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[55, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[55, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                      Fields[DetailsFld[55, 0]].Value = "-";  
+                      Fields[DetailsFld[55, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[6].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                       Fields[DetailsFld[56, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[56, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                       Fields[DetailsFld[56, 0]].Value = "-";  
+                       Fields[DetailsFld[56, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[7].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff,0]));
                        if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[57, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[57, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                     Fields[DetailsFld[57, 0]].Value = "-";  
+                     Fields[DetailsFld[57, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[8].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                       Fields[DetailsFld[58, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[58, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                      Fields[DetailsFld[58, 0]].Value = "-";  
+                      Fields[DetailsFld[58, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[9].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[59, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[59, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                      Fields[DetailsFld[59, 0]].Value = "-";  
+                      Fields[DetailsFld[59, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[10].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                       Fields[DetailsFld[60, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[60, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                      Fields[DetailsFld[60, 0]].Value = "-";  
+                      Fields[DetailsFld[60, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[11].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                       Fields[DetailsFld[61, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                       Fields[DetailsFld[61, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                      Fields[DetailsFld[61, 0]].Value = "-";  
+                      Fields[DetailsFld[61, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[12].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[62, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[62, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                      Fields[DetailsFld[62, 0]].Value = "-";  
+                      Fields[DetailsFld[62, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[13].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[63, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[63, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                      Fields[DetailsFld[63, 0]].Value = "-";  
+                      Fields[DetailsFld[63, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else if (ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 1].ToString() == Lbl_Ov_CategoryPay_Tag[14].ToString())
                         {
                        ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                        if (ts.TotalMinutes > 0) 
-                      Fields[DetailsFld[64, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                      Fields[DetailsFld[64, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                        else
-                      Fields[DetailsFld[64, 0]].Value = "-";  
+                      Fields[DetailsFld[64, (int) DetailsFLD.Text]].Value = "-";  
                         }
                         else
                         {
@@ -297,9 +297,9 @@ namespace SyreRel.Reports.InOut_Traffic
                                 {
                                     ts = System.TimeSpan.FromMinutes(System.Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime_Category[v, CountTraff, 0]));
                                     if (ts.TotalMinutes > 0)
-                                        Fields[DetailsFld[t + 50, 0]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                                        Fields[DetailsFld[t + 50, (int) DetailsFLD.Text]].Value = System.Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                                     else
-                                        Fields[DetailsFld[t + 50, 0]].Value = "-";
+                                        Fields[DetailsFld[t + 50, (int) DetailsFLD.Text]].Value = "-";
                                     break;
                                 }
                         }
@@ -316,7 +316,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // DetailsFld must have at least 100 rows, or the indexing throws.
             for (int i = 0; i < 100; i++)
             {
-                Fields[DetailsFld[i, 0]].Value = "-";
+                Fields[DetailsFld[i, (int) DetailsFLD.Text]].Value = "-";
             }
         }
 	}

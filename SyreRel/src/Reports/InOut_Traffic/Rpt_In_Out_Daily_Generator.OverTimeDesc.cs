@@ -45,70 +45,70 @@ namespace SyreRel.Reports.InOut_Traffic
                             // in the slot can find its group by Tag. ToString on a database null
                             // gives an empty string, so a missing id leaves an empty Tag rather
                             // than failing.
-                            this.Fields[DetailsFld[40, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                            this.Fields[DetailsFld[40, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                             this.Fields[DetailsFld[40, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                             this.Fields[DetailsFld[40, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                             break;
                     }
                     case 1:
                     {
-                        this.Fields[DetailsFld[41, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[41, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[41, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[41, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
                     }
                     case 2:
                     {
-                        this.Fields[DetailsFld[42, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[42, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[42, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[42, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
                     }
                     case 3:
                     {
-                        this.Fields[DetailsFld[43, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[43, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[43, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[43, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
                     }
                     case 4:
                     {
-                        this.Fields[DetailsFld[44, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[44, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[44, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[44, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
                     }
                     case 5:
                     {
-                        this.Fields[DetailsFld[45, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[45, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[45, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[45, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
                     }
                     case 6:
                     {
-                        this.Fields[DetailsFld[46, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[46, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[46, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[46, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
                     }
                     case 7:
                     {
-                        this.Fields[DetailsFld[47, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[47, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[47, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[47, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
                     }
                     case 8:
                     {
-                        this.Fields[DetailsFld[48, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[48, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[48, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[48, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
                     }
                     case 9:
                     {
-                        this.Fields[DetailsFld[49, 0]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[49, (int) DetailsFLD.Text]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[49, 4]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[49, 2]].Tag = SQLRead["GroupPay_Id"].ToString().Trim();
                         break;
@@ -154,7 +154,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[40, 3]].Value = SQLRead["Name"].ToString().Trim();
                         // Writing the category id to the same three Tag columns used by the group
                         // loop replaces any group id already on this row.
-                        this.Fields[DetailsFld[40, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[40, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[40, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[40, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -163,7 +163,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[41, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[41, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[41, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[41, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[41, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[41, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -172,7 +172,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[42, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[42, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[42, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[42, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[42, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[42, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -181,7 +181,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[43, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[43, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[43, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[43, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[43, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[43, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -190,7 +190,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[44, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[44, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[44, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[44, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[44, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[44, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -199,7 +199,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[45, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[45, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[45, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[45, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[45, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[45, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -208,7 +208,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[46, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[46, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[46, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[46, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[46, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[46, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -217,7 +217,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[47, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[47, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[47, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[47, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[47, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[47, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -226,7 +226,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[48, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[48, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[48, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[48, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[48, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[48, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -235,7 +235,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[49, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[49, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[49, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[49, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[49, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[49, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -247,7 +247,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[50, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[50, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[50, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[50, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[50, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[50, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -256,7 +256,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[51, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[51, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[51, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[51, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[51, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[51, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -265,7 +265,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[52, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[52, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[52, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[52, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[52, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[52, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -274,7 +274,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[53, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[53, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[53, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[53, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[53, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[53, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;
@@ -283,7 +283,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     {
                         this.Fields[DetailsFld[54, 1]].Value = SQLRead["Name"].ToString().Trim();
                         this.Fields[DetailsFld[54, 3]].Value = SQLRead["Name"].ToString().Trim();
-                        this.Fields[DetailsFld[54, 0]].Tag = SQLRead["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[54, (int) DetailsFLD.Text]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[54, 4]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[54, 2]].Tag = SQLRead["Pay_Id"].ToString().Trim();
                         break;

@@ -294,39 +294,39 @@ namespace SyreRel.Reports.InOut_Traffic
             // Only ts.Hours and ts.Minutes go into the text, so the days part is dropped. For
             // example, 1500 minutes shows as 1:00.
             if (ts.TotalMinutes > 0)
-                Fields[DetailsFld[80, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
-            else Fields[DetailsFld[80, 0]].Value = "-";
+                Fields[DetailsFld[80, (int) DetailsFLD.Text]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+            else Fields[DetailsFld[80, (int) DetailsFLD.Text]].Value = "-";
 
             ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_In_After_Time[(int) Write_Calc.Day, CountTraff]));
             if (ts.TotalMinutes > 0)
-                Fields[DetailsFld[81, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
-            else Fields[DetailsFld[81, 0]].Value = "-";
+                Fields[DetailsFld[81, (int) DetailsFLD.Text]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+            else Fields[DetailsFld[81, (int) DetailsFLD.Text]].Value = "-";
 
 
             ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Out_Befor_Time[(int) Write_Calc.Day, CountTraff]));
             if (ts.TotalMinutes > 0)
-                Fields[DetailsFld[82, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
-            else Fields[DetailsFld[82, 0]].Value = "-";
+                Fields[DetailsFld[82, (int) DetailsFLD.Text]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+            else Fields[DetailsFld[82, (int) DetailsFLD.Text]].Value = "-";
 
             ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Out_After_Time[(int) Write_Calc.Day, CountTraff]));
             if (ts.TotalMinutes > 0)
-                Fields[DetailsFld[83, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
-            else Fields[DetailsFld[83, 0]].Value = "-";
+                Fields[DetailsFld[83, (int) DetailsFLD.Text]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+            else Fields[DetailsFld[83, (int) DetailsFLD.Text]].Value = "-";
 
             ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_In_Before_Time_Not_In_Pay[(int) Write_Calc.Day, CountTraff]));
             if (ts.TotalMinutes > 0)
-                Fields[DetailsFld[84, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
-            else Fields[DetailsFld[84, 0]].Value = "-";
+                Fields[DetailsFld[84, (int) DetailsFLD.Text]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+            else Fields[DetailsFld[84, (int) DetailsFLD.Text]].Value = "-";
 
             ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_In_Before_Time_In_Pay[(int) Write_Calc.Day, CountTraff]));
             if (ts.TotalMinutes > 0)
-                Fields[DetailsFld[85, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
-            else Fields[DetailsFld[85, 0]].Value = "-";
+                Fields[DetailsFld[85, (int) DetailsFLD.Text]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+            else Fields[DetailsFld[85, (int) DetailsFLD.Text]].Value = "-";
 
             ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Out_After_Time_Not_In_Pay[(int) Write_Calc.Day, CountTraff]));
             if (ts.TotalMinutes > 0)
-                Fields[DetailsFld[86, 0]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
-            else Fields[DetailsFld[86, 0]].Value = "-";
+                Fields[DetailsFld[86, (int) DetailsFLD.Text]].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+            else Fields[DetailsFld[86, (int) DetailsFLD.Text]].Value = "-";
         }
     }
 }

@@ -547,7 +547,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 // is 6. A key of five characters or fewer throws: Substring either goes out of
                 // range or yields "", which Convert.ToInt32 rejects. A duplicate key overwrites
                 // the earlier row's entry. Column 0 holds the detail field name for that slot.
-                DetailsFld[Convert.ToInt32(readerTableDetails["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(readerTableDetails["Field_Key"].ToString().Trim().Length - 5))) - 1, 0] = "Detail_" + readerTableDetails["Num_Rec"].ToString().Trim();
+                DetailsFld[Convert.ToInt32(readerTableDetails["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(readerTableDetails["Field_Key"].ToString().Trim().Length - 5))) - 1, (int) DetailsFLD.Text] = "Detail_" + readerTableDetails["Num_Rec"].ToString().Trim();
 
                 // Column 2 of the same row holds the name of the mid-total sum field for this
                 // column.
