@@ -164,9 +164,9 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields.Add("Detail_" + Convert.ToString(ind + 1));
                 DetailsFld[ind, 1] = "Desc_Detail_" + Convert.ToString(ind + 1);
                 Fields.Add("Desc_Detail_" + Convert.ToString(ind + 1));
-                DetailsFld[ind, 2] = "Sum_Mid_Total_" + Convert.ToString(ind + 1);
+                DetailsFld[ind, (int)FieldDL.Rdl] = "Sum_Mid_Total_" + Convert.ToString(ind + 1);
                 Fields.Add("Sum_Mid_Total_" + Convert.ToString(ind + 1));
-                DetailsFld[ind, 4] = "Sum_All_" + Convert.ToString(ind + 1);
+                DetailsFld[ind, (int)FieldDL.Menifa] = "Sum_All_" + Convert.ToString(ind + 1);
                 Fields.Add("Sum_All_" + Convert.ToString(ind + 1));
             }
             Fields.Add("NotInUse");

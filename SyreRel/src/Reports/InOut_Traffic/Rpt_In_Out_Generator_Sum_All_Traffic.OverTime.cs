@@ -488,10 +488,10 @@ namespace SyreRel.Reports.InOut_Traffic
             for (int t = 0; t < 130; t++)
             {
                 // The dash marks a value as absent in the same way GetOverTime does.
-                this.Fields[DetailsFld[t, 2]].Value = "-";
+                this.Fields[DetailsFld[t, (int)FieldDL.Rdl]].Value = "-";
                 // This field is blanked rather than dashed, so it prints nothing until it is
                 // filled again.
-                this.Fields[DetailsFld[t, 4]].Value = "";
+                this.Fields[DetailsFld[t, (int)FieldDL.Menifa]].Value = "";
             }
         }
     }

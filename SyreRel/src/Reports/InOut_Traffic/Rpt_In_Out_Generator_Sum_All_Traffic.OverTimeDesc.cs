@@ -36,62 +36,62 @@ namespace SyreRel.Reports.InOut_Traffic
                         // trimmed so padded ids still come out as the bare id, e.g. "3  " becomes
                         // "3".
                         Fields[DetailsFld[40, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[40, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[40, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[40, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[40, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                     case 1 :
                         Fields[DetailsFld[41, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[41, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[41, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[41, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[41, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
                        
                         break;
                     case 2 :
                         Fields[DetailsFld[42, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[42, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[42, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[42, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[42, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                     case 3 :
                         Fields[DetailsFld[43, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[43, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[43, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[43, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[43, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                     case 4 :
                         Fields[DetailsFld[44, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[44, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[44, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[44, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[44, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                     case 5 :
                         Fields[DetailsFld[45, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[45, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[45, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[45, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[45, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                     case 6 :
                         Fields[DetailsFld[46, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[46, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[46, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[46, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[46, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                     case 7 :
                         Fields[DetailsFld[47, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[47, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[47, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[47, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[47, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                     case 8 :
                         Fields[DetailsFld[48, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[48, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[48, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[48, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[48, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                     case 9 :
                         Fields[DetailsFld[49, 0]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[49, 4]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
-                        Fields[DetailsFld[49, 2]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[49, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
+                        Fields[DetailsFld[49, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr1))["GroupPay_Id"].ToString().Trim();
 
                         break;
                 }
@@ -127,141 +127,141 @@ namespace SyreRel.Reports.InOut_Traffic
                         // column can be tied to its category.
                         Fields[DetailsFld[50, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[50, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[50, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[50, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[50, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[50, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 1 :
                         Fields[DetailsFld[51, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[51, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[51, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[51, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[51, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[51, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 2 :
                         Fields[DetailsFld[52, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[52, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[52, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[52, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[52, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[52, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 3 :
                         Fields[DetailsFld[53, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[53, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[53, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[53, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[53, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[53, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 4 :
                         Fields[DetailsFld[54, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[54, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[54, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[54, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[54, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[54, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 5 :
                         Fields[DetailsFld[55, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[55, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[55, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[55, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[55, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[55, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 6 :
                         Fields[DetailsFld[56, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[56, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[56, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[56, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[56, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[56, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 7 :
                         Fields[DetailsFld[57, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[57, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[57, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[57, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[57, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[57, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 8 :
                         Fields[DetailsFld[58, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[58, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[58, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[58, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[58, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[58, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 9 :
                         Fields[DetailsFld[59, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[59, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[59, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[59, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[59, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[59, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 10 :
                         Fields[DetailsFld[60, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[60, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[60, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[60, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[60, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[60, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 11 :
                         Fields[DetailsFld[61, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[61, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[61, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[61, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[61, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[61, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 12 :
                         Fields[DetailsFld[62, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[62, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[62, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[62, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[62, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[62, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 13:
                         Fields[DetailsFld[63, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[63, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[63, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[63, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[63, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[63, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 14 :
                         Fields[DetailsFld[64, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[64, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[64, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[64, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[64, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[64, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 15 :
                         Fields[DetailsFld[65, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[65, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[65, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[65, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[65, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[65, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 16 :
                         Fields[DetailsFld[66, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[66, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[66, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[66, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[66, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[66, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 17 :
                         Fields[DetailsFld[67, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[67, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[67, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[67, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[67, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[67, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 18 :
                         Fields[DetailsFld[68, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[68, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[68, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[68, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[68, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[68, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                     case 19 :
                         Fields[DetailsFld[69, 1]].Value = ((System.Data.IDataRecord)(dr))["Name"].ToString().Trim();
                         Fields[DetailsFld[69, 0]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[69, 4]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
-                        Fields[DetailsFld[69, 2]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[69, (int)FieldDL.Menifa]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
+                        Fields[DetailsFld[69, (int)FieldDL.Rdl]].Tag = ((System.Data.IDataRecord)(dr))["Pay_Id"].ToString().Trim();
 
                         break;
                 }

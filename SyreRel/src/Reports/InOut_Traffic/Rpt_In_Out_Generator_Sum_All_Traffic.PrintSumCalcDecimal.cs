@@ -101,44 +101,44 @@ namespace SyreRel.Reports.InOut_Traffic
             // shows as "2.08", while 90 minutes shows as "1.5".
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[15, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[0] += Convert.ToDouble(Fields[DetailsFld[15, 2]].Value);
-            Fields[DetailsFld[15, 4]].Value = TmpSumCalc[0].ToString("0.##");
-            if (Fields[DetailsFld[15, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[15, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[0] += Convert.ToDouble(Fields[DetailsFld[15, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[15, (int)FieldDL.Menifa]].Value = TmpSumCalc[0].ToString("0.##");
+            if (Fields[DetailsFld[15, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[15, 2]].Value = "";
+                Fields[DetailsFld[15, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[16, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[1] += Convert.ToDouble(Fields[DetailsFld[16, 2]].Value);
-            Fields[DetailsFld[16, 4]].Value = TmpSumCalc[1].ToString("0.##");
-            if (Fields[DetailsFld[16, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[16, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[1] += Convert.ToDouble(Fields[DetailsFld[16, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[16, (int)FieldDL.Menifa]].Value = TmpSumCalc[1].ToString("0.##");
+            if (Fields[DetailsFld[16, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[16, 2]].Value = "";
+                Fields[DetailsFld[16, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime_Present_All);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[22, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[6] += Convert.ToDouble(Fields[DetailsFld[22, 2]].Value);
-            Fields[DetailsFld[22, 4]].Value = TmpSumCalc[6].ToString("0.##");
-            if (Fields[DetailsFld[22, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[22, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[6] += Convert.ToDouble(Fields[DetailsFld[22, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[22, (int)FieldDL.Menifa]].Value = TmpSumCalc[6].ToString("0.##");
+            if (Fields[DetailsFld[22, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[22, 2]].Value = "";
+                Fields[DetailsFld[22, (int)FieldDL.Rdl]].Value = "";
             }
 
             #region Traffic With Contract
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContract);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[17, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[2] += Convert.ToDouble(Fields[DetailsFld[17, 2]].Value);
-            Fields[DetailsFld[17, 4]].Value = TmpSumCalc[2].ToString("0.##");
-            if (Fields[DetailsFld[17, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[17, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[2] += Convert.ToDouble(Fields[DetailsFld[17, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[17, (int)FieldDL.Menifa]].Value = TmpSumCalc[2].ToString("0.##");
+            if (Fields[DetailsFld[17, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[17, 2]].Value = "";
+                Fields[DetailsFld[17, (int)FieldDL.Rdl]].Value = "";
             }
 
             #endregion Traffic With Contract
@@ -147,12 +147,12 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllLackTime);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[18, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[3] += Convert.ToDouble(Fields[DetailsFld[18, 2]].Value);
-            Fields[DetailsFld[18, 4]].Value = TmpSumCalc[3].ToString("0.##");
-            if (Fields[DetailsFld[18, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[18, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[3] += Convert.ToDouble(Fields[DetailsFld[18, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[18, (int)FieldDL.Menifa]].Value = TmpSumCalc[3].ToString("0.##");
+            if (Fields[DetailsFld[18, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[18, 2]].Value = "";
+                Fields[DetailsFld[18, (int)FieldDL.Rdl]].Value = "";
             }
 
             #endregion Traffic Without Contract
@@ -163,81 +163,81 @@ namespace SyreRel.Reports.InOut_Traffic
             // hour totals, slot 30 holds the custom count and slots 50 to 69 hold the event
             // totals.
             TmpSumCalc[79] += ClsCalc.Sum_All_Clac.CountDay;
-            Fields[DetailsFld[19, 2]].Value = ClsCalc.Sum_All_Clac.CountDay.ToString();
+            Fields[DetailsFld[19, (int)FieldDL.Rdl]].Value = ClsCalc.Sum_All_Clac.CountDay.ToString();
             // The day and exception totals are stored as numbers, not formatted strings, so they
             // print in the field's own format.
-            Fields[DetailsFld[19, 4]].Value = TmpSumCalc[79];
+            Fields[DetailsFld[19, (int)FieldDL.Menifa]].Value = TmpSumCalc[79];
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractInDays);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
             // The contract-in-days value is written and summed as it arrives from Sum_All_Clac,
             // without the conversion to hours that the other blocks use.
-            Fields[DetailsFld[20, 2]].Value = ClsCalc.Sum_All_Clac.TotalAllContractInDays.ToString();
+            Fields[DetailsFld[20, (int)FieldDL.Rdl]].Value = ClsCalc.Sum_All_Clac.TotalAllContractInDays.ToString();
 
-            TmpSumCalc[4] += Convert.ToDouble(Fields[DetailsFld[20, 2]].Value);
-            Fields[DetailsFld[20, 4]].Value = TmpSumCalc[4];
+            TmpSumCalc[4] += Convert.ToDouble(Fields[DetailsFld[20, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[20, (int)FieldDL.Menifa]].Value = TmpSumCalc[4];
 
             #endregion Contract in days
 
             TmpSumCalc[5] += ClsCalc.Sum_All_Clac.TotalException;
-            Fields[DetailsFld[21, 2]].Value = ClsCalc.Sum_All_Clac.TotalException.ToString();
-            Fields[DetailsFld[21, 4]].Value = TmpSumCalc[5];
+            Fields[DetailsFld[21, (int)FieldDL.Rdl]].Value = ClsCalc.Sum_All_Clac.TotalException.ToString();
+            Fields[DetailsFld[21, (int)FieldDL.Menifa]].Value = TmpSumCalc[5];
 
             #region Total Break
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[70, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[7] += Convert.ToDouble(Fields[DetailsFld[70, 2]].Value);
-            Fields[DetailsFld[70, 4]].Value = TmpSumCalc[7].ToString("0.##");
-            if (Fields[DetailsFld[70, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[70, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[7] += Convert.ToDouble(Fields[DetailsFld[70, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[70, (int)FieldDL.Menifa]].Value = TmpSumCalc[7].ToString("0.##");
+            if (Fields[DetailsFld[70, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[70, 2]].Value = "";
+                Fields[DetailsFld[70, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[71, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[8] += Convert.ToDouble(Fields[DetailsFld[71, 2]].Value);
-            Fields[DetailsFld[71, 4]].Value = TmpSumCalc[8].ToString("0.##");
+            Fields[DetailsFld[71, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[8] += Convert.ToDouble(Fields[DetailsFld[71, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[71, (int)FieldDL.Menifa]].Value = TmpSumCalc[8].ToString("0.##");
 
-            if (Fields[DetailsFld[71, 2]].Value.ToString() == "00.00")
+            if (Fields[DetailsFld[71, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[71, 2]].Value = "";
+                Fields[DetailsFld[71, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[72, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[9] += Convert.ToDouble(Fields[DetailsFld[72, 2]].Value);
-            Fields[DetailsFld[72, 4]].Value = TmpSumCalc[9].ToString("0.##");
+            Fields[DetailsFld[72, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[9] += Convert.ToDouble(Fields[DetailsFld[72, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[72, (int)FieldDL.Menifa]].Value = TmpSumCalc[9].ToString("0.##");
 
-            if (Fields[DetailsFld[72, 2]].Value.ToString() == "00.00")
+            if (Fields[DetailsFld[72, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[72, 2]].Value = "";
+                Fields[DetailsFld[72, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[73, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[10] += Convert.ToDouble(Fields[DetailsFld[73, 2]].Value);
-            Fields[DetailsFld[73, 4]].Value = TmpSumCalc[10].ToString("0.##");
+            Fields[DetailsFld[73, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[10] += Convert.ToDouble(Fields[DetailsFld[73, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[73, (int)FieldDL.Menifa]].Value = TmpSumCalc[10].ToString("0.##");
 
-            if (Fields[DetailsFld[73, 2]].Value.ToString() == "00.00")
+            if (Fields[DetailsFld[73, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[73, 2]].Value = "";
+                Fields[DetailsFld[73, (int)FieldDL.Rdl]].Value = "";
             }
 
             // Row 74 adds to its own total in TmpSumCalc[11].
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[74, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[11] += Convert.ToDouble(Fields[DetailsFld[74, 2]].Value);
-            Fields[DetailsFld[74, 4]].Value = TmpSumCalc[11].ToString("0.##");
+            Fields[DetailsFld[74, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[11] += Convert.ToDouble(Fields[DetailsFld[74, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[74, (int)FieldDL.Menifa]].Value = TmpSumCalc[11].ToString("0.##");
 
-            if (Fields[DetailsFld[74, 2]].Value.ToString() == "00.00")
+            if (Fields[DetailsFld[74, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[74, 2]].Value = "";
+                Fields[DetailsFld[74, (int)FieldDL.Rdl]].Value = "";
             }
 
             #endregion Total Break
@@ -246,22 +246,22 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[80, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[12] += Convert.ToDouble(Fields[DetailsFld[80, 2]].Value);
-            Fields[DetailsFld[80, 4]].Value = TmpSumCalc[12].ToString("0.##");
-            if (Fields[DetailsFld[80, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[80, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[12] += Convert.ToDouble(Fields[DetailsFld[80, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[80, (int)FieldDL.Menifa]].Value = TmpSumCalc[12].ToString("0.##");
+            if (Fields[DetailsFld[80, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[80, 2]].Value = "";
+                Fields[DetailsFld[80, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_After_Time);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[81, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[13] += Convert.ToDouble(Fields[DetailsFld[81, 2]].Value);
-            Fields[DetailsFld[81, 4]].Value = TmpSumCalc[13].ToString("0.##");
-            if (Fields[DetailsFld[81, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[81, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[13] += Convert.ToDouble(Fields[DetailsFld[81, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[81, (int)FieldDL.Menifa]].Value = TmpSumCalc[13].ToString("0.##");
+            if (Fields[DetailsFld[81, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[81, 2]].Value = "";
+                Fields[DetailsFld[81, (int)FieldDL.Rdl]].Value = "";
             }
 
             #endregion All_In
@@ -270,22 +270,22 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_Before_Time);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[82, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[14] += Convert.ToDouble(Fields[DetailsFld[82, 2]].Value);
-            Fields[DetailsFld[82, 4]].Value = TmpSumCalc[14].ToString("0.##");
-            if (Fields[DetailsFld[82, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[82, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[14] += Convert.ToDouble(Fields[DetailsFld[82, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[82, (int)FieldDL.Menifa]].Value = TmpSumCalc[14].ToString("0.##");
+            if (Fields[DetailsFld[82, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[82, 2]].Value = "";
+                Fields[DetailsFld[82, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_After_Time);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[83, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[15] += Convert.ToDouble(Fields[DetailsFld[83, 2]].Value);
-            Fields[DetailsFld[83, 4]].Value = TmpSumCalc[15].ToString("0.##");
-            if (Fields[DetailsFld[83, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[83, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[15] += Convert.ToDouble(Fields[DetailsFld[83, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[83, (int)FieldDL.Menifa]].Value = TmpSumCalc[15].ToString("0.##");
+            if (Fields[DetailsFld[83, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[83, 2]].Value = "";
+                Fields[DetailsFld[83, (int)FieldDL.Rdl]].Value = "";
             }
 
             #endregion All_Out
@@ -294,32 +294,32 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time_Not_InPay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[84, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[16] += Convert.ToDouble(Fields[DetailsFld[84, 2]].Value);
-            Fields[DetailsFld[84, 4]].Value = TmpSumCalc[16].ToString("0.##");
-            if (Fields[DetailsFld[84, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[84, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[16] += Convert.ToDouble(Fields[DetailsFld[84, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[84, (int)FieldDL.Menifa]].Value = TmpSumCalc[16].ToString("0.##");
+            if (Fields[DetailsFld[84, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[84, 2]].Value = "";
+                Fields[DetailsFld[84, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time_InPay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[85, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[17] += Convert.ToDouble(Fields[DetailsFld[85, 2]].Value);
-            Fields[DetailsFld[85, 4]].Value = TmpSumCalc[17].ToString("0.##");
-            if (Fields[DetailsFld[85, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[85, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[17] += Convert.ToDouble(Fields[DetailsFld[85, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[85, (int)FieldDL.Menifa]].Value = TmpSumCalc[17].ToString("0.##");
+            if (Fields[DetailsFld[85, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[85, 2]].Value = "";
+                Fields[DetailsFld[85, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_After_Time_Not_InPay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[86, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[18] += Convert.ToDouble(Fields[DetailsFld[86, 2]].Value);
-            Fields[DetailsFld[86, 4]].Value = TmpSumCalc[18].ToString("0.##");
-            if (Fields[DetailsFld[86, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[86, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[18] += Convert.ToDouble(Fields[DetailsFld[86, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[86, (int)FieldDL.Menifa]].Value = TmpSumCalc[18].ToString("0.##");
+            if (Fields[DetailsFld[86, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[86, 2]].Value = "";
+                Fields[DetailsFld[86, (int)FieldDL.Rdl]].Value = "";
             }
 
             #endregion All_In_Not_InOrOut_Times
@@ -328,117 +328,117 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Round_Forward);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[95, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[19] += Convert.ToDouble(Fields[DetailsFld[95, 2]].Value);
-            Fields[DetailsFld[95, 4]].Value = TmpSumCalc[19].ToString("0.##");
-            if (Fields[DetailsFld[95, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[95, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[19] += Convert.ToDouble(Fields[DetailsFld[95, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[95, (int)FieldDL.Menifa]].Value = TmpSumCalc[19].ToString("0.##");
+            if (Fields[DetailsFld[95, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[95, 2]].Value = "";
+                Fields[DetailsFld[95, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Round_Back);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[96, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[20] += Convert.ToDouble(Fields[DetailsFld[96, 2]].Value);
-            Fields[DetailsFld[96, 4]].Value = TmpSumCalc[20].ToString("0.##");
-            if (Fields[DetailsFld[96, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[96, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[20] += Convert.ToDouble(Fields[DetailsFld[96, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[96, (int)FieldDL.Menifa]].Value = TmpSumCalc[20].ToString("0.##");
+            if (Fields[DetailsFld[96, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[96, 2]].Value = "";
+                Fields[DetailsFld[96, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Penalty_Forward);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[97, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[21] += Convert.ToDouble(Fields[DetailsFld[97, 2]].Value);
-            Fields[DetailsFld[97, 4]].Value = TmpSumCalc[21].ToString("0.##");
-            if (Fields[DetailsFld[97, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[97, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[21] += Convert.ToDouble(Fields[DetailsFld[97, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[97, (int)FieldDL.Menifa]].Value = TmpSumCalc[21].ToString("0.##");
+            if (Fields[DetailsFld[97, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[97, 2]].Value = "";
+                Fields[DetailsFld[97, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_All_Round_Minutes_Add);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[98, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[22] += Convert.ToDouble(Fields[DetailsFld[98, 2]].Value);
-            Fields[DetailsFld[98, 4]].Value = TmpSumCalc[22].ToString("0.##");
-            if (Fields[DetailsFld[98, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[98, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[22] += Convert.ToDouble(Fields[DetailsFld[98, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[98, (int)FieldDL.Menifa]].Value = TmpSumCalc[22].ToString("0.##");
+            if (Fields[DetailsFld[98, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[98, 2]].Value = "";
+                Fields[DetailsFld[98, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_All_Round_Minutes_Reduce);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[99, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[23] += Convert.ToDouble(Fields[DetailsFld[99, 2]].Value);
-            Fields[DetailsFld[99, 4]].Value = TmpSumCalc[23].ToString("0.##");
-            if (Fields[DetailsFld[99, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[99, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[23] += Convert.ToDouble(Fields[DetailsFld[99, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[99, (int)FieldDL.Menifa]].Value = TmpSumCalc[23].ToString("0.##");
+            if (Fields[DetailsFld[99, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[99, 2]].Value = "";
+                Fields[DetailsFld[99, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_Round_Forward);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[100, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[24] += Convert.ToDouble(Fields[DetailsFld[100, 2]].Value);
-            Fields[DetailsFld[100, 4]].Value = TmpSumCalc[24].ToString("0.##");
-            if (Fields[DetailsFld[100, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[100, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[24] += Convert.ToDouble(Fields[DetailsFld[100, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[100, (int)FieldDL.Menifa]].Value = TmpSumCalc[24].ToString("0.##");
+            if (Fields[DetailsFld[100, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[100, 2]].Value = "";
+                Fields[DetailsFld[100, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_Round_Back);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[101, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[25] += Convert.ToDouble(Fields[DetailsFld[101, 2]].Value);
-            Fields[DetailsFld[101, 4]].Value = TmpSumCalc[25].ToString("0.##");
-            if (Fields[DetailsFld[101, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[101, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[25] += Convert.ToDouble(Fields[DetailsFld[101, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[101, (int)FieldDL.Menifa]].Value = TmpSumCalc[25].ToString("0.##");
+            if (Fields[DetailsFld[101, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[101, 2]].Value = "";
+                Fields[DetailsFld[101, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_Penalty_Back);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[102, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[26] += Convert.ToDouble(Fields[DetailsFld[102, 2]].Value);
-            Fields[DetailsFld[102, 4]].Value = TmpSumCalc[26].ToString("0.##");
-            if (Fields[DetailsFld[102, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[102, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[26] += Convert.ToDouble(Fields[DetailsFld[102, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[102, (int)FieldDL.Menifa]].Value = TmpSumCalc[26].ToString("0.##");
+            if (Fields[DetailsFld[102, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[102, 2]].Value = "";
+                Fields[DetailsFld[102, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_All_Round_Minutes_Add);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[103, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[27] += Convert.ToDouble(Fields[DetailsFld[103, 2]].Value);
-            Fields[DetailsFld[103, 4]].Value = TmpSumCalc[27].ToString("0.##");
-            if (Fields[DetailsFld[103, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[103, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[27] += Convert.ToDouble(Fields[DetailsFld[103, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[103, (int)FieldDL.Menifa]].Value = TmpSumCalc[27].ToString("0.##");
+            if (Fields[DetailsFld[103, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[103, 2]].Value = "";
+                Fields[DetailsFld[103, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Out_All_Round_Minutes_Reduce);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[104, 2]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[28] += Convert.ToDouble(Fields[DetailsFld[104, 2]].Value);
-            Fields[DetailsFld[104, 4]].Value = TmpSumCalc[28].ToString("0.##");
-            if (Fields[DetailsFld[104, 2]].Value.ToString() == "00.00")
+            Fields[DetailsFld[104, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[28] += Convert.ToDouble(Fields[DetailsFld[104, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[104, (int)FieldDL.Menifa]].Value = TmpSumCalc[28].ToString("0.##");
+            if (Fields[DetailsFld[104, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[104, 2]].Value = "";
+                Fields[DetailsFld[104, (int)FieldDL.Rdl]].Value = "";
             }
 
             #endregion RoundTimesIn&Out
 
             #region Customes
 
-            Fields[DetailsFld[129, 2]].Value = ClsCalc.Sum_All_Custome.Custome_1;
+            Fields[DetailsFld[129, (int)FieldDL.Rdl]].Value = ClsCalc.Sum_All_Custome.Custome_1;
             // Custome_1 must parse as an integer, or this conversion throws. The total is taken
             // before a zero value is blanked, because parsing the blank value would fail.
-            TmpSumCalc[30] += Convert.ToInt32(Fields[DetailsFld[129, 2]].Value.ToString());
-            if (Fields[DetailsFld[129, 2]].Value.ToString() == "0")
+            TmpSumCalc[30] += Convert.ToInt32(Fields[DetailsFld[129, (int)FieldDL.Rdl]].Value.ToString());
+            if (Fields[DetailsFld[129, (int)FieldDL.Rdl]].Value.ToString() == "0")
             {
-                Fields[DetailsFld[129, 2]].Value = "";
+                Fields[DetailsFld[129, (int)FieldDL.Rdl]].Value = "";
             }
-            Fields[DetailsFld[129, 4]].Value = TmpSumCalc[30];
+            Fields[DetailsFld[129, (int)FieldDL.Menifa]].Value = TmpSumCalc[30];
 
             #endregion Customes
 
@@ -447,14 +447,14 @@ namespace SyreRel.Reports.InOut_Traffic
             // These copy the employee detail fields into the report's detail rows. Rows 111 and
             // 112 both receive Emp_Detail_2, and rows 116 and 117 take Emp_Detail_7 and
             // Emp_Detail_6 in that order.
-            Fields[DetailsFld[110, 2]].Value = Fields["Emp_Detail_1"].Value;
-            Fields[DetailsFld[111, 2]].Value = Fields["Emp_Detail_2"].Value;
-            Fields[DetailsFld[112, 2]].Value = Fields["Emp_Detail_2"].Value;
-            Fields[DetailsFld[113, 2]].Value = Fields["Emp_Detail_3"].Value;
-            Fields[DetailsFld[114, 2]].Value = Fields["Emp_Detail_4"].Value;
-            Fields[DetailsFld[115, 2]].Value = Fields["Emp_Detail_5"].Value;
-            Fields[DetailsFld[116, 2]].Value = Fields["Emp_Detail_7"].Value;
-            Fields[DetailsFld[117, 2]].Value = Fields["Emp_Detail_6"].Value;
+            Fields[DetailsFld[110, (int)FieldDL.Rdl]].Value = Fields["Emp_Detail_1"].Value;
+            Fields[DetailsFld[111, (int)FieldDL.Rdl]].Value = Fields["Emp_Detail_2"].Value;
+            Fields[DetailsFld[112, (int)FieldDL.Rdl]].Value = Fields["Emp_Detail_2"].Value;
+            Fields[DetailsFld[113, (int)FieldDL.Rdl]].Value = Fields["Emp_Detail_3"].Value;
+            Fields[DetailsFld[114, (int)FieldDL.Rdl]].Value = Fields["Emp_Detail_4"].Value;
+            Fields[DetailsFld[115, (int)FieldDL.Rdl]].Value = Fields["Emp_Detail_5"].Value;
+            Fields[DetailsFld[116, (int)FieldDL.Rdl]].Value = Fields["Emp_Detail_7"].Value;
+            Fields[DetailsFld[117, (int)FieldDL.Rdl]].Value = Fields["Emp_Detail_6"].Value;
 
             #endregion Emp Details
 
@@ -497,8 +497,8 @@ namespace SyreRel.Reports.InOut_Traffic
                         // DetailsFld row 50 + n - 1 and TmpSumCalc slot 50 + n - 1, so event 1
                         // uses row and slot 50. With 20 slots, event numbers above 20 run past the
                         // rows that the total loop below writes.
-                        Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), 2]].Value = ts_1.TotalHours.ToString("0.##");
-                        TmpSumCalc[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1)] += Convert.ToDouble(Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), 2]].Value);
+                        Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), (int)FieldDL.Rdl]].Value = ts_1.TotalHours.ToString("0.##");
+                        TmpSumCalc[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1)] += Convert.ToDouble(Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), (int)FieldDL.Rdl]].Value);
                     }
                     else if (ShowEventInDay == true && ShowEventInDayHours == false)
                     {
@@ -506,7 +506,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         // 2 value rather than hours.
                         TmpSumCalcEvent[Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1)] += ClsCalc.Sum_All_Clac.TotalAllEvents[j, 2];
                         TmpSumCalc[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1)] += ClsCalc.Sum_All_Clac.TotalAllEvents[j, 2];
-                        Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), 2]].Value = ClsCalc.Sum_All_Clac.TotalAllEvents[j, 2].ToString("0.##");
+                        Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), (int)FieldDL.Rdl]].Value = ClsCalc.Sum_All_Clac.TotalAllEvents[j, 2].ToString("0.##");
                     }
                     else if (ShowEventInDay == false && ShowEventInDayHours == true)
                     {
@@ -514,14 +514,14 @@ namespace SyreRel.Reports.InOut_Traffic
                         // slot-50 total collects the rounded hours. Line 502 then joins the two
                         // totals as "hours - value".
                         TmpSumCalcEvent[Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1)] += ClsCalc.Sum_All_Clac.TotalAllEvents[j, 2];
-                        Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), 2]].Value = ts_1.TotalHours.ToString("0.##") + " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[j, 2].ToString("0.##"); ;
+                        Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), (int)FieldDL.Rdl]].Value = ts_1.TotalHours.ToString("0.##") + " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[j, 2].ToString("0.##"); ;
                         // Hours are rounded to two places before being added, as in the other
                         // blocks. For example, 45 minutes adds 0.75.
                         TmpSumCalc[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1)] += Convert.ToDouble(ts_1.TotalHours.ToString("0.##"));
                     }
-                    if (Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), 2]].Value.ToString() == "00.00")
+                    if (Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), (int)FieldDL.Rdl]].Value.ToString() == "00.00")
                     {
-                        Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), 2]].Value = "";
+                        Fields[DetailsFld[50 + Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[j, 0] - 1), (int)FieldDL.Rdl]].Value = "";
                     }
                 }
             }
@@ -538,27 +538,27 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     // With both flags false, the total is written with the default double format
                     // rather than "0.##". A slot that was never used prints as "0" and is blanked.
-                    Fields[DetailsFld[50 + i, 4]].Value = TmpSumCalc[50 + i].ToString();
-                    if (Fields[DetailsFld[50 + i, 4]].Value.ToString() == "00.00" || Fields[DetailsFld[50 + i, 4]].Value.ToString() == "0")
+                    Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value = TmpSumCalc[50 + i].ToString();
+                    if (Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value.ToString() == "00.00" || Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[50 + i, 4]].Value = "";
+                        Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value = "";
                     }
                 }
                 else if (ShowEventInDay == true && ShowEventInDayHours == false)
                 {
-                    Fields[DetailsFld[50 + i, 4]].Value = TmpSumCalc[50 + i].ToString("0.##");
-                    if (Fields[DetailsFld[50 + i, 4]].Value.ToString() == "00.00" || Fields[DetailsFld[50 + i, 4]].Value.ToString() == "0")
+                    Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value = TmpSumCalc[50 + i].ToString("0.##");
+                    if (Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value.ToString() == "00.00" || Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[50 + i, 4]].Value = "";
+                        Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value = "";
                     }
                 }
                 else if (ShowEventInDay == false && ShowEventInDayHours == true)
                 {
                     // A slot unused in both totals formats as "0 - 0" and is blanked.
-                    Fields[DetailsFld[50 + i, 4]].Value = TmpSumCalc[50 + i].ToString() + " - " + TmpSumCalcEvent[i].ToString("0.##");
-                    if (Fields[DetailsFld[50 + i, 4]].Value.ToString() == "0 - 0" || Fields[DetailsFld[50 + i, 4]].Value.ToString() == "0")
+                    Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value = TmpSumCalc[50 + i].ToString() + " - " + TmpSumCalcEvent[i].ToString("0.##");
+                    if (Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value.ToString() == "0 - 0" || Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[50 + i, 4]].Value = "";
+                        Fields[DetailsFld[50 + i, (int)FieldDL.Menifa]].Value = "";
                     }
                 }
             }

@@ -560,10 +560,10 @@ namespace SyreRel.Reports.InOut_Traffic
                     // DetailsFld, and a non-numeric remainder makes Convert.ToInt32 throw.
                     DetailsFld[Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Length) - 5)) - 1, 0] = "Detail_" + DReader["Num_Rec"].ToString().Trim();
                     // Slot 2 holds the name of the mid-total sum field for this column.
-                    DetailsFld[Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Length) - 5)) - 1, 2] = "Sum_Mid_Total_" + DReader["Num_Rec"].ToString().Trim();
+                    DetailsFld[Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Length) - 5)) - 1, (int)FieldDL.Rdl] = "Sum_Mid_Total_" + DReader["Num_Rec"].ToString().Trim();
                     // Slot 4 holds the name of the grand-total sum field for this column. Slots 1
                     // and 3 are not written by this method.
-                    DetailsFld[Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Length) - 5)) - 1, 4] = "Sum_All_" + DReader["Num_Rec"].ToString().Trim();
+                    DetailsFld[Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Length) - 5)) - 1, (int)FieldDL.Menifa] = "Sum_All_" + DReader["Num_Rec"].ToString().Trim();
                     // Records that this field number is shown. It is checked below before the
                     // field's sum slots are marked "NotInUse".
                     FieldsInUse.Add(Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(DReader["Field_Key"].ToString().Trim().Length) - 5)));
@@ -749,8 +749,8 @@ namespace SyreRel.Reports.InOut_Traffic
                 // first. A boxed Byte would never compare equal to a boxed Int32 in Contains.
                 if (!FieldsInUse.Contains(Convert.ToInt32(No_Col)))
                 {
-                    DetailsFld[No_Col - 1, 2] = "NotInUse";
-                    DetailsFld[No_Col - 1, 4] = "NotInUse";
+                    DetailsFld[No_Col - 1, (int)FieldDL.Rdl] = "NotInUse";
+                    DetailsFld[No_Col - 1, (int)FieldDL.Menifa] = "NotInUse";
                 }
             }
 

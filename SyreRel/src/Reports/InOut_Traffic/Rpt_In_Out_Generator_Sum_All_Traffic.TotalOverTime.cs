@@ -18,11 +18,11 @@ namespace SyreRel.Reports.InOut_Traffic
             // compared against the same set.
             string[] display_dot = null; char[] _char_dot = new char[] { '.' };
 
-            String[] _OverTime_Setting = { Fields[DetailsFld[40, 2]].Tag.ToString(), Fields[DetailsFld[41, 2]].Tag.ToString()
-                                         , Fields[DetailsFld[42, 2]].Tag.ToString(), Fields[DetailsFld[43, 2]].Tag.ToString() 
-                                         , Fields[DetailsFld[44, 2]].Tag.ToString(), Fields[DetailsFld[45, 2]].Tag.ToString() 
-                                         , Fields[DetailsFld[46, 2]].Tag.ToString(), Fields[DetailsFld[47, 2]].Tag.ToString() 
-                                         , Fields[DetailsFld[48, 2]].Tag.ToString(), Fields[DetailsFld[49, 2]].Tag.ToString() };
+            String[] _OverTime_Setting = { Fields[DetailsFld[40, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[41, (int)FieldDL.Rdl]].Tag.ToString()
+                                         , Fields[DetailsFld[42, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[43, (int)FieldDL.Rdl]].Tag.ToString() 
+                                         , Fields[DetailsFld[44, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[45, (int)FieldDL.Rdl]].Tag.ToString() 
+                                         , Fields[DetailsFld[46, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[47, (int)FieldDL.Rdl]].Tag.ToString() 
+                                         , Fields[DetailsFld[48, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[49, (int)FieldDL.Rdl]].Tag.ToString() };
             // This walks all ten slots of TotalAllOverTime. In each slot, [_i, 1] is the overtime
             // type key and [_i, 0] is the number of minutes. Keys are compared as strings, so a
             // key only matches a Tag with identical text.
@@ -38,18 +38,18 @@ namespace SyreRel.Reports.InOut_Traffic
                     // The "0.##" format rounds to at most two decimals and drops trailing zeros.
                     // For example, 100 minutes is 1.6666… hours and shows as "1.67"; 90 minutes
                     // shows as "1.5"; 0 minutes shows as "0".
-                    Fields[DetailsFld[40, 2]].Value = ts.TotalHours.ToString("0.##");
+                    Fields[DetailsFld[40, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
                     // The running total adds the rounded text just written, not the exact hours.
                     // That way the column-4 total always equals the sum of the figures printed
                     // above it. For example, three rows of 100 minutes add up to 5.01, not 5.
-                    TmpSumCalc[40] += Convert.ToDouble(Fields[DetailsFld[40, 2]].Value);
+                    TmpSumCalc[40] += Convert.ToDouble(Fields[DetailsFld[40, (int)FieldDL.Rdl]].Value);
                     // Column 4 holds the running total for this overtime type across every record
                     // processed so far. It is rewritten on every match, so it always shows the
                     // latest sum.
-                    Fields[DetailsFld[40, 4]].Value = TmpSumCalc[40].ToString("0.##");
-                    if (Fields[DetailsFld[40, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[40, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[40, (int)FieldDL.Menifa]].Value = TmpSumCalc[40].ToString("0.##");
+                    if (Fields[DetailsFld[40, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[40, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[40, 2]].Value = "-";
+                        Fields[DetailsFld[40, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[1].ToString())
@@ -59,12 +59,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     // dash a zero.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[41, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[41] += Convert.ToDouble(Fields[DetailsFld[41, 2]].Value);
-                    Fields[DetailsFld[41, 4]].Value = TmpSumCalc[41].ToString("0.##");
-                    if (Fields[DetailsFld[41, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[41, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[41, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[41] += Convert.ToDouble(Fields[DetailsFld[41, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[41, (int)FieldDL.Menifa]].Value = TmpSumCalc[41].ToString("0.##");
+                    if (Fields[DetailsFld[41, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[41, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[41, 2]].Value = "-";
+                        Fields[DetailsFld[41, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[2].ToString())
@@ -72,12 +72,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     // This branch follows the same decimal steps and targets field row 42.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[42, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[42] += Convert.ToDouble(Fields[DetailsFld[42, 2]].Value);
-                    Fields[DetailsFld[42, 4]].Value = TmpSumCalc[42].ToString("0.##");
-                    if (Fields[DetailsFld[42, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[42, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[42, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[42] += Convert.ToDouble(Fields[DetailsFld[42, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[42, (int)FieldDL.Menifa]].Value = TmpSumCalc[42].ToString("0.##");
+                    if (Fields[DetailsFld[42, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[42, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[42, 2]].Value = "-";
+                        Fields[DetailsFld[42, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[3].ToString())
@@ -85,12 +85,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     // This branch follows the same decimal steps and targets field row 43.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[43, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[43] += Convert.ToDouble(Fields[DetailsFld[43, 2]].Value);
-                    Fields[DetailsFld[43, 4]].Value = TmpSumCalc[43].ToString("0.##");
-                    if (Fields[DetailsFld[43, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[43, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[43, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[43] += Convert.ToDouble(Fields[DetailsFld[43, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[43, (int)FieldDL.Menifa]].Value = TmpSumCalc[43].ToString("0.##");
+                    if (Fields[DetailsFld[43, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[43, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[43, 2]].Value = "-";
+                        Fields[DetailsFld[43, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[4].ToString())
@@ -98,12 +98,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     // This branch follows the same decimal steps and targets field row 44.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[44, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[44] += Convert.ToDouble(Fields[DetailsFld[44, 2]].Value);
-                    Fields[DetailsFld[44, 4]].Value = TmpSumCalc[44].ToString("0.##");
-                    if (Fields[DetailsFld[44, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[44, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[44, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[44] += Convert.ToDouble(Fields[DetailsFld[44, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[44, (int)FieldDL.Menifa]].Value = TmpSumCalc[44].ToString("0.##");
+                    if (Fields[DetailsFld[44, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[44, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[44, 2]].Value = "-";
+                        Fields[DetailsFld[44, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[5].ToString())
@@ -111,12 +111,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     // This branch follows the same decimal steps and targets field row 45.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[45, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[45] += Convert.ToDouble(Fields[DetailsFld[45, 2]].Value);
-                    Fields[DetailsFld[45, 4]].Value = TmpSumCalc[45].ToString("0.##");
-                    if (Fields[DetailsFld[45, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[45, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[45, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[45] += Convert.ToDouble(Fields[DetailsFld[45, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[45, (int)FieldDL.Menifa]].Value = TmpSumCalc[45].ToString("0.##");
+                    if (Fields[DetailsFld[45, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[45, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[45, 2]].Value = "-";
+                        Fields[DetailsFld[45, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[6].ToString())
@@ -124,12 +124,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     // This branch follows the same decimal steps and targets field row 46.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[46, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[46] += Convert.ToDouble(Fields[DetailsFld[46, 2]].Value);
-                    Fields[DetailsFld[46, 4]].Value = TmpSumCalc[46].ToString("0.##");
-                    if (Fields[DetailsFld[46, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[46, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[46, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[46] += Convert.ToDouble(Fields[DetailsFld[46, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[46, (int)FieldDL.Menifa]].Value = TmpSumCalc[46].ToString("0.##");
+                    if (Fields[DetailsFld[46, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[46, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[46, 2]].Value = "-";
+                        Fields[DetailsFld[46, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[7].ToString())
@@ -138,12 +138,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[47, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[47] += Convert.ToDouble(Fields[DetailsFld[47, 2]].Value);
-                    Fields[DetailsFld[47, 4]].Value = TmpSumCalc[47].ToString("0.##");
-                    if (Fields[DetailsFld[47, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[47, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[47, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[47] += Convert.ToDouble(Fields[DetailsFld[47, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[47, (int)FieldDL.Menifa]].Value = TmpSumCalc[47].ToString("0.##");
+                    if (Fields[DetailsFld[47, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[47, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[47, 2]].Value = "-";
+                        Fields[DetailsFld[47, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[8].ToString())
@@ -151,12 +151,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     // This branch follows the same decimal steps and targets field row 48.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[48, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[48] += Convert.ToDouble(Fields[DetailsFld[48, 2]].Value);
-                    Fields[DetailsFld[48, 4]].Value = TmpSumCalc[48].ToString("0.##");
-                    if (Fields[DetailsFld[48, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[48, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[48, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[48] += Convert.ToDouble(Fields[DetailsFld[48, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[48, (int)FieldDL.Menifa]].Value = TmpSumCalc[48].ToString("0.##");
+                    if (Fields[DetailsFld[48, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[48, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[48, 2]].Value = "-";
+                        Fields[DetailsFld[48, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[9].ToString())
@@ -165,12 +165,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     // last configured overtime type.
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0]);
                     display_dot = ts.TotalHours.ToString().Split(_char_dot, 2);
-                    Fields[DetailsFld[49, 2]].Value = ts.TotalHours.ToString("0.##");
-                    TmpSumCalc[49] += Convert.ToDouble(Fields[DetailsFld[49, 2]].Value);
-                    Fields[DetailsFld[49, 4]].Value = TmpSumCalc[49].ToString("0.##");
-                    if (Fields[DetailsFld[49, 2]].Value.ToString() == "00.00" || Fields[DetailsFld[49, 2]].Value.ToString() == "0")
+                    Fields[DetailsFld[49, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+                    TmpSumCalc[49] += Convert.ToDouble(Fields[DetailsFld[49, (int)FieldDL.Rdl]].Value);
+                    Fields[DetailsFld[49, (int)FieldDL.Menifa]].Value = TmpSumCalc[49].ToString("0.##");
+                    if (Fields[DetailsFld[49, (int)FieldDL.Rdl]].Value.ToString() == "00.00" || Fields[DetailsFld[49, (int)FieldDL.Rdl]].Value.ToString() == "0")
                     {
-                        Fields[DetailsFld[49, 2]].Value = "-";
+                        Fields[DetailsFld[49, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
             }
@@ -185,11 +185,11 @@ namespace SyreRel.Reports.InOut_Traffic
             // that the value is shown as hours:minutes and the total is accumulated in minutes.
             string[] display_time = null; char[] _char_div = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
-            String[] _OverTime_Setting = { Fields[DetailsFld[40, 2]].Tag.ToString(), Fields[DetailsFld[41, 2]].Tag.ToString()
-                                         , Fields[DetailsFld[42, 2]].Tag.ToString(), Fields[DetailsFld[43, 2]].Tag.ToString() 
-                                         , Fields[DetailsFld[44, 2]].Tag.ToString(), Fields[DetailsFld[45, 2]].Tag.ToString() 
-                                         , Fields[DetailsFld[46, 2]].Tag.ToString(), Fields[DetailsFld[47, 2]].Tag.ToString() 
-                                         , Fields[DetailsFld[48, 2]].Tag.ToString(), Fields[DetailsFld[49, 2]].Tag.ToString() };
+            String[] _OverTime_Setting = { Fields[DetailsFld[40, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[41, (int)FieldDL.Rdl]].Tag.ToString()
+                                         , Fields[DetailsFld[42, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[43, (int)FieldDL.Rdl]].Tag.ToString() 
+                                         , Fields[DetailsFld[44, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[45, (int)FieldDL.Rdl]].Tag.ToString() 
+                                         , Fields[DetailsFld[46, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[47, (int)FieldDL.Rdl]].Tag.ToString() 
+                                         , Fields[DetailsFld[48, (int)FieldDL.Rdl]].Tag.ToString(), Fields[DetailsFld[49, (int)FieldDL.Rdl]].Tag.ToString() };
             // The matching rules are the same as in the decimal version. The first Tag equal to
             // the slot's key takes the value, and slots with no matching Tag are left out.
             for (byte _i = 0; _i < 10; _i++)
@@ -213,17 +213,17 @@ namespace SyreRel.Reports.InOut_Traffic
                     // ToString("00") pads single-digit hours to two digits but does not cut longer
                     // ones, so 125 hours prints as "125:mm". TimeSpan.Minutes is always the 0–59
                     // remainder after whole hours, which is why it pairs with the whole-hour part.
-                    Fields[DetailsFld[40, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[40, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     // The same whole-hour split is applied to this employee's own minutes for
                     // column 2. For example, 59 minutes is 0.983 hours, which gives "00:59".
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[40, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    Fields[DetailsFld[40, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
                     // Zero minutes formats as exactly "00:00" and is shown as a dash. The total
                     // was already updated from the numeric minutes, so the dash does not affect
                     // it.
-                    if (Fields[DetailsFld[40, 2]].Value.ToString() == "00:00")
+                    if (Fields[DetailsFld[40, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[40, 2]].Value = "-";
+                        Fields[DetailsFld[40, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[1].ToString())
@@ -235,12 +235,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[41] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[41]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[41, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[41, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[41, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[41, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[41, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[41, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[41, 2]].Value = "-";
+                        Fields[DetailsFld[41, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[2].ToString())
@@ -250,12 +250,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[42] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[42]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[42, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[42, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[42, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[42, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[42, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[42, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[42, 2]].Value = "-";
+                        Fields[DetailsFld[42, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[3].ToString())
@@ -265,12 +265,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[43] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[43]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[43, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[43, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[43, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[43, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[43, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[43, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[43, 2]].Value = "-";
+                        Fields[DetailsFld[43, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[4].ToString())
@@ -280,12 +280,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[44] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[44]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[44, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[44, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[44, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[44, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[44, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[44, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[44, 2]].Value = "-";
+                        Fields[DetailsFld[44, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[5].ToString())
@@ -295,12 +295,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[45] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[45]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[45, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[45, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[45, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[45, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[45, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[45, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[45, 2]].Value = "-";
+                        Fields[DetailsFld[45, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[6].ToString())
@@ -310,12 +310,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[46] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[46]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[46, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[46, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[46, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[46, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[46, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[46, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[46, 2]].Value = "-";
+                        Fields[DetailsFld[46, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[7].ToString())
@@ -325,12 +325,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[47] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[47]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[47, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[47, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[47, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[47, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[47, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[47, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[47, 2]].Value = "-";
+                        Fields[DetailsFld[47, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[8].ToString())
@@ -340,12 +340,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[48] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[48]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[48, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[48, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[48, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[48, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[48, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[48, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[48, 2]].Value = "-";
+                        Fields[DetailsFld[48, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
                 else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 1].ToString() == _OverTime_Setting[9].ToString())
@@ -356,12 +356,12 @@ namespace SyreRel.Reports.InOut_Traffic
                     TmpSumCalc[49] += ClsCalc.Sum_All_Clac.TotalAllOverTime[_i, 0];
                     ts_1 = TimeSpan.FromMinutes(TmpSumCalc[49]);
                     display_time = ts_1.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[49, 4]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
+                    Fields[DetailsFld[49, (int)FieldDL.Menifa]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts_1.Minutes.ToString("00");
                     display_time = ts.TotalHours.ToString().Split(_char_div, 2);
-                    Fields[DetailsFld[49, 2]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
-                    if (Fields[DetailsFld[49, 2]].Value.ToString() == "00:00")
+                    Fields[DetailsFld[49, (int)FieldDL.Rdl]].Value = (Convert.ToInt32(display_time[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
+                    if (Fields[DetailsFld[49, (int)FieldDL.Rdl]].Value.ToString() == "00:00")
                     {
-                        Fields[DetailsFld[49, 2]].Value = "-";
+                        Fields[DetailsFld[49, (int)FieldDL.Rdl]].Value = "-";
                     }
                 }
             }

@@ -175,9 +175,9 @@ namespace SyreRel.Reports.InOut_Traffic
 				this.Fields.Add("Detail_" + Convert.ToString(x + 1));
 				DetailsFld[x, 1] = "Desc_Detail_" + Convert.ToString(x + 1);
 				this.Fields.Add("Desc_Detail_" + Convert.ToString(x + 1));
-				DetailsFld[x, 2] = "Sum_Mid_Total_" + Convert.ToString(x + 1);
+				DetailsFld[x, (int)FieldDL.Rdl] = "Sum_Mid_Total_" + Convert.ToString(x + 1);
 				this.Fields.Add("Sum_Mid_Total_" + Convert.ToString(x + 1));
-				DetailsFld[x, 4] = "Sum_All_" + Convert.ToString(x + 1);
+				DetailsFld[x, (int)FieldDL.Menifa] = "Sum_All_" + Convert.ToString(x + 1);
 				this.Fields.Add("Sum_All_" + Convert.ToString(x + 1));
 			}
 			this.Fields.Add("NotInUse");

@@ -401,7 +401,7 @@ namespace SyreRel.Reports.InOut_Traffic
             {
               // A dash is the placeholder for an empty value everywhere in this report, which
               // keeps cleared fields consistent with the overtime columns.
-              Fields[DetailsFld[i, 2]].Value = "-";
+              Fields[DetailsFld[i, (int)FieldDL.Rdl]].Value = "-";
             }
         }
 

@@ -38,53 +38,53 @@ namespace SyreRel.Reports.InOut_Traffic
 						// example from a fixed-width char key, so that string comparisons against
 						// the tag still match.
 						this.Fields[this.DetailsFld[40,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[40,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[40,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[40,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[40,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 1 :
 						this.Fields[this.DetailsFld[41,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[41,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[41,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[41,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[41,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 2 :
 						this.Fields[this.DetailsFld[42,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[42,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[42,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[42,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[42,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 3 :
 						this.Fields[this.DetailsFld[43,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[43,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[43,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[43,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[43,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 4 :
 						this.Fields[this.DetailsFld[44,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[44,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[44,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[44,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[44,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 5 :
 						this.Fields[this.DetailsFld[45,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[45,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[45,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[45,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[45,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 6 :
 						this.Fields[this.DetailsFld[46,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[46,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[46,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[46,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[46,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 7 :
 						this.Fields[this.DetailsFld[47,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[47,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[47,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[47,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[47,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 8 :
 						this.Fields[this.DetailsFld[48,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[48,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[48,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[48,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[48,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 					case 9 :
 						this.Fields[this.DetailsFld[49,0]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[49,4]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[49,2]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[49,(int)FieldDL.Menifa]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[49,(int)FieldDL.Rdl]].Tag =  Dr_ConStatus["GroupPay_Id"].ToString().Trim();
 						break;
 				}
 				wCount++;
@@ -115,122 +115,122 @@ namespace SyreRel.Reports.InOut_Traffic
 						// DBNull ToString conversion.
 						this.Fields[this.DetailsFld[50,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[50,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[50,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[50,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[50,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[50,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 1 :
 						this.Fields[this.DetailsFld[51,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[51,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[51,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[51,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[51,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[51,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 2 :
 						this.Fields[this.DetailsFld[52,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[52,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[52,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[52,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[52,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[52,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 3 :
 						this.Fields[this.DetailsFld[53,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[53,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[53,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[53,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[53,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[53,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 4 :
 						this.Fields[this.DetailsFld[54,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[54,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[54,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[54,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[54,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[54,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 5 :
 						this.Fields[this.DetailsFld[55,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[55,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[55,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[55,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[55,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[55,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 6 :
 						this.Fields[this.DetailsFld[56,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[56,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[56,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[56,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[56,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[56,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 7 :
 						this.Fields[this.DetailsFld[57,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[57,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[57,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[57,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[57,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[57,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 8 :
 						this.Fields[this.DetailsFld[58,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[58,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[58,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[58,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[58,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[58,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 9 :
 						this.Fields[this.DetailsFld[59,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[59,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[59,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[59,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[59,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[59,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 10 :
 						this.Fields[this.DetailsFld[60,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[60,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[60,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[60,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[60,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[60,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 11 :
 						this.Fields[this.DetailsFld[61,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[61,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[61,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[61,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[61,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[61,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 12 :
 						this.Fields[this.DetailsFld[62,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[62,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[62,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[62,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[62,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[62,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 13 :
 						this.Fields[this.DetailsFld[63,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[63,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[63,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[63,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[63,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[63,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 14 :
 						this.Fields[this.DetailsFld[64,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[64,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[64,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[64,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[64,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[64,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 15 :
 						this.Fields[this.DetailsFld[65,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[65,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[65,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[65,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[65,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[65,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 16 :
 						this.Fields[this.DetailsFld[66,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[66,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[66,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[66,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[66,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[66,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 17 :
 						this.Fields[this.DetailsFld[67,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[67,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[67,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[67,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[67,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[67,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 18 :
 						this.Fields[this.DetailsFld[68,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[68,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[68,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[68,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[68,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[68,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 					case 19 :
 						this.Fields[this.DetailsFld[69,1]].Value = Dr_Data["Name"].ToString().Trim();
 						this.Fields[this.DetailsFld[69,0]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[69,4]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
-						this.Fields[this.DetailsFld[69,2]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[69,(int)FieldDL.Menifa]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
+						this.Fields[this.DetailsFld[69,(int)FieldDL.Rdl]].Tag   = Dr_Data["Pay_Id"].ToString().Trim();
 						break;
 
 				}

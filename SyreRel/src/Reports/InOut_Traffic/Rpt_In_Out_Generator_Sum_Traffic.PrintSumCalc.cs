@@ -463,7 +463,7 @@ namespace SyreRel.Reports.InOut_Traffic
 						// In minutes mode the total gets the minutes converted to a whole number,
 						// so any fractional minutes are dropped from the running sum.
 						TmpSumCalc[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1)] +=  Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,1]);
-						Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),2]].Value =   Convert.ToInt32(SplitHours[0]).ToString("00") +":"+ts_1.Minutes.ToString("00");
+						Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),(int)FieldDL.Rdl]].Value =   Convert.ToInt32(SplitHours[0]).ToString("00") +":"+ts_1.Minutes.ToString("00");
 					}
 					else if(ShowEventInDay==true & ShowEventInDayHours==false) 
 					{
@@ -471,7 +471,7 @@ namespace SyreRel.Reports.InOut_Traffic
 						// The mode has to stay fixed for the whole report, or minutes and days
 						// would mix in one total.
 						TmpSumCalc[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1)] +=ClsCalc.Sum_All_Clac.TotalAllEvents[z,2];
-						Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),2]].Value =   ClsCalc.Sum_All_Clac.TotalAllEvents[z,2].ToString("0.##");
+						Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),(int)FieldDL.Rdl]].Value =   ClsCalc.Sum_All_Clac.TotalAllEvents[z,2].ToString("0.##");
 					}
 					else if(ShowEventInDay==false & ShowEventInDayHours==true)
 					{  
@@ -482,13 +482,13 @@ namespace SyreRel.Reports.InOut_Traffic
 						TmpSumCalc[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1)] +=  ClsCalc.Sum_All_Clac.TotalAllEvents[z,1];
 						// The combined text puts hours:minutes, then " - ", then days with at most
 						// two decimals. For example, 90 minutes and 1.5 days gives "01:30 - 1.5".
-						Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),2]].Value =   Convert.ToInt32(SplitHours[0]).ToString("00") +":"+ts_1.Minutes.ToString("00") + " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[z,2].ToString("0.##");
+						Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),(int)FieldDL.Rdl]].Value =   Convert.ToInt32(SplitHours[0]).ToString("00") +":"+ts_1.Minutes.ToString("00") + " - " + ClsCalc.Sum_All_Clac.TotalAllEvents[z,2].ToString("0.##");
 					}
 
 					// Only the exact text "00:00" is blanked here. A days value of "0" or a
 					// combined "00:00 - 0" stays as written for the employee cell.
-					if(Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),2]].Value.ToString() == "00:00")
-						Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),2]].Value="";
+					if(Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),(int)FieldDL.Rdl]].Value.ToString() == "00:00")
+						Fields[DetailsFld[50+Convert.ToInt32(ClsCalc.Sum_All_Clac.TotalAllEvents[z,0]-1),(int)FieldDL.Rdl]].Value="";
 				}
 			}
 
@@ -500,28 +500,28 @@ namespace SyreRel.Reports.InOut_Traffic
 				SplitHours = ts_1.TotalHours.ToString().Split(SpiltChar,2);
 				if(ShowEventInDay==false & ShowEventInDayHours==false)
 				{
-					Fields[DetailsFld[50+i,4]].Value =   Convert.ToInt32(SplitHours[0]).ToString("00") +":"+ts_1.Minutes.ToString("00");
+					Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value =   Convert.ToInt32(SplitHours[0]).ToString("00") +":"+ts_1.Minutes.ToString("00");
 					// Both "00:00" and "0" count as empty for the grand total cell.
-					if(Fields[DetailsFld[50+i,4]].Value.ToString() == "00:00" | Fields[DetailsFld[50+i,4]].Value.ToString() == "0")
-						Fields[DetailsFld[50+i,4]].Value="";
+					if(Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value.ToString() == "00:00" | Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value.ToString() == "0")
+						Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value="";
 				}
 				else if(ShowEventInDay==true & ShowEventInDayHours==false)
 				{
 					// The days total uses "0.##", so a zero total becomes "0" and is then blanked
 					// by the next check.
-					Fields[DetailsFld[50+i,4]].Value =   TmpSumCalc[50+i].ToString("0.##");
-					if(Fields[DetailsFld[50+i,4]].Value.ToString() == "00:00" | Fields[DetailsFld[50+i,4]].Value.ToString() == "0")
-						Fields[DetailsFld[50+i,4]].Value="";
+					Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value =   TmpSumCalc[50+i].ToString("0.##");
+					if(Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value.ToString() == "00:00" | Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value.ToString() == "0")
+						Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value="";
 				}
 				else if(ShowEventInDay==false & ShowEventInDayHours==true)
 				{
 					// The hours part comes from TmpSumCalc and the days part from TmpSumCalcEvent,
 					// both for the same event index i.
-					Fields[DetailsFld[50+i,4]].Value =   Convert.ToInt32(SplitHours[0]).ToString("00")+":"+ts_1.Minutes.ToString("00") + " - " + TmpSumCalcEvent[i].ToString("0.##");
+					Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value =   Convert.ToInt32(SplitHours[0]).ToString("00")+":"+ts_1.Minutes.ToString("00") + " - " + TmpSumCalcEvent[i].ToString("0.##");
 					// A combined total is blanked only when both parts are zero, giving the exact
 					// text "00:00 - 0".
-					if(Fields[DetailsFld[50+i,4]].Value.ToString() == "00:00 - 0" | Fields[DetailsFld[50+i,4]].Value.ToString() == "0")
-						Fields[DetailsFld[50+i,4]].Value="";
+					if(Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value.ToString() == "00:00 - 0" | Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value.ToString() == "0")
+						Fields[DetailsFld[50+i,(int)FieldDL.Menifa]].Value="";
 				}
 			}
 

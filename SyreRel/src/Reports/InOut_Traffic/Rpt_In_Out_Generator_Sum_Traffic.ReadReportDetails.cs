@@ -590,8 +590,8 @@ namespace SyreRel.Reports.InOut_Traffic
                     // characters or fewer, or a non-numeric suffix, throws. An n outside
                     // DetailsFld's first dimension throws as well.
                     DetailsFld[System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Substring(5, System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Length - 5))) - 1, 0] = "Detail_" + RecordReader["Num_Rec"].ToString().Trim();
-                    DetailsFld[System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Substring(5, System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Length - 5))) - 1, 2] = "Sum_Mid_Total_" + RecordReader["Num_Rec"].ToString().Trim();
-                    DetailsFld[System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Substring(5, System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Length - 5))) - 1, 4] = "Sum_All_" + RecordReader["Num_Rec"].ToString().Trim();
+                    DetailsFld[System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Substring(5, System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Length - 5))) - 1, (int)FieldDL.Rdl] = "Sum_Mid_Total_" + RecordReader["Num_Rec"].ToString().Trim();
+                    DetailsFld[System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Substring(5, System.Convert.ToInt32(RecordReader["Field_Key"].ToString().Trim().Length - 5))) - 1, (int)FieldDL.Menifa] = "Sum_All_" + RecordReader["Num_Rec"].ToString().Trim();
                     // Records the same n, so the later loop does not overwrite this row with
                     // "NotInUse". Duplicate keys add duplicate entries; the last row read wins in
                     // DetailsFld.
@@ -817,8 +817,8 @@ namespace SyreRel.Reports.InOut_Traffic
                 // and Contains compares with Equals, so the argument must be an int too.
                 if (!(FieldsReadList.Contains(System.Convert.ToInt32(k))))
                 {
-                    DetailsFld[k - 1, 2] = "NotInUse";
-                    DetailsFld[k - 1, 4] = "NotInUse";
+                    DetailsFld[k - 1, (int)FieldDL.Rdl] = "NotInUse";
+                    DetailsFld[k - 1, (int)FieldDL.Menifa] = "NotInUse";
                 }
             }
 

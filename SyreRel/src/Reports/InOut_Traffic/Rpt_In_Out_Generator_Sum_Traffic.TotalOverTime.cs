@@ -19,16 +19,16 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void Get_Total_OverTime_Decimal() 
 		{
 			String[] TxtTmp = {
-								  this.Fields[DetailsFld[40,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[41,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[42,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[43,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[44,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[45,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[46,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[47,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[48,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[49,2]].Tag.ToString()
+								  this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Tag.ToString()
 							  };
 			
 			// The loop always reads rows 0 through 9 of TotalAllOverTime, so that array needs at
@@ -45,119 +45,119 @@ namespace SyreRel.Reports.InOut_Traffic
 					// Column 0 holds minutes. ts is a class field shared with Get_Total_OverTime,
 					// so its value after this call is whatever the last matched row set.
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[40,2]].Value = ts.TotalHours.ToString("0.##");
+					this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
 					// The running total adds back the rounded text just displayed, not the raw
 					// minutes. For example, 50 minutes shows as "0.83" and adds 0.83, so three
 					// such records total 2.49 rather than 2.5. This line must run before the dash
 					// substitution below, because "-" cannot be parsed as a number.
-					TmpSumCalc[40] = TmpSumCalc[40] + Convert.ToDouble(this.Fields[DetailsFld[40,2]].Value);
-					this.Fields[DetailsFld[40,4]].Value = TmpSumCalc[40].ToString("0.##");
+					TmpSumCalc[40] = TmpSumCalc[40] + Convert.ToDouble(this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[40,(int)FieldDL.Menifa]].Value = TmpSumCalc[40].ToString("0.##");
 
 					// Only the per-record value becomes a dash. The column-4 total keeps its
 					// number even when it is zero. The value has already been counted in the total
 					// before it is replaced.
-					if (this.Fields[DetailsFld[40,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[40,2]].Value.ToString() == "0") 
+					if (this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[40,2]].Value = "-";
+						this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[1].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[41,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[41] = TmpSumCalc[41] + Convert.ToDouble(this.Fields[DetailsFld[41,2]].Value);
-					this.Fields[DetailsFld[41,4]].Value = TmpSumCalc[41].ToString("0.##");
-					if (this.Fields[DetailsFld[41,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[41,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[41] = TmpSumCalc[41] + Convert.ToDouble(this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[41,(int)FieldDL.Menifa]].Value = TmpSumCalc[41].ToString("0.##");
+					if (this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[41,2]].Value = "-";
+						this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[2].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[42,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[42] = TmpSumCalc[42] + Convert.ToDouble(this.Fields[DetailsFld[42,2]].Value);
-					this.Fields[DetailsFld[42,4]].Value = TmpSumCalc[42].ToString("0.##");
-					if (this.Fields[DetailsFld[42,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[42,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[42] = TmpSumCalc[42] + Convert.ToDouble(this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[42,(int)FieldDL.Menifa]].Value = TmpSumCalc[42].ToString("0.##");
+					if (this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[42,2]].Value = "-";
+						this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[3].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[43,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[43] = TmpSumCalc[43] + Convert.ToDouble(this.Fields[DetailsFld[43,2]].Value);
-					this.Fields[DetailsFld[43,4]].Value = TmpSumCalc[43].ToString("0.##");
-					if (this.Fields[DetailsFld[43,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[43,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[43] = TmpSumCalc[43] + Convert.ToDouble(this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[43,(int)FieldDL.Menifa]].Value = TmpSumCalc[43].ToString("0.##");
+					if (this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[43,2]].Value = "-";
+						this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[4].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[44,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[44] = TmpSumCalc[44] + Convert.ToDouble(this.Fields[DetailsFld[44,2]].Value);
-					this.Fields[DetailsFld[44,4]].Value = TmpSumCalc[44].ToString("0.##");
-					if (this.Fields[DetailsFld[44,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[44,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[44] = TmpSumCalc[44] + Convert.ToDouble(this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[44,(int)FieldDL.Menifa]].Value = TmpSumCalc[44].ToString("0.##");
+					if (this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[44,2]].Value = "-";
+						this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[5].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[45,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[45] = TmpSumCalc[45] + Convert.ToDouble(this.Fields[DetailsFld[45,2]].Value);
-					this.Fields[DetailsFld[45,4]].Value = TmpSumCalc[45].ToString("0.##");
-					if (this.Fields[DetailsFld[45,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[45,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[45] = TmpSumCalc[45] + Convert.ToDouble(this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[45,(int)FieldDL.Menifa]].Value = TmpSumCalc[45].ToString("0.##");
+					if (this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[45,2]].Value = "-";
+						this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[6].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[46,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[46] = TmpSumCalc[46] + Convert.ToDouble(this.Fields[DetailsFld[46,2]].Value);
-					this.Fields[DetailsFld[46,4]].Value = TmpSumCalc[46].ToString("0.##");
-					if (this.Fields[DetailsFld[46,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[46,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[46] = TmpSumCalc[46] + Convert.ToDouble(this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[46,(int)FieldDL.Menifa]].Value = TmpSumCalc[46].ToString("0.##");
+					if (this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[46,2]].Value = "-";
+						this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[7].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[47,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[47] = TmpSumCalc[47] + Convert.ToDouble(this.Fields[DetailsFld[47,2]].Value);
-					this.Fields[DetailsFld[47,4]].Value = TmpSumCalc[47].ToString("0.##");
-					if (this.Fields[DetailsFld[47,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[47,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[47] = TmpSumCalc[47] + Convert.ToDouble(this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[47,(int)FieldDL.Menifa]].Value = TmpSumCalc[47].ToString("0.##");
+					if (this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[47,2]].Value = "-";
+						this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[8].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[48,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[48] = TmpSumCalc[48] + Convert.ToDouble(this.Fields[DetailsFld[48,2]].Value);
-					this.Fields[DetailsFld[48,4]].Value = TmpSumCalc[48].ToString("0.##");
-					if (this.Fields[DetailsFld[48,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[48,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[48] = TmpSumCalc[48] + Convert.ToDouble(this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[48,(int)FieldDL.Menifa]].Value = TmpSumCalc[48].ToString("0.##");
+					if (this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[48,2]].Value = "-";
+						this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[9].ToString()) 
 				{
 					ts = System.TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0]));
-					this.Fields[DetailsFld[49,2]].Value = ts.TotalHours.ToString("0.##");
-					TmpSumCalc[49] = TmpSumCalc[49] + Convert.ToDouble(this.Fields[DetailsFld[49,2]].Value);
-					this.Fields[DetailsFld[49,4]].Value = TmpSumCalc[49].ToString("0.##");
-					if (this.Fields[DetailsFld[49,2]].Value.ToString() == "00.00" || this.Fields[DetailsFld[49,2]].Value.ToString() == "0") 
+					this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+					TmpSumCalc[49] = TmpSumCalc[49] + Convert.ToDouble(this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Value);
+					this.Fields[DetailsFld[49,(int)FieldDL.Menifa]].Value = TmpSumCalc[49].ToString("0.##");
+					if (this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Value.ToString() == "00.00" || this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Value.ToString() == "0") 
 					{
-						this.Fields[DetailsFld[49,2]].Value = "-";
+						this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Value = "-";
 					}
 				}
 			}   
@@ -178,16 +178,16 @@ namespace SyreRel.Reports.InOut_Traffic
 			// Tags are read once per call. A field whose Tag is null would throw here, before any
 			// row is processed.
 			String[] TxtTmp = {
-								  this.Fields[DetailsFld[40,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[41,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[42,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[43,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[44,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[45,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[46,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[47,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[48,2]].Tag.ToString(),
-								  this.Fields[DetailsFld[49,2]].Tag.ToString()
+								  this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Tag.ToString(),
+								  this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Tag.ToString()
 							  };
 			
 			for (int row = 0;row <= 9;row++) 
@@ -211,17 +211,17 @@ namespace SyreRel.Reports.InOut_Traffic
 					// Minutes is the 0–59 remainder, so 135 minutes gives "02:15". Any fractional
 					// minute is dropped, not rounded. The "00" format pads to two digits but does
 					// not cap, so 100 hours shows as "100:mm".
-					this.Fields[DetailsFld[40,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[40,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					// The per-record value is formatted the same way as the total, but from this
 					// row's minutes alone.
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[40,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
 					// A record with less than one whole minute also formats as "00:00" and shows
 					// as a dash, even though its seconds still count toward the total.
-					if (this.Fields[DetailsFld[40,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[40,2]].Value = "-";
+						this.Fields[DetailsFld[40,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[1].ToString()) 
@@ -230,13 +230,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[41] = TmpSumCalc[41] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[41]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[41,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[41,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[41,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[41,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[41,2]].Value = "-";
+						this.Fields[DetailsFld[41,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[2].ToString()) 
@@ -245,13 +245,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[42] = TmpSumCalc[42] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[42]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[42,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[42,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[42,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[42,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[42,2]].Value = "-";
+						this.Fields[DetailsFld[42,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[3].ToString()) 
@@ -260,13 +260,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[43] = TmpSumCalc[43] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[43]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[43,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[43,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[43,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[43,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[43,2]].Value = "-";
+						this.Fields[DetailsFld[43,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[4].ToString()) 
@@ -275,13 +275,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[44] = TmpSumCalc[44] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[44]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[44,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[44,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[44,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[44,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[44,2]].Value = "-";
+						this.Fields[DetailsFld[44,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[5].ToString()) 
@@ -290,13 +290,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[45] = TmpSumCalc[45] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[45]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[45,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[45,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[45,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[45,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[45,2]].Value = "-";
+						this.Fields[DetailsFld[45,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[6].ToString()) 
@@ -305,13 +305,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[46] = TmpSumCalc[46] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[46]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[46,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[46,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[46,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[46,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[46,2]].Value = "-";
+						this.Fields[DetailsFld[46,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[7].ToString()) 
@@ -320,13 +320,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[47] = TmpSumCalc[47] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[47]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[47,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[47,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[47,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[47,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[47,2]].Value = "-";
+						this.Fields[DetailsFld[47,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[8].ToString()) 
@@ -335,13 +335,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[48] = TmpSumCalc[48] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[48]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[48,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[48,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[48,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[48,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[48,2]].Value = "-";
+						this.Fields[DetailsFld[48,(int)FieldDL.Rdl]].Value = "-";
 					}
 				} 
 				else if (ClsCalc.Sum_All_Clac.TotalAllOverTime[row,1].ToString() == TxtTmp[9].ToString()) 
@@ -350,13 +350,13 @@ namespace SyreRel.Reports.InOut_Traffic
 					TmpSumCalc[49] = TmpSumCalc[49] + ClsCalc.Sum_All_Clac.TotalAllOverTime[row,0];
 					ts_1 = System.TimeSpan.FromMinutes(TmpSumCalc[49]);
 					sNumber = ts_1.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[49,4]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
+					this.Fields[DetailsFld[49,(int)FieldDL.Menifa]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts_1.Minutes.ToString("00");
 					sNumber = ts.TotalHours.ToString().Split(SepChar);
-					this.Fields[DetailsFld[49,2]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
+					this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Value = Convert.ToInt32(sNumber[0]).ToString("00")+":"+ts.Minutes.ToString("00");
 
-					if (this.Fields[DetailsFld[49,2]].Value.ToString() == "00:00") 
+					if (this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Value.ToString() == "00:00") 
 					{
-						this.Fields[DetailsFld[49,2]].Value = "-";
+						this.Fields[DetailsFld[49,(int)FieldDL.Rdl]].Value = "-";
 					}
 				}
 			}   
