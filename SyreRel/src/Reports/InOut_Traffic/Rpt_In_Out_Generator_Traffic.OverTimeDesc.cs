@@ -39,7 +39,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     case 0:
                         // Each column's tag gets the trimmed Id as text, so code that compares
                         // against these tags must compare strings, not numbers.
-                        this.Fields[DetailsFld[40, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[40, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[40, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         // Column 2 of each group row gets the same tag as columns 0 and 4.
                         this.Fields[DetailsFld[40, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
@@ -47,47 +47,47 @@ namespace SyreRel.Reports.InOut_Traffic
                     case 1:
                         // The second group uses row 41, one row below the first, and every later
                         // case follows the same step of one.
-                        this.Fields[DetailsFld[41, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[41, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[41, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[41, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         break;
                     case 2:
-                        this.Fields[DetailsFld[42, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[42, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[42, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[42, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         break;
                     case 3:
-                        this.Fields[DetailsFld[43, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[43, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[43, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[43, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         break;
                     case 4:
-                        this.Fields[DetailsFld[44, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[44, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[44, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[44, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         break;
                     case 5:
-                        this.Fields[DetailsFld[45, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[45, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[45, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[45, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         break;
                     case 6:
-                        this.Fields[DetailsFld[46, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[46, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[46, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[46, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         break;
                     case 7:
-                        this.Fields[DetailsFld[47, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[47, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[47, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[47, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         break;
                     case 8:
-                        this.Fields[DetailsFld[48, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[48, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[48, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[48, 2]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         break;
                     case 9:
-                        this.Fields[DetailsFld[49, 0]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[49, (int) DetailsFLD.Text]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[49, 4]].Tag = txsqlsevDr0["GroupPay_Id"].ToString().Trim();
                         // The tenth group, at position 9, fills row 49. The eleventh group and any
                         // after it match no case and are skipped.
@@ -130,7 +130,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         // The tags on columns 0, 4 and 2 hold the category Id, matching how the
                         // group rows tag the same columns. This keeps the column layout the same
                         // in both blocks of rows.
-                        this.Fields[DetailsFld[50, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[50, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[50, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[50, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -138,7 +138,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[51, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[51, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[51, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[51, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[51, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[51, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -146,7 +146,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[52, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[52, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[52, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[52, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[52, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[52, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -154,7 +154,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[53, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[53, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[53, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[53, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[53, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[53, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -162,7 +162,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[54, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[54, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[54, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[54, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[54, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[54, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -170,7 +170,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[55, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[55, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[55, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[55, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[55, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[55, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -178,7 +178,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[56, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[56, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[56, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[56, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[56, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[56, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -186,7 +186,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[57, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[57, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[57, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[57, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[57, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[57, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -194,7 +194,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[58, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[58, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[58, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[58, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[58, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[58, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -204,7 +204,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[59, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[59, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[59, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[59, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[59, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[59, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -213,7 +213,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[60, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[60, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[60, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[60, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[60, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[60, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -221,7 +221,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[61, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[61, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[61, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[61, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[61, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[61, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -229,7 +229,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[62, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[62, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[62, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[62, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[62, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[62, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -237,7 +237,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[63, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[63, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[63, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[63, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[63, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[63, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -245,7 +245,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[64, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[64, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[64, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[64, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[64, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[64, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -253,7 +253,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[65, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[65, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[65, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[65, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[65, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[65, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -261,7 +261,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[66, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[66, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[66, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[66, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[66, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[66, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -269,7 +269,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[67, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[67, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[67, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[67, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[67, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[67, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -277,7 +277,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[68, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[68, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[68, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[68, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[68, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[68, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;
@@ -287,7 +287,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         this.Fields[DetailsFld[69, 1]].Value = txsqlsevDr1["Name"].ToString().Trim();
                         this.Fields[DetailsFld[69, 3]].Value = txsqlsevDr1["Name"].ToString().Trim();
 
-                        this.Fields[DetailsFld[69, 0]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
+                        this.Fields[DetailsFld[69, (int) DetailsFLD.Text]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[69, 4]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         this.Fields[DetailsFld[69, 2]].Tag = txsqlsevDr1["Pay_Id"].ToString().Trim();
                         break;

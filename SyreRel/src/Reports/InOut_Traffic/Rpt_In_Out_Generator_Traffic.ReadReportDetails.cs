@@ -597,7 +597,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 // detail field name for this position, and column 2 holds the name of its middle
                 // total. A number outside 1 to 18 throws IndexOutOfRangeException. A key of five
                 // characters or fewer, or one with a non-numeric tail, throws as it is parsed.
-                DetailsFld[Convert.ToInt32(myReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(myReader["Field_Key"].ToString().Trim().Length - 5))) - 1, 0] = "Detail_" + myReader["Num_Rec"].ToString().Trim() + "";
+                DetailsFld[Convert.ToInt32(myReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(myReader["Field_Key"].ToString().Trim().Length - 5))) - 1, (int) DetailsFLD.Text] = "Detail_" + myReader["Num_Rec"].ToString().Trim() + "";
                 DetailsFld[Convert.ToInt32(myReader["Field_Key"].ToString().Trim().Substring(5, Convert.ToInt32(myReader["Field_Key"].ToString().Trim().Length - 5))) - 1, 2] = "Sum_Mid_Total_" + myReader["Num_Rec"].ToString().Trim() + "";
                 // This list records which Field_Key numbers are in use. Rows left out of it are
                 // marked "NotInUse" further down.
