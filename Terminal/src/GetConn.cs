@@ -122,12 +122,10 @@ namespace Terminal
 
         public static string GetDBDirectory()
         {
-            string strWorkPath;
             // ExecutablePath names the file, so Parent is the folder that holds it.
             DirectoryInfo dirInfo = new DirectoryInfo(Application.ExecutablePath);
             dirInfo = dirInfo.Parent;
-            strWorkPath = dirInfo.FullName;
-            return strWorkPath;
+            return dirInfo.FullName;
         }
 
 
