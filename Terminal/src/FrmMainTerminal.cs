@@ -678,7 +678,6 @@ namespace Terminal
 			try
 			{
 				string StrDayName = "";
-				string strRetVal = "";
 				// Field 4 is a two-digit day code, where "00" is Sunday. An unknown code leaves
 				// the day name empty.
 				switch(StrDateTime[4])
@@ -708,9 +707,8 @@ namespace Terminal
 
 				// The fields are put together in day/month/year order. For example, 1=24, 2=03,
 				// 3=15, 5..7=08,30,00 give "15/03/24   -   08:30:00".
-				strRetVal = StrDateTime[3] + "/" + StrDateTime[2] + "/" + StrDateTime[1] + "   -   " + StrDateTime[5] + ":" + StrDateTime[6] + ":" + StrDateTime[7] + "     " + StrDayName;
+				return StrDateTime[3] + "/" + StrDateTime[2] + "/" + StrDateTime[1] + "   -   " + StrDateTime[5] + ":" + StrDateTime[6] + ":" + StrDateTime[7] + "     " + StrDayName;
                 
-				return strRetVal;
 			}
 			catch(Exception ex)
 			{
