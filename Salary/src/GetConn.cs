@@ -55,7 +55,6 @@ namespace Salary
         {
             string strFile255 = GetDBDirectory() + "\\255-04.MDB";
 
-            System.Data.IDataReader reader;
             // 255-04.MDB must open first. If it fails, the catch runs and BaseInfo.MDB is never
             // queried.
             System.Data.IDbConnection conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strFile255 + ";");
@@ -74,8 +73,7 @@ namespace Salary
                             luu.CommandText = Ssql[0];
                             // The reader is returned with its connection still open, so the caller
                             // has to read and close it.
-                            reader = luu.ExecuteReader(CommandBehavior.CloseConnection);
-                            return reader;
+                            return luu.ExecuteReader(CommandBehavior.CloseConnection);
                         }
                     case 1:
                         {
@@ -85,8 +83,7 @@ namespace Salary
                             conn.Open();
                             System.Data.IDbCommand luu = conn.CreateCommand();
                             luu.CommandText = Ssql[1];
-                            reader = luu.ExecuteReader(CommandBehavior.CloseConnection);
-                            return reader;
+                            return luu.ExecuteReader(CommandBehavior.CloseConnection);
                         }
                 }
             }
@@ -127,8 +124,6 @@ namespace Salary
 
         public static IDataReader GetReaderSqlServer(string Ssql)
         {
-            IDataReader reader = null;
-
             // If the connection could not be opened, connSal is null here and CreateCommand throws
             // NullReferenceException.
             SetConnectionSqlServer();
@@ -136,9 +131,7 @@ namespace Salary
             IDbCommand cmdLuong = connSal.CreateCommand();
             cmdLuong.CommandText = Ssql;
 
-            reader = cmdLuong.ExecuteReader();
-
-            return reader;
+            return cmdLuong.ExecuteReader();
         }
 
         //Ket noi csdl Access to file .mdb
@@ -148,12 +141,9 @@ namespace Salary
             string strFile255 = GetDBDirectory() + "\\BaseInfo.MDB";
 
             //connect to database.
-            string strConnectionString;
             //Sử dụng cho Data access
-            strConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;"
+            return "Provider=Microsoft.Jet.OLEDB.4.0;"
             + "Data Source=" + strFile255 + ";";
-
-            return strConnectionString;
 
         }
         //Connect DB SqlServer
