@@ -29,7 +29,6 @@ namespace Preference
 		{
 			
 			string DBPath = GetDBDirectory()+"\\255-04.MDB";	
-			System.Data.IDataReader Sreader;
 
 			System.Data.IDbConnection conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+DBPath+";"); 
 			try 			
@@ -47,8 +46,7 @@ namespace Preference
 						conn.Open();
 						System.Data.IDbCommand myCommand = conn.CreateCommand();
 						myCommand.CommandText = Ssql[0];
-						Sreader = myCommand.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-						return Sreader;
+						return myCommand.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
 
 					case 1: // קריאה לטבלאות טבלת המעקב
 						DBPath = GetDBDirectory()+"\\BaseInfo.MDB";	
@@ -57,8 +55,7 @@ namespace Preference
 						conn.Open();
 						System.Data.IDbCommand myCommand1 = conn.CreateCommand();
 						myCommand1.CommandText = Ssql[1];
-						Sreader = myCommand1.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-						return Sreader;
+						return myCommand1.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
 				}
 
 			}
