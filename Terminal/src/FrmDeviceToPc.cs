@@ -429,7 +429,7 @@ namespace Terminal
         /// Arlst_Get_List_Permission_2_Down. Connection failure leaves the rows untouched and shows
         /// no message.
         /// </summary>
-        private void ShowAllUsers_55555(string Ip2Find)
+        private void ShowUsers_2_Download(string Ip2Find)
         {
             int Enroll = 0;
             int UserId = 0;
@@ -1592,11 +1592,11 @@ namespace Terminal
                         // Btn_Download_Employee_Click instead treats unknown models like TA-Black.
                         if (Grid_Terminals.ActiveSheet.Cells[i, 5].Text == "TA-Black" || Grid_Terminals.ActiveSheet.Cells[i, 5].Text == "TA-Meal")
                         {
-                            ShowAllUsers_55555(Grid_Terminals.ActiveSheet.Cells[i, 3].Text.Trim());
+                            ShowUsers_2_Download(Grid_Terminals.ActiveSheet.Cells[i, 3].Text.Trim());
                         }
                         else if (Grid_Terminals.ActiveSheet.Cells[i, 5].Text == "TA-Color")
                         {
-                            ShowAllUsers_55555_Color(Grid_Terminals.ActiveSheet.Cells[i, 3].Text.Trim());
+                            ShowUsers_2_Download_Color(Grid_Terminals.ActiveSheet.Cells[i, 3].Text.Trim());
                         }
 
                         Application.DoEvents();
@@ -1624,10 +1624,10 @@ namespace Terminal
         }
 
         /// <summary>
-        /// TA-Color variant of ShowAllUsers_55555. It uses the SSR API, where the user ID is a
+        /// TA-Color variant of ShowUsers_2_Download. It uses the SSR API, where the user ID is a
         /// string, and the extended template call with an int finger index.
         /// </summary>
-        private void ShowAllUsers_55555_Color(string Ip2Find)
+        private void ShowUsers_2_Download_Color(string Ip2Find)
         {
             int Enroll = 0;
             string Badge = "";
