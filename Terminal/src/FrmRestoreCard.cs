@@ -523,7 +523,7 @@ namespace Terminal
             //********************
             // כמות מורשים שנמחקו
             //********************
-            int isCardDel = 0;
+            int CountCardDel = 0;
 
             //*************************
             // כמות מסופים שבהם נמחקו מורשים
@@ -615,7 +615,7 @@ namespace Terminal
                                             {
                                                 Application.DoEvents();
 
-                                                isCardDel++;
+                                                CountCardDel++;
                                                 // Both the match test and this counter run once per
                                                 // card row, so a clock user whose card fits two
                                                 // listed serials is counted and deleted twice.
@@ -644,7 +644,7 @@ namespace Terminal
                                             {
                                                 Application.DoEvents();
 
-                                                isCardDel++;
+                                                CountCardDel++;
                                                 if (CZKEM1.SSR_DeleteEnrollData(1, Get_Card_List[jj, 0].Trim(), 12))
                                                 {
                                                 }
@@ -696,12 +696,12 @@ namespace Terminal
             // הודעה על הסיום
             if (!isConnectFail)
             {
-                if (isCardDel == 0)
+                if (CountCardDel == 0)
                     MessageBox.Show("לא נמצאו כרטיסים תואמים למחיקה", "מחיקת מורשים", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 else
                 {
 
-                    string statusDel = "מחיקת מורשים מהמסופים הושלמה" + "\n\n" + " נמחקו - " + isCardDel.ToString() + "  כרטיסים  ";
+                    string statusDel = "מחיקת מורשים מהמסופים הושלמה" + "\n\n" + " נמחקו - " + CountCardDel.ToString() + "  כרטיסים  ";
                     statusDel += "\n\n" + "מ  - " + isTarminalDel.ToString() + "  מסופים  ";
                     MessageBox.Show(statusDel, "מחיקת מורשים", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
