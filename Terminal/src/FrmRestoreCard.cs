@@ -528,7 +528,7 @@ namespace Terminal
             //*************************
             // כמות מסופים שבהם נמחקו מורשים
             //*************************
-            int isTarminalDel = 0;
+            int CountTerminalDel = 0;
 
             for (int i = 0; i < Grid_Terminals.ActiveSheet.RowCount; i++)
             {
@@ -557,7 +557,7 @@ namespace Terminal
                     if (iReturnGetConnect)
                     {
 
-                        isTarminalDel++;
+                        CountTerminalDel++;
 
                         CZKEM1.GetDeviceStatus(1, 2, ref iDeviceUsers).ToString();
                         // The list is sized from the user count the clock reports, so the user
@@ -572,7 +572,7 @@ namespace Terminal
 
                         // Only models "TA-BLACK" and "TA-COLOR" are read, compared without regard
                         // to case. Any other model leaves every row null, so the clock connects
-                        // and counts toward isTarminalDel but nothing is deleted from it.
+                        // and counts toward CountTerminalDel but nothing is deleted from it.
                         if (Grid_Terminals.ActiveSheet.Cells[i, 5].Text.ToUpper() == "TA-BLACK")
                         {
                             Get_User_Cards_Black("");
@@ -702,7 +702,7 @@ namespace Terminal
                 {
 
                     string statusDel = "מחיקת מורשים מהמסופים הושלמה" + "\n\n" + " נמחקו - " + CountCardDel.ToString() + "  כרטיסים  ";
-                    statusDel += "\n\n" + "מ  - " + isTarminalDel.ToString() + "  מסופים  ";
+                    statusDel += "\n\n" + "מ  - " + CountTerminalDel.ToString() + "  מסופים  ";
                     MessageBox.Show(statusDel, "מחיקת מורשים", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
