@@ -52,7 +52,7 @@ namespace Terminal
         {
             int RecNum = 0;
             int t1 = 0;
-            int t2 = 0;
+            int FingerCount = 0;
             string Sql = "";
 
             try
@@ -96,33 +96,33 @@ namespace Terminal
                     Grid_Users.ActiveSheet.Cells[RecNum, 8].Value = Reader["Finger_Tamplate_4"];
                     Grid_Users.ActiveSheet.Cells[RecNum, 9].Value = Reader["Finger_Tamplate_5"];
 
-                    t2 = 0;
+                    FingerCount = 0;
                     // Each non-empty template column adds one to the count shown in column 11. The
                     // count runs from 0 to 5, so a row with templates 1 and 3 shows 2.
                     if (Reader["Finger_Tamplate_1"].ToString().Trim() != "")
                     {
-                        t2 = t2 + 1;
+                        FingerCount = FingerCount + 1;
                     }
 
                     if (Reader["Finger_Tamplate_2"].ToString().Trim() != "")
                     {
-                        t2 = t2 + 1;
+                        FingerCount = FingerCount + 1;
                     }
                     if (Reader["Finger_Tamplate_3"].ToString().Trim() != "")
                     {
-                        t2 = t2 + 1;
+                        FingerCount = FingerCount + 1;
                     }
 
                     if (Reader["Finger_Tamplate_4"].ToString().Trim() != "")
                     {
-                        t2 = t2 + 1;
+                        FingerCount = FingerCount + 1;
                     }
                     if (Reader["Finger_Tamplate_5"].ToString().Trim() != "")
                     {
-                        t2 = t2 + 1;
+                        FingerCount = FingerCount + 1;
                     }
 
-                    Grid_Users.ActiveSheet.Cells[RecNum, 11].Text = t2.ToString();
+                    Grid_Users.ActiveSheet.Cells[RecNum, 11].Text = FingerCount.ToString();
 
                     Grid_Users.ActiveSheet.Cells[RecNum, 10].Text = Reader["Emp_Password"].ToString().Trim();
 
