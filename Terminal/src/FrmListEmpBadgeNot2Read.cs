@@ -161,10 +161,10 @@ namespace Terminal
         {
             int i = 0;
             int TickTime = 0;
-            String TestDat = "";
+            String Sql = "";
 
-            TestDat = " SELECT * FROM BadgeListNotPermission ";
-            System.Data.IDataReader MyReader1 = GetConn.GetReaderSqlServer(TestDat);
+            Sql = " SELECT * FROM BadgeListNotPermission ";
+            System.Data.IDataReader MyReader1 = GetConn.GetReaderSqlServer(Sql);
 
             // The grid is cleared first, so reloading never duplicates rows. Column 2 is not
             // filled from the table.
