@@ -802,7 +802,7 @@ namespace Terminal
         {
             try
             {
-                int Lvalue = 0;
+                int idwErrorCode = 0;
                 // The SSR call takes the ID as a string for TA-Color terminals. Backup number 12
                 // is passed as in the integer-ID variant.
                 if (CZKEM1.SSR_DeleteEnrollData(1, Emp_2_Del.ToString(), 12))
@@ -813,7 +813,7 @@ namespace Terminal
                 }
                 else
                 {
-                    CZKEM1.GetLastError(ref Lvalue);
+                    CZKEM1.GetLastError(ref idwErrorCode);
                 }
             }
             catch (Exception e)
