@@ -149,21 +149,21 @@ namespace Salary
         //Connect DB SqlServer
         public static String GetStringConnSqlServer()
         {
-            string strFile2005 = "";
+            string connStr = "";
             if (ActiveConnectionString == 1)
             {
-                strFile2005 = ConnectionString;
+                connStr = ConnectionString;
             }
             else if (ActiveConnectionString == 0)
             {
                 // With ServerName "SQLEXPRESS" and Mc_Data_Path "C:\Pay", this gives "Data
                 // Source=.\SQLEXPRESS;AttachDbFilename=C:\Pay\TA_Data.MDF;...". Mc_Data_Path
                 // therefore must not end with a backslash.
-                strFile2005 = "Data Source=.\\" + ServerName + ";AttachDbFilename="
+                connStr = "Data Source=.\\" + ServerName + ";AttachDbFilename="
                     + Mc_Data_Path + "\\TA_Data.MDF;Integrated Security=True;Connect Timeout=30;User Instance=True";
             }
 
-            return strFile2005; 
+            return connStr; 
         }
 
 
