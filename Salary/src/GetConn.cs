@@ -53,11 +53,11 @@ namespace Salary
         /// </summary>
         public static IDataReader GetReader(string[] Ssql, byte TypeRead)
         {
-            string strFile255 = GetDBDirectory() + "\\255-04.MDB";
+            string DBPath = GetDBDirectory() + "\\255-04.MDB";
 
             // 255-04.MDB must open first. If it fails, the catch runs and BaseInfo.MDB is never
             // queried.
-            System.Data.IDbConnection conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strFile255 + ";");
+            System.Data.IDbConnection conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPath + ";");
             try
             {
                 conn.Open();
@@ -66,8 +66,8 @@ namespace Salary
                     case 0:
                         {
                             conn.Close();
-                            strFile255 = GetDBDirectory() + "\\BaseInfo.MDB";
-                            conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strFile255 + ";");
+                            DBPath = GetDBDirectory() + "\\BaseInfo.MDB";
+                            conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPath + ";");
                             conn.Open();
                             System.Data.IDbCommand luu = conn.CreateCommand();
                             luu.CommandText = Ssql[0];
@@ -78,8 +78,8 @@ namespace Salary
                     case 1:
                         {
                             conn.Close();
-                            strFile255 = GetDBDirectory() + "\\BaseInfo.MDB";
-                            conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + strFile255 + ";");
+                            DBPath = GetDBDirectory() + "\\BaseInfo.MDB";
+                            conn = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPath + ";");
                             conn.Open();
                             System.Data.IDbCommand luu = conn.CreateCommand();
                             luu.CommandText = Ssql[1];
@@ -138,12 +138,12 @@ namespace Salary
         public static String GetConnection()
         {
             //Duong dan den file co so du lieu
-            string strFile255 = GetDBDirectory() + "\\BaseInfo.MDB";
+            string DBPath = GetDBDirectory() + "\\BaseInfo.MDB";
 
             //connect to database.
             //Sử dụng cho Data access
             return "Provider=Microsoft.Jet.OLEDB.4.0;"
-            + "Data Source=" + strFile255 + ";";
+            + "Data Source=" + DBPath + ";";
 
         }
         //Connect DB SqlServer
