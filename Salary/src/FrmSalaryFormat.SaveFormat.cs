@@ -372,7 +372,7 @@ namespace Salary
         private void Btn_Create_FileName_Click(object sender, EventArgs e)
         {
             string cmdText = "";
-            string str2 = "";
+            string folderPath = "";
             string str3 = "";
             string path = "";
             string str5 = "";
@@ -385,7 +385,7 @@ namespace Salary
             IDataReader reader = GetConn.GetReaderSqlServer(cmdText);
             while (reader.Read())
             {
-                str2 = reader["File_Path"].ToString().Trim();
+                folderPath = reader["File_Path"].ToString().Trim();
                 str3 = reader["Company_Id"].ToString().Trim();
                 // Month and year come from the finish date label, not from the clock. Cases 4 to 6
                 // use DateTime.Now instead.
@@ -485,9 +485,9 @@ namespace Salary
                 }
             }
             reader.Close();
-            // The folder comes from File_Path on the last row read. With no rows, str2 and path
+            // The folder comes from File_Path on the last row read. With no rows, folderPath and path
             // stay empty and the result is just "\".
-            path = str2 + @"\" + path;
+            path = folderPath + @"\" + path;
             try
             {
                 // FileMode.Create empties any existing file of the same name, so the StreamWriter
