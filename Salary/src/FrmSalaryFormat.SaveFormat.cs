@@ -376,7 +376,7 @@ namespace Salary
             string str3 = "";
             string path = "";
             string str5 = "";
-            string str6 = "";
+            string month = "";
             string str7 = "";
             cmdText = cmdText + " SELECT G.Salary_File_Field, G.Salary_File_Field_Type, G.Salary_File_Posiaion, G.Salary_File_Length, G.Salary_File_Const, ";
             cmdText = cmdText + " C.File_Path, C.Company_Id ";
@@ -389,7 +389,7 @@ namespace Salary
                 str3 = reader["Company_Id"].ToString().Trim();
                 // Month and year come from the finish date label, not from the clock. Cases 4 to 6
                 // use DateTime.Now instead.
-                str6 = Convert.ToDateTime(this.LblDateFinish.Text).Month.ToString();
+                month = Convert.ToDateTime(this.LblDateFinish.Text).Month.ToString();
                 str7 = Convert.ToDateTime(this.LblDateFinish.Text).Year.ToString();
                 str5 = DateTime.Now.ToShortDateString();
                 // Field type "1" is a literal taken from Salary_File_Const. Type "0" is a value
@@ -425,12 +425,12 @@ namespace Salary
                         // Here the test runs the other way: padding happens only when the value is
                         // strictly shorter. Month 3 with length 2 gives "03". Month 11 with length
                         // 2 takes Substring(position - 1, 2), so the position must be 1.
-                        if (Convert.ToInt32(reader["Salary_File_Length"].ToString().Trim()) > str6.Trim().Length)
+                        if (Convert.ToInt32(reader["Salary_File_Length"].ToString().Trim()) > month.Trim().Length)
                         {
-                            path = path + str6.Trim().PadLeft(Convert.ToInt32(reader["Salary_File_Length"].ToString().Trim()), '0');
+                            path = path + month.Trim().PadLeft(Convert.ToInt32(reader["Salary_File_Length"].ToString().Trim()), '0');
                             break;
                         }
-                        path = path + str6.Substring(Convert.ToInt32(reader["Salary_File_Posiaion"].ToString().Trim()) - 1, Convert.ToInt32(reader["Salary_File_Length"].ToString().Trim()));
+                        path = path + month.Substring(Convert.ToInt32(reader["Salary_File_Posiaion"].ToString().Trim()) - 1, Convert.ToInt32(reader["Salary_File_Length"].ToString().Trim()));
                         break;
 
                     case "3":
