@@ -507,7 +507,7 @@ namespace Salary
                 // char to a width, then adding (offset - 1) leading spaces.
                 string[] strArray = new string[] { "105", "35000" };
                 int[] numArray = new int[] { 5, 2 };
-                byte[] buffer = new byte[] { 7, 9 };
+                byte[] widths = new byte[] { 7, 9 };
                 char[] chArray = new char[] { 'X', '#' };
                 byte[] numArray3 = new byte[] { 3, 4 };
                 // Worked numbers: "105" with cut 3 stays "105", padded with 'X' to 7 gives
@@ -523,7 +523,7 @@ namespace Salary
                     {
                         strArray[i] = strArray[i].Substring(0, numArray3[i]);
                     }
-                    strArray[i] = strArray[i].PadLeft(buffer[i], chArray[i]);
+                    strArray[i] = strArray[i].PadLeft(widths[i], chArray[i]);
                     // PadLeft takes a total width, so adding the current length makes this add
                     // exactly (offset - 1) spaces. An offset of 1 adds none.
                     strArray[i] = strArray[i].PadLeft((numArray[i] - 1) + strArray[i].Length, ' ');
