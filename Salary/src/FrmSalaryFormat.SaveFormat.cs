@@ -509,7 +509,7 @@ namespace Salary
                 int[] numArray = new int[] { 5, 2 };
                 byte[] widths = new byte[] { 7, 9 };
                 char[] chArray = new char[] { 'X', '#' };
-                byte[] numArray3 = new byte[] { 3, 4 };
+                byte[] cutLengths = new byte[] { 3, 4 };
                 // Worked numbers: "105" with cut 3 stays "105", padded with 'X' to 7 gives
                 // "XXXX105", then 5 - 1 = 4 spaces give "    XXXX105". "35000" with cut 4 becomes
                 // "3500", padded with '#' to 9 gives "#####3500", then 2 - 1 = 1 space gives "
@@ -519,9 +519,9 @@ namespace Salary
                     // The cut only runs when the value is at least as long as the limit, so
                     // Substring(0, n) never runs past the end. Shorter values go straight to
                     // padding.
-                    if (numArray3[i] <= strArray[i].Length)
+                    if (cutLengths[i] <= strArray[i].Length)
                     {
-                        strArray[i] = strArray[i].Substring(0, numArray3[i]);
+                        strArray[i] = strArray[i].Substring(0, cutLengths[i]);
                     }
                     strArray[i] = strArray[i].PadLeft(widths[i], chArray[i]);
                     // PadLeft takes a total width, so adding the current length makes this add
