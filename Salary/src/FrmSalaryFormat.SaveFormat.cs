@@ -506,7 +506,7 @@ namespace Salary
                 // Each field is built by cutting to a maximum length, left-padding with a fill
                 // char to a width, then adding (offset - 1) leading spaces.
                 string[] strArray = new string[] { "105", "35000" };
-                int[] numArray = new int[] { 5, 2 };
+                int[] offsets = new int[] { 5, 2 };
                 byte[] widths = new byte[] { 7, 9 };
                 char[] chArray = new char[] { 'X', '#' };
                 byte[] cutLengths = new byte[] { 3, 4 };
@@ -526,7 +526,7 @@ namespace Salary
                     strArray[i] = strArray[i].PadLeft(widths[i], chArray[i]);
                     // PadLeft takes a total width, so adding the current length makes this add
                     // exactly (offset - 1) spaces. An offset of 1 adds none.
-                    strArray[i] = strArray[i].PadLeft((numArray[i] - 1) + strArray[i].Length, ' ');
+                    strArray[i] = strArray[i].PadLeft((offsets[i] - 1) + strArray[i].Length, ' ');
                 }
                 string str8 = "";
                 for (int i = 0; i < strArray.Length; i++)
