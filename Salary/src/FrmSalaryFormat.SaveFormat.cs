@@ -508,7 +508,7 @@ namespace Salary
                 string[] strArray = new string[] { "105", "35000" };
                 int[] offsets = new int[] { 5, 2 };
                 byte[] widths = new byte[] { 7, 9 };
-                char[] chArray = new char[] { 'X', '#' };
+                char[] fillChars = new char[] { 'X', '#' };
                 byte[] cutLengths = new byte[] { 3, 4 };
                 // Worked numbers: "105" with cut 3 stays "105", padded with 'X' to 7 gives
                 // "XXXX105", then 5 - 1 = 4 spaces give "    XXXX105". "35000" with cut 4 becomes
@@ -523,7 +523,7 @@ namespace Salary
                     {
                         strArray[i] = strArray[i].Substring(0, cutLengths[i]);
                     }
-                    strArray[i] = strArray[i].PadLeft(widths[i], chArray[i]);
+                    strArray[i] = strArray[i].PadLeft(widths[i], fillChars[i]);
                     // PadLeft takes a total width, so adding the current length makes this add
                     // exactly (offset - 1) spaces. An offset of 1 adds none.
                     strArray[i] = strArray[i].PadLeft((offsets[i] - 1) + strArray[i].Length, ' ');
