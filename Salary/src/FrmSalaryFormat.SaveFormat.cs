@@ -528,12 +528,12 @@ namespace Salary
                     // exactly (offset - 1) spaces. An offset of 1 adds none.
                     strArray[i] = strArray[i].PadLeft((offsets[i] - 1) + strArray[i].Length, ' ');
                 }
-                string str8 = "";
+                string line = "";
                 for (int i = 0; i < strArray.Length; i++)
                 {
-                    str8 = str8 + strArray[i];
+                    line = line + strArray[i];
                 }
-                writer1.WriteLine(str8);
+                writer1.WriteLine(line);
                 writer1.Close();
             }
             catch (IOException exception)
