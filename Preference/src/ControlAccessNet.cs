@@ -765,11 +765,11 @@ namespace Preference
             if (Spr_Emp_List.ActiveSheet.RowCount > 0) Spr_Emp_List.ActiveSheet.RowHeader.Cells[0, 0, Spr_Emp_List.ActiveSheet.RowCount - 1, 0].CellType = new ControlAccessNet.GradientCellType(System.Drawing.Color.LightSteelBlue, System.Drawing.Color.White);
         }
 
-        private string Get_PrivilegeByName(int Group_Pay_id, string[] ItemName, string[] ItemData)
+        private string Get_PrivilegeByName(int Privilege_id, string[] ItemName, string[] ItemData)
         {
             for (int i = 0; i < ItemData.Length; i++)
             {
-                if (ItemData[i].Trim() == Group_Pay_id.ToString().Trim())
+                if (ItemData[i].Trim() == Privilege_id.ToString().Trim())
                     return ItemName[i].Trim();
             }
             return "";

@@ -360,11 +360,11 @@ namespace Terminal
         /// Returns the display name whose ItemData equals the code. It returns "" when no entry
         /// matches. With the items set on load, code 2 gives "מנהל".
         /// </summary>
-        private string Get_PrivilegeByNmae(int Group_Pay_id, string[] ItemName, string[] ItemData)
+        private string Get_PrivilegeByNmae(int Privilege_id, string[] ItemName, string[] ItemData)
         {
             for (int i = 0; i < ItemData.Length; i++)
             {
-                if (ItemData[i].Trim() == Group_Pay_id.ToString().Trim())
+                if (ItemData[i].Trim() == Privilege_id.ToString().Trim())
                     return ItemName[i].Trim();
             }
             return "";

@@ -317,11 +317,11 @@ namespace Terminal
         }
 
         // This method get privilege by its number 
-        private string Get_PrivilegeByNmae(int Group_Pay_id , string[] ItemName , string[] ItemData)
+        private string Get_PrivilegeByNmae(int Privilege_id , string[] ItemName , string[] ItemData)
         { 
                for (int i = 0; i < ItemData.Length; i++)
                {  
-                   if(ItemData[i].Trim() == Group_Pay_id.ToString().Trim())
+                   if(ItemData[i].Trim() == Privilege_id.ToString().Trim())
                    return ItemName[i].Trim();
                }
 

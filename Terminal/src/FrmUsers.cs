@@ -152,11 +152,11 @@ namespace Terminal
         /// gives the third item. Returns an empty string when no entry matches, and ItemName must
         /// be at least as long as ItemData.
         /// </summary>
-        private string Get_PrivilegeByNmae(int Group_Pay_id, string[] ItemName, string[] ItemData)
+        private string Get_PrivilegeByNmae(int Privilege_id, string[] ItemName, string[] ItemData)
         {
             for (int i = 0; i < ItemData.Length; i++)
             {
-                if (ItemData[i].Trim() == Group_Pay_id.ToString().Trim())
+                if (ItemData[i].Trim() == Privilege_id.ToString().Trim())
                     return ItemName[i].Trim();
             }
             return "";
