@@ -708,58 +708,58 @@ namespace Preference
 
             System.Data.IDataReader readerLogins2 = GetConn.GetReaderSqlServer(strselect2);
             Spr_Emp_List.ActiveSheet.RowCount = 0;
-            int NumCol2 = 0;
+            int RowNum = 0;
             while (readerLogins2.Read())
             {
                 Spr_Emp_List.ActiveSheet.RowCount += 1;
                 if (Convert.ToBoolean(readerLogins2["Active_Emp"]))
                 {
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 0].Value = Img_Emp_Status.Images[0];
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 2].ForeColor = Color.Black;
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 3].ForeColor = Color.Black;
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 4].ForeColor = Color.Black;
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 5].ForeColor = Color.Black;
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 6].ForeColor = Color.Black;
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 0].Value = Img_Emp_Status.Images[0];
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 2].ForeColor = Color.Black;
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 3].ForeColor = Color.Black;
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 4].ForeColor = Color.Black;
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 5].ForeColor = Color.Black;
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 6].ForeColor = Color.Black;
                 }
                 else
                 {
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 0].Value = Img_Emp_Status.Images[1];
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 1, NumCol2, 6].ForeColor = Color.Red;
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 1, NumCol2, 6].BackColor = Color.LightYellow;
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 0].Value = Img_Emp_Status.Images[1];
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 1, RowNum, 6].ForeColor = Color.Red;
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 1, RowNum, 6].BackColor = Color.LightYellow;
                 }
 
-                Spr_Emp_List.ActiveSheet.Cells[NumCol2, 2].Text = readerLogins2["Emp_Id"].ToString().Trim();
-                Spr_Emp_List.ActiveSheet.Cells[NumCol2, 3].Text = readerLogins2["Badge"].ToString().Trim();
-                Spr_Emp_List.ActiveSheet.Cells[NumCol2, 4].Text = readerLogins2["First_Name"].ToString().Trim();
-                Spr_Emp_List.ActiveSheet.Cells[NumCol2, 5].Text = readerLogins2["Last_Name"].ToString().Trim();
+                Spr_Emp_List.ActiveSheet.Cells[RowNum, 2].Text = readerLogins2["Emp_Id"].ToString().Trim();
+                Spr_Emp_List.ActiveSheet.Cells[RowNum, 3].Text = readerLogins2["Badge"].ToString().Trim();
+                Spr_Emp_List.ActiveSheet.Cells[RowNum, 4].Text = readerLogins2["First_Name"].ToString().Trim();
+                Spr_Emp_List.ActiveSheet.Cells[RowNum, 5].Text = readerLogins2["Last_Name"].ToString().Trim();
 
-                Spr_Emp_List.ActiveSheet.Cells[NumCol2, 6].Text = readerLogins2["Identity_card"].ToString().Trim();
+                Spr_Emp_List.ActiveSheet.Cells[RowNum, 6].Text = readerLogins2["Identity_card"].ToString().Trim();
 
-                Spr_Emp_List.ActiveSheet.Cells[NumCol2, 9].CellType = comboType;
+                Spr_Emp_List.ActiveSheet.Cells[RowNum, 9].CellType = comboType;
                 if ((Convert.ToBoolean(readerLogins2["Network_Access"])))
                 {
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 9].Text = Get_PrivilegeByName(1, comboType.Items, comboType.ItemData);//מעביר rows =1 =שורה (פתוח) ובודד אם היא שווה . ומראה את השם של השורה
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 9].Tag = "1"; // מקבל ערך של 1
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 9].ForeColor = Color.Green; // מצבע את הטקסט של הרשימה ליריק
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 9].Text = Get_PrivilegeByName(1, comboType.Items, comboType.ItemData);//מעביר rows =1 =שורה (פתוח) ובודד אם היא שווה . ומראה את השם של השורה
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 9].Tag = "1"; // מקבל ערך של 1
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 9].ForeColor = Color.Green; // מצבע את הטקסט של הרשימה ליריק
                 }
                 else
                 {
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 9].Text = Get_PrivilegeByName(0, comboType.Items, comboType.ItemData);
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 9].Tag = "0";
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 9].ForeColor = Color.Red;
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 9].Text = Get_PrivilegeByName(0, comboType.Items, comboType.ItemData);
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 9].Tag = "0";
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 9].ForeColor = Color.Red;
                 }
 
                 if (Spr_Emp_List.Enabled)
                 {
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 7].Text = readerLogins2["Permission_UserName"].ToString().Trim();
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 8].Text = readerLogins2["Permission_Password"].ToString().Trim();
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 7].Text = readerLogins2["Permission_UserName"].ToString().Trim();
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 8].Text = readerLogins2["Permission_Password"].ToString().Trim();
                 }
                 else
                 {
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 7].Text = "-----------";
-                    Spr_Emp_List.ActiveSheet.Cells[NumCol2, 8].Text = "-----------";
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 7].Text = "-----------";
+                    Spr_Emp_List.ActiveSheet.Cells[RowNum, 8].Text = "-----------";
                 }
-                NumCol2++;
+                RowNum++;
             }
             readerLogins2.Close();
             if (Spr_Emp_List.ActiveSheet.RowCount > 0) Spr_Emp_List.ActiveSheet.RowHeader.Cells[0, 0, Spr_Emp_List.ActiveSheet.RowCount - 1, 0].CellType = new ControlAccessNet.GradientCellType(System.Drawing.Color.LightSteelBlue, System.Drawing.Color.White);
