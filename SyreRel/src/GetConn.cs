@@ -87,13 +87,11 @@ namespace SyreRel
 	    {
 	       string Directory="";
            string file;
-           string connectionString;
 
            // The database file is expected to sit in the same folder as the executable.
            Directory = GetDBDirectory() + "\\" + "BaseInfo.MDB";
            file = Directory;
-           connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + file + ";";
-           return connectionString;
+           return "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + file + ";";
 	    }
    	#endregion
          
@@ -123,11 +121,9 @@ namespace SyreRel
        					
         public static string GetDBDirectory()
 	    {
-	       string Directory="";
            // Parent of the executable path gives its folder, without a trailing backslash.
            DirectoryInfo currentDir = new DirectoryInfo(Application.ExecutablePath).Parent ;
-           Directory=currentDir.FullName; //Get the directory path
-           return Directory;
+           return currentDir.FullName; //Get the directory path
 	    }
       #endregion
   }
