@@ -85,12 +85,12 @@ namespace SyreRel
  	#region Connection String To Mdb
         public static string GetConnection()
 	    {
-	       string Directory="";
+	       string DbPath="";
            string file;
 
            // The database file is expected to sit in the same folder as the executable.
-           Directory = GetDBDirectory() + "\\" + "BaseInfo.MDB";
-           file = Directory;
+           DbPath = GetDBDirectory() + "\\" + "BaseInfo.MDB";
+           file = DbPath;
            return "Provider=Microsoft.Jet.OLEDB.4.0;" + "Data Source=" + file + ";";
 	    }
    	#endregion
