@@ -164,8 +164,8 @@ namespace SyreRel.CalcSalary
                 string Month = "";
                 string YearStr = "";
                 string PRNTime = "";
-                YearStr = Convert.ToDateTime(CmbDateFinish.Text).Month.ToString();
-                Month = Convert.ToDateTime(CmbDateFinish.Text).Year.ToString();
+                Month = Convert.ToDateTime(CmbDateFinish.Text).Month.ToString();
+                YearStr = Convert.ToDateTime(CmbDateFinish.Text).Year.ToString();
                 PRNTime = DateTime.Now.ToShortDateString();
                 Read_Component_Format();
                 Defult_FileName = Create_FileName(Convert.ToInt32(Cbo_SalaryTable.Value), CmbDateStart.Text, CmbDateFinish.Text);
