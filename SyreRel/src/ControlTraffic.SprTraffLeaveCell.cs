@@ -54,15 +54,15 @@ namespace SyreRel
                     //=========== חישוב שעת כניסה ושעת יציאה =============================
                     if ((e.Column == 0 || e.Column == 1) && !(SprTraff.ActiveSheet.Cells[e.Row, 0].Text == "" || SprTraff.ActiveSheet.Cells[e.Row, 0].Text == "00:00" || SprTraff.ActiveSheet.Cells[e.Row, 1].Text == "" || SprTraff.ActiveSheet.Cells[e.Row, 1].Text == "00:00"))
                     {
-                        DiffHours = 0;
-                        // The value is in minutes despite the name. Both texts parse as times on
+                        DiffMinutes = 0;
+                        // The value is in minutes. Both texts parse as times on
                         // the same current date, so the result stays within -1439..1439, and the
                         // int cast drops any seconds.
-                        DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text)) -
+                        DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text)) -
                                       (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 0].Text))).TotalMinutes;
                         // An exit before the entry is rejected. An exit equal to the entry gives 0
                         // and is accepted here, while the second pair rejects zero as well.
-                        if (DiffHours < 0)
+                        if (DiffMinutes < 0)
                         {
                             MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                   "ערך שגוי", MessageBoxButtons.OK,
@@ -73,7 +73,7 @@ namespace SyreRel
                             SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text = TmpTime;
                             return;
                         }
-                        ts_TotalHours = TimeSpan.FromMinutes(DiffHours);
+                        ts_TotalHours = TimeSpan.FromMinutes(DiffMinutes);
                         SprTraff.ActiveSheet.Cells[e.Row, 2].ForeColor = Color.Green;
                         SprTraff.ActiveSheet.Cells[e.Row, 2].BackColor = Color.FromArgb(225, 235, 250);
                         // Before column 2 is overwritten, and when column 3's tag is not "0", its
@@ -132,12 +132,12 @@ namespace SyreRel
 
                     if ((e.Column == 4 || e.Column == 5) && !(SprTraff.ActiveSheet.Cells[e.Row, 4].Text == "" || SprTraff.ActiveSheet.Cells[e.Row, 4].Text == "00:00" || SprTraff.ActiveSheet.Cells[e.Row, 5].Text == "" || SprTraff.ActiveSheet.Cells[e.Row, 5].Text == "00:00"))
                     {
-                        DiffHours = 0;
-                        DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
+                        DiffMinutes = 0;
+                        DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
                                         (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text))).TotalMinutes;
                         // The second pair is stricter than the first: an equal entry and exit (0
                         // minutes) is rejected as well.
-                        if (DiffHours <= 0)
+                        if (DiffMinutes <= 0)
                         {
                             MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                   "ערך שגוי", MessageBoxButtons.OK,
@@ -145,7 +145,7 @@ namespace SyreRel
                             SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text = TmpTime;
                             return;
                         }
-                        ts_TotalHours = TimeSpan.FromMinutes(DiffHours);
+                        ts_TotalHours = TimeSpan.FromMinutes(DiffMinutes);
                         SprTraff.ActiveSheet.Cells[e.Row, 6].ForeColor = Color.Green;
                         SprTraff.ActiveSheet.Cells[e.Row, 6].BackColor = Color.FromArgb(225, 235, 250);
                         SprTraff.ActiveSheet.Cells[e.Row, 6].Text =
@@ -363,16 +363,16 @@ namespace SyreRel
                         if (SprTraff.ActiveSheet.Cells[e.Row, 0].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row, 1].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row, 4].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row, 5].Text.Trim() == ""
                             && SprTraff.ActiveSheet.Cells[e.Row + 1, 0].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row + 1, 1].Text.Trim() != "")
                         {
-                            DiffHours = 0;
+                            DiffMinutes = 0;
                             // This is the entry here minus the exit on the next row. A positive
                             // value means the exit is earlier in the clock day, so the shift
                             // crosses midnight. Example: entry 22:00 and next exit 06:00 give 1320
                             // - 360 = 960, and 1440 - 960 = 480 minutes (8:00) becomes the next
                             // row's total. Zero or negative would mean a shift of a full day or
                             // more, so both rows are marked as anomalies instead.
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 0].Text)) -
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 0].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row + 1, 1].Text))).TotalMinutes;
-                            if (DiffHours > 0)
+                            if (DiffMinutes > 0)
                             {
                                 acell = SprTraff.ActiveSheet.Cells[e.Row, 2];
                                 acell.Font = new Font("Arial", Convert.ToSingle(8), FontStyle.Bold);
@@ -385,7 +385,7 @@ namespace SyreRel
                                 SprTraff.Sheets[0].Cells[e.Row, 2].Tag = "PastDay";
                                 SprTraff.Sheets[0].Cells[e.Row + 1, 2].Tag = "finishTwoday";
                                 SprTraff.Sheets[0].Cells[e.Row + 1, 2].BackColor = System.Drawing.Color.FromArgb(225, 235, 250);
-                                ts_TotalHours = TimeSpan.FromMinutes(1440 - DiffHours);
+                                ts_TotalHours = TimeSpan.FromMinutes(1440 - DiffMinutes);
                                 SprTraff.ActiveSheet.Cells[e.Row + 1, 2].Text =
                                     Convert.ToDateTime(ts_TotalHours.Hours + ":" +
                                                        ts_TotalHours.Minutes).ToShortTimeString();
@@ -417,16 +417,16 @@ namespace SyreRel
                         if (SprTraff.ActiveSheet.Cells[e.Row, 0].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row, 1].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row, 4].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row, 5].Text.Trim() == ""
                             && SprTraff.ActiveSheet.Cells[e.Row - 1, 0].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row - 1, 1].Text.Trim() == "")
                         {
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row - 1, 0].Text))).TotalMinutes;
                             // This is the exit on this row minus the open entry on the row above,
                             // plus one day. Example: entry 22:00 above and exit 06:00 here gives
                             // 360 - 1320 = -960, plus 1440 = 480 minutes, shown as 8:00. Only 1 to
                             // 1439 is accepted. An exit equal to the entry gives 1440 and a later
                             // exit gives more, and both make this row an anomaly.
-                            DiffHours = DiffHours + 1440;
-                            if (DiffHours > 0 && DiffHours <= 1439)
+                            DiffMinutes = DiffMinutes + 1440;
+                            if (DiffMinutes > 0 && DiffMinutes <= 1439)
                             {
                                 acell = SprTraff.ActiveSheet.Cells[e.Row - 1, 2];
                                 acell.Font = new Font("Arial", Convert.ToSingle(8), FontStyle.Bold);
@@ -435,7 +435,7 @@ namespace SyreRel
                                 SprTraff.Sheets[0].Cells[e.Row, 2].BackColor = System.Drawing.Color.FromArgb(225, 235, 250);
                                 SprTraff.Sheets[0].Cells[e.Row, 2].Tag = "finishTwoday";
                                 SprTraff.Sheets[0].Cells[e.Row, 2].BackColor = System.Drawing.Color.FromArgb(225, 235, 250);
-                                ts_TotalHours = TimeSpan.FromMinutes(DiffHours);
+                                ts_TotalHours = TimeSpan.FromMinutes(DiffMinutes);
                                 SprTraff.ActiveSheet.Cells[e.Row, 2].Text =
                                     Convert.ToDateTime(ts_TotalHours.Hours + ":" +
                                                        ts_TotalHours.Minutes).ToShortTimeString();
@@ -459,14 +459,14 @@ namespace SyreRel
                     {
                         if (SprTraff.ActiveSheet.Cells[e.Row, 0].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row, 1].Text.Trim() != "" && (SprTraff.ActiveSheet.Cells[e.Row - 1, 4].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row - 1, 5].Text.Trim() == ""))
                         {
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row - 1, 4].Text))).TotalMinutes;
                             // This is the same rule against the row above's open second entry
                             // (column 4) instead of its first entry. Example: 21:00 above and
                             // 05:00 here give 300 - 1260 + 1440 = 480 minutes.
-                            DiffHours = DiffHours + 1440;
-                            if (DiffHours > 0 && DiffHours <= 1439)
+                            DiffMinutes = DiffMinutes + 1440;
+                            if (DiffMinutes > 0 && DiffMinutes <= 1439)
                             {
                                 acell = SprTraff.ActiveSheet.Cells[e.Row - 1, 6];
                                 acell.Font = new Font("Arial", Convert.ToSingle(8), FontStyle.Bold);
@@ -476,7 +476,7 @@ namespace SyreRel
                                 SprTraff.Sheets[0].Cells[e.Row - 1, 6].Tag = "PastDay";
                                 SprTraff.Sheets[0].Cells[e.Row, 2].Tag = "finishTwoday";
                                 SprTraff.Sheets[0].Cells[e.Row, 2].BackColor = System.Drawing.Color.FromArgb(225, 235, 250);
-                                ts_TotalHours = TimeSpan.FromMinutes(DiffHours);
+                                ts_TotalHours = TimeSpan.FromMinutes(DiffMinutes);
                                 SprTraff.ActiveSheet.Cells[e.Row, 2].Text =
                                     Convert.ToDateTime(ts_TotalHours.Hours + ":" +
                                                        ts_TotalHours.Minutes).ToShortTimeString();
@@ -511,16 +511,16 @@ namespace SyreRel
                         if (SprTraff.ActiveSheet.Cells[e.Row, 0].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row, 1].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row, 4].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row, 5].Text.Trim() == ""
                             && SprTraff.ActiveSheet.Cells[e.Row + 1, 1].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row + 1, 2].Text.Trim() == "")
                         {
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row + 1, 1].Text.Trim())) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row + 1, 1].Text.Trim())) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text))).TotalMinutes;
                             // This is the next row's exit minus this row's second entry, plus one
                             // day. Example: 23:00 here and 07:00 on the next row give 420 - 1380 =
                             // -960, plus 1440 = 480 (8:00). The block only runs while the next
                             // row's total is still empty, so a total already there is not
                             // overwritten.
-                            DiffHours = DiffHours + 1440;
-                            if (DiffHours > 0 && DiffHours <= 1439)
+                            DiffMinutes = DiffMinutes + 1440;
+                            if (DiffMinutes > 0 && DiffMinutes <= 1439)
                             {
                                 acell = SprTraff.ActiveSheet.Cells[e.Row, 6];
                                 acell.Font = new Font("Arial", Convert.ToSingle(8), FontStyle.Bold);
@@ -529,7 +529,7 @@ namespace SyreRel
                                 SprTraff.Sheets[0].Cells[e.Row, 6].BackColor = System.Drawing.Color.FromArgb(225, 235, 250);
                                 SprTraff.Sheets[0].Cells[e.Row, 6].Tag = "PastDay";
                                 SprTraff.Sheets[0].Cells[e.Row + 1, 2].BackColor = System.Drawing.Color.FromArgb(225, 235, 250);
-                                ts_TotalHours = TimeSpan.FromMinutes(DiffHours);
+                                ts_TotalHours = TimeSpan.FromMinutes(DiffMinutes);
                                 SprTraff.ActiveSheet.Cells[e.Row + 1, 2].Text =
                                     Convert.ToDateTime(ts_TotalHours.Hours + ":" +
                                                        ts_TotalHours.Minutes).ToShortTimeString();
@@ -592,18 +592,18 @@ namespace SyreRel
                         {
                             if (SprTraff.ActiveSheet.Cells[e.Row, 4].Text.Trim() != "")
                             {
-                                DiffHours = 0;
-                                DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
+                                DiffMinutes = 0;
+                                DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
                                               (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row + 1, 1].Text))).TotalMinutes;
                                 // This gives the same night-shift total from the other direction:
                                 // 1440 minus (second entry here minus exit on the next row).
                                 // Example: second entry 23:00 and next exit 07:00 give 1380 - 420
                                 // = 960, and 1440 - 960 = 480 minutes (8:00), written on the next
                                 // row. Outside 1..1439 the next row's text is left as it was.
-                                DiffHours = 1440 - DiffHours;
-                                if (DiffHours > 0 && DiffHours <= 1439)
+                                DiffMinutes = 1440 - DiffMinutes;
+                                if (DiffMinutes > 0 && DiffMinutes <= 1439)
                                 {
-                                    ts_TotalHours = TimeSpan.FromMinutes(DiffHours);
+                                    ts_TotalHours = TimeSpan.FromMinutes(DiffMinutes);
                                     SprTraff.ActiveSheet.Cells[e.Row + 1, 2].Text =
                                         Convert.ToDateTime(ts_TotalHours.Hours + ":" +
                                                            ts_TotalHours.Minutes).ToShortTimeString();
@@ -643,13 +643,13 @@ namespace SyreRel
                             SprTraff.Sheets[0].Cells[e.Row + 1, 2].Tag = "finishTwoday";
                             if (SprTraff.ActiveSheet.Cells[e.Row, 4].Text.Trim() != "")
                             {
-                                DiffHours = 0;
-                                DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
+                                DiffMinutes = 0;
+                                DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
                                               (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row + 1, 1].Text))).TotalMinutes;
-                                DiffHours = 1440 - DiffHours;
-                                if (DiffHours > 0 && DiffHours <= 1439)
+                                DiffMinutes = 1440 - DiffMinutes;
+                                if (DiffMinutes > 0 && DiffMinutes <= 1439)
                                 {
-                                    ts_TotalHours = TimeSpan.FromMinutes(DiffHours);
+                                    ts_TotalHours = TimeSpan.FromMinutes(DiffMinutes);
                                     SprTraff.ActiveSheet.Cells[e.Row + 1, 2].Text =
                                         Convert.ToDateTime(ts_TotalHours.Hours + ":" +
                                                            ts_TotalHours.Minutes).ToShortTimeString();
@@ -674,13 +674,13 @@ namespace SyreRel
                                 SprTraff.Sheets[0].Cells[e.Row + 1, 2].Tag = "finishTwoday";
                                 if (SprTraff.ActiveSheet.Cells[e.Row, 4].Text.Trim() != "")
                                 {
-                                    DiffHours = 0;
-                                    DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
+                                    DiffMinutes = 0;
+                                    DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
                                                   (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row + 1, 1].Text))).TotalMinutes;
-                                    DiffHours = 1440 - DiffHours;
-                                    if (DiffHours > 0 && DiffHours <= 1439)
+                                    DiffMinutes = 1440 - DiffMinutes;
+                                    if (DiffMinutes > 0 && DiffMinutes <= 1439)
                                     {
-                                        ts_TotalHours = TimeSpan.FromMinutes(DiffHours);
+                                        ts_TotalHours = TimeSpan.FromMinutes(DiffMinutes);
                                         SprTraff.ActiveSheet.Cells[e.Row + 1, 2].Text =
                                             Convert.ToDateTime(ts_TotalHours.Hours + ":" +
                                                                ts_TotalHours.Minutes).ToShortTimeString();
@@ -728,10 +728,10 @@ namespace SyreRel
                     if (SprTraff.ActiveSheet.Cells[e.Row, 0].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row, 1].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row, 4].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row, 5].Text.Trim() == ""
                  && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Exception" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Lack" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "PastDay" && SprTraff.ActiveSheet.Cells[e.Row, 6].ForeColor != Color.Blue)
                     {
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 0].Text))).TotalMinutes;
-                            if (DiffHours <= 0)
+                            if (DiffMinutes <= 0)
                             {
                                 MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                             "ערך שגוי", MessageBoxButtons.OK,
@@ -746,10 +746,10 @@ namespace SyreRel
                     if (SprTraff.ActiveSheet.Cells[e.Row, 0].Text.Trim() != "" && SprTraff.ActiveSheet.Cells[e.Row, 1].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row, 4].Text.Trim() == "" && SprTraff.ActiveSheet.Cells[e.Row, 5].Text.Trim() != ""
                     && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Lack" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Exception" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "PastDay" && SprTraff.ActiveSheet.Cells[e.Row, 6].ForeColor != Color.Blue)
                     {
-                        DiffHours = 0;
-                        DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
+                        DiffMinutes = 0;
+                        DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
                                       (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 0].Text))).TotalMinutes;
-                        if (DiffHours <= 0)
+                        if (DiffMinutes <= 0)
                         {
                             MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                 "ערך שגוי", MessageBoxButtons.OK,
@@ -765,10 +765,10 @@ namespace SyreRel
                         && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Lack" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "PastDay" && SprTraff.ActiveSheet.Cells[e.Row, 6].ForeColor != Color.Blue)
                     {
 
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text))).TotalMinutes;
-                            if (DiffHours < 0)
+                            if (DiffMinutes < 0)
                             {
                                 MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                     "ערך שגוי", MessageBoxButtons.OK,
@@ -783,10 +783,10 @@ namespace SyreRel
                         && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Lack" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Exception" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "PastDay" && SprTraff.ActiveSheet.Cells[e.Row, 6].ForeColor != Color.Blue)
                     {
 
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text))).TotalMinutes;
-                            if (DiffHours <= 0)
+                            if (DiffMinutes <= 0)
                             {
                                 MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                     "ערך שגוי", MessageBoxButtons.OK,
@@ -802,10 +802,10 @@ namespace SyreRel
                         && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Lack" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Exception" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "PastDay" && SprTraff.ActiveSheet.Cells[e.Row, 6].ForeColor != Color.Blue)
                     {
 
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text))).TotalMinutes;
-                            if (DiffHours <= 0)
+                            if (DiffMinutes <= 0)
                             {
                                 MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                     "ערך שגוי", MessageBoxButtons.OK,
@@ -824,10 +824,10 @@ namespace SyreRel
                         && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Lack" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "Exception" && SprTraff.ActiveSheet.Cells[e.Row, 6].Tag.ToString() != "PastDay" && SprTraff.ActiveSheet.Cells[e.Row, 6].ForeColor != Color.Blue)
                     {
                         
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 0].Text))).TotalMinutes;
-                            if (DiffHours <= 0)
+                            if (DiffMinutes <= 0)
                             {
                                 MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                     "ערך שגוי", MessageBoxButtons.OK,
@@ -837,10 +837,10 @@ namespace SyreRel
                             }
 
 
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 0].Text))).TotalMinutes;
-                            if (DiffHours <= 0)
+                            if (DiffMinutes <= 0)
                             {
                                 MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                     "ערך שגוי", MessageBoxButtons.OK,
@@ -849,10 +849,10 @@ namespace SyreRel
                                 return;
                             }
 
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 4].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text))).TotalMinutes;
-                            if (DiffHours < 0)
+                            if (DiffMinutes < 0)
                             {
                                 MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                     "ערך שגוי", MessageBoxButtons.OK,
@@ -860,10 +860,10 @@ namespace SyreRel
                                 SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text = TmpTime;
                                 return;
                             }
-                            DiffHours = 0;
-                            DiffHours = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
+                            DiffMinutes = 0;
+                            DiffMinutes = (int)((Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 5].Text)) -
                                           (Convert.ToDateTime(SprTraff.ActiveSheet.Cells[e.Row, 1].Text))).TotalMinutes;
-                            if (DiffHours <= 0)
+                            if (DiffMinutes <= 0)
                             {
                                 MessageBox.Show("  ערך מוזן לא חוקי  " + SprTraff.ActiveSheet.Cells[e.Row, e.Column].Text,
                                                                     "ערך שגוי", MessageBoxButtons.OK,

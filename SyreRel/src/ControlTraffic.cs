@@ -37,7 +37,7 @@ namespace SyreRel
         static SyreRel.Agree_Forms.ClsAgree Cls_Ag;
         static SyreRel.Agree_Forms.ClsAgree_Stat Cls_Ag_Stat;
         static System.TimeSpan ts;
-        int DiffHours = 0;
+        int DiffMinutes = 0;
         private int[] ActiveCell = new int[2];
         FarPoint.Win.BevelBorder bordInCell = new FarPoint.Win.BevelBorder(FarPoint.Win.BevelBorderType.Raised, System.Drawing.Color.Red, System.Drawing.Color.Red, 3);
         /// <summary>
