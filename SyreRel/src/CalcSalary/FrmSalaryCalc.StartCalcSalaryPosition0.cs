@@ -34,9 +34,9 @@ namespace SyreRel.CalcSalary
                     return;
                 }
                 string Validate;
-                // Despite its name, this collects the lines of all employees and is written to the
+                // Collects the lines of all employees and is written to the
                 // file once at the end.
-                string CurentEmpy = "";
+                string AllEmpLines = "";
                 bool Next_2_File = false;
                 TimeSpan Ts;
                 string[] parts = null;
@@ -384,13 +384,13 @@ namespace SyreRel.CalcSalary
                             // for example, Posiaion 3 turns "AB" into "  AB". A Posiaion of 0 or 1
                             // adds none. The field is then appended and the buffers are cleared
                             // for the next format row.
-                            CurentEmpy += MethodOut;
+                            AllEmpLines += MethodOut;
                             MethodOut = "";
                             ValForOut = "";
                         }
 
                         // When a time or pay component came out as zero and ComponentZero is off,
-                        // this employee's line is dropped. CurentEmpy holds every earlier line,
+                        // this employee's line is dropped. AllEmpLines holds every earlier line,
                         // each ending in NewLine. Cutting at the last '\r' removes the partial
                         // line together with the previous line break, and the check below puts the
                         // break back. For the first employee there is no '\r' yet, so the text is
@@ -398,27 +398,27 @@ namespace SyreRel.CalcSalary
                         // fresh.
                         if (Next_2_File)
                         {
-                            if (CurentEmpy.Contains("\r") == true)
+                            if (AllEmpLines.Contains("\r") == true)
                             {
-                                CurentEmpy = CurentEmpy.Substring(0, CurentEmpy.LastIndexOf('\r'));
+                                AllEmpLines = AllEmpLines.Substring(0, AllEmpLines.LastIndexOf('\r'));
                             }
                             else
                             {
-                                CurentEmpy = "";
+                                AllEmpLines = "";
                             }
                             Next_2_File = false;
                         }
                         // Each kept line ends with NewLine. A dropped first employee leaves the
                         // text empty and adds no blank line.
-                        if (CurentEmpy != "")
-                            CurentEmpy = CurentEmpy + "\r\n";
+                        if (AllEmpLines != "")
+                            AllEmpLines = AllEmpLines + "\r\n";
 
                         _reader.Close();
                     }
                     
                     // All lines are written in one call after the loop. If any employee throws,
                     // the file is left empty.
-                    Sw.Write(CurentEmpy);
+                    Sw.Write(AllEmpLines);
                     Sw.Close();
                 }
                 StatusBarSalary.Panels[0].Visible = false;
