@@ -273,7 +273,7 @@ namespace SyreRel
                                 // The event's hours from the statutory agreement are capped at the
                                 // contract hours for that weekday. An event worth 9:00 on a day
                                 // contracted for 8:30 counts 8:30. Both values go through
-                                // ToShortTimeString and TimeSpan.Parse, so they are whole minutes
+                                // ToString("HH:mm") and TimeSpan.Parse, so they are whole minutes
                                 // under 24 hours.
                                 ts = TimeSpan.Parse(Cls_Ag_Stat.BaseAgree_Stat.Contract_1.ToString("HH:mm"));
                                 ts2 = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(D_T_Open.DayOfWeek)].ToString("HH:mm"));

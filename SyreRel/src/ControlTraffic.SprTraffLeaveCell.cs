@@ -264,8 +264,8 @@ namespace SyreRel
                                     // (Sunday = 0 to Saturday = 6) and read back as a time of day.
                                     // A value above 00:00 means the day has required hours, so an
                                     // empty row is marked as an absence. At 00:00 the row stays
-                                    // blank. If TimeSpan.Parse cannot read the ToShortTimeString
-                                    // text, the exception ends in the catch at the end.
+                                    // blank. The time reaches TimeSpan.Parse as "HH:mm" text, which
+                                    // reads the same under any culture.
                                     ts = TimeSpan.Parse(Cls_Ag.BaseAgree.Contract_1[Convert.ToByte(Convert.ToDateTime(SprTraff.Sheets[0].RowHeader.Cells[e.Row, 0].Text.Trim()).DayOfWeek)].ToString("HH:mm"));
 
                                     if (ts.TotalMinutes > 0)
