@@ -95,7 +95,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
 
             // Split holds the whole and fractional parts of TotalHours. Splitting into at most two
-            // pieces at "." leaves the whole hours in Split[0].
+            // pieces at the decimal separator leaves the whole hours in Split[0].
             string[] Split = null;
             char[] Slch = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 

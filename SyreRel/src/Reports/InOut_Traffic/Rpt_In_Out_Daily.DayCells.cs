@@ -96,8 +96,8 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 					// Whole hours come from the text of TotalHours, not from ts.Hours, so a total
 					// can pass 24 hours. For example, 1530 minutes gives TotalHours 25.5; the part
-					// before the dot is "25" and ts.Minutes is 30, so the cell reads "25:30". 120
-					// minutes gives "2" with no dot and reads "02:00".
+					// before the separator is "25" and ts.Minutes is 30, so the cell reads "25:30". 120
+					// minutes gives "2" with no separator and reads "02:00".
 					aSplit = ts.TotalHours.ToString().Split(dot,2);
 
 						this.Fields["Sum_Mid_Total_Ov_1"].Value = (Convert.ToInt32(aSplit[0]).ToString("00")) + ":" + ts.Minutes.ToString("00");

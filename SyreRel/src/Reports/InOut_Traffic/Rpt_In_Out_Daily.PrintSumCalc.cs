@@ -16,13 +16,13 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] stringDecHours = null;
-            // Split takes a char array. Only the text before the first '.' is ever used.
+            // Split takes a char array. Only the text before the first decimal separator is ever used.
             Char[] separatorDec = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             ts = System.TimeSpan.FromMinutes(Convert.ToDouble((ClsCalc.Sum_All_Clac.TotalAllWorkTime)));
             // Hours come from the whole part of TotalHours, not ts.Hours, because ts.Hours wraps
             // at 24. For example, 1530 minutes gives TotalHours 25.5, so the text "25.5" splits to
-            // "25", while ts.Hours would be 1. A whole number such as 25 has no '.', so Split
+            // "25", while ts.Hours would be 1. A whole number such as 25 has no decimal separator, so Split
             // returns one part and index 0 still holds it.
             stringDecHours = ts.TotalHours.ToString().Split(separatorDec, 2);
             // ToString("00") pads to at least two digits but never cuts, so 125 hours prints

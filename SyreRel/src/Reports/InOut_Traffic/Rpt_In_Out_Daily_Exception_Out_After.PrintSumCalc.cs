@@ -43,7 +43,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
 
             String[] Arr ;
-            // Only Arr[0] is used below: it is the text before the first "." of TotalHours, which
+            // Only Arr[0] is used below: it is the text before the first decimal separator of TotalHours, which
             // is the whole-hour part.
             char[] Separators = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 

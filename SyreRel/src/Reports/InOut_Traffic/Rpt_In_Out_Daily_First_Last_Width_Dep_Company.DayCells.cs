@@ -119,7 +119,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllOverTime[g, 3]));
                     // Total hours are used instead of ts.Hours so that totals of a day or more are
                     // not cut down. For example, 1530 minutes gives TotalHours 25.5, which is
-                    // shown as "25:30". A whole number such as 120 minutes gives "2" with no '.',
+                    // shown as "25:30". A whole number such as 120 minutes gives "2" with no decimal separator,
                     // and Split then returns that single part.
                     str = ts.TotalHours.ToString().Split(del, 2);
                     // The "00" format pads to at least two digits but never truncates. For

@@ -84,7 +84,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
                     // Whole hours come from TotalHours, not Hours, so totals can pass a day.
                     // Worked example: 1530 minutes gives TotalHours 25.5. The text "25.5" splits
-                    // on '.' into "25", and Minutes is 30, so the field reads "25:30".
+                    // on the decimal separator into "25", and Minutes is 30, so the field reads "25:30".
                     TotalTime = ts.TotalHours.ToString().Split(charSeparators, 2);
                     Fields["Sum_Mid_Total_Ov_1"].Value = Convert.ToInt32(TotalTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
                     // A zero total is blanked rather than printed as "00:00".

@@ -17,7 +17,7 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void PrintSumCalc()
         {
-            // Splits TotalHours text at the first "." to keep only the whole-hour part. ts.Hours
+            // Splits TotalHours text at the first decimal separator to keep only the whole-hour part. ts.Hours
             // is not used because it wraps at 24.
             char[] Char1 = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
                  

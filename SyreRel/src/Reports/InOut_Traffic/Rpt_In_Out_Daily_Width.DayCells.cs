@@ -208,7 +208,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
                     // Whole hours come from the integer part of TotalHours, so totals over 24
                     // hours are kept. 1530 minutes is 25.5 hours, which gives "25", and with
-                    // ts.Minutes of 30 the cell reads "25:30". A whole number of hours has no '.',
+                    // ts.Minutes of 30 the cell reads "25:30". A whole number of hours has no decimal separator,
                     // and Split then returns the single piece.
                     var_Times = ts.TotalHours.ToString().Split(var_Splits, 2);
 

@@ -13,7 +13,7 @@ namespace SyreRel.Reports.InOut_Traffic
         {
         // Reused for each total. Element 0 holds the whole-hours text after each split.
         string[] TS_String = null;
-        // Splitting on "." and keeping at most two parts separates the whole hours from the
+        // Splitting on the decimal separator and keeping at most two parts separates the whole hours from the
         // fraction.
         char[] Trim_Point = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 

@@ -105,7 +105,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         // Index 3 fills the mid total field and index 0 the running total field
                         // below it. Both go through the same formatting.
                         ts = System.TimeSpan.FromMinutes((ClsCalc.Sum_All_Clac.TotalAllOverTime[overtime, 3]));
-                        // The hours are taken by splitting TotalHours at the dot, so totals over a
+                        // The hours are taken by splitting TotalHours at the decimal separator, so totals over a
                         // day do not wrap. For example, 1530 minutes gives TotalHours 25.5 and is
                         // shown as "25:30". The minutes come from ts.Minutes, the part below the
                         // hour.

@@ -23,7 +23,7 @@ namespace SyreRel.Reports.InOut_Traffic
             ts = TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.TotalAllWorkTime));
             // Hours come from the whole part of TotalHours, not from ts.Hours, so totals of a day
             // or more are not wrapped. For example, 1530 minutes gives TotalHours 25.5, str[0]
-            // "25" and ts.Minutes 30, shown as "25:30". For 120 minutes there is no '.', so str[0]
+            // "25" and ts.Minutes 30, shown as "25:30". For 120 minutes there is no decimal separator, so str[0]
             // is the whole string "2", shown as "02:00".
             str = ts.TotalHours.ToString().Split(split, 2);
             // The Sum_Total and Sum_Mid fields always receive the same text. Only the Sum_Total

@@ -19,7 +19,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			int i;
 
 			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllWorkTime);
-			// Splitting TotalHours at the first "." keeps only the whole hours, which are not
+			// Splitting TotalHours at the first decimal separator keeps only the whole hours, which are not
 			// wrapped at 24. For 135 minutes, TotalHours is 2.25, giving "02:15". For 1500 minutes
 			// it gives "25:00", where ts.Hours would have shown 1.
 			sStr=ts.TotalHours.ToString().Split(ch,2);

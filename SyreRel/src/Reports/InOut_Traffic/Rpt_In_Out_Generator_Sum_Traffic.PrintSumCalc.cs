@@ -26,7 +26,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// Hours come from TotalHours rather than ts.Hours, so a total above a day keeps
 			// counting up instead of wrapping. For example, 1530 minutes gives TotalHours 25.5, so
 			// the text is "25", and with Minutes 30 the field shows "25:30". The limit of 2 keeps
-			// everything after the first dot in the second piece, and only the first piece is
+			// everything after the first separator in the second piece, and only the first piece is
 			// used.
 			SplitHours = ts.TotalHours.ToString().Split(SpiltChar,2);
 			// "00" pads to at least two digits but never cuts. So 5 hours shows as "05" and 125

@@ -34,7 +34,7 @@ namespace SyreRel.Reports.InOut_Traffic
                      // index 0 holds the minutes for the Sum_Total fields.
                      ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[Col, 3]); 
                      // The whole-hours part is taken from the text of TotalHours before the
-                     // decimal point, so totals can pass 24 hours. For example, 1530 minutes gives
+                     // decimal separator, so totals can pass 24 hours. For example, 1530 minutes gives
                      // 25.5, which becomes "25", and with ts.Minutes of 30 the field reads
                      // "25:30". Totals of 100 hours or more print three hour digits.
                      T = (ts.TotalHours).ToString().Split(CC, 2);

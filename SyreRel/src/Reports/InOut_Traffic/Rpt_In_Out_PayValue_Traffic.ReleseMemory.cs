@@ -251,7 +251,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime_Decimal()
         {
             string[] spite = null;
-            // The split is limited to 2 parts, so only the first '.' separates whole hours from
+            // The split is limited to 2 parts, so only the first decimal separator separates whole hours from
             // the fraction.
             char[] Spliter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 

@@ -17,7 +17,7 @@ namespace SyreRel.Reports.InOut_Traffic {
         /// field.
         /// </summary>
         private void PrintSumCalc_Decimal() {
-            // Hours are split on "." to take the whole-hours text before the first separator.
+            // Hours are split on the decimal separator to take the whole-hours text before the first separator.
             char[] sdel = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             string[] split = null;
 
@@ -32,7 +32,7 @@ namespace SyreRel.Reports.InOut_Traffic {
             // the decimal field filled just above it.
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTimeNetoAfterClearRound);
             split = ts.TotalHours.ToString().Split(sdel, 2);
-            // The hour part is the text before the first "." of TotalHours, and the minutes come
+            // The hour part is the text before the first decimal separator of TotalHours, and the minutes come
             // from ts.Minutes. Hours therefore keep counting past 24 and do not wrap into days.
             // For example, 1530 minutes gives TotalHours 25.5, so split[0] is "25", ts.Minutes is
             // 30 and the field reads "25:30".

@@ -91,7 +91,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         Convert.ToInt32((ClsCalc.Sum_All_Clac.TotalAllOverTime[t, 3]))); ;
                     
                     // TotalHours can exceed 24, so the hour part is taken from its text rather
-                    // than ts.Hours; e.g. 1530 minutes gives TotalHours 25.5, split on "." gives
+                    // than ts.Hours; e.g. 1530 minutes gives TotalHours 25.5, split on the separator gives
                     // "25", and Minutes gives 30, so the field shows "25:30". The split uses the
                     // current culture's decimal separator.
                     SplitTotalOverTime = ts.TotalHours.ToString().Split(spilttime, 2);

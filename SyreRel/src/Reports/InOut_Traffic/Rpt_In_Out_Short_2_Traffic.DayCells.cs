@@ -119,8 +119,8 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = new TimeSpan(0, ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3], 0);
                     // TotalHours keeps whole days, so the hour part is taken from it rather than
                     // from ts.Hours. For example, 1530 minutes give TotalHours 25.5, the text
-                    // before the point is "25", and with ts.Minutes 30 the field reads "25:30". A
-                    // whole number such as 120 minutes gives "2" with no point, Split returns that
+                    // before the decimal separator is "25", and with ts.Minutes 30 the field reads "25:30". A
+                    // whole number such as 120 minutes gives "2" with no decimal separator, Split returns that
                     // single piece, and the field reads "02:00".
                     sRes = ts.TotalHours.ToString().Split(sPp, 2);
                     Fields["Sum_Mid_Total_Ov_1"].Value = (Convert.ToInt32(sRes[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));

@@ -19,16 +19,16 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             string[] temp = null;
             // Split takes a char array here. The limit of 2 passed with it keeps everything after
-            // the first '.' in temp[1], which is never read.
+            // the first decimal separator in temp[1], which is never read.
             var dot = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region Total
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
-            // Whole hours come from the text before the first '.' of TotalHours, and ts.Minutes
+            // Whole hours come from the text before the first decimal separator of TotalHours, and ts.Minutes
             // supplies the 0-59 remainder, so totals past a day keep growing instead of wrapping.
             // For example, 1530 minutes gives TotalHours 25.5, temp[0] "25" and Minutes 30, shown
-            // as "25:30". A whole number such as 120 minutes prints "2" with no '.', so Split
+            // as "25:30". A whole number such as 120 minutes prints "2" with no decimal separator, so Split
             // returns one element and the result is "02:00".
             temp = ts.TotalHours.ToString().Split(dot, 2);
 

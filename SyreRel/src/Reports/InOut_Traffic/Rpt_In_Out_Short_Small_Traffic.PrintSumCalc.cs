@@ -14,7 +14,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc()
         {
             string[] time;
-            // Splitting with a count of 2 cuts only at the first '.'.
+            // Splitting with a count of 2 cuts only at the first decimal separator.
             char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             #region Sum Value For Cacl

@@ -262,10 +262,10 @@ namespace SyreRel.Reports.InOut_Traffic
 				{
 					// Hours come from the whole part of TotalHours, so totals over a day are not
 					// wrapped. For example, 1530 minutes gives TotalHours 25.5, so the text before
-					// '.' is "25", Minutes is 30, and the field shows "25:30".
+					// the separator is "25", Minutes is 30, and the field shows "25:30".
 					ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 					// The split takes at most two pieces. For a whole number of hours there is no
-					// '.', so SplitTime[0] is the full number.
+					// decimal separator, so SplitTime[0] is the full number.
 					SplitTime = ts.TotalHours.ToString().Split(splitter_02, 2);
 					Fields["Sum_Mid_Total_Ov_1"].Value = (Convert.ToInt32(SplitTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
 					// An all-zero result is shown as a blank, not "00:00".

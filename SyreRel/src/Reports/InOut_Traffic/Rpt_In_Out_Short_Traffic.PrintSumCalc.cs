@@ -14,7 +14,7 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void PrintSumCalc() {
             var ArrTime = new string[] { };
-            // Only the point is used as the separator. Splitting into at most two pieces keeps the
+            // Only the decimal separator is used to split. Splitting into at most two pieces keeps the
             // whole hours in element 0.
             var PointDel = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
@@ -23,8 +23,8 @@ namespace SyreRel.Reports.InOut_Traffic
             // ts is shared by every block in this method. Each block assigns it before use, so no
             // value carries from one total to the next.
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
-            // TotalHours is split on the point and only the whole part is kept, so hours do not
-            // wrap at a day. For 1530 minutes, TotalHours is 25.5, the text before the point is
+            // TotalHours is split on the decimal separator and only the whole part is kept, so hours do not
+            // wrap at a day. For 1530 minutes, TotalHours is 25.5, the text before the separator is
             // "25", ts.Minutes is 30, and the field shows "25:30".
             ArrTime = ts.TotalHours.ToString().Split(PointDel, 2);
             // The "00" format pads to at least two digits without cutting longer values: 5 hours

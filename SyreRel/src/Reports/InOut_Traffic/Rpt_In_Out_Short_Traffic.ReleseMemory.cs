@@ -247,7 +247,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime_Decimal()
         {
             string[] UnitArray = null;
-            // Splitting on '.' keeps the text before the first dot, taken as the whole-hour part
+            // Splitting on the decimal separator keeps the text before the first one, taken as the whole-hour part
             // of TotalHours.
             char[] delimiterChars = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // Each range tag must be set on its field in the report layout, because a null Tag

@@ -39,8 +39,8 @@ namespace SyreRel.Reports.InOut_Traffic
                     // minutes gives TotalHours 25.5, which splits into "25", and Minutes is 30, so
                     // the field shows "25:30".
                     ts = System.TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllOverTime[j, 3]);
-                    // The split is on "." with at most two parts, and only part 0 is used. For a
-                    // whole number of hours such as 2, the text is "2" with no dot, and part 0 is
+                    // The split is on the decimal separator with at most two parts, and only part 0 is used. For a
+                    // whole number of hours such as 2, the text is "2" with no separator, and part 0 is
                     // still the full value.
                     strArr = ts.TotalHours.ToString().Split(splitchar, 2);
 

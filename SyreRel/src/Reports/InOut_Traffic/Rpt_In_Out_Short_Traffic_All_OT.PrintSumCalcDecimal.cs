@@ -13,7 +13,7 @@ namespace SyreRel.Reports.InOut_Traffic
         private void PrintSumCalc_Decimal()
         {
             string[] TimeChChange = null;
-            // Splitting TotalHours on "." keeps only the whole hours. The minutes come from
+            // Splitting TotalHours on the decimal separator keeps only the whole hours. The minutes come from
             // ts.Minutes, so the hours:minutes text never shows a fraction.
             char[] delimiter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             

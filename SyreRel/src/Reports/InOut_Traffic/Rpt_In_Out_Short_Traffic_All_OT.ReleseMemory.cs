@@ -246,7 +246,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 if (ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 1].ToString() == ph_1.ToString())
                 {
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
-                    // The whole-hour part is taken from the text of TotalHours before the "." so
+                    // The whole-hour part is taken from the text of TotalHours before the decimal separator so
                     // that totals of 24 hours or more are not wrapped into days. For example, 1530
                     // minutes gives TotalHours 25.5, which becomes "25".
                     WorkTimeDivision = ts.TotalHours.ToString().Split(splitter, 2);

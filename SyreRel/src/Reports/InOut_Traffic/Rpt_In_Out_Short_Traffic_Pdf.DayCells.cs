@@ -41,8 +41,8 @@ namespace SyreRel.Reports.InOut_Traffic
 					ts = System.TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllOverTime[I,3]);
 					// TotalHours is used instead of ts.Hours so totals over a day keep their full
 					// hours. For example, 1530 minutes is 25.5 hours, so the text before the first
-					// '.' is "25" and the column shows "25:30". A whole number of hours has no
-					// '.', so Hour[0] is the whole string.
+					// decimal separator is "25" and the column shows "25:30". A whole number of hours has no
+					// decimal separator, so Hour[0] is the whole string.
 					Hour = ts.TotalHours.ToString().Split(charSeparators,2);
 					Fields["Sum_Mid_Total_Ov_1"].Value = (Convert.ToInt32(Hour[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));
 					// A zero total prints blank rather than "00:00".

@@ -28,7 +28,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			//Sum Time Work
 			ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllWorkTime); 
 			// Whole hours come from TotalHours rather than ts.Hours, so totals of a day or more
-			// are not wrapped at 24. The text before the first dot is the whole-hour part, and
+			// are not wrapped at 24. The text before the first decimal separator is the whole-hour part, and
 			// ts.Minutes supplies 0 to 59, with seconds dropped. For 1500 minutes TotalHours is 25
 			// and the field reads "25:00". For 605 minutes TotalHours is 10.0833... and the field
 			// reads "10:05". Every other hh:mm field below follows this pattern.

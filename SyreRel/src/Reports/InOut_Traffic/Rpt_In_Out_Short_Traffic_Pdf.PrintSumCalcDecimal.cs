@@ -28,9 +28,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
 			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTimeNetoAfterClearRound);
 			SplitTime = ts.TotalHours.ToString().Split(SplitArray, 2);
-			// The hour part is the text of TotalHours before the first '.', padded to two digits,
+			// The hour part is the text of TotalHours before the first decimal separator, padded to two digits,
 			// and the minutes come from ts.Minutes (0 to 59). So 150 minutes gives TotalHours 2.5,
-			// "2" and 30, printed as "02:30". A whole number of hours has no '.', so the split
+			// "2" and 30, printed as "02:30". A whole number of hours has no decimal separator, so the split
 			// leaves the single piece, e.g. 120 minutes gives "02:00". Totals of 100 hours or more
 			// print all their digits, e.g. 6000 minutes gives "100:00".
 			this.Fields["Sum_Mid_Total_InOut"].Value = Convert.ToInt32(SplitTime[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

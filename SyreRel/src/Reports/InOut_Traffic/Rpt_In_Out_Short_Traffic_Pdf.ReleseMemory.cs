@@ -287,7 +287,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
 
                     // TotalHours is used instead of Hours so that time past a day keeps its full
-                    // hour count. For example, 1500 minutes gives TotalHours 25, which has no '.',
+                    // hour count. For example, 1500 minutes gives TotalHours 25, which has no decimal separator,
                     // so arrStr holds the single element "25" and the text becomes "25:00". 150
                     // minutes gives TotalHours 2.5, the split leaves "2", and the minutes part
                     // adds 30, giving "02:30".

@@ -45,9 +45,9 @@ namespace SyreRel.Reports.InOut_Traffic
                     // Column 3 of the row holds the minutes for the "Mid" total, and column 0
                     // holds the minutes for the full total.
                     ts = TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllOverTime[i, 3]);
-                    // The whole hours are taken as the text before the first '.' of TotalHours.
+                    // The whole hours are taken as the text before the first decimal separator of TotalHours.
                     // For 90 minutes TotalHours is 1.5, which gives "1", shown as "01". Whole
-                    // hours have no "." and yield the full number, so 120 minutes gives "02:00".
+                    // hours have no decimal separator and yield the full number, so 120 minutes gives "02:00".
                     Time = ts.TotalHours.ToString().Split(Token, 2);
 
                     // Hours are not capped at 24 and are padded to at least two digits, so 7500
@@ -529,7 +529,7 @@ namespace SyreRel.Reports.InOut_Traffic
                         }
                      
                     }
-                    // The total overtime hours are formatted in the same hours-before-'.' way as
+                    // The total overtime hours are formatted in the same hours-before-the-separator way as
                     // the per-category totals. For 150 minutes this gives "02:30".
                     ts = TimeSpan.FromMinutes((double)SumOverTimeMinute);
                     Time = ts.TotalHours.ToString().Split(Token, 2);

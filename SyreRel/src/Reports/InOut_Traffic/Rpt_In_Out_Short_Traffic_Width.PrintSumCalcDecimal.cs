@@ -10,7 +10,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		private void PrintSumCalc_Decimal()
 		{
 			// Each time block sets ts from a minute total and takes the whole hours from the text
-			// of TotalHours, up to the first '.'. Those hours go before ts.Minutes, which is
+			// of TotalHours, up to the first decimal separator. Those hours go before ts.Minutes, which is
 			// always 0 to 59. For example, 150 minutes gives TotalHours 2.5, so h_m[0] is "2" and
 			// the clock text is "02:30". Hours are padded to at least two digits but never cut, so
 			// 6000 minutes shows as "100:00".

@@ -281,7 +281,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 // hold the same key. In that case only the lowest-numbered field receives it.
                 if (ClsCalc.Sum_All_Clac.TotalAllOverTime[Counter_Pay_Category, 1].ToString() == OverTime_General_1.ToString())
                 {
-                    // Whole hours come from the part of TotalHours before the '.', not from
+                    // Whole hours come from the part of TotalHours before the decimal separator, not from
                     // ts.Hours, so totals of a day or more keep counting hours. For example, 1530
                     // minutes gives TotalHours 25.5, which prints as "25:30" rather than "01:30".
                     // The "00" format pads below ten hours and lets larger hour counts grow, so

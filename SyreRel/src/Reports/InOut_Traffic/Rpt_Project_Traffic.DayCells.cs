@@ -40,7 +40,7 @@ namespace SyreRel.Reports.InOut_Traffic
                     ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllOverTime[Ov, 3]);
                     // Whole hours come from TotalHours rather than Hours, so totals of a day or
                     // more are not cut back to a clock time. For example, 1530 minutes gives
-                    // TotalHours 25.5; the text before the point is "25", and with ts.Minutes of
+                    // TotalHours 25.5; the text before the separator is "25", and with ts.Minutes of
                     // 30 this becomes "25:30".
                     Regime = ts.TotalHours.ToString().Split(Point, 2);
                     // The "00" format pads hours to at least two digits. Three-digit hour totals

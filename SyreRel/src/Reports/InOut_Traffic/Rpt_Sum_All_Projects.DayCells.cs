@@ -60,7 +60,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			char[] Separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
 			ts = TimeSpan.FromMinutes(Convert.ToDouble(ClsCalc.Sum_All_Clac.SumTotalAllMainProjects[CountEmp4Calc-1,1]));
-			// TotalHours is split at "." so that hours past 24 are kept, which ts.Hours would
+			// TotalHours is split at the decimal separator so that hours past 24 are kept, which ts.Hours would
 			// wrap. For example, 1530 minutes gives TotalHours 25.5, so the field shows "25:30".
 			arrItem = ts.TotalHours.ToString().Split(Separator);
 			Fields["Sum_Total_InOut"].Value = Convert.ToInt32(arrItem[0]).ToString("00") +":"+ ts.Minutes.ToString("00");

@@ -23,9 +23,9 @@ namespace SyreRel.Reports.InOut_Traffic
         private void Get_Total_OverTime()
         {
             string[] WorkHourHoled = null;
-            // Splitting TotalHours on "." keeps only its whole-hour part, so totals over 24 hours
+            // Splitting TotalHours on the decimal separator keeps only its whole-hour part, so totals over 24 hours
             // print in full. For example, 1650 minutes gives TotalHours 27.5, then "27", then
-            // "27:30". A whole-hour value has no "." and comes back from the split unchanged.
+            // "27:30". A whole-hour value has no decimal separator and comes back from the split unchanged.
             char[] D = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
             string sOv_1 = Convert.ToString(this.Fields["Sum_Total_Ov_1"].Tag);

@@ -292,9 +292,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #region Total OvertTime
             ts = System.TimeSpan.FromMinutes(TmpCalcSum[8]);
-            // The whole hours are taken from the text before the first "." in TotalHours. For
+            // The whole hours are taken from the text before the first decimal separator in TotalHours. For
             // example, 135 minutes gives "2.25", so Ar[0] is "2" and the result is "02:15". For a
-            // whole number of hours, such as 60 minutes, there is no "." and Ar[0] is the whole
+            // whole number of hours, such as 60 minutes, there is no separator and Ar[0] is the whole
             // string "1", which gives "01:00".
             Ar = ts.TotalHours.ToString().Split(splitter, 2);
             // The "00" format pads to at least two digits but does not cut off longer values. For

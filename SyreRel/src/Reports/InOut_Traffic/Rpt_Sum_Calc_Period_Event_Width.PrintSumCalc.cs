@@ -20,9 +20,9 @@ namespace SyreRel.Reports.InOut_Traffic
             string[] Traffic_Sum1 = null;
             char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
             // TimeSpan.Minutes is only the 0-59 remainder, so the hours must come from TotalHours.
-            // The hours part is taken as the text before the first '.' of TotalHours. For example,
+            // The hours part is taken as the text before the first decimal separator of TotalHours. For example,
             // 150 minutes gives "2.5", which becomes "02", and with 30 minutes the field shows
-            // "02:30". For a whole number of hours there is no '.', and the single piece is the
+            // "02:30". For a whole number of hours there is no decimal separator, and the single piece is the
             // whole value.
             ts = System.TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
             Traffic_Sum1 = ts.TotalHours.ToString().Split(splitter, 2);

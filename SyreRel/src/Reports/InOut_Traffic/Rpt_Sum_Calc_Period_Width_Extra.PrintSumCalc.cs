@@ -20,7 +20,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			char[] separator = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 			ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
 			// Split with a limit of 2 keeps only the whole hours in st_Tmp[0]. A whole number of
-			// hours has no "." and gives one element, which is still read as index 0.
+			// hours has no decimal separator and gives one element, which is still read as index 0.
 			st_Tmp= (ts.TotalHours.ToString()).Split(separator,2);
 			// ToString("00") pads to at least two digits and does not cut longer values, so 125
 			// hours prints as "125:00".

@@ -27,7 +27,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // use, so a block reads a value left over from an earlier block only if its own
             // conversion step is removed.
             string[] SplitHour = null;
-            // Splits the decimal text of TotalHours at its first '.', so element 0 is the whole
+            // Splits the decimal text of TotalHours at its first decimal separator, so element 0 is the whole
             // number of hours.
             char[] splitter = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
 
@@ -39,7 +39,7 @@ namespace SyreRel.Reports.InOut_Traffic
             ts              = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
             // Worked example: 125 minutes gives a TotalHours of 2.0833..., element 0 is "2", and
             // the printed value becomes "02:05". With a value of 120 minutes, TotalHours is 2 and
-            // the text has no '.', so element 0 is the whole string "2".
+            // the text has no decimal separator, so element 0 is the whole string "2".
             SplitHour       = Convert.ToString(ts.TotalHours).Split(splitter, 2);
             // Convert.ToInt32 parses the text into an integer so that the "00" format pads
             // single-digit hours with a zero.

@@ -263,7 +263,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			Str = ts.TotalHours.ToString().Split(Splitter, 2);
 			if (Count_12_Month == 0)
 			{
-				// Splitting on '.' keeps only the whole hours. ToString("00") pads single digits,
+				// Splitting on the decimal separator keeps only the whole hours. ToString("00") pads single digits,
 				// so 65 minutes becomes "01:05". Hours of three or more digits print in full.
 				Txt_Total_All_Ov_1.Text = System.Convert.ToInt32(Str[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 

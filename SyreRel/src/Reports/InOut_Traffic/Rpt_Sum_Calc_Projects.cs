@@ -224,9 +224,9 @@ namespace SyreRel.Reports.InOut_Traffic
             //------------------------ Print Total -------------------------//
             //-------------------- Sum ALL on one Project ------------------//
             this.ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllWorkTime);
-            // Whole hours come from the text before the first '.' of TotalHours, so they do not
+            // Whole hours come from the text before the first decimal separator of TotalHours, so they do not
             // wrap at 24. For example, 1500 minutes gives 25.0 hours, shown as "25:00", and 135
-            // minutes gives 2.25, shown as "02:15". If TotalHours is an integer there is no '.',
+            // minutes gives 2.25, shown as "02:15". If TotalHours is an integer there is no decimal separator,
             // and index 0 holds the whole value.
             sResultTime = this.ts.TotalHours.ToString().Split(cDot, 2);
             // The minutes part comes from ts.Minutes (0 to 59), not from the fraction of
