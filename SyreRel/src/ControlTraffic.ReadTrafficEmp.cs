@@ -979,7 +979,7 @@ namespace SyreRel
                                     // Hours come from the integer part of TotalHours, not
                                     // tsTotal.Hours, so day totals of 24 hours or more keep every
                                     // hour. 1530 minutes → TotalHours 25.5 → "25" → "25:30", while
-                                    // Hours would give 1. A whole number has no '.', and Split
+                                    // Hours would give 1. A whole number has no decimal separator, and Split
                                     // returns it unchanged: 480 → "8" → "08:00".
                                     DateString = tsTotal.TotalHours.ToString().Split(delimit, 2);
                                     if (InitArrayInOut.All_Sum_InOut[C].DayTotalAll > 0)

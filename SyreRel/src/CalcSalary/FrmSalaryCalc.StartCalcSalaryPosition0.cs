@@ -230,11 +230,11 @@ namespace SyreRel.CalcSalary
                                             Ts = TimeSpan.FromMinutes(System.Convert.ToDouble(ValForOut));
                                             // This is the hours:minutes format. The whole hours
                                             // come from the text of TotalHours cut at the first
-                                            // '.', so totals past 24 keep counting. For example,
+                                            // decimal separator, so totals past 24 keep counting. For example,
                                             // 1590 minutes gives 26.5, which yields "26";
                                             // Ts.Minutes gives "30"; the result is "26" +
                                             // TimeSaparate + "30". A whole-hour total such as 120
-                                            // has no '.', so parts[0] is the full "2".
+                                            // has no decimal separator, so parts[0] is the full "2".
                                             parts = Ts.TotalHours.ToString().Split(delimiters, 2);
                                             ValForOut = System.Convert.ToInt32(parts[0]).ToString("00") + TimeSaparate + Ts.Minutes.ToString("00");
                                         }
