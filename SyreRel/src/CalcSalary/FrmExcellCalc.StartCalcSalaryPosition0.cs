@@ -12,13 +12,13 @@ namespace SyreRel.CalcSalary
         {
             string OneCell = "";
             string CurrentPay = "";
-            string Ts_Total = "";
+            string AllEmpCells = "";
 
             try
             {
                 OneCell = "";
                 CurrentPay = "";
-                Ts_Total = "";
+                AllEmpCells = "";
 
                 StrarCalc_Init_TableCalc();
 
@@ -403,11 +403,11 @@ namespace SyreRel.CalcSalary
                             // row per layout line in layout order.
                             Tmp_Comp_Emp[CntComp, 0] = Read_Line_Tbl["Field_Name"].ToString().Trim();
                             // The stored cell is trimmed, so the field list loses the position
-                            // padding while Ts_Total keeps it.
+                            // padding while AllEmpCells keeps it.
                             Tmp_Comp_Emp[CntComp, 1] = OneCell.Trim();
                             CntComp++;
-                            // Ts_Total keeps every padded cell of every employee in order.
-                            Ts_Total += OneCell;
+                            // AllEmpCells keeps every padded cell of every employee in order.
+                            AllEmpCells += OneCell;
                             OneCell = "";
                             CurrentPay = "";
                         } // End while
@@ -419,17 +419,17 @@ namespace SyreRel.CalcSalary
                         if (ExistComponent)
                         {
 
-                            // Ts_Total is not cleared between employees. So this removes
+                            // AllEmpCells is not cleared between employees. So this removes
                             // everything from the last carriage return onward, and with no
                             // carriage return it clears all the text built so far. For example,
                             // "L1\rL2" becomes "L1".
-                            if (Ts_Total.Contains("\r"))
+                            if (AllEmpCells.Contains("\r"))
                             {
-                                Ts_Total = Ts_Total.Substring(0, Ts_Total.LastIndexOf('\r'));
+                                AllEmpCells = AllEmpCells.Substring(0, AllEmpCells.LastIndexOf('\r'));
                             }
                             else
                             {
-                                Ts_Total = "";
+                                AllEmpCells = "";
                             }
 
                             // This is the only place ExistComponent is reset. A zero value in any
@@ -439,7 +439,7 @@ namespace SyreRel.CalcSalary
 
                         // This tests the text collected for all employees so far, not only the
                         // current one.
-                        if (Ts_Total != "")
+                        if (AllEmpCells != "")
                         {
                             Tmp_Arlst_Emp_Comp.Add(Tmp_Comp_Emp);
                         }
