@@ -122,7 +122,7 @@ namespace SyreRel.Agree_Forms
                 MyRow = DS.Tables["Agree_Limit_List"].NewRow();
                 MyRow["Agree_Id"] = AgreeId2Find;
                 // The row is filled and added before Update, and Update sends only rows in the
-                // Added state. A duplicate key that ChkValidData did not catch surfaces here as a
+                // Added state. A duplicate key that ChkInvalidData did not catch surfaces here as a
                 // SqlException.
                 MyRow["Limit_Id"] = Convert.ToInt32(Txt_LimitAgree_Id.Text.Trim());
                 MyRow["DayInWeek"] = Convert.ToInt32(DayNum);
@@ -148,16 +148,16 @@ namespace SyreRel.Agree_Forms
         //צירוף שורה חדשה/ עדכון
         private void CmdSave_Click(object sender, System.EventArgs e)
         {
-            // ChkValidData returns true when something is wrong, so saving goes ahead only on
+            // ChkInvalidData returns true when something is wrong, so saving goes ahead only on
             // false. On failure the dialog stays open with focus on the field at fault.
-            if (!ChkValidData())
+            if (!ChkInvalidData())
             {
                 if (!EditMode)
                 {
                     Add_New_Limit();
                     // The new id is copied back into LimitAgree only after the insert has run, so
                     // a caller that reads it after PressSave gets the key that was stored.
-                    // Convert.ToInt32 is safe here because ChkValidData has already rejected an
+                    // Convert.ToInt32 is safe here because ChkInvalidData has already rejected an
                     // empty field and the key filter allows digits only.
                     LimitAgree = Convert.ToInt32(Txt_LimitAgree_Id.Text.Trim());
                     PressSave = true;
@@ -178,7 +178,7 @@ namespace SyreRel.Agree_Forms
             Close();
         }
         //***********************************************************//
-        private bool ChkValidData()
+        private bool ChkInvalidData()
         {
             string sqlComm = "";
             if (Txt_LimitAgree_Id.Text.Trim() == "")
