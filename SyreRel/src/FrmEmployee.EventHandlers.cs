@@ -140,30 +140,30 @@ namespace SyreRel
 
         private void Btn_Add_Auto_Badge_Click(object sender, EventArgs e)
         {
-            string Str_To_Emp_Id = "";
-            Int64 Max_Emp_Id = 1;
+            string Str_To_Badge = "";
+            Int64 Max_Badge = 1;
 
-            Str_To_Emp_Id = "";
-            Str_To_Emp_Id += "  SELECT     MAX(Badge) AS MaxBadge  ";
-            Str_To_Emp_Id += "  FROM       Employee  ";
+            Str_To_Badge = "";
+            Str_To_Badge += "  SELECT     MAX(Badge) AS MaxBadge  ";
+            Str_To_Badge += "  FROM       Employee  ";
 
-            Max_Emp_Id = 0;
+            Max_Badge = 0;
 
-            IDataReader DcmdSelect_Emp_Id = GetConn.GetReaderSqlServer(Str_To_Emp_Id);
+            IDataReader DcmdSelect_Badge = GetConn.GetReaderSqlServer(Str_To_Badge);
             try
             {
-                if (DcmdSelect_Emp_Id.Read())
+                if (DcmdSelect_Badge.Read())
                 {
-                    Max_Emp_Id = Convert.ToInt64(DcmdSelect_Emp_Id["MaxBadge"]);
+                    Max_Badge = Convert.ToInt64(DcmdSelect_Badge["MaxBadge"]);
                 }
-                DcmdSelect_Emp_Id.Close();
-                Txt_Badge.Text = Convert.ToString(Max_Emp_Id = Max_Emp_Id + 1);
+                DcmdSelect_Badge.Close();
+                Txt_Badge.Text = Convert.ToString(Max_Badge = Max_Badge + 1);
             }
             catch
             {
                 // An empty table or a failed read proposes badge 1, the same as the staff number
                 // button does.
-                DcmdSelect_Emp_Id.Close();
+                DcmdSelect_Badge.Close();
                 Txt_Badge.Text = "1";
             }
         }
