@@ -16,7 +16,7 @@ namespace SyreRel
             // also what the round-back overnight branch stores.
             TmpIx = ix;
             // With OneTraff the value is 1, so index i + 1 - 1 reads the same day i and keeps ix.
-            // With 0 the overnight branches read day i + 1 and reset ix to 0, the first record of
+            // With 0 the overnight branches read day i + 1 at index 0, the first record of
             // the following day, so the caller must have a day i + 1 in AllDayToClc.
             if (OneTraff) ReduceFromTraff4dayafterdey = 1;
             else ReduceFromTraff4dayafterdey = 0;
