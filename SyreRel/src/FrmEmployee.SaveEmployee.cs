@@ -93,7 +93,7 @@ namespace SyreRel
 
                 Emp.Prop_Agree_id = Convert.ToInt32(Cbo_Agreements.Value);
 
-                // Empty rate fields are saved as 0. Non-numeric text throws and is caught below.
+                // Empty rate fields are saved as 0. Non-numeric text throws to the caller.
                 if (Txt_Mask_HourRange.Text.Trim() == "")
                     Emp.Prop_HourRate = 0;
                 else
