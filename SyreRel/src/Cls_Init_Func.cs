@@ -683,11 +683,11 @@ namespace SyreRel
                             {
                                 for (int z = 0; z < Dset_ListEmp.Tables["Sub_Department"].Rows.Count; z++)
                                 {
-                                    // The department is not permitted, so each sub-department
-                                    // whose full S-key is listed is added straight under the
-                                    // factory. The key is built from the department row's ids, so
-                                    // a listed key such as "S2-D3-F1" matches only while this
-                                    // department row is D3 in factory 1.
+                                    // The department is not permitted, so each of its own
+                                    // sub-departments whose full S-key is listed is added straight
+                                    // under the factory. The sub-department must belong to this
+                                    // department row, so a listed key such as "S2-D3-F1" adds only
+                                    // sub-department 2 of department 3 in factory 1.
                                     if (Dset_ListEmp.Tables["Department"].Rows[j]["Factory_Id"].ToString().Trim() == Dset_ListEmp.Tables["Sub_Department"].Rows[z]["Factory_Id"].ToString().Trim() && Dset_ListEmp.Tables["Department"].Rows[j]["Department_Id"].ToString().Trim() == Dset_ListEmp.Tables["Sub_Department"].Rows[z]["Department_Id"].ToString().Trim() && Cls_Init_Func.ArLst_PermitionDepAccess.Contains("S" + Dset_ListEmp.Tables["Sub_Department"].Rows[z]["SubDepartment_Id"].ToString().Trim() + "-D" + Dset_ListEmp.Tables["Department"].Rows[j]["Department_Id"].ToString().Trim() + "-F" + Dset_ListEmp.Tables["Department"].Rows[j]["Factory_Id"].ToString()))
                                     {
                                         //Department_Branch
