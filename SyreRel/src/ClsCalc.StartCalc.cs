@@ -226,8 +226,9 @@ namespace SyreRel
                                 SumByAllGeneral.TotalAllDaysLackTime[CountEmptyDay, 1] =
                                         System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysContract[CountEmptyDay, 1]) - System.Convert.ToInt32(SumByAllGeneral.TotalAllDaysWorkTime_In_pay[CountEmptyDay, 1]);
                                 // Row2EventFind here is still the event row found by an earlier
-                                // traffic record, because it is only set when a record carries an
-                                // event. A matching sick event name clears the day's lack.
+                                // traffic record of this day, because it is reset at the start of
+                                // each day and set only when a record carries an event. A
+                                // matching sick event name clears the day's lack.
                                 if (InitArrayInOut.Row2EventFind != null)
                                 {
                                     if (InitArrayInOut.Row2EventFind["Name"].ToString().Contains("מחלה 0"))
