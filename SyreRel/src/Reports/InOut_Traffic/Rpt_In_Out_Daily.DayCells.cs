@@ -239,7 +239,7 @@ namespace SyreRel.Reports.InOut_Traffic
 		/// </summary>
 		private void Get_Break()
 		{
-			ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay[0, CountTraff]));
+			ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0, CountTraff]));
 			if(ts.TotalMinutes > 0)
 				this.Fields["Total_All_Time_Contract_Break"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
 			else

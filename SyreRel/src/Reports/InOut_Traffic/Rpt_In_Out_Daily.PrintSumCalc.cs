@@ -95,9 +95,8 @@ namespace SyreRel.Reports.InOut_Traffic
             }
 
 
-            // This reads the same source as the Break_Present_Not_In_Pay block further down, so
-            // both field pairs always show the same text.
-            ts = System.TimeSpan.FromMinutes(Convert.ToDouble((ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay)));
+            // The contract break total; Break_Present_Not_In_Pay has its own block further down.
+            ts = System.TimeSpan.FromMinutes(Convert.ToDouble((ClsCalc.Sum_All_Clac.TotalAllContractBreak)));
             stringDecHours = ts.TotalHours.ToString().Split(separatorDec, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = (Convert.ToInt32(stringDecHours[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = (Convert.ToInt32(stringDecHours[0])).ToString("00") + ":" + ts.Minutes.ToString("00");
@@ -139,8 +138,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Sum_Mid_Time_Break_Not_Present_In_Pay"].Value = "";
             }
 
-            // This reads the same total as the Contract_Break block above, so these fields match
-            // those.
+            // The present-not-in-pay break total, separate from the Contract_Break block above.
             ts = System.TimeSpan.FromMinutes(Convert.ToDouble((ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay)));
             stringDecHours = ts.TotalHours.ToString().Split(separatorDec, 2);
             Fields["Sum_Total_Time_Break_Present_Not_In_Pay"].Value = (Convert.ToInt32(stringDecHours[0])).ToString("00") + ":" + ts.Minutes.ToString("00");

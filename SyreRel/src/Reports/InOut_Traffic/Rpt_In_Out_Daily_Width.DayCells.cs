@@ -380,7 +380,7 @@ namespace SyreRel.Reports.InOut_Traffic
             ts =
                 TimeSpan.FromMinutes(
                     Convert.ToInt32(
-                        ClsTraffic.ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay[0, CountTraff]));
+                        ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0, CountTraff]));
 
             if (ts.TotalMinutes > 0)
             {

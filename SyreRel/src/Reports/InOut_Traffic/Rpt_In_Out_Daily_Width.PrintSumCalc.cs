@@ -94,7 +94,7 @@ namespace SyreRel.Reports.InOut_Traffic
         Fields["Sum_Total_Contract_InDays"].Value = "";
         }
 
-        ts = System.TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+        ts = System.TimeSpan.FromMinutes((double)ClsCalc.Sum_All_Clac.TotalAllContractBreak);
         TS_String = ts.TotalHours.ToString().Split(Trim_Point, 2);
         
         Fields["Sum_Total_All_Time_Contract_Break"].Value = (Convert.ToInt32(TS_String[0]).ToString("00") + ":" + ts.Minutes.ToString("00"));

@@ -175,10 +175,9 @@ namespace SyreRel.Reports.InOut_Traffic
         /// </summary>
         private void Get_Break()
         {
-            // Both this line and the Time_Break_Present_Not_In_Pay step read
-            // ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay, so the two fields always show
-            // the same value.
-            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay[0, CountTraff]));
+            // The contract break; the Time_Break_Present_Not_In_Pay step further down reads
+            // ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay.
+            ts = System.TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0, CountTraff]));
 
             if (ts.TotalMinutes > 0)
             {

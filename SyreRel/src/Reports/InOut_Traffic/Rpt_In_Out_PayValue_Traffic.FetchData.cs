@@ -432,7 +432,7 @@ namespace SyreRel.Reports .InOut_Traffic
                     Fields["Total_WorkTime_In_Pay"].Value = "-";
 
                 // Break totals are read here directly. Only GetOverTime is called on this path.
-                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay[0,CountTraff]));
+                ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0,CountTraff]));
                 if (ts.TotalMinutes > 0)
                     Fields["Total_All_Time_Contract_Break"].Value = Convert.ToDateTime((ts.Hours).ToString() + ':' + (ts.Minutes)).ToShortTimeString();
                 else

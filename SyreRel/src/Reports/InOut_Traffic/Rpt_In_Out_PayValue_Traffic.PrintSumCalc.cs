@@ -103,7 +103,7 @@ namespace SyreRel.Reports.InOut_Traffic
 
             #endregion
             #region  All_Breaks
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             hour = ts.TotalHours.ToString().Split(mydilimiter, 2);
             Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(hour[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
             Fields["Sum_Mid_All_Time_Contract_Break"].Value = Convert.ToInt32(hour[0]).ToString("00") + ":" + ts.Minutes.ToString("00");

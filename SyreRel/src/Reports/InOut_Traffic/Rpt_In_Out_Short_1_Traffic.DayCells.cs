@@ -299,9 +299,9 @@ namespace SyreRel.Reports.InOut_Traffic
         {
             #region  Time Break
 
-            // Total_All_Time_Contract_Break reads the same source as Time_Break_Present_Not_In_Pay
-            // further down, so those two fields always show the same value.
-            ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Time_Break_Present_Not_In_Pay[0, CountTraff]));
+            // Total_All_Time_Contract_Break shows the contract break; Time_Break_Present_Not_In_Pay
+            // further down has its own source.
+            ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0, CountTraff]));
             if (ts.TotalMinutes > 0) Fields["Total_All_Time_Contract_Break"].Value = (Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString()); else Fields["Total_All_Time_Contract_Break"].Value = ("-");
 
 

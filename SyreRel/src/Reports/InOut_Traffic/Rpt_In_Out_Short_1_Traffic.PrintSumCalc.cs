@@ -103,10 +103,9 @@ namespace SyreRel.Reports.InOut_Traffic
 
 
 
-            // This reads the same source total as the block that fills
-            // Sum_Total_Time_Break_Present_Not_In_Pay further down, so both field pairs show the
-            // same value.
-            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
+            // The contract break total; the block that fills Sum_Total_Time_Break_Present_Not_In_Pay
+            // further down reads its own total.
+            ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             Labels = ts.TotalHours.ToString().Split(separator, 2);
 
             this.Fields["Sum_Total_All_Time_Contract_Break"].Value = Convert.ToInt32(Labels[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
