@@ -333,6 +333,19 @@ namespace SyreRel.Tests
             db.Exec(ClearAgreement);
         }
 
+        [Fact]
+        public void DailyReportShowsTheContractBreakUnderItsColumn()
+        {
+            // Code 400: a 15-minute paid fixed break on Sunday: no present time goes unpaid, so the two breaks differ.
+            CreateAgreement();
+            db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 1, Sunday_Time_Fix_Break = '1900-01-01 00:15:00' WHERE Agree_Id = 1300");
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = RunReport("Rpt_Daily_1", Sunday, Sunday).Single();
+            // Sunday: hours, contract, then the contract break 00:15 and its paid part 00:15; the present-unpaid break is empty.
+            Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 16:30 ~ 08:30 ~ 08:30 ~ 08:00 ~ 00:15 ~ 00:15 ~ 08:30", page);
+            db.Exec(ClearAgreement);
+        }
+
         /// <summary>Agreement 1300 as the agreement window saves a new one (08:00 Sunday to Thursday, 05:00 Friday).</summary>
         private static void CreateAgreement()
         {
