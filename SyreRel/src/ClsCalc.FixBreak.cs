@@ -644,9 +644,9 @@ namespace SyreRel
 
                     }
 
-                    // The statutory paid break is gated only on the until-break-start rule. The
-                    // minimum-hours flag does not block it here.
-                    if (Cls_Ag_Stat.BaseBreak_Stat.Chk_ActiveBreakFix_In_Pay == true && ix > 1 && TimeHasToWorkUntilBreakStart == false)
+                    // The statutory paid break is gated on the until-break-start rule and on the
+                    // minimum-hours flag, as in the agreement branch.
+                    if (Cls_Ag_Stat.BaseBreak_Stat.Chk_ActiveBreakFix_In_Pay == true && ix > 1 && TimeHasToWorkUntilBreakStart == false && TimeHasToWorkForBreak == false)
                     {
                         TmpCalc_1 = 0;
                         for (byte cntIx = 0; cntIx < (ix - 1); cntIx++)
