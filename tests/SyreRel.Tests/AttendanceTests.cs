@@ -376,6 +376,29 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void APaidFixedBreakIsNotCreditedOnAHolidayWorkedBelowItsMinimumHours()
+        {
+            // Tuesday under agreement 1103 and Wednesday, holiday 1100, under its holiday agreement
+            // have the same paid 30-minute fixed break, given only from 6 hours of work.
+            DateTime tuesday = Sunday.AddDays(2), wednesday = Sunday.AddDays(3);
+            db.Exec("INSERT INTO Statutory (Statutory_Id, Name, Description, Color_Id) VALUES (1100, N'חג', '', 'Red');" +
+                "INSERT INTO CalendarInfo (Calendar_Id, Event_Id, Event_Date) VALUES (0, 1100, '" + wednesday.ToString("dd-MM-yyyy") + "-0');" +
+                "UPDATE Employee SET Agree_id = 1103 WHERE Emp_Id = 1100");
+            FrmMain main = Start();
+            NewAgreement(1103, "Holiday break");
+            db.Exec("UPDATE AgreeBreak SET Tuesday_Chk_ActiveBreakFix = 1, Tuesday_Chk_ActiveBreakFix_In_Pay = 1, Tuesday_Time_Fix_Break = '1900-01-01 00:30:00' WHERE Agree_Id = 1103;" +
+                "UPDATE AgreeBreakFixDefinition SET Tuesday_Chk_Active_Total_Hour_Has_To_Work = 1, Tuesday_Time_Total_Hour_Has_To_Work = '1900-01-01 06:00:00' WHERE Agree_Id = 1103;" +
+                "UPDATE Agree_Statutory_Agree_Definition SET Cbo_Tamplate_Day = 0, Time_Start_1 = '1900-01-01 08:00:00', Time_Finish_1 = '1900-01-01 16:00:00', Contract_1 = '1900-01-01 08:00:00' WHERE Statutory_Id = '1100-1103';" +
+                "UPDATE Agree_Statutory_Break SET Chk_ActiveBreakFix = 1, Chk_ActiveBreakFix_In_Pay = 1, Time_Fix_Break = '1900-01-01 00:30:00' WHERE Statutory_Id = '1100-1103';" +
+                "UPDATE Agree_Statutory_BreakFixDefinition SET Chk_Active_Total_Hour_Has_To_Work = 1, Time_Total_Hour_Has_To_Work = '1900-01-01 06:00:00' WHERE Statutory_Id = '1100-1103'");
+            // 225 minutes worked each day, with a 15-minute gap.
+            Punch(1100, tuesday, "08:00", "10:00", "10:15", "12:00");
+            Punch(1100, wednesday, "08:00", "10:00", "10:15", "12:00");
+            Assert.Equal(new[] { 225, 225 }, PaidMinutes(1100, tuesday, wednesday));
+            main.Dispose();
+        }
+
+        [Fact]
         public void ADayWithMorePunchesThanItHasSlotsLeavesTheNextDayItsTotal()
         {
             FrmMain main = Start();
