@@ -6,7 +6,7 @@ namespace SyreRel
     {
         /// <summary>
         /// Builds one name/value table per employee slot CountEmp from the totals already held in
-        /// Sum_All_Clac and Sum_All_Break, so those totals must be filled for this employee before
+        /// Sum_All_Clac and SumAllStatutory, so those totals must be filled for this employee before
         /// the call. The table replaces any earlier one in the same slot.
         /// </summary>
         public static void Get_Sum_Calc_4_Salary(int CountEmp, int GetEmpId)
@@ -122,7 +122,7 @@ namespace SyreRel
             dataRowCollection13.Add(new object[] { "PAY_7", 0 });
             // ---------------- pay_8 ----------------
             System.Data.DataRowCollection dataRowCollection14 = Table_Sum_Calc_4_Salary[CountEmp].Rows;
-            dataRowCollection14.Add(new object[] { "PAY_8", ClsCalc.Sum_All_Clac.TotalAllStatutory.ToString().Trim() });
+            dataRowCollection14.Add(new object[] { "PAY_8", ClsCalc.SumAllStatutory.Total_Arlst_AllStatutory.Count.ToString().Trim() });
             // ---------------- pay_9 ----------------
             System.Data.DataRowCollection dataRowCollection28 = Table_Sum_Calc_4_Salary[CountEmp].Rows;
             dataRowCollection28.Add(new object[] { "PAY_9", ClsCalc.Sum_All_Clac.SumTotalAllHoursSick.ToString().Trim() });
