@@ -33,7 +33,7 @@ namespace SyreRel.Tests
                 "DELETE FROM Sub_Department WHERE Factory_Id = 1400; DELETE FROM Factory WHERE Factory_Id = 1400; DELETE FROM ClockTraffic WHERE IdEmp BETWEEN 1400 AND 1499;" +
                 "DELETE FROM SalaryFormatGroup WHERE SalaryFormat_Id_Group BETWEEN 1400 AND 1499; DELETE FROM SalaryFormat WHERE SalaryFormat_Id_Group BETWEEN 1400 AND 1499;" +
                 "DELETE FROM Salary_General WHERE Salary_Id BETWEEN 1400 AND 1499; DELETE FROM Salary_General_Comp_Format WHERE Salary_Id BETWEEN 1400 AND 1499;" +
-                "DELETE FROM Salary_Components WHERE Salary_Table_Id BETWEEN 1400 AND 1499;" +
+                "DELETE FROM Salary_Components WHERE Salary_Table_Id BETWEEN 1400 AND 1499; DELETE FROM Statutory WHERE Statutory_Id = 1400; DELETE FROM CalendarInfo WHERE Calendar_Id = 1400;" +
                 "DELETE FROM ReportGeneratorName WHERE Report_Id BETWEEN 1400 AND 1499; DELETE FROM ReportGenerator WHERE Report_Id BETWEEN 1400 AND 1499;" +
                 "DELETE FROM ReportGeneratorPersonal WHERE Report_Id BETWEEN 1400 AND 1499; DELETE FROM ReportGeneratorSumCalc WHERE Report_Id BETWEEN 1400 AND 1499; DELETE FROM ReportDesign WHERE Report_Id BETWEEN 1400 AND 1499;" +
                 "INSERT INTO Permissions (Permission_Id, Permission_Name, Permission_Password, Permission_Level, Permission_Admin) VALUES (1, 'Dana', 'secret', 0, 1);" +
@@ -103,6 +103,24 @@ namespace SyreRel.Tests
             Assert.Equal(new[] { "העברה לשכר הושלמה בהצלחה" }, Ui.Messages);
             // Salary number 71 as "0071", " AB " (position 2, length 3), 150 minutes as "00150".
             Assert.Equal(new[] { "0071 AB 00150", "0072 AB 00000" }, File.ReadAllLines(Path.Combine(folder, "pay03")));
+            form.Close();
+            main.Dispose();
+        }
+
+        [Fact]
+        public void StatutoryDaysComponentIsWrittenAsTheCountOfHolidaysInThePeriod()
+        {
+            // Calendar 1400 has a holiday on 4 March 2024; PAY_8 (statutory days) follows PAY_1 in 2 places.
+            db.Exec("INSERT INTO Statutory (Statutory_Id, Name, Description, Color_Id) VALUES (1400, N'חג', '', 'Red');" +
+                "INSERT INTO CalendarInfo (Calendar_Id, Event_Id, Event_Date) VALUES (1400, 1400, '04-03-2024-1400');" +
+                "UPDATE Employee SET Calendar_id = 1400 WHERE Factory_Id = 1400;" +
+                "INSERT INTO SalaryFormat (SalaryFormat_Id_Group, Salary_Format_Id, Field_Name, Field_Type, Posiaion, Length, Const, Alignment, Space_Char) VALUES (1400, 4, 'PAY_8', '0', 1, 2, '', 1, '0')");
+            FrmMain main = Start();
+            CalcSalary.FrmSalaryCalc form = new CalcSalary.FrmSalaryCalc();
+            Choose(form, 1400, true);
+            Ui.Run(() => Ui.Call(form, "Btn_Start_Calc_Salary_Click", form, EventArgs.Empty));
+
+            Assert.Equal(new[] { "0071 AB 0015001", "0072 AB 0000001" }, File.ReadAllLines(Path.Combine(folder, "pay03")));
             form.Close();
             main.Dispose();
         }
