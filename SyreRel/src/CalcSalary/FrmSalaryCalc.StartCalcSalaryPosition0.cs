@@ -41,7 +41,7 @@ namespace SyreRel.CalcSalary
                 TimeSpan Ts;
                 string[] parts = null;
                 char[] delimiters = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray();
-                Int32 TotalMin = 0;
+                Double TotalMin = 0;
                 decimal RdTotalH = 0;
                 string TmpDay = "", TmpMonth = "", TmpYear = "";
                 TmpMonth = System.Convert.ToDateTime(CmbDateFinish.Text).Month.ToString();
@@ -164,9 +164,9 @@ namespace SyreRel.CalcSalary
                                         if (DecTimeFormat == 0)
                                         {
                                             // Format 0 writes Calc_Id as it is, in minutes. The
-                                            // conversion requires a whole number; anything else
-                                            // ends the export through the catch.
-                                            TotalMin = System.Convert.ToInt32(ValForOut);
+                                            // conversion accepts fractions such as 0.5; only
+                                            // non-numeric text ends the export through the catch.
+                                            TotalMin = System.Convert.ToDouble(ValForOut);
                                         }
                                         else if (DecTimeFormat == 1 && Decimal_Saparate == 1)
                                         {
@@ -226,7 +226,7 @@ namespace SyreRel.CalcSalary
                                         }
                                         else if (DecTimeFormat == 2)
                                         {
-                                            TotalMin = System.Convert.ToInt32(ValForOut);
+                                            TotalMin = System.Convert.ToDouble(ValForOut);
                                             Ts = TimeSpan.FromMinutes(System.Convert.ToDouble(ValForOut));
                                             // This is the hours:minutes format. The whole hours
                                             // come from the text of TotalHours cut at the first
