@@ -376,5 +376,33 @@ namespace SyreRel.Tests
             form.Close();
             main.Dispose();
         }
+
+        [Fact]
+        public void AHalfDayEventIsWrittenAsItsFractionInTheMinutesTimeFormat()
+        {
+            // Pay category 3, named the half-day vacation, counts as 0.5 day on a day with a contract;
+            // employee 1401's punches carry it, and format 1400 gets its day field OV_D3 in 4 zero-filled places.
+            db.Exec("UPDATE PayCategory SET Name = N'חצי יום חופש' WHERE Pay_Id = 3; UPDATE Employee SET Agree_id = 1450 WHERE Emp_Id = 1401;" +
+                "UPDATE ClockTraffic SET EventId = 3, Event_Time = '00:00' WHERE IdEmp = 1401;" +
+                "INSERT INTO SalaryFormat (SalaryFormat_Id_Group, Salary_Format_Id, Field_Name, Field_Type, Posiaion, Length, Const, Alignment, Space_Char) VALUES (1400, 4, 'OV_D3', '0', 1, 4, '', 1, '0')");
+            FrmMain main = Start();
+            // Agreement 1450 as the NewAgree dialog saves it, with its 08:00 Monday contract.
+            if (db.Scalar("SELECT COUNT(*) FROM Agreements WHERE Agree_Id = 1450").ToString() == "0")
+                Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f =>
+                {
+                    Ui.Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "Txt_Num").Text = "1450";
+                    Ui.Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "Txt_Name").Text = "Day";
+                    Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
+                    f.BeginInvoke(new Action(() => Ui.Get<UltraButton>(f, "CmdSave").PerformClick()));
+                });
+            CalcSalary.FrmSalaryCalc form = new CalcSalary.FrmSalaryCalc();
+            Choose(form, 1400, true);
+            Ui.Run(() => Ui.Call(form, "Btn_Start_Calc_Salary_Click", form, EventArgs.Empty));
+
+            Assert.Equal(new[] { "העברה לשכר הושלמה בהצלחה" }, Ui.Messages);
+            Assert.Equal(new[] { "0071 AB 0015000.5", "0072 AB 000000000" }, File.ReadAllLines(Path.Combine(folder, "pay03")));
+            form.Close();
+            main.Dispose();
+        }
     }
 }
