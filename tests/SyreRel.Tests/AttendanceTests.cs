@@ -48,7 +48,7 @@ namespace SyreRel.Tests
         }
 
         /// <summary>Creates an agreement in group 1 as the NewAgree dialog saves it.</summary>
-        private static void NewAgreement(int num, string name)
+        internal static void NewAgreement(int num, string name)
         {
             Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f =>
             {

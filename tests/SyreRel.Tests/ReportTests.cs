@@ -308,14 +308,17 @@ namespace SyreRel.Tests
         }
 
         [Fact]
-        public void PeriodReportTotalsTheContractBreakUnderItsColumn()
+        public void PeriodAndDailyReportsShowTheContractBreakUnderItsColumn()
         {
-            // A 15-minute paid fixed break on Sunday: no present time goes unpaid, so the two totals differ.
+            // A 15-minute paid fixed break on Sunday: no present time goes unpaid, so the two breaks differ.
             CreateAgreement();
             db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 1, Sunday_Time_Fix_Break = '1900-01-01 00:15:00' WHERE Agree_Id = 1300");
             Punch(1300, Sunday, "08:00", "16:30");
             string page = RunReport("Rpt_Period_3", Sunday, Sunday).Single();
             Assert.Contains("הפסקות ~ 00:15 ~ הפסקות לא בתשלום", page);
+            // Code 400, Sunday: hours, contract, then the contract break 00:15 and its paid part 00:15; the present-unpaid break is empty.
+            page = RunReport("Rpt_Daily_1", Sunday, Sunday).Single();
+            Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 16:30 ~ 08:30 ~ 08:30 ~ 08:00 ~ 00:15 ~ 00:15 ~ 08:30", page);
             db.Exec(ClearAgreement);
         }
 
@@ -330,19 +333,6 @@ namespace SyreRel.Tests
             // Sunday: 08:00 missing and its break; Monday: its pair and hours, no break carried over from Sunday.
             Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 00:15 ~ 00:15 ~ 04/03/2024", page);
             Assert.Contains("04/03/2024 ~ שני ~ 08:00 ~ 16:30 ~ 08:30 ~ 08:30 ~ 08:30", page);
-            db.Exec(ClearAgreement);
-        }
-
-        [Fact]
-        public void DailyReportShowsTheContractBreakUnderItsColumn()
-        {
-            // Code 400: a 15-minute paid fixed break on Sunday: no present time goes unpaid, so the two breaks differ.
-            CreateAgreement();
-            db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 1, Sunday_Time_Fix_Break = '1900-01-01 00:15:00' WHERE Agree_Id = 1300");
-            Punch(1300, Sunday, "08:00", "16:30");
-            string page = RunReport("Rpt_Daily_1", Sunday, Sunday).Single();
-            // Sunday: hours, contract, then the contract break 00:15 and its paid part 00:15; the present-unpaid break is empty.
-            Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 16:30 ~ 08:30 ~ 08:30 ~ 08:00 ~ 00:15 ~ 00:15 ~ 08:30", page);
             db.Exec(ClearAgreement);
         }
 

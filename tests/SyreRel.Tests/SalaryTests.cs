@@ -388,13 +388,7 @@ namespace SyreRel.Tests
             FrmMain main = Start();
             // Agreement 1450 as the NewAgree dialog saves it, with its 08:00 Monday contract.
             if (db.Scalar("SELECT COUNT(*) FROM Agreements WHERE Agree_Id = 1450").ToString() == "0")
-                Ui.Run(() => new FrmNewAgree { Type_Group_Or_Agree = 1, EditMode = 0 }.ShowDialog(), f =>
-                {
-                    Ui.Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "Txt_Num").Text = "1450";
-                    Ui.Get<Infragistics.Win.UltraWinEditors.UltraTextEditor>(f, "Txt_Name").Text = "Day";
-                    Ui.Get<MultiColumnCombo>(f, "Cbo_Group_Agree").Value = 1;
-                    f.BeginInvoke(new Action(() => Ui.Get<UltraButton>(f, "CmdSave").PerformClick()));
-                });
+                AttendanceTests.NewAgreement(1450, "Day");
             CalcSalary.FrmSalaryCalc form = new CalcSalary.FrmSalaryCalc();
             Choose(form, 1400, true);
             Ui.Run(() => Ui.Call(form, "Btn_Start_Calc_Salary_Click", form, EventArgs.Empty));
