@@ -76,46 +76,46 @@ namespace SyreRel.Reports.InOut_Traffic
             TmpSumCalc[6] += ClsCalc.Sum_All_Clac.TotalAllContractBreak;
             ts = TimeSpan.FromMinutes(TmpSumCalc[6]);
             TmpSumCalc1 = ts.TotalHours.ToString().Split(TmpSumCalc2, 2);
-            Fields[DetailsFld[70, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[70, 2]].Value.ToString() == "00:00")
+            Fields[DetailsFld[75, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[75, 2]].Value.ToString() == "00:00")
             {
-                Fields[DetailsFld[70, 2]].Value = "";
+                Fields[DetailsFld[75, 2]].Value = "";
             }
 
             TmpSumCalc[7] += ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay;
             ts = TimeSpan.FromMinutes(TmpSumCalc[7]);
             TmpSumCalc1 = ts.TotalHours.ToString().Split(TmpSumCalc2, 2);
-            Fields[DetailsFld[71, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[71, 2]].Value.ToString() == "00:00")
+            Fields[DetailsFld[76, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[76, 2]].Value.ToString() == "00:00")
             {
-                Fields[DetailsFld[71, 2]].Value = "";
+                Fields[DetailsFld[76, 2]].Value = "";
             }
 
             TmpSumCalc[8] += ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay;
             ts = TimeSpan.FromMinutes(TmpSumCalc[8]);
             TmpSumCalc1 = ts.TotalHours.ToString().Split(TmpSumCalc2, 2);
-            Fields[DetailsFld[72, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[72, 2]].Value.ToString() == "00:00")
+            Fields[DetailsFld[77, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[77, 2]].Value.ToString() == "00:00")
             {
-                Fields[DetailsFld[72, 2]].Value = "";
+                Fields[DetailsFld[77, 2]].Value = "";
             }
 
             TmpSumCalc[9] += ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay;
             ts = TimeSpan.FromMinutes(TmpSumCalc[9]);
             TmpSumCalc1 = ts.TotalHours.ToString().Split(TmpSumCalc2, 2);
-            Fields[DetailsFld[73, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[73, 2]].Value.ToString() == "00:00")
+            Fields[DetailsFld[78, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[78, 2]].Value.ToString() == "00:00")
             {
-                Fields[DetailsFld[73, 2]].Value = "";
+                Fields[DetailsFld[78, 2]].Value = "";
             }
 
             TmpSumCalc[10] += ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay;
             ts = TimeSpan.FromMinutes(TmpSumCalc[10]);
             TmpSumCalc1 = ts.TotalHours.ToString().Split(TmpSumCalc2, 2);
-            Fields[DetailsFld[74, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[74, 2]].Value.ToString() == "00:00")
+            Fields[DetailsFld[79, 2]].Value = Convert.ToInt32(TmpSumCalc1[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[79, 2]].Value.ToString() == "00:00")
             {
-                Fields[DetailsFld[74, 2]].Value = "";
+                Fields[DetailsFld[79, 2]].Value = "";
             }
 
             TmpSumCalc[11] += ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time;

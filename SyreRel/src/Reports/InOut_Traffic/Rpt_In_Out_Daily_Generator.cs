@@ -142,42 +142,42 @@ namespace SyreRel.Reports.InOut_Traffic
             TmpSumCalc[4] += ClsCalc.Sum_All_Clac.TotalAllContractInDays;
             SL = ts.TotalHours.ToString().Split(delimiterChars, 2);
 
-            // From this block on, the totals go to DetailsFld rows 70 and up, not straight after
-            // row 18.
+            // From this block on, the totals go to DetailsFld rows 75 and up, the rows of the
+            // report generator's break fields (Comp_76 to Comp_80), not straight after row 18.
             TmpSumCalc[6] += ClsCalc.Sum_All_Clac.TotalAllContractBreak;
             ts = TimeSpan.FromMinutes(TmpSumCalc[6]);
             SL = ts.TotalHours.ToString().Split(delimiterChars, 2);
-            Fields[DetailsFld[70, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[70, 2]].Value.ToString() == "00:00")
-                Fields[DetailsFld[70, 2]].Value = "";
+            Fields[DetailsFld[75, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[75, 2]].Value.ToString() == "00:00")
+                Fields[DetailsFld[75, 2]].Value = "";
 
             TmpSumCalc[7] += ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay;
             ts = TimeSpan.FromMinutes(TmpSumCalc[7]);
             SL = ts.TotalHours.ToString().Split(delimiterChars, 2);
-            Fields[DetailsFld[71, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[71, 2]].Value.ToString() == "00:00")
-                Fields[DetailsFld[71, 2]].Value = "";
+            Fields[DetailsFld[76, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[76, 2]].Value.ToString() == "00:00")
+                Fields[DetailsFld[76, 2]].Value = "";
 
             TmpSumCalc[8] += ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay;
             ts = TimeSpan.FromMinutes(TmpSumCalc[8]);
             SL = ts.TotalHours.ToString().Split(delimiterChars, 2);
-            Fields[DetailsFld[72, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[72, 2]].Value.ToString() == "00:00")
-                Fields[DetailsFld[72, 2]].Value = "";
+            Fields[DetailsFld[77, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[77, 2]].Value.ToString() == "00:00")
+                Fields[DetailsFld[77, 2]].Value = "";
 
             TmpSumCalc[9] += ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay;
             ts = TimeSpan.FromMinutes(TmpSumCalc[9]);
             SL = ts.TotalHours.ToString().Split(delimiterChars, 2);
-            Fields[DetailsFld[73, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[73, 2]].Value.ToString() == "00:00")
-                Fields[DetailsFld[73, 2]].Value = "";
+            Fields[DetailsFld[78, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[78, 2]].Value.ToString() == "00:00")
+                Fields[DetailsFld[78, 2]].Value = "";
 
             TmpSumCalc[10] += ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay;
             ts = TimeSpan.FromMinutes(TmpSumCalc[10]);
             SL = ts.TotalHours.ToString().Split(delimiterChars, 2);
-            Fields[DetailsFld[74, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-            if (Fields[DetailsFld[74, 2]].Value.ToString() == "00:00")
-                Fields[DetailsFld[74, 2]].Value = "";
+            Fields[DetailsFld[79, 2]].Value = Convert.ToInt32(SL[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+            if (Fields[DetailsFld[79, 2]].Value.ToString() == "00:00")
+                Fields[DetailsFld[79, 2]].Value = "";
 
             // Rows 80 to 86 receive the totals for clocking in or out before or after the set
             // time, including the split between time in pay and time not in pay.

@@ -106,62 +106,62 @@ namespace SyreRel.Reports.InOut_Traffic
 
 			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllContractBreak);
 			sStr=ts.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[70,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
+			Fields[DetailsFld[75,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
 			TmpSumCalc[7]=TmpSumCalc[7]+ClsCalc.Sum_All_Clac.TotalAllContractBreak;
 			ts_1=TimeSpan.FromMinutes (TmpSumCalc[7]);
 			sStr=ts_1.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[70,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
-			if(Fields[DetailsFld[70,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
+			Fields[DetailsFld[75,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
+			if(Fields[DetailsFld[75,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
 			{
-				Fields[DetailsFld[70,(int)FieldDL.Rdl]].Value = "";
+				Fields[DetailsFld[75,(int)FieldDL.Rdl]].Value = "";
 			}
 
 			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay);
 			sStr=ts.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[71,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
+			Fields[DetailsFld[76,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
 			TmpSumCalc[8]=TmpSumCalc[8]+ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay;
 			ts_1=TimeSpan.FromMinutes (TmpSumCalc[8]);
 			sStr=ts_1.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[71,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
-			if(Fields[DetailsFld[71,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
+			Fields[DetailsFld[76,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
+			if(Fields[DetailsFld[76,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
 			{
-				Fields[DetailsFld[71,(int)FieldDL.Rdl]].Value = "";
+				Fields[DetailsFld[76,(int)FieldDL.Rdl]].Value = "";
 			}
 
 			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay);
 			sStr=ts.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[72,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
+			Fields[DetailsFld[77,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
 			TmpSumCalc[9]=TmpSumCalc[9]+ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay;
 			ts_1=TimeSpan.FromMinutes (TmpSumCalc[9]);
 			sStr=ts_1.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[72,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
-			if(Fields[DetailsFld[72,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
+			Fields[DetailsFld[77,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
+			if(Fields[DetailsFld[77,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
 			{
-				Fields[DetailsFld[72,(int)FieldDL.Rdl]].Value = "";
+				Fields[DetailsFld[77,(int)FieldDL.Rdl]].Value = "";
 			}
 
 			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay);
 			sStr=ts.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[73,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
+			Fields[DetailsFld[78,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
 			TmpSumCalc[10]=TmpSumCalc[10]+ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay;
 			ts_1=TimeSpan.FromMinutes (TmpSumCalc[10]);
 			sStr=ts_1.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[73,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
-			if(Fields[DetailsFld[73,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
+			Fields[DetailsFld[78,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
+			if(Fields[DetailsFld[78,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
 			{
-				Fields[DetailsFld[73,(int)FieldDL.Rdl]].Value = "";
+				Fields[DetailsFld[78,(int)FieldDL.Rdl]].Value = "";
 			}
 
 			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
 			sStr=ts.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[74,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
+			Fields[DetailsFld[79,(int)FieldDL.Rdl]].Value=(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts.Minutes.ToString("00");
 			TmpSumCalc[11]=TmpSumCalc[11]+ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay;
 			ts_1=TimeSpan.FromMinutes (TmpSumCalc[11]);
 			sStr=ts_1.TotalHours.ToString().Split(ch,2);
-			Fields[DetailsFld[74,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
-			if(Fields[DetailsFld[74,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
+			Fields[DetailsFld[79,(int)FieldDL.Menifa]].Value =(Convert.ToInt32(sStr[0])).ToString("00")+":"+ts_1.Minutes.ToString("00");
+			if(Fields[DetailsFld[79,(int)FieldDL.Rdl]].Value.ToString () == "00:00")
 			{
-				Fields[DetailsFld[74,(int)FieldDL.Rdl]].Value = "";
+				Fields[DetailsFld[79,(int)FieldDL.Rdl]].Value = "";
 			}
 			ts=TimeSpan.FromMinutes (ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time);
 			sStr=ts.TotalHours.ToString().Split(ch,2);

@@ -187,57 +187,57 @@ namespace SyreRel.Reports.InOut_Traffic
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[70, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[7] += Convert.ToDouble(Fields[DetailsFld[70, (int)FieldDL.Rdl]].Value);
-            Fields[DetailsFld[70, (int)FieldDL.Menifa]].Value = TmpSumCalc[7].ToString("0.##");
-            if (Fields[DetailsFld[70, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
+            Fields[DetailsFld[75, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[7] += Convert.ToDouble(Fields[DetailsFld[75, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[75, (int)FieldDL.Menifa]].Value = TmpSumCalc[7].ToString("0.##");
+            if (Fields[DetailsFld[75, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[70, (int)FieldDL.Rdl]].Value = "";
+                Fields[DetailsFld[75, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[71, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[8] += Convert.ToDouble(Fields[DetailsFld[71, (int)FieldDL.Rdl]].Value);
-            Fields[DetailsFld[71, (int)FieldDL.Menifa]].Value = TmpSumCalc[8].ToString("0.##");
+            Fields[DetailsFld[76, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[8] += Convert.ToDouble(Fields[DetailsFld[76, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[76, (int)FieldDL.Menifa]].Value = TmpSumCalc[8].ToString("0.##");
 
-            if (Fields[DetailsFld[71, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
+            if (Fields[DetailsFld[76, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[71, (int)FieldDL.Rdl]].Value = "";
+                Fields[DetailsFld[76, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllContractBreak_Not_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[72, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[9] += Convert.ToDouble(Fields[DetailsFld[72, (int)FieldDL.Rdl]].Value);
-            Fields[DetailsFld[72, (int)FieldDL.Menifa]].Value = TmpSumCalc[9].ToString("0.##");
+            Fields[DetailsFld[77, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[9] += Convert.ToDouble(Fields[DetailsFld[77, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[77, (int)FieldDL.Menifa]].Value = TmpSumCalc[9].ToString("0.##");
 
-            if (Fields[DetailsFld[72, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
+            if (Fields[DetailsFld[77, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[72, (int)FieldDL.Rdl]].Value = "";
+                Fields[DetailsFld[77, (int)FieldDL.Rdl]].Value = "";
             }
 
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Not_Present_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[73, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[10] += Convert.ToDouble(Fields[DetailsFld[73, (int)FieldDL.Rdl]].Value);
-            Fields[DetailsFld[73, (int)FieldDL.Menifa]].Value = TmpSumCalc[10].ToString("0.##");
+            Fields[DetailsFld[78, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[10] += Convert.ToDouble(Fields[DetailsFld[78, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[78, (int)FieldDL.Menifa]].Value = TmpSumCalc[10].ToString("0.##");
 
-            if (Fields[DetailsFld[73, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
+            if (Fields[DetailsFld[78, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[73, (int)FieldDL.Rdl]].Value = "";
+                Fields[DetailsFld[78, (int)FieldDL.Rdl]].Value = "";
             }
 
-            // Row 74 adds to its own total in TmpSumCalc[11].
+            // Row 79 adds to its own total in TmpSumCalc[11].
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAllDays_Time_Break_Present_Not_In_Pay);
             Str_TotalAll = ts.TotalHours.ToString().Split(Get_Chr, 2);
-            Fields[DetailsFld[74, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
-            TmpSumCalc[11] += Convert.ToDouble(Fields[DetailsFld[74, (int)FieldDL.Rdl]].Value);
-            Fields[DetailsFld[74, (int)FieldDL.Menifa]].Value = TmpSumCalc[11].ToString("0.##");
+            Fields[DetailsFld[79, (int)FieldDL.Rdl]].Value = ts.TotalHours.ToString("0.##");
+            TmpSumCalc[11] += Convert.ToDouble(Fields[DetailsFld[79, (int)FieldDL.Rdl]].Value);
+            Fields[DetailsFld[79, (int)FieldDL.Menifa]].Value = TmpSumCalc[11].ToString("0.##");
 
-            if (Fields[DetailsFld[74, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
+            if (Fields[DetailsFld[79, (int)FieldDL.Rdl]].Value.ToString() == "00.00")
             {
-                Fields[DetailsFld[74, (int)FieldDL.Rdl]].Value = "";
+                Fields[DetailsFld[79, (int)FieldDL.Rdl]].Value = "";
             }
 
             #endregion Total Break
