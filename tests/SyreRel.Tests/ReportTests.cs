@@ -216,17 +216,48 @@ namespace SyreRel.Tests
             db.Exec("DELETE FROM ReportGeneratorName WHERE Report_Id = 1; DELETE FROM ReportGenerator WHERE Report_Id = 1; DELETE FROM ReportGeneratorPersonal WHERE Report_Id = 1;" +
                 "DELETE FROM ReportGeneratorSumCalc WHERE Report_Id = 1; DELETE FROM ReportDesign WHERE Report_Id = 1");
             FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
+            DesignReport("1", 0, "Comp_1", "Comp_16");
+            Punch(1300, Sunday, "08:00", "16:30");
+            string page = RunReport("Report_1_Generator_Type_1", Sunday, Sunday.AddDays(6), open: main).Single();
+            Assert.Contains("דנה", page);
+            Assert.Contains("03/03/2024 ~ 08:30", page);
+            main.Dispose();
+        }
+
+        [Theory]
+        [InlineData(1, "00:15 ~ 00:15")]
+        [InlineData(2, "0.25 ~ 0.25")]
+        [InlineData(3, "0.25")]
+        public void GeneratedReportsTotalTheContractBreakUnderItsField(int group, string sums)
+        {
+            // Report 1300 of the daily, sum or sum-all group with the contract break field (Comp_76) and a 15-minute paid fixed break on Sunday.
+            db.Exec("DELETE FROM ReportGeneratorName WHERE Report_Id = 1300; DELETE FROM ReportGenerator WHERE Report_Id = 1300; DELETE FROM ReportGeneratorPersonal WHERE Report_Id = 1300;" +
+                "DELETE FROM ReportGeneratorSumCalc WHERE Report_Id = 1300; DELETE FROM ReportDesign WHERE Report_Id = 1300");
+            CreateAgreement();
+            db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 1, Sunday_Time_Fix_Break = '1900-01-01 00:15:00' WHERE Agree_Id = 1300");
+            DesignReport("1300", group, "Comp_76");
+            Punch(1300, Sunday, "08:00", "16:30");
+            // The main window lists the new report under its menu key when it starts. The daily report prints the day, then the total;
+            // the sum reports print the employee's sum in hours, and the sum report its running total too.
+            Assert.Contains("שעות הפסקה מוגדרות בהסכם ~ " + sums + " ~ __", RunReport("ReportGenerator-" + (group + 1) + "-1300", Sunday, Sunday).Single());
+            db.Exec(ClearAgreement);
+        }
+
+        /// <summary>The report generator saves report num in the group at position group with the given fields, first name in the header.</summary>
+        private static void DesignReport(string num, int group, params string[] keys)
+        {
             Salary.FrmReportGenerator form = new Salary.FrmReportGenerator();
             Ui.Run(() => form.Show());
             UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(form, "ToolbarsReports");
             Ui.Run(() => Ui.Call(form, "ToolbarsSalary_ToolClick", null, new ToolClickEventArgs(tools.Tools["New_Report"])), f =>
             {
-                Ui.Get<EditBox>(f, "Txt_Num").Text = "1";
+                Ui.Get<EditBox>(f, "Txt_Num").Text = num;
                 Ui.Get<EditBox>(f, "Txt_Name").Text = "Days";
+                Ui.Get<UIComboBox>(f, "Cbo_Group_Report").SelectedIndex = group;
                 Ui.Get<UltraButton>(f, "CmdSave").PerformClick();
             });
             UltraTree fields = Ui.Get<UltraTree>(form, "TreeFields");
-            foreach (string key in new[] { "Comp_1", "Comp_16" })
+            foreach (string key in keys)
             {
                 fields.GetNodeByKey(key).Selected = true;
                 Ui.Call(form, "TreeFields_DoubleClick", fields, EventArgs.Empty);
@@ -234,11 +265,6 @@ namespace SyreRel.Tests
             Ui.Get<UIComboBox>(form, "Cbo_Personal_1").SelectedValue = "1";
             Ui.Run(() => Ui.Call(form, "ToolbarsSalary_ToolClick", null, new ToolClickEventArgs(tools.Tools["Save_Format"])));
             form.Close();
-            Punch(1300, Sunday, "08:00", "16:30");
-            string page = RunReport("Report_1_Generator_Type_1", Sunday, Sunday.AddDays(6), open: main).Single();
-            Assert.Contains("דנה", page);
-            Assert.Contains("03/03/2024 ~ 08:30", page);
-            main.Dispose();
         }
 
         [Fact]
