@@ -213,8 +213,6 @@ namespace SyreRel.Tests
         public void GeneratedReportOfTypeOneRunsFromItsMenuKey()
         {
             // Report 1 as the report generator saves it: the date and the day's total, first name in the header.
-            db.Exec("DELETE FROM ReportGeneratorName WHERE Report_Id = 1; DELETE FROM ReportGenerator WHERE Report_Id = 1; DELETE FROM ReportGeneratorPersonal WHERE Report_Id = 1;" +
-                "DELETE FROM ReportGeneratorSumCalc WHERE Report_Id = 1; DELETE FROM ReportDesign WHERE Report_Id = 1");
             FrmMain main = StartTests.Start(admin => StartTests.Login(admin, "Rina", "r13"));
             DesignReport("1", 0, "Comp_1", "Comp_16");
             Punch(1300, Sunday, "08:00", "16:30");
@@ -231,8 +229,6 @@ namespace SyreRel.Tests
         public void GeneratedReportsTotalTheContractBreakUnderItsField(int group, string sums)
         {
             // Report 1300 of the daily, sum or sum-all group with the contract break field (Comp_76) and a 15-minute paid fixed break on Sunday.
-            db.Exec("DELETE FROM ReportGeneratorName WHERE Report_Id = 1300; DELETE FROM ReportGenerator WHERE Report_Id = 1300; DELETE FROM ReportGeneratorPersonal WHERE Report_Id = 1300;" +
-                "DELETE FROM ReportGeneratorSumCalc WHERE Report_Id = 1300; DELETE FROM ReportDesign WHERE Report_Id = 1300");
             CreateAgreement();
             db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 1, Sunday_Time_Fix_Break = '1900-01-01 00:15:00' WHERE Agree_Id = 1300");
             DesignReport("1300", group, "Comp_76");
@@ -243,9 +239,10 @@ namespace SyreRel.Tests
             db.Exec(ClearAgreement);
         }
 
-        /// <summary>The report generator saves report num in the group at position group with the given fields, first name in the header.</summary>
-        private static void DesignReport(string num, int group, params string[] keys)
+        /// <summary>The report generator saves report num anew in the group at position group with the given fields, first name in the header.</summary>
+        private void DesignReport(string num, int group, params string[] keys)
         {
+            db.Exec(string.Concat(new[] { "ReportGeneratorName", "ReportGenerator", "ReportGeneratorPersonal", "ReportGeneratorSumCalc", "ReportDesign" }.Select(t => "DELETE FROM " + t + " WHERE Report_Id = " + num + ";")));
             Salary.FrmReportGenerator form = new Salary.FrmReportGenerator();
             Ui.Run(() => form.Show());
             UltraToolbarsManager tools = Ui.Get<UltraToolbarsManager>(form, "ToolbarsReports");
