@@ -286,7 +286,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			string query = "";
 			IDbCommand command ;
 			IDataReader reader = null;
-			byte cou = 0;
+			byte cou = 1;
 			// Parsed once here for the query. The loop converts the same row value again for its
 			// comparison, so both must read the same column.
 			int agreeId = Convert.ToInt32(InitArrayInOut.Row2EmpFind["Agree_id"]);
@@ -297,17 +297,14 @@ namespace SyreRel.Reports.InOut_Traffic
 			query += " SELECT * FROM Agreements";
 			query += " WHERE Agree_Shift_Inside = " + agreeId;
 			query += " OR Agree_Id = " + agreeId;
-			// Shift title order follows Agree_Id. The employee's own row also takes a slot in cou,
-			// so which Title_Shift_n a shift agreement lands in depends on where the own Agree_Id
-			// sorts among them.
+			// Shift title order follows Agree_Id.
 			query += " ORDER BY  Agree_Id ";
 
 			command = GetConn.connect.CreateCommand();
 			command.CommandText = query;
 			reader = command.ExecuteReader();
-			// cou counts every row read, including the employee's own. Only rows reaching cou 1, 2
-			// or 3 become shift titles. A shift agreement read first (cou 0) and any row beyond
-			// the third is not shown as a title.
+			// cou counts the shift agreements only, from 1. The first three become shift titles,
+			// and any later one is not shown as a title.
 			while (reader.Read())
 			{
 				// This is the employee's own agreement. Its label goes to Agree_id rather than to
@@ -318,16 +315,14 @@ namespace SyreRel.Reports.InOut_Traffic
 				}
 				else
 				{
-					// With own id 5 and shift agreements 7, 8, 9, the order is 5 (cou 0),
-					// 7→Title_Shift_1, 8→Title_Shift_2, 9→Title_Shift_3. With shift agreements 3
-					// and 7, agreement 3 takes cou 0 and is not shown, 5 takes cou 1 and sets
-					// Agree_id, and 7 becomes Title_Shift_2.
+					// With own id 5 and shift agreements 3 and 7, 3→Title_Shift_1 and
+					// 7→Title_Shift_2, while 5 sets Agree_id.
 					if (cou == 1)	this.Fields["Title_Shift_1"].Value = "(" + reader["Agree_Id"].ToString().Trim() + ") - " + reader["Name"].ToString().Trim();
 					else if (cou == 2) this.Fields["Title_Shift_2"].Value = "(" +  reader["Agree_Id"].ToString().Trim() + ") - " + reader["Name"].ToString().Trim();
 					else if (cou == 3) this.Fields["Title_Shift_3"].Value = "(" + reader["Agree_Id"].ToString().Trim() + ") - " + reader["Name"].ToString().Trim();
+					// cou is a byte, so it wraps to 0 after 255 rows.
+					cou++;
 				}
-				// cou is a byte, so it wraps to 0 after 255 rows.
-				cou++;
 			}
 			reader.Close();
 
