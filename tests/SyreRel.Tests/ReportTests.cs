@@ -346,16 +346,16 @@ namespace SyreRel.Tests
         }
 
         [Fact]
-        public void SmallReportShowsNoContractBreakOnADayWithPairsAfterADayWithout()
+        public void SmallReportShowsEachDaysOwnContractBreak()
         {
-            // Code 105: a 15-minute paid fixed break on Sunday, which has no traffic; Monday has a pair and no break.
+            // Code 105: a 15-minute paid fixed break on Sunday, which has no traffic; Monday has a pair and a 20-minute one.
             CreateAgreement();
-            db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 1, Sunday_Time_Fix_Break = '1900-01-01 00:15:00', Monday_Chk_ActiveBreakFix = 0 WHERE Agree_Id = 1300");
+            db.Exec("UPDATE AgreeBreak SET Sunday_Chk_ActiveBreakFix = 1, Sunday_Chk_ActiveBreakFix_In_Pay = 1, Sunday_Time_Fix_Break = '1900-01-01 00:15:00', Monday_Chk_ActiveBreakFix = 1, Monday_Chk_ActiveBreakFix_In_Pay = 1, Monday_Time_Fix_Break = '1900-01-01 00:20:00' WHERE Agree_Id = 1300");
             Punch(1300, Sunday.AddDays(1), "08:00", "16:30");
             string page = RunReport("Rpt_Period_5", Sunday, Sunday.AddDays(1)).Single();
-            // Sunday: 08:00 missing and its break; Monday: its pair and hours, no break carried over from Sunday.
+            // Sunday: 08:00 missing and its break; Monday: its pair, hours and its own break, not Sunday's.
             Assert.Contains("03/03/2024 ~ ראשון ~ 08:00 ~ 00:15 ~ 00:15 ~ 04/03/2024", page);
-            Assert.Contains("04/03/2024 ~ שני ~ 08:00 ~ 16:30 ~ 08:30 ~ 08:30 ~ 08:30", page);
+            Assert.Contains("04/03/2024 ~ שני ~ 08:00 ~ 16:30 ~ 08:30 ~ 08:30 ~ 00:20 ~ 00:20 ~ 08:30", page);
             db.Exec(ClearAgreement);
         }
 

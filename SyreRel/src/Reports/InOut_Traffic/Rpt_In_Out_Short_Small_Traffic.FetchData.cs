@@ -133,9 +133,6 @@ namespace SyreRel.Reports.InOut_Traffic
                         Fields["Type_Traff_2"].Value = "";
 
                         Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
-                        Fields["Total_All_Time_Contract_Break"].Value = "-";
-                        Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
-                        Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
 
                         // The minutes are rebuilt as "h:m" text and parsed, so that the time is
                         // shown in the short time format of the current culture. For example, 135
@@ -160,6 +157,10 @@ namespace SyreRel.Reports.InOut_Traffic
                         else
                             Fields["Total_WorkTime_In_Pay"].Value = "-";
 
+                        GetOverTime(CountTraff);
+                        Get_Break();
+                        Get_Before_After();
+                        Get_Round();
                         CountTraff++;
                         break;
                     // Length 15 is a header plus two pairs, which fit on a single report line.
@@ -178,9 +179,6 @@ namespace SyreRel.Reports.InOut_Traffic
                         Fields["Type_Traff_2"].Value = ClsTraffic.AllTraffCalc[CountTraff][2, 3].ToString();
 
                         Fields["Total_Day_In_Out"].Value = ClsTraffic.AllTraffCalc[CountTraff][0, 3].ToString();
-                        Fields["Total_All_Time_Contract_Break"].Value = "-";
-                        Fields["Total_All_Time_Contract_Break_Not_In_Pay"].Value = "-";
-                        Fields["Total_All_Time_Contract_Break_In_Pay"].Value = "-";
 
                         ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc[0, CountTraff]));
                         if (ts.TotalMinutes > 0)
@@ -200,6 +198,10 @@ namespace SyreRel.Reports.InOut_Traffic
                         else
                             Fields["Total_WorkTime_In_Pay"].Value = "-";
 
+                        GetOverTime(CountTraff);
+                        Get_Break();
+                        Get_Before_After();
+                        Get_Round();
                         CountTraff++;
                         break;
                     default:
@@ -369,6 +371,10 @@ namespace SyreRel.Reports.InOut_Traffic
                             else
                                 Fields["Total_WorkTime_In_Pay"].Value = "-";
 
+                            GetOverTime(CountTraff);
+                            Get_Break();
+                            Get_Before_After();
+                            Get_Round();
                             CountTraff++;
                             CountOneTraff = 0;
                         }
@@ -415,8 +421,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 else
                     Fields["Total_WorkTime_In_Pay"].Value = "-";
 
-                // The contract break totals are filled only for days without pairs. Lines with
-                // pairs show "-" in these fields.
+                // A day's last line with pairs fills the contract break totals through Get_Break.
                 ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0, CountTraff]));
                 if (ts.TotalMinutes > 0)
                     Fields["Total_All_Time_Contract_Break"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
@@ -457,6 +462,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 Fields["Ov_4"].Value = "-";
                 Fields["Ov_5"].Value = "-";
                 Fields["Ov_6"].Value = "-";
+                GetOverTime(CountTraff);
                 CountTraff++;
             }
 
