@@ -380,6 +380,8 @@ namespace SyreRel.Tests
             Punch(1300, Sunday, "08:00", "12:00");
             string page = RunReport("Rpt_Period_26", Sunday, Sunday).Single();
             Assert.Contains("חוסר ~ 04:00", page);
+            // No sick day: the sick-days box beside its caption stays empty rather than repeat the missing time.
+            Assert.Contains("ימי מחלה ~ שע' מחלה", page);
             db.Exec(ClearAgreement);
         }
     }

@@ -152,7 +152,7 @@ namespace SyreRel.Reports.InOut_Traffic
             this.label125.Text = "ימי מחלה";
             this.label125.VerticalAlignment = DataDynamics.ActiveReports.VerticalTextAlignment.Top;
             this.label128.Alignment = DataDynamics.ActiveReports.TextAlignment.Center;
-            this.label128.DataField = "Sum_Total_Lack";
+            this.label128.DataField = "Sum_Total_Event_Sick";
             this.label128.Font = new System.Drawing.Font("Arial", 8.25F);
             this.label128.HyperLink = null;
             this.label128.Location = ((System.Drawing.PointF)(resources.GetObject("label128.Location")));
