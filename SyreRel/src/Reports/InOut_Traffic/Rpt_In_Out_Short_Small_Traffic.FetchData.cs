@@ -421,7 +421,8 @@ namespace SyreRel.Reports.InOut_Traffic
                 else
                     Fields["Total_WorkTime_In_Pay"].Value = "-";
 
-                // A day's last line with pairs fills the contract break totals through Get_Break.
+                // A day without pairs fills its contract break totals here; a day with pairs gets
+                // them from Get_Break on its last line.
                 ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_Total_All_Contract_Time_Break[0, CountTraff]));
                 if (ts.TotalMinutes > 0)
                     Fields["Total_All_Time_Contract_Break"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
