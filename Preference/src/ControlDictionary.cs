@@ -647,10 +647,15 @@ namespace Preference
 			MyStr+= "  DELETE      ";
 			MyStr+= "  FROM       Statutory  ";
 			SqlCommand cmd;
+			// The delete and the inserts run in one transaction, so a failed insert leaves the stored rows.
+			SqlTransaction Tran = GetConn.connPref.BeginTransaction();
+			try
+			{
 			try
 			{
 				cmd = new SqlCommand();
 				cmd.Connection =GetConn.connPref;
+				cmd.Transaction = Tran;
 				cmd.CommandText = MyStr;
 				cmd.ExecuteNonQuery();		
 			}
@@ -668,6 +673,9 @@ namespace Preference
 			SqlDataAdapter da= new SqlDataAdapter(MyStr,GetConn.connPref);
 			SqlCommandBuilder cb = new SqlCommandBuilder(da);
 			da.MissingSchemaAction=System.Data.MissingSchemaAction.AddWithKey;
+			da.SelectCommand.Transaction = Tran;
+			da.InsertCommand = cb.GetInsertCommand();
+			da.InsertCommand.Transaction = Tran;
 			da.Fill(ds,"Dictionary");
 			
 			DataRow dr;
@@ -682,6 +690,13 @@ namespace Preference
 				ds.Tables["Dictionary"].Rows.Add(dr);
 			}
 			da.Update(ds,"Dictionary");
+			Tran.Commit();
+			}
+			catch
+			{
+				Tran.Rollback();
+				throw;
+			}
 		}
 		
 		private void Read_Dictionary_To_Grid()
