@@ -37,46 +37,46 @@ namespace SyreRel.Reports.InOut_Traffic
         if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Ov_1.ToString())
         {
           // Column 0 holds minutes. For 135 minutes the text is "2:15", which is parsed as a time
-          // of day and printed in the current culture's short time format. Only the Hours and
-          // Minutes parts of the span go into the text.
+          // of day and printed in the current culture's short time format. TimeSpan.Hours wraps
+          // at 24, so a day or more is written from TotalHours: 1500 minutes prints as 25:00.
           ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
           if (ts.TotalMinutes > 0)
-            Fields["Ov_1"].Value = Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
+            Fields["Ov_1"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
           else Fields["Ov_1"].Value = "-";
         }
         else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Ov_2.ToString())
         {
           ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
           if (ts.TotalMinutes > 0)
-            Fields["Ov_2"].Value = Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
+            Fields["Ov_2"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
           else Fields["Ov_2"].Value = "-";
         }
         else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Ov_3.ToString())
         {
           ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
           if (ts.TotalMinutes > 0)
-            Fields["Ov_3"].Value = Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
+            Fields["Ov_3"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
           else Fields["Ov_3"].Value = "-";
         }
         else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Ov_4.ToString())
         {
           ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
           if (ts.TotalMinutes > 0)
-            Fields["Ov_4"].Value = Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
+            Fields["Ov_4"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
           else Fields["Ov_4"].Value = "-";
         }
         else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Ov_5.ToString())
         {
           ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
           if (ts.TotalMinutes > 0)
-            Fields["Ov_5"].Value = Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
+            Fields["Ov_5"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
           else Fields["Ov_5"].Value = "-";
         }
         else if (ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 1].ToString() == Ov_6.ToString())
         {
           ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[i, CountTraff, 0]));
           if (ts.TotalMinutes > 0)
-            Fields["Ov_6"].Value = Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
+            Fields["Ov_6"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours.ToString() + ":" + ts.Minutes.ToString()).ToShortTimeString();
           else Fields["Ov_6"].Value = "-";
         }
       }
