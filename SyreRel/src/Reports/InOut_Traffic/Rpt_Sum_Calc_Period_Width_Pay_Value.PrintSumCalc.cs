@@ -48,6 +48,12 @@ namespace SyreRel.Reports.InOut_Traffic
             // exceed two digits.
             Fields["Sum_Total_InOut"].Value                 = intTime.ToString("00") + ":" + ts.Minutes.ToString("00");
 
+            //Sum_Mid_Total_InOut
+            intTime         = Convert.ToInt32(SplitHour[0]);
+            // Filled from this employee's own work time, before the block below replaces
+            // SplitHour and ts with the grand-total values on the last employee.
+            Fields["Sum_Mid_Total_InOut"].Value             = intTime.ToString("00") + ":" + ts.Minutes.ToString("00");
+
             //count all emp calc
             TmpCalcSum[0] += ClsCalc.Sum_All_Clac.TotalAllWorkTime;
             // This is true only on the call for the last employee. The addition above runs first,
@@ -61,12 +67,6 @@ namespace SyreRel.Reports.InOut_Traffic
                 intTime                                     = Convert.ToInt32(SplitHour[0]);
                 Txt_Total_All_InOut.Text                    = intTime.ToString("00") + ":" + ts.Minutes.ToString("00");
             }
-
-            //Sum_Mid_Total_InOut
-            intTime         = Convert.ToInt32(SplitHour[0]);
-            // Filled from whatever SplitHour and ts hold at this point. On the last employee, the
-            // block above has just replaced them with the grand-total values.
-            Fields["Sum_Mid_Total_InOut"].Value             = intTime.ToString("00") + ":" + ts.Minutes.ToString("00");
 
             // The zero test compares the formatted text, so a total that prints as "00:00" is
             // shown blank. The matching Mid field is cleared along with it, so the two always

@@ -27,6 +27,7 @@ namespace SyreRel.Reports.InOut_Traffic
 			// ts.Minutes holds only the 0-59 remainder, so the hour part must come from TotalHours
 			// rather than ts.Hours.
 			Fields["Sum_Total_InOut"].Value = Convert.ToInt32(strHour[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
+			Fields["Sum_Mid_Total_InOut"].Value = Convert.ToInt32(strHour[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
 			// TmpCalcSum is never reset here, so every call adds to the year total. Each slot
 			// index matches one figure: 0 is work time, 13 is present time, 1 is days and so on.
 			TmpCalcSum[0] += ClsCalc.Sum_All_Clac.TotalAllWorkTime;
@@ -45,10 +46,6 @@ namespace SyreRel.Reports.InOut_Traffic
 				}
 			}
 			
-			// strHour and ts still hold whichever value was formatted last above. When
-			// Count_12_Month is 0 that is the year total, otherwise it is the period value.
-			Fields["Sum_Mid_Total_InOut"].Value = Convert.ToInt32(strHour[0]).ToString("00") + ":" + ts.Minutes.ToString("00");
-
 			// This test compares the formatted text, so only an exact "00:00" is blanked. A few
 			// seconds that round away still count as zero here.
 			if(Fields["Sum_Total_InOut"].Value.ToString() == "00:00") {Fields["Sum_Total_InOut"].Value ="";Fields["Sum_Mid_Total_InOut"].Value ="";}
