@@ -295,6 +295,19 @@ namespace SyreRel.Tests
         }
 
         [Fact]
+        public void YearReportTotalsEachEmployeesYearUnderHisMonths()
+        {
+            db.Exec("INSERT INTO Employee (Emp_Id, Factory_Id, Department_Id, Sub_Dep_Id, First_Name, Last_Name, Identity_card, Badge, Active_Emp, Agree_id, Calendar_id, HourRate, HourRateProject, Status, MultiPlayProject, SalaryOrganization, Start_Work) VALUES " +
+                "(1301, 1300, 1300, 0, N'יוסי', N'כהן', '1301', 1301, 1, 1300, 1, 40, 0, 1, 1, '1301', '01/01/2020')");
+            Punch(1300, Sunday, "08:00", "16:30");
+            Punch(1301, Sunday, "07:00", "17:00");
+            // The period is the first of twelve months; each employee's year totals close his months.
+            string text = string.Join(" ~ ", RunReport("Rpt_Sum_Period_Year", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31)));
+            // Dana's year: one day, 365 standard days (March to February), 8.5 hours.
+            Assert.Contains("1 ~ 365 ~ 8.5 ~", text);
+        }
+
+        [Fact]
         public void NoCheckedEmployeeOrAFinishBeforeTheStartOpensNoReport()
         {
             Punch(1300, Sunday, "08:00", "16:30");

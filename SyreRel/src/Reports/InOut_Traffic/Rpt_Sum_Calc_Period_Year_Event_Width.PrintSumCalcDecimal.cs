@@ -10,9 +10,8 @@ namespace SyreRel.Reports.InOut_Traffic
 	{
 		/// <summary>
 		/// Fills the per-employee summary fields in decimal hours and adds each employee's minutes
-		/// to the running totals in TmpCalcSum. It must be called once per employee. The
-		/// grand-total text boxes are written only when CountEmp4Calc equals CountEmp_4_Clac_New,
-		/// which marks the last employee.
+		/// to the running year totals in TmpCalcSum. It is called once per month. The year-total
+		/// text boxes are written only when Count_12_Month is 0, on an employee's twelfth month.
 		/// </summary>
 		private void PrintSumCalc_Decimal() 
 		{
@@ -28,24 +27,24 @@ namespace SyreRel.Reports.InOut_Traffic
             // 0.3333 hours and prints as "0.33", 60 minutes prints as "1", and 0 prints as "0".
             // The decimal separator follows the current culture.
             this.Fields["Sum_Total_InOut"].Value = ts.TotalHours.ToString("0.##");
+            this.Fields["Sum_Mid_Total_InOut"].Value = ts.TotalHours.ToString("0.##");
 
-            // The running total is updated before the last-employee check. This way the last
-            // employee's minutes are part of the grand total printed in the same call.
+            // The running total is updated before the twelfth-month check. This way the last
+            // month's minutes are part of the year total printed in the same call.
             TmpCalcSum[0] += ClsCalc.Sum_All_Clac.TotalAllWorkTime;
-            // This is true only on the last employee, so the grand-total text boxes are written
-            // once, after every employee has been added.
-            if (CountEmp4Calc == CountEmp_4_Clac_New)
+            // This is true only on an employee's twelfth month, so the year-total text boxes are
+            // written once, after all his months have been added.
+            if (Count_12_Month == 0)
             {
-                // The grand total is converted from the accumulated minutes, not from summed
+                // The year total is converted from the accumulated minutes, not from summed
                 // rounded hours. This avoids the rounding error that would build up from adding
-                // two-decimal values. For example, three employees with 20 minutes each give 60
+                // two-decimal values. For example, three months with 20 minutes each give 60
                 // minutes, which prints "1", whereas adding "0.33" three times would give 0.99.
                 ts = TimeSpan.FromMinutes(TmpCalcSum[0]);
                 str = ts.TotalHours.ToString().Split(delimiter, 2);
                 Txt_Total_All_InOut.Text =ts.TotalHours.ToString("0.##");
             }
 
-            this.Fields["Sum_Mid_Total_InOut"].Value = ts.TotalHours.ToString("0.##");
             if (this.Fields["Sum_Total_InOut"].Value.ToString() == "00:00")
             {
                 this.Fields["Sum_Total_InOut"].Value = "";
@@ -59,7 +58,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // Index 13 holds the present-time total. Each quantity owns its own slot in
             // TmpCalcSum, so a new running total needs an unused index.
             TmpCalcSum[13] += ClsCalc.Sum_All_Clac.TotalAllWorkTime_Present_All;
-            if (CountEmp4Calc == CountEmp_4_Clac_New)
+            if (Count_12_Month == 0)
             {
                 ts = TimeSpan.FromMinutes(TmpCalcSum[13]);
                 str = ts.TotalHours.ToString().Split(delimiter, 2);
@@ -71,15 +70,15 @@ namespace SyreRel.Reports.InOut_Traffic
             // any hours conversion.
             this.Fields["Sum_Total_Count_Day"].Value = ClsCalc.Sum_All_Clac.CountDay.ToString();
 			this.Fields["Sum_Total_Count_Exception"].Value = ClsCalc.Sum_All_Clac.TotalException.ToString();
-			// Slots 1 and 2 accumulate counts rather than minutes, so their grand totals are
+			// Slots 1 and 2 accumulate counts rather than minutes, so their year totals are
 			// printed directly with ToString.
 			TmpCalcSum[1] += ClsCalc.Sum_All_Clac.CountDay;
-			if (CountEmp4Calc == CountEmp_4_Clac_New) 
+			if (Count_12_Month == 0) 
 			{
 				Txt_Total_All_Count_Day.Text = TmpCalcSum[1].ToString();
 			}
 			TmpCalcSum[2] += ClsCalc.Sum_All_Clac.TotalException;
-			if (CountEmp4Calc == CountEmp_4_Clac_New) 
+			if (Count_12_Month == 0) 
 			{
 				Txt_Total_All_Count_Exception.Text = TmpCalcSum[2].ToString();
 			}
@@ -94,16 +93,16 @@ namespace SyreRel.Reports.InOut_Traffic
                 this.Fields["Sum_Mid_Total_WorkTime_In_Pay"].Value = "";
             }
             // Slot 3 holds the paid work-time total in minutes, converted to hours only for
-            // display on the last employee.
+            // display on the twelfth month.
             TmpCalcSum[3] += ClsCalc.Sum_All_Clac.TotalAllWorkTime_In_Pay;
-            if (CountEmp4Calc == CountEmp_4_Clac_New)
+            if (Count_12_Month == 0)
             {
                 ts = TimeSpan.FromMinutes(TmpCalcSum[3]);
                 str = ts.TotalHours.ToString().Split(delimiter, 2);
                 Txt_Total_All_WorkTime_In_Pay.Text = ts.TotalHours.ToString("0.##");
             }
 
-            // The mid lack value is shown per employee only and has no grand-total slot.
+            // The mid lack value is shown per employee only and has no year-total slot.
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_Mid_LackTime);
             str = ts.TotalHours.ToString().Split(delimiter, 2);
             this.Fields["Sum_Mid_Total_Lack"].Value = ts.TotalHours.ToString("0.##");
@@ -121,7 +120,7 @@ namespace SyreRel.Reports.InOut_Traffic
             }
             // Slot 4 holds the total lack time in minutes.
             TmpCalcSum[4] += ClsCalc.Sum_All_Clac.TotalAllLackTime;
-            if (CountEmp4Calc == CountEmp_4_Clac_New)
+            if (Count_12_Month == 0)
             {
                 ts = TimeSpan.FromMinutes(TmpCalcSum[4]);
                 str = ts.TotalHours.ToString().Split(delimiter, 2);
@@ -139,7 +138,7 @@ namespace SyreRel.Reports.InOut_Traffic
             }
             // Slot 5 holds the contract time total in minutes.
             TmpCalcSum[5] += ClsCalc.Sum_All_Clac.TotalAllContract;
-            if (CountEmp4Calc == CountEmp_4_Clac_New)
+            if (Count_12_Month == 0)
             {
                 ts = TimeSpan.FromMinutes(TmpCalcSum[5]);
                 str = ts.TotalHours.ToString().Split(delimiter, 2);
@@ -153,9 +152,9 @@ namespace SyreRel.Reports.InOut_Traffic
 			{
 				this.Fields["Sum_Total_Contract_InDays"].Value = "";
 			}
-			// Slot 6 accumulates contract days; its grand total is printed as a plain number.
+			// Slot 6 accumulates contract days; its year total is printed as a plain number.
 			TmpCalcSum[6] += ClsCalc.Sum_All_Clac.TotalAllContractInDays;
-			if (CountEmp4Calc == CountEmp_4_Clac_New) 
+			if (Count_12_Month == 0) 
 			{
 				Txt_Total_All_Contract_InDays.Text = TmpCalcSum[6].ToString();
 			}
@@ -169,9 +168,9 @@ namespace SyreRel.Reports.InOut_Traffic
                 this.Fields["Sum_Total_All_Time_Contract_Break"].Value = "";
                 this.Fields["Sum_Mid_All_Time_Contract_Break"].Value = "";
             }
-            // Slot 7 is the grand-total slot for the contract break line.
+            // Slot 7 is the year-total slot for the contract break line.
             TmpCalcSum[7] += ClsCalc.Sum_All_Clac.TotalAllContractBreak;
-            if (CountEmp4Calc == CountEmp_4_Clac_New)
+            if (Count_12_Month == 0)
             {
                 ts = TimeSpan.FromMinutes(TmpCalcSum[7]);
                 str = ts.TotalHours.ToString().Split(delimiter, 2);
@@ -227,7 +226,7 @@ namespace SyreRel.Reports.InOut_Traffic
             }
 
 
-            // Early and late arrival and departure values are per-employee fields only; no grand
+            // Early and late arrival and departure values are per-employee fields only; no year
             // totals are kept for them.
             ts = TimeSpan.FromMinutes(ClsCalc.Sum_All_Clac.TotalAll_In_Before_Time);
             str = ts.TotalHours.ToString().Split(delimiter, 2);
