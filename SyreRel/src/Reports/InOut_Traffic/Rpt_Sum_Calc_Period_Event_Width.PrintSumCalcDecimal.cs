@@ -29,6 +29,7 @@ namespace SyreRel.Reports.InOut_Traffic
             // current culture.
             TextClock = ts.TotalHours.ToString().Split(CharSplit, 2);
             Fields["Sum_Total_InOut"].Value = ts.TotalHours.ToString("0.##");
+            Fields["Sum_Mid_Total_InOut"].Value = ts.TotalHours.ToString("0.##");
 
             // Index 0 of TmpCalcSum holds total worked minutes across all employees so far. Each
             // block below uses its own index, and the indexes must not be shared, or one total
@@ -42,9 +43,6 @@ namespace SyreRel.Reports.InOut_Traffic
                 TextClock = ts.TotalHours.ToString().Split(CharSplit, 2);
                 Txt_Total_All_InOut.Text = ts.TotalHours.ToString("0.##");
             }
-            // ts may have been reassigned by the grand-total branch just above, so this field
-            // follows whichever value ts holds at this point.
-            Fields["Sum_Mid_Total_InOut"].Value = ts.TotalHours.ToString("0.##");
 
             if (Fields["Sum_Total_InOut"].Value.ToString() == "00:00")
             {
