@@ -414,6 +414,8 @@ namespace Terminal
                 {
                     success = false;
                     Write_Records_To_Clock_File();
+                    if (GetConn.Create_Clock_Backup_Not_Use_DataBase == "1")
+                        sw_Bck.Write(AllRec_1_Terminal4Back);
 
                 }
             }

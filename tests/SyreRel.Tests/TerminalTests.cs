@@ -158,12 +158,15 @@ namespace SyreRel.Tests
         [Fact]
         public void ADateRangeReadOfOneTerminalTakesOnlyThatRangeIntoClockTraffic()
         {
+            Set("Clock Files", "Create Backup Not Use DataBase", "1");
+            Directory.CreateDirectory(Path.Combine(Root, "Backup"));
             Clock("127.0.0.1", "attlog.txt", "1602\t1\t0\t2026-11-29 08:00:00", "1602\t1\t0\t2026-11-30 08:05:00", "1602\t1\t1\t2026-11-30 16:30:00", "1602\t1\t0\t2026-12-01 08:00:00");
             FrmMainTerminal frm = Open();
             ReadRange(frm, new DateTime(2026, 11, 30), 1);
             frm.Close();
 
             Assert.Empty(Ui.Messages);
+            Assert.Equal("1602-1-0-2026-11-30 08:05:00\r\n1602-1-1-2026-11-30 16:30:00\r\n", File.ReadAllText(Directory.GetFiles(Path.Combine(Root, "Backup"), "Bck_*")[0]));
             Assert.Equal("2026-11-30 08:05 0 1602 2026-11-30 16:30 1 1602", string.Join(" ", Fields("SELECT DateRecord, TimeRecord, TypeInOut, IdEmp FROM ClockTraffic WHERE BadgeNum = 1602 ORDER BY TimeRecord")));
             Assert.Null(db.Scalar("SELECT DateRead FROM LogReadFile WHERE Terminal_ID = '1601'"));
             Assert.Empty(Directory.GetFiles(Files));
