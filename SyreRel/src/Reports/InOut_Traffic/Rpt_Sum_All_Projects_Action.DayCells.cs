@@ -351,9 +351,10 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[kk, CountTraff, 0]));
                     // Zero or negative minutes leave "-". Positive minutes print as a short time
-                    // built from Hours and Minutes, as in Get_Break.
+                    // built from Hours and Minutes, as in Get_Break; TimeSpan.Hours wraps at 24,
+                    // so a day or more is written from TotalHours: 1500 minutes prints as 25:00.
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_1"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_1"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Ov_1"].Value = "-";
                 }
@@ -361,7 +362,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[kk, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_2"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_2"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Ov_2"].Value = "-";
                 }
@@ -369,7 +370,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[kk, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_3"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_3"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Ov_3"].Value = "-";
                 }
@@ -377,7 +378,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[kk, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_4"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_4"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Ov_4"].Value = "-";
                 }
@@ -385,7 +386,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[kk, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_5"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_5"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Ov_5"].Value = "-";
                 }
@@ -393,7 +394,7 @@ namespace SyreRel.Reports.InOut_Traffic
                 {
                     ts = TimeSpan.FromMinutes(Convert.ToInt32(ClsTraffic.ResultsCalc_OverTime[kk, CountTraff, 0]));
                     if (ts.TotalMinutes > 0)
-                        this.Fields["Ov_6"].Value = Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
+                        this.Fields["Ov_6"].Value = ts.TotalMinutes >= 1440 ? (int)ts.TotalHours + ":" + ts.Minutes.ToString("00") : Convert.ToDateTime(ts.Hours + ":" + ts.Minutes).ToShortTimeString();
                     else
                         this.Fields["Ov_6"].Value = "-";
                 }
