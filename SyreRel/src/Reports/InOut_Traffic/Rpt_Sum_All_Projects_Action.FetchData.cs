@@ -16,7 +16,7 @@ namespace SyreRel.Reports.InOut_Traffic {
         private void ClearFields()
         {
             Fields["Project_Name"].Value = "";
-            Fields["Project_ID"].Value = "";
+            Fields["Project_Id"].Value = "";
             Fields["Budget"].Value = "";
             Fields["Cost"].Value = "";
             Fields["Desc_Job"].Value = "";
@@ -189,7 +189,7 @@ namespace SyreRel.Reports.InOut_Traffic {
                 // From here the fields describe the current sub-project row.
                 InitArrayInOut.Row2ProjectFind = InitArrayInOut.table[0, 6].Rows.Find(Convert.ToInt32(ItemSubProj[CountItemSubProj, 0]));
                 Fields["Project_Name"].Value = InitArrayInOut.Row2ProjectFind["Name"].ToString().Trim();
-                Fields["Project_ID"].Value = InitArrayInOut.Row2ProjectFind["Project_Id"].ToString().Trim();
+                Fields["Project_Id"].Value = InitArrayInOut.Row2ProjectFind["Project_Id"].ToString().Trim();
                 // A DBNull budget makes Convert.ToDecimal throw. With "#,###.00", 1234.5 prints as
                 // "1,234.50" and 0 prints as ".00".
                 Fields["Budget"].Value = Convert.ToDecimal(InitArrayInOut.Row2ProjectFind["Budget"]).ToString("#,###.00");
